@@ -78,7 +78,6 @@ namespace ZendeTec
             optErsalYes = new RadioButton();
             optErsalYes.CheckedChanged += new EventHandler(optErsalYes_CheckedChanged);
             optErsalNo = new RadioButton();
-            optErsalNo.CheckedChanged += new EventHandler(optErsalNo_CheckedChanged);
             var withEventsField_btnDelAll = new ButtonX();
             withEventsField_btnDelAll.Click += new EventHandler(btnDelAll_Click);
             btnDelAll = withEventsField_btnDelAll;
@@ -504,6 +503,7 @@ namespace ZendeTec
             optErsalNo.TabStop = true;
             optErsalNo.Text = "پیامک های ارسال نشده";
             optErsalNo.UseVisualStyleBackColor = false;
+            optErsalNo.CheckedChanged += new EventHandler(optErsalNo_CheckedChanged);
             // 
             // btnDelAll
             // 
