@@ -44,7 +44,22 @@ namespace SmsPanel
         public void Start()
         {
             listener.Start();
-            new Thread(() => { while (listener.IsListening) try { Serve(listener.GetContext()); } catch (Exception) { } }) { IsBackground = true }.Start();
+            listener.BeginGetContext(Next, null);
+        }
+
+        private void Next(IAsyncResult ar)
+        {
+            HttpListenerContext ctx;
+            try
+            {
+                ctx = listener.EndGetContext(ar);
+                listener.BeginGetContext(Next, null);
+            }
+            catch (Exception)
+            {
+                return;
+            }
+            try { Serve(ctx); } catch (Exception) { }
         }
 
         public void Stop() => listener.Close();
