@@ -1,0 +1,91 @@
+// Stand-in for DevComponents DotNetBar (namespace Controls): TextBoxX, CheckBoxX, ComboBoxEx and DataGridViewX,
+// each the matching System.Windows.Forms control with DotNetBar's look properties, which keep their values.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class TextBoxX : TextBox
+    {
+        public ElementStyle Border { get; } = new ElementStyle();
+        public string WatermarkText { get; set; } = "";
+        public Color WatermarkColor { get; set; }
+        public Font WatermarkFont { get; set; }
+        public bool WatermarkEnabled { get; set; } = true;
+        public eWatermarkBehavior WatermarkBehavior { get; set; }
+        public ContentAlignment WatermarkImageAlignment { get; set; }
+        public Image WatermarkImage { get; set; }
+        public bool FocusHighlightEnabled { get; set; }
+        public Color FocusHighlightColor { get; set; }
+        public Color DisabledBackColor { get; set; }
+        public eDotNetBarStyle Style { get; set; }
+
+        /// <summary>When set, Enter does not beep in a single-line box.</summary>
+        public bool PreventEnterBeep { get; set; }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (PreventEnterBeep && !Multiline && e.KeyChar == (char)Keys.Return) e.Handled = true;
+        }
+    }
+
+    public class CheckBoxX : CheckBox
+    {
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public eDotNetBarStyle Style { get; set; }
+        public bool FocusCuesEnabled { get; set; } = true;
+        public bool EnableMarkup { get; set; }
+        public object CheckValue { get => Checked ? CheckValueChecked : CheckValueUnchecked; set => Checked = Equals(value, CheckValueChecked); }
+        public object CheckValueChecked { get; set; } = "Y";
+        public object CheckValueUnchecked { get; set; } = "N";
+        public Color TextColor { get => ForeColor; set => ForeColor = value; }
+
+        /// <summary>As RadioButton the box unchecks the other radio-style boxes of the same parent when checked.</summary>
+        public eCheckBoxStyle CheckBoxStyle { get; set; }
+
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            if (Checked && CheckBoxStyle == eCheckBoxStyle.RadioButton && Parent != null)
+            {
+                foreach (Control c in Parent.Controls)
+                    if (c != this && c is CheckBoxX other && other.CheckBoxStyle == eCheckBoxStyle.RadioButton) other.Checked = false;
+            }
+            base.OnCheckedChanged(e);
+            CheckedChangedEx?.Invoke(this, new CheckBoxXChangeEventArgs());
+        }
+
+        public event CheckBoxXChangeEventHandler CheckedChangedEx;
+    }
+
+    public class CheckBoxXChangeEventArgs : EventArgs
+    {
+    }
+
+    public delegate void CheckBoxXChangeEventHandler(object sender, CheckBoxXChangeEventArgs e);
+
+    public class ComboBoxEx : ComboBox
+    {
+        public eDotNetBarStyle Style { get; set; }
+        public string WatermarkText { get; set; } = "";
+        public Font WatermarkFont { get; set; }
+        public Color WatermarkColor { get; set; }
+        public eWatermarkBehavior WatermarkBehavior { get; set; }
+        public bool FocusCuesEnabled { get; set; } = true;
+        public bool FocusHighlightEnabled { get; set; }
+        public Color FocusHighlightColor { get; set; }
+        public Color DisabledBackColor { get; set; }
+        public Color DisabledForeColor { get; set; }
+        public bool RenderBorder { get; set; }
+    }
+
+    public class DataGridViewX : DataGridView
+    {
+        public bool PaintEnhancedSelection { get; set; } = true;
+        public bool SelectAllSignVisible { get; set; } = true;
+        public bool HighlightSelectedColumnHeaders { get; set; } = true;
+        public bool UseCustomBackgroundColor { get; set; }
+        public bool EnableHeadersVisualStyles { get => base.EnableHeadersVisualStyles; set => base.EnableHeadersVisualStyles = value; }
+    }
+}
