@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public class BaseItem : Component
+    public partial class BaseItem : Component
     {
         private string text = "";
         private bool visible = true;
