@@ -21,6 +21,7 @@ namespace Tests.ZendeTec
         private const string Kavenegar = "کاوه نگار";
         private readonly SmsPanelServer panel;
         private readonly FrmSendSmsWeb frm = new FrmSendSmsWeb();
+        private readonly string cwd = Environment.CurrentDirectory;
 
         public SmsSenderTests()
         {
@@ -34,11 +35,14 @@ namespace Tests.ZendeTec
             // Nothing listens on port 1: each SQL step fails at once with a SqlException.
             VarPublic.StrConnection = "Data Source=127.0.0.1,1;Initial Catalog=BrameZa;User ID=sa;Password=x;Connect Timeout=1";
             Field<CheckBox>("chkNoInternetChecked").Checked = true;
+            // Load makes C:\TempSh (a folder of that name here): keep it out of the repository.
+            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zendetec-tests")).FullName;
         }
 
         public void Dispose()
         {
             frm.Dispose();
+            Environment.CurrentDirectory = cwd;
             panel.Stop();
             Environment.SetEnvironmentVariable("SMSPANEL_URL", null);
         }
@@ -50,13 +54,16 @@ namespace Tests.ZendeTec
         private void Run(string handler) =>
             typeof(FrmSendSmsWeb).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
 
-        // Runs the action and closes every message box it opens, returning their texts.
-        private static List<string> MessagesOf(Action act)
+        // Runs the action and closes every message box it opens, returning their texts; the program's
+        // own question (FrmMessage) is answered Yes or Cancel.
+        private static List<string> MessagesOf(Action act, bool yes = false)
         {
             var texts = new List<string>();
             var closer = new Timer { Interval = 50 };
             closer.Tick += (s, e) =>
             {
+                foreach (FrmMessage question in Application.OpenForms.OfType<FrmMessage>().ToList())
+                    (yes ? question.btnYes : question.btnCancel).PerformClick();
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
@@ -139,20 +146,30 @@ namespace Tests.ZendeTec
         }
 
         [Fact]
+        public void DeleteMarksTheRowOnlyAfterYes()
+        {
+            Queue("09120000004", "پیام");
+            Assert.Empty(MessagesOf(() => Run("btnDel_Click")));
+            Assert.Single(MessagesOf(() => Run("btnDel_Click"), yes: true));
+            Assert.Equal(2, MessagesOf(() => Run("btnDelAll_Click"), yes: true).Count);
+        }
+
+        [Fact]
+        public void ListingSentMessagesStopsSendingAndDisablesDelete()
+        {
+            MessagesOf(() => frm.Show());
+            Field<Timer>("timerSendOne").Enabled = true;
+            Assert.Single(MessagesOf(() => Field<RadioButton>("optErsalYes").Checked = true));
+            Assert.False(Field<Timer>("timerSendOne").Enabled);
+            Assert.False(Field<Control>("btnDel").Enabled);
+            Assert.False(Field<Control>("btnDelAll").Enabled);
+        }
+
+        [Fact]
         public void LoadWithoutConfigDatabaseShowsTheFormsMessage()
         {
-            string cwd = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "zendetec-" + Guid.NewGuid().ToString("N"))).FullName;
-            try
-            {
-                List<string> shown = MessagesOf(() => frm.Show());
-                Assert.Equal(new[] { "فایل پیکربندی اتصال به دیتابیس پیدا نشده است" }, shown);
-                Assert.Equal("", Field<TextBox>("txtNumberPanel").Text);
-            }
-            finally
-            {
-                Environment.CurrentDirectory = cwd;
-            }
+            Assert.Equal(new[] { "فایل پیکربندی اتصال به دیتابیس پیدا نشده است" }, MessagesOf(() => frm.Show()));
+            Assert.Equal("", Field<TextBox>("txtNumberPanel").Text);
         }
     }
 }
