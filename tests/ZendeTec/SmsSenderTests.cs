@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -79,15 +78,9 @@ namespace Tests.ZendeTec
         private void Queue(string number, string text)
         {
             var grid = Field<DataGridView>("GridListSms");
-            var rows = new DataTable();
-            rows.Columns.Add("IdSmsSend", typeof(int));
-            rows.Columns.Add("NumberSMS");
-            rows.Columns.Add("DescSMS");
-            rows.Columns.Add("IsKhadamat", typeof(bool));
-            rows.Rows.Add(7, number, text, false);
-            foreach (DataColumn c in rows.Columns)
-                grid.Columns.Add(c.ColumnName, c.ColumnName);
-            grid.Rows.Add(rows.Rows[0].ItemArray);
+            foreach (string column in new[] { "IdSmsSend", "NumberSMS", "DescSMS", "IsKhadamat" })
+                grid.Columns.Add(column, column);
+            grid.Rows.Add(7, number, text, false);
             Field<TextBox>("txtNumberPanel").Text = "30001234";
         }
 
@@ -149,6 +142,7 @@ namespace Tests.ZendeTec
         public void DeleteMarksTheRowOnlyAfterYes()
         {
             Queue("09120000004", "پیام");
+            // Cancel touches nothing; Yes runs the soft delete's SQL (and Delete all also the refresh).
             Assert.Empty(MessagesOf(() => Run("btnDel_Click")));
             Assert.Single(MessagesOf(() => Run("btnDel_Click"), yes: true));
             Assert.Equal(2, MessagesOf(() => Run("btnDelAll_Click"), yes: true).Count);
