@@ -363,7 +363,7 @@ namespace KYLIXSMSLib
     [Guid("6DAC66E0-CBF5-40A6-BA87-33A6EA9EFC62")]
     [ComSourceInterfaces("KYLIXSMSLib._DKylixSMSEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class KylixSMSClass : _DKylixSMS, KylixSMS, _DKylixSMSEvents_Event
+    public partial class KylixSMSClass : _DKylixSMS, KylixSMS, _DKylixSMSEvents_Event
     {
         /// <summary>
         /// PreserveSig passes the native return value back as is. A failure is not turned into an
