@@ -1,0 +1,156 @@
+// Stand-in for DevExpress XtraEditors: TextEdit and ButtonEdit are Windows Forms TextBoxes;
+// Properties holds the editor settings the callers use, EditValue is the text.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class TextEdit : TextBox
+    {
+        private readonly RepositoryItemTextEdit properties;
+
+        public TextEdit() : this(new RepositoryItemTextEdit()) { }
+
+        protected TextEdit(RepositoryItemTextEdit properties)
+        {
+            this.properties = properties;
+            properties.OwnerEdit = this;
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public RepositoryItemTextEdit Properties => properties;
+
+        [DefaultValue(false)]
+        public bool EnterMoveNextControl { get; set; }
+
+        [Browsable(false)]
+        public virtual object EditValue
+        {
+            get => Text;
+            set => Text = value == null ? "" : Convert.ToString(value);
+        }
+
+        public event EventHandler EditValueChanged;
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            OnEditValueChanged();
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (EnterMoveNextControl && e.KeyCode == Keys.Enter && !Multiline)
+            {
+                e.Handled = true;
+                Parent?.SelectNextControl(this, true, true, true, true);
+            }
+        }
+    }
+
+    public class ButtonEdit : TextEdit
+    {
+        public ButtonEdit() : this(new RepositoryItemButtonEdit()) { }
+
+        protected ButtonEdit(RepositoryItemButtonEdit properties) : base(properties) { }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItem
+    {
+        [Browsable(false)]
+        public Control OwnerEdit { get; internal set; }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        private int maxLength;
+
+        public int MaxLength
+        {
+            get => maxLength;
+            set
+            {
+                maxLength = value;
+                if (OwnerEdit is TextBox box)
+                    box.MaxLength = value == 0 ? 32767 : value;
+            }
+        }
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        private TextEditStyles textEditStyle = TextEditStyles.Standard;
+
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+
+        // HideTextEditor and DisableTextEditor keep the text from being typed over, as in the library.
+        public TextEditStyles TextEditStyle
+        {
+            get => textEditStyle;
+            set
+            {
+                textEditStyle = value;
+                if (OwnerEdit is TextBoxBase box)
+                    box.ReadOnly = value != TextEditStyles.Standard;
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum TextEditStyles
+    {
+        Standard,
+        DisableTextEditor,
+        HideTextEditor
+    }
+
+    public enum ButtonPredefines
+    {
+        Glyph,
+        Ellipsis,
+        Combo
+    }
+
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
+        public ButtonPredefines Kind { get; set; }
+
+        public string Caption { get; set; } = "";
+
+        public bool Visible { get; set; } = true;
+    }
+
+    public class EditorButtonCollection : Collection<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons)
+        {
+            foreach (EditorButton button in buttons)
+                Add(button);
+        }
+    }
+}
