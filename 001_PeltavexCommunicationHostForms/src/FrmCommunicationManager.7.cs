@@ -982,6 +982,7 @@ namespace Peltavex.Communication.Host.Forms
             cmbRuleProvider.SelectedIndex = 0;
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .4 (those copies are built)
         /// <summary>
         /// Each tab reloads its data from the services on every visit, so edits made elsewhere show
         /// up on return.
@@ -1016,6 +1017,7 @@ namespace Peltavex.Communication.Host.Forms
                     break;
             }
         }
+#endif
         #endregion
 
         #region Queue
@@ -1136,6 +1138,7 @@ namespace Peltavex.Communication.Host.Forms
             }
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .3, .4, .6 (those copies are built)
         /// <summary>
         /// The combo position maps to a status: 0 shows all (None), 1 Pending, 2 Processing, 3
         /// Failed. The combo items must stay in that order.
@@ -1270,6 +1273,7 @@ namespace Peltavex.Communication.Host.Forms
             SmsQueueBackgroundService.Stop();
             clsUIHep.ShowAppMessage("ارسال پیام‌ها از صف متوقف شد.", XtraMessageBoxButtons.OK, DevExpress.Utils.DefaultBoolean.True);
         }
+#endif
 
         private int GetSelectedQueueId()
         {
@@ -1333,6 +1337,7 @@ namespace Peltavex.Communication.Host.Forms
             UpdateApplicationSkinSelectionState();
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .6 (those copies are built)
         private void cmbApplicationSkin_SelectedIndexChanged(object sender, EventArgs e)
         {
             UpdateApplicationSkinSelectionState();
@@ -1342,6 +1347,7 @@ namespace Peltavex.Communication.Host.Forms
         {
             UpdateApplicationSkinSelectionState();
         }
+#endif
 
         /// <summary>
         /// Save is enabled only when the chosen option is not the current skin. Reset is enabled
@@ -1355,6 +1361,7 @@ namespace Peltavex.Communication.Host.Forms
                 !string.Equals(_savedApplicationSkinName, _applicationSkinService.GetDefaultSkinName(), StringComparison.OrdinalIgnoreCase);
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .6 (those copies are built)
         private void btnSaveApplicationSkin_Click(object sender, EventArgs e)
         {
             ApplicationSkinOptionInfo _selectedApplicationSkin = GetSelectedApplicationSkin();
@@ -1403,6 +1410,7 @@ namespace Peltavex.Communication.Host.Forms
             UpdateApplicationSkinSelectionState();
             clsUIHep.ShowLocalMessage("ظاهر به حالت پیش فرض بازگردانی شد.", _header, XtraMessageBoxButtons.OK, DevExpress.Utils.DefaultBoolean.True);
         }
+#endif
 
         /// <summary>
         /// Returns null when the combo index falls outside _applicationSkins, for example before
@@ -1436,6 +1444,7 @@ namespace Peltavex.Communication.Host.Forms
             }
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .5, .6, .SmsProviders (those copies are built)
         private void rgAdvertisingRecipientSource_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetAdvertisingRecipientSource(GetSelectedAdvertisingRecipientSource());
@@ -1458,6 +1467,7 @@ namespace Peltavex.Communication.Host.Forms
         {
             InsertAdvertisingVariableToMessage(" {PersonName} ");
         }
+#endif
 
         /// <summary>
         /// Replaces the current selection with the variable and puts the caret after it. Example:
@@ -1477,6 +1487,7 @@ namespace Peltavex.Communication.Host.Forms
             memAdvertisingMessage.Focus();
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .5 (those copies are built)
         /// <summary>
         /// BeginUpdate and EndUpdate in finally repaint the grid once and release it even if a row
         /// throws. Only rows visible in the view are walked, and invalid recipients are never
@@ -1535,6 +1546,7 @@ namespace Peltavex.Communication.Host.Forms
             _advertisingRecipients.Clear();
             BindAdvertisingRecipients();
         }
+#endif
         #endregion
 
         #region Advertising Sms
@@ -1634,6 +1646,7 @@ namespace Peltavex.Communication.Host.Forms
         #endregion
 
         #region Seetting
+#if REPEATS_OF_OLD_PIECES // repeat of .6 (those copies are built)
         /// <summary>
         /// Keeps only the SMS keys listed here. A key missing from the store leaves its control
         /// showing whatever it had before.
@@ -1660,6 +1673,7 @@ namespace Peltavex.Communication.Host.Forms
                 BindSmsSettingToControls(_objSetting);
             }
         }
+#endif
 
         private void BindSmsSettingToControls(SettingInfo setting)
         {
@@ -1748,6 +1762,7 @@ namespace Peltavex.Communication.Host.Forms
         #endregion
 
         #region Provider
+#if REPEATS_OF_OLD_PIECES // repeat of .2 (those copies are built)
         /// <summary>
         /// The settings grid shows every setting, not just SMS ones. Provider details load only
         /// when a provider is already chosen.
@@ -1761,6 +1776,7 @@ namespace Peltavex.Communication.Host.Forms
             cmbProvider.Properties.DataSource = _providers;
             if (_providers.Count > 0 && cmbProvider.EditValue != null) LoadSelectedProvider();
         }
+#endif
 
         private void LoadSelectedProvider()
         {
@@ -1777,6 +1793,7 @@ namespace Peltavex.Communication.Host.Forms
             LoadProviderSenders();
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .4, .5 (those copies are built)
         private void LoadProviderEndpoints()
         {
             ProviderInfo _objProvider = cmbProvider.GetSelectedDataRow() as ProviderInfo;
@@ -1798,6 +1815,7 @@ namespace Peltavex.Communication.Host.Forms
             chkEndpointIsActive.Checked = _objProviderEndpoint.IsActive;
             txtEndpointDescription.Text = _objProviderEndpoint.Description;
         }
+#endif
 
         private void LoadProviderSenders()
         {
@@ -1823,6 +1841,7 @@ namespace Peltavex.Communication.Host.Forms
             txtSenderDescription.Text = _objProviderSender.Description;
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .2, .5 (those copies are built)
         /// <summary>
         /// Saves a new provider straight away with blank code, title and credentials, 60 messages
         /// per minute and active status. The form fields are reset to match. The channel follows
@@ -2033,6 +2052,7 @@ namespace Peltavex.Communication.Host.Forms
             clsUIHep.ShowLocalMessage("شماره با موفقیت حذف گردید.", _header, XtraMessageBoxButtons.OK, DevExpress.Utils.DefaultBoolean.True);
             LoadProviderSenders();
         }
+#endif
         #endregion
 
         #region Toast Message
@@ -2315,6 +2335,7 @@ namespace Peltavex.Communication.Host.Forms
             chkEventIsActive.Checked = _objCommunicationEvent.IsActive;
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .3 (those copies are built)
         /// <summary>
         /// Creates the event from whatever the edit fields hold. The same fields serve both new and
         /// update.
@@ -2362,6 +2383,7 @@ namespace Peltavex.Communication.Host.Forms
             clsUIHep.ShowLocalMessage("مکاتبه با موفقیت حذف گردید.", _header, XtraMessageBoxButtons.OK, DevExpress.Utils.DefaultBoolean.True);
             LoadCommunicationEvents();
         }
+#endif
         #endregion
 
         #region Template
@@ -2397,6 +2419,7 @@ namespace Peltavex.Communication.Host.Forms
         }
 
 
+#if REPEATS_OF_OLD_PIECES // repeat of .3 (those copies are built)
         private void btnSaveTemplate_Click(object sender, EventArgs e)
         {
             CommunicationTemplateInfo _objCommunicationTemplate = GetSelectedRow(gridCommunicationTemplate, viewCommunicationTemplate, "CommunicationTemplateID") as CommunicationTemplateInfo;
@@ -2448,6 +2471,7 @@ namespace Peltavex.Communication.Host.Forms
             clsUIHep.ShowLocalMessage("ثبت جدید با موفقیت انجام شد.", _header, XtraMessageBoxButtons.OK, DevExpress.Utils.DefaultBoolean.True);
             LoadCommunicationTemplates();
         }
+#endif
 
         /// <summary>
         /// Unknown channel values show the same text as None.
@@ -2514,6 +2538,7 @@ namespace Peltavex.Communication.Host.Forms
             if (_communicationRules.Count > 0) LoadSelectedRule();
         }
 
+#if REPEATS_OF_OLD_PIECES // repeat of .4 (those copies are built)
         private void LoadSelectedRule()
         {
             if (gridViewCommunicationRules.FocusedRowHandle < 0) return;
@@ -2534,6 +2559,7 @@ namespace Peltavex.Communication.Host.Forms
             cmbRuleChannel.EditValue = _channelID;
             cmbRuleTemplate.EditValue = _templateID;
         }
+#endif
 
         /// <summary>
         /// ProviderID is 0 when the placeholder or no provider is chosen.
@@ -2619,6 +2645,7 @@ namespace Peltavex.Communication.Host.Forms
         #endregion
 
         #region Role
+#if REPEATS_OF_OLD_PIECES // repeat of .4 (those copies are built)
         /// <summary>
         /// Refreshes the grid after the service creates its default rules.
         /// </summary>
@@ -2627,6 +2654,7 @@ namespace Peltavex.Communication.Host.Forms
             _ruleService.CreateDefaultRules();
             LoadCommunicationRules();
         }
+#endif
         #endregion
     }
 }
