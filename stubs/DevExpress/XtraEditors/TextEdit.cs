@@ -5,6 +5,8 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -26,6 +28,8 @@ namespace DevExpress.XtraEditors
 
         [DefaultValue(false)]
         public bool EnterMoveNextControl { get; set; }
+
+        public object MenuManager { get; set; }
 
         [Browsable(false)]
         public virtual object EditValue
@@ -71,15 +75,45 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem
+    public class RepositoryItem : ISupportInitialize
     {
         [Browsable(false)]
         public Control OwnerEdit { get; internal set; }
+
+        public bool ReadOnly
+        {
+            get => OwnerEdit is TextBoxBase box ? box.ReadOnly : !(OwnerEdit?.Enabled ?? true);
+            set
+            {
+                if (OwnerEdit is TextBoxBase box)
+                    box.ReadOnly = value;
+                else if (OwnerEdit != null)
+                    OwnerEdit.Enabled = !value;
+            }
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
         private int maxLength;
+
+        public MaskProperties Mask { get; } = new MaskProperties();
+
+        public bool UseSystemPasswordChar
+        {
+            get => OwnerEdit is TextBox box && box.UseSystemPasswordChar;
+            set
+            {
+                if (OwnerEdit is TextBox box)
+                    box.UseSystemPasswordChar = value;
+            }
+        }
 
         public int MaxLength
         {
@@ -108,6 +142,8 @@ namespace DevExpress.XtraEditors.Repository
                 textEditStyle = value;
                 if (OwnerEdit is TextBoxBase box)
                     box.ReadOnly = value != TextEditStyles.Standard;
+                else if (OwnerEdit is ComboBox combo)
+                    combo.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             }
         }
     }
