@@ -5,4 +5,10 @@ cd "$(dirname "$0")"
 dotnet build BrameZa.slnx -nologo -v q
 RUNNER=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472 | head -1)
 export MONO_IOMAP=all
-xvfb-run -a mono "$RUNNER/xunit.console.exe" build/Tests/Tests.dll -noappdomain -parallel none "$@"
+set +e
+xvfb-run -a mono "$RUNNER/xunit.console.exe" build/Tests/Tests.dll -noappdomain -parallel none "$@" | tee build/test-output.txt
+rc=${PIPESTATUS[0]}
+set -e
+# The plain closing line: N passed, N failed
+sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' build/test-output.txt | while read t e f k; do echo "$((t-e-f-k)) passed, $((e+f)) failed, $k skipped"; done
+exit $rc
