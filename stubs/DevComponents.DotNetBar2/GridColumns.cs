@@ -17,6 +17,24 @@ namespace DevComponents.DotNetBar.Controls
         public bool Enabled { get; set; } = true;
         public RoundRectangleShapeDescriptor Shape { get; set; }
 
+        /// <summary>Raised when a button of this column is clicked (the grid's CellContentClick on this column) while Enabled.</summary>
+        public event System.EventHandler Click;
+
+        private DataGridView grid;
+
+        protected override void OnDataGridViewChanged()
+        {
+            base.OnDataGridViewChanged();
+            if (grid != null) grid.CellContentClick -= OnCellContentClick;
+            grid = DataGridView;
+            if (grid != null) grid.CellContentClick += OnCellContentClick;
+        }
+
+        private void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == Index && e.RowIndex >= 0 && Enabled) Click?.Invoke(this, System.EventArgs.Empty);
+        }
+
         public override object Clone()
         {
             var column = (DataGridViewButtonXColumn)base.Clone();

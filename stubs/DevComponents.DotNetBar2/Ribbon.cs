@@ -70,6 +70,7 @@ namespace DevComponents.DotNetBar
             {
                 foreach (BaseItem item in Items) if (item is RibbonTabItem tab) tab.Owner = this;
             };
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
             strip = new TabStrip(this, Items, item => ((RibbonTabItem)item).Panel, item => item is RibbonTabItem);
             QuickToolbarItems = new SubItemsCollection(null);
             TabGroups = new SubItemsCollection(null);
@@ -93,6 +94,26 @@ namespace DevComponents.DotNetBar
         public RibbonTabItem SelectedRibbonTabItem { get => (RibbonTabItem)strip.SelectedTab; set => strip.SelectedTab = value; }
 
         internal void SelectTab(RibbonTabItem tab) => strip.SelectedTab = tab;
+
+        public override Rectangle DisplayRectangle => strip.DisplayRectangle(ClientRectangle);
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            strip.Paint(e.Graphics);
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            strip.Click(e.Location);
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            strip.Apply();
+        }
     }
 
     public class RibbonBar : Control

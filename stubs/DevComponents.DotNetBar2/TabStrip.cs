@@ -1,7 +1,10 @@
 // Stand-in for DevComponents DotNetBar: the tab strip shared by TabControl, SuperTabControl and RibbonControl.
-// A row of toggle buttons on top of the owner, one per visible tab item; the selected tab's panel fills the rest.
+// The owner draws a row of tab headers at its top (one per visible item), the rest of the owner (its DisplayRectangle)
+// holds the panels; clicking a tab shows its panel, clicking another item (e.g. the application button) raises its
+// Click or drops down its sub-items. The owner's Controls hold only its panels.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -12,8 +15,8 @@ namespace DevComponents.DotNetBar
         private readonly SubItemsCollection items;
         private readonly Func<BaseItem, Control> panelOf;
         private readonly Func<BaseItem, bool> isTab;
-        private readonly FlowLayoutPanel strip;
         private readonly List<BaseItem> followed = new List<BaseItem>();
+        private readonly List<KeyValuePair<Rectangle, BaseItem>> headers = new List<KeyValuePair<Rectangle, BaseItem>>();
         private int selectedIndex = -1;
         private bool applying;
 
@@ -23,13 +26,12 @@ namespace DevComponents.DotNetBar
             this.items = items;
             this.panelOf = panelOf;
             this.isTab = isTab;
-            strip = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = true };
-            owner.Controls.Add(strip);
-            owner.ControlAdded += (s, e) => { if (e.Control != strip) Apply(); };
             items.ItemsChanged += (s, e) => Rebuild();
         }
 
         public event EventHandler SelectedIndexChanged;
+
+        public int HeaderHeight => owner.Font.Height + 10;
 
         public List<BaseItem> Tabs
         {
@@ -63,50 +65,29 @@ namespace DevComponents.DotNetBar
             set => SelectedIndex = Tabs.IndexOf(value);
         }
 
-        public void Rebuild()
+        public Rectangle DisplayRectangle(Rectangle client)
+        {
+            return new Rectangle(client.X, client.Y + HeaderHeight, client.Width, Math.Max(0, client.Height - HeaderHeight));
+        }
+
+        private void Rebuild()
         {
             foreach (BaseItem item in followed) item.Changed -= OnItemChanged;
             followed.Clear();
-            strip.SuspendLayout();
-            while (strip.Controls.Count > 0) strip.Controls[0].Dispose();
             foreach (BaseItem item in items)
             {
                 item.Changed += OnItemChanged;
                 followed.Add(item);
-                if (!isTab(item))
-                {
-                    Control host = item.CreateHostControl();
-                    if (host != null) strip.Controls.Add(host);
-                    continue;
-                }
-                BaseItem tab = item;
-                var button = new RadioButton { Appearance = Appearance.Button, AutoSize = true, Text = tab.Text, Visible = tab.Visible, Enabled = tab.Enabled, Tag = tab, AutoCheck = false };
-                button.Click += (s, e) =>
-                {
-                    SelectedTab = tab;
-                    tab.RaiseClick();
-                };
-                strip.Controls.Add(button);
             }
-            strip.ResumeLayout();
             Apply();
         }
 
         private void OnItemChanged(object sender, EventArgs e)
         {
-            if (applying) return;
-            foreach (Control c in strip.Controls)
-                if (c.Tag == sender)
-                {
-                    var item = (BaseItem)sender;
-                    c.Text = item.Text;
-                    c.Visible = item.Visible;
-                    c.Enabled = item.Enabled;
-                }
-            Apply();
+            if (!applying) Apply();
         }
 
-        /// <summary>Shows the selected tab's panel (moving off a hidden tab) and marks its button.</summary>
+        /// <summary>Shows the selected tab's panel (moving off a hidden tab) and redraws the headers.</summary>
         public void Apply()
         {
             if (applying) return;
@@ -128,13 +109,52 @@ namespace DevComponents.DotNetBar
                     panel.Visible = i == selectedIndex;
                     if (i == selectedIndex) panel.BringToFront();
                 }
-                foreach (Control c in strip.Controls)
-                    if (c is RadioButton button) button.Checked = button.Tag == SelectedTab;
-                strip.SendToBack();
+                owner.Invalidate();
             }
             finally
             {
                 applying = false;
+            }
+        }
+
+        public void Paint(Graphics g)
+        {
+            headers.Clear();
+            bool rtl = owner.RightToLeft == RightToLeft.Yes;
+            int x = rtl ? owner.ClientSize.Width : 0;
+            BaseItem selected = SelectedTab;
+            foreach (BaseItem item in items)
+            {
+                if (!item.Visible) continue;
+                int width = TextRenderer.MeasureText(item.Text.Length == 0 ? " " : item.Text, owner.Font).Width + 16;
+                var rect = new Rectangle(rtl ? x - width : x, 0, width, HeaderHeight - 1);
+                x = rtl ? x - width : x + width;
+                headers.Add(new KeyValuePair<Rectangle, BaseItem>(rect, item));
+                bool isSelected = item == selected;
+                using (var back = new SolidBrush(isSelected ? SystemColors.Window : SystemColors.Control))
+                    g.FillRectangle(back, rect);
+                g.DrawRectangle(SystemPens.ControlDark, rect);
+                TextFormatFlags flags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter;
+                if (rtl) flags |= TextFormatFlags.RightToLeft;
+                TextRenderer.DrawText(g, item.Text, owner.Font, rect, item.Enabled ? owner.ForeColor : SystemColors.GrayText, flags);
+            }
+        }
+
+        public void Click(Point location)
+        {
+            foreach (KeyValuePair<Rectangle, BaseItem> header in headers)
+            {
+                if (!header.Key.Contains(location) || !header.Value.Enabled) continue;
+                BaseItem item = header.Value;
+                if (isTab(item)) SelectedTab = item;
+                if (!isTab(item) && item.SubItems.Count > 0)
+                {
+                    var menu = new ContextMenuStrip { RightToLeft = owner.RightToLeft };
+                    foreach (BaseItem sub in item.SubItems) menu.Items.Add(ButtonItem.MenuEntry(sub));
+                    menu.Show(owner, new Point(header.Key.Left, header.Key.Bottom));
+                }
+                else item.RaiseClick();
+                return;
             }
         }
     }

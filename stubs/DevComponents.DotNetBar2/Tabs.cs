@@ -17,6 +17,15 @@ namespace DevComponents.DotNetBar
         public Image Image { get; set; }
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
+        public bool IsSelected => AttachedControl?.Parent is TabControl owner && owner.SelectedTab == this;
+    }
+
+    public class TabsCollection : SubItemsCollection
+    {
+        public TabsCollection() : base(null) { }
+
+        public new TabItem this[int index] => (TabItem)base[index];
+        public new TabItem this[string name] => (TabItem)base[name];
     }
 
     public class TabControlPanel : PanelEx
@@ -30,12 +39,13 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
-            Tabs = new SubItemsCollection(null);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            Tabs = new TabsCollection();
             strip = new TabStrip(this, Tabs, item => ((TabItem)item).AttachedControl, item => item is TabItem);
             strip.SelectedIndexChanged += (s, e) => SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(null, SelectedTab, eEventSource.Code));
         }
 
-        public SubItemsCollection Tabs { get; }
+        public TabsCollection Tabs { get; }
         public int SelectedTabIndex { get => strip.SelectedIndex; set => strip.SelectedIndex = value; }
         public TabItem SelectedTab { get => (TabItem)strip.SelectedTab; set => strip.SelectedTab = value; }
         public Font SelectedTabFont { get; set; }
@@ -48,12 +58,33 @@ namespace DevComponents.DotNetBar
         public event TabStripTabChangedEventHandler SelectedTabChanged;
 
         public void SelectTab(TabItem tab) => SelectedTab = tab;
+
+        public override Rectangle DisplayRectangle => strip.DisplayRectangle(ClientRectangle);
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            strip.Paint(e.Graphics);
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            strip.Click(e.Location);
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            strip.Apply();
+        }
     }
 
     public class SuperTabItem : BaseItem
     {
         public Control AttachedControl { get; set; }
         public Image Image { get; set; }
+        public bool IsSelected => AttachedControl?.Parent is SuperTabControl owner && owner.SelectedTab == this;
     }
 
     public class SuperTabControlPanel : Panel
@@ -73,6 +104,7 @@ namespace DevComponents.DotNetBar
 
         public SuperTabControl()
         {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
             Tabs = new SubItemsCollection(null);
             strip = new TabStrip(this, Tabs, item => ((SuperTabItem)item).AttachedControl, item => item is SuperTabItem);
             strip.SelectedIndexChanged += (s, e) => SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs(null, SelectedTab, eEventSource.Code));
@@ -91,6 +123,26 @@ namespace DevComponents.DotNetBar
         public event EventHandler<SuperTabStripSelectedTabChangedEventArgs> SelectedTabChanged;
 
         public void SelectTab(SuperTabItem tab) => SelectedTab = tab;
+
+        public override Rectangle DisplayRectangle => strip.DisplayRectangle(ClientRectangle);
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            strip.Paint(e.Graphics);
+        }
+
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            strip.Click(e.Location);
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            strip.Apply();
+        }
     }
 
     public enum eEventSource { Code, Keyboard, Mouse }
