@@ -70,7 +70,11 @@ namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+
         public bool UseDefaultLookAndFeel { get; set; } = true;
+
+        public string SkinName { get; set; } = "";
     }
 }
 
