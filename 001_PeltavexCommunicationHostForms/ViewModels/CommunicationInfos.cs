@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 
 namespace Peltavex.ViewModels.Communication
 {
@@ -67,6 +68,12 @@ namespace Peltavex.ViewModels.Communication
         public bool IsActive { get; set; }
         public string CreateUser { get; set; }
         public string EditUser { get; set; }
+
+        // The names FrmCommunicationManager.7.cs reads the same event by.
+        [Browsable(false)]
+        public int CommunicationEventID => IdCommunicationEvent;
+        [Browsable(false)]
+        public string Title => EventTitle;
     }
 
     /// <summary>A row of CommunicationTemplate.</summary>
@@ -84,6 +91,18 @@ namespace Peltavex.ViewModels.Communication
         public bool IsActive { get; set; }
         public string CreateUser { get; set; }
         public string EditUser { get; set; }
+
+        // The names FrmCommunicationManager.7.cs reads the same template by.
+        [Browsable(false)]
+        public int CommunicationTemplateID => IdCommunicationTemplate;
+        [Browsable(false)]
+        public int EventID => IdCommunicationEvent;
+        [Browsable(false)]
+        public string Subject => SubjectTemplate;
+        [Browsable(false)]
+        public string Body => BodyTemplate;
+        [Browsable(false)]
+        public Peltavex.ViewModels.CommunicationChannelEnum BoundChannel => Peltavex.ViewModels.CommunicationChannels.FromKey(ChannelKey);
     }
 
     /// <summary>A row of CommunicationRule: event → template → channel/provider.</summary>
@@ -95,11 +114,30 @@ namespace Peltavex.ViewModels.Communication
         public string RuleTitle { get; set; }
         public string ChannelKey { get; set; }
         public string ProviderKey { get; set; }
-        public short Priority { get; set; }
+        public int Priority { get; set; }
         public bool IsActive { get; set; }
         public string Description { get; set; }
         public string CreateUser { get; set; }
         public string EditUser { get; set; }
+
+        // The names FrmCommunicationManager.7.cs reads and sets the same rule by; ProviderID is the
+        // provider's id where the older pieces keep its key.
+        [Browsable(false)]
+        public int ID => IdCommunicationRule;
+        [Browsable(false)]
+        public int CommunicationRuleID => IdCommunicationRule;
+        [Browsable(false)]
+        public int EventID { get => IdCommunicationEvent; set => IdCommunicationEvent = value; }
+        [Browsable(false)]
+        public int TemplateID { get => IdCommunicationTemplate; set => IdCommunicationTemplate = value; }
+        [Browsable(false)]
+        public int ProviderID { get; set; }
+        [Browsable(false)]
+        public Peltavex.ViewModels.CommunicationChannelEnum BoundChannel
+        {
+            get => Peltavex.ViewModels.CommunicationChannels.FromKey(ChannelKey);
+            set => ChannelKey = Peltavex.ViewModels.CommunicationChannels.ToKey(value);
+        }
     }
 
     /// <summary>A default rule, named by keys rather than ids.</summary>
@@ -163,6 +201,25 @@ namespace Peltavex.ViewModels.Communication
         public string Mobile { get; set; }
         public string SourceKey { get; set; }
         public string SourceTitle { get; set; }
+
+        // What FrmCommunicationManager.7.cs keeps per recipient: the same person and number under
+        // its names, the message made for this recipient, and the outcome of reading it.
+        [Browsable(false)]
+        public string Name { get => PersonName; set => PersonName = value; }
+        [Browsable(false)]
+        public string Number { get => Mobile; set => Mobile = value; }
+        [Browsable(false)]
+        public int PersonViewID { get => PersonId ?? 0; set => PersonId = value; }
+        [Browsable(false)]
+        public Peltavex.ViewModels.CommunicationRecipientSourceEnum Source { get; set; }
+        [Browsable(false)]
+        public string MessageText { get; set; }
+        [Browsable(false)]
+        public bool IsDuplicate { get; set; }
+        [Browsable(false)]
+        public bool IsInvalid { get; set; }
+        [Browsable(false)]
+        public string ValidationMessage { get; set; }
     }
 
     public class AdvertisingPersonRangeInfo

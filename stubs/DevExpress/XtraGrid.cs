@@ -356,6 +356,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public int RowHandle { get; }
+        public bool HighPriority { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -558,6 +559,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (IsValidRow(rowHandle) && GridControl.DisplayedRowCount(false) > 0)
                 GridControl.FirstDisplayedScrollingRowIndex = rowHandle;
+        }
+
+        public void BeginUpdate()
+        {
+            (GridControl as GridControl)?.BeginUpdate();
+        }
+
+        public void EndUpdate()
+        {
+            (GridControl as GridControl)?.EndUpdate();
+        }
+
+        public void ClearColumnsFilter()
+        {
+            ActiveFilterString = "";
         }
 
         public void BestFitColumns()

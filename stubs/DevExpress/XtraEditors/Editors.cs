@@ -506,10 +506,21 @@ namespace DevExpress.XtraEditors.Controls
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
+        public bool Visible { get; set; } = true;
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
     {
+        public LookUpColumnInfo this[string fieldName]
+        {
+            get
+            {
+                foreach (LookUpColumnInfo column in this)
+                    if (column.FieldName == fieldName)
+                        return column;
+                return null;
+            }
+        }
     }
 
     public class RadioGroupItem
@@ -521,6 +532,15 @@ namespace DevExpress.XtraEditors.Controls
             Value = value;
             Description = description;
         }
+
+        public RadioGroupItem(object value, string description, bool enabled, object imageOptions, object tag) : this(value, description)
+        {
+            Enabled = enabled;
+            Tag = tag;
+        }
+
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
 
         public object Value { get; set; }
         public string Description { get; set; }
