@@ -23,6 +23,8 @@ namespace DevExpress.XtraBars.ToolbarForm
     public class ToolbarForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        public ToolbarFormControl ToolbarFormControl { get; set; }
     }
 
     public class ToolbarFormControl : Control, ISupportInitialize

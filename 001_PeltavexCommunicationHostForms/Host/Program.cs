@@ -1,0 +1,43 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Peltavex.Communication.Host.Infrastructure;
+
+namespace Peltavex.Communication.Host.Forms
+{
+    internal static class Program
+    {
+        /// <summary>
+        /// Reads the database settings from ConfigDatabase.txt beside the program, as the other
+        /// programs of the package do, and opens the communication manager. The user name and the
+        /// product (SoftName, e.g. KHOSH or RES) come as the first and second arguments.
+        /// </summary>
+        [STAThread]
+        private static void Main(string[] args)
+        {
+            HostContext.ConnectionString = ReadConnectionString(Path.Combine(Application.StartupPath, "ConfigDatabase.txt"));
+            HostContext.UserName = args.Length > 0 ? args[0] : string.Empty;
+            HostContext.SoftName = args.Length > 1 ? args[1] : string.Empty;
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new FrmCommunicationManager());
+        }
+
+        /// <summary>
+        /// Lines in order: server, database, login type, SQL user, SQL password. Only the login type
+        /// "SQL Server Authentication" uses the user and password; any other uses Windows security.
+        /// An empty string where the file is missing.
+        /// </summary>
+        internal static string ReadConnectionString(string fileName)
+        {
+            if (!File.Exists(fileName))
+                return string.Empty;
+            string[] lines = File.ReadAllLines(fileName);
+            string Line(int index) => index < lines.Length ? lines[index] : string.Empty;
+            if (Line(2) == "SQL Server Authentication")
+                return "Data Source=" + Line(0) + ";Initial Catalog=" + Line(1) + ";User ID=" + Line(3) + ";Password=" + Line(4);
+            return "Server=" + Line(0) + ";Database=" + Line(1) + "; Trusted_Connection = True";
+        }
+    }
+}
