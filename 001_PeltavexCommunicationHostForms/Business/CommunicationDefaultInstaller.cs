@@ -1,11 +1,12 @@
 using System;
+using Peltavex.ViewModels;
 using static Peltavex.Business.CommunicationDb;
 
 namespace Peltavex.Business.Communication.Installers
 {
     /// <summary>
     /// Creates the communication tables where they are missing and adds the default providers,
-    /// events, templates and rules that are not there yet (matched by their keys). The laundry
+    /// events, templates, rules and toast statuses that are not there yet (matched by their keys). The laundry
     /// events are added for the laundry product (SoftName "KHOSH") only.
     /// </summary>
     public class CommunicationDefaultInstaller
@@ -42,13 +43,28 @@ namespace Peltavex.Business.Communication.Installers
             "EventKey nvarchar(100) NULL, ChannelKey nvarchar(50) NULL, ProviderKey nvarchar(50) NULL, SenderNumber nvarchar(50) NULL, " +
             "RecipientName nvarchar(250) NULL, RecipientAddress nvarchar(250) NULL, Subject nvarchar(500) NULL, Body nvarchar(max) NULL, " +
             "Priority smallint NOT NULL DEFAULT 0, Status tinyint NOT NULL DEFAULT 0, RetryCount int NOT NULL DEFAULT 0, CreatedAt datetime NOT NULL, " +
-            "ScheduledAt datetime NULL, ProcessingAt datetime NULL, SentAt datetime NULL, LastError nvarchar(max) NULL)"
+            "ScheduledAt datetime NULL, ProcessingAt datetime NULL, SentAt datetime NULL, LastError nvarchar(max) NULL)",
+            "IF OBJECT_ID('CommunicationStatus') IS NULL CREATE TABLE CommunicationStatus (StatusID int IDENTITY(1,1) PRIMARY KEY, " +
+            "StatusCode nvarchar(100) NOT NULL, StatusName nvarchar(200) NULL)",
+            "IF OBJECT_ID('ToastMessage') IS NULL CREATE TABLE ToastMessage (ToastMessageID int IDENTITY(1,1) PRIMARY KEY, StatusID int NOT NULL, " +
+            "IdCommunicationTemplate int NULL, ReferenceTypeKey nvarchar(50) NULL, ReferenceId nvarchar(50) NULL, IsReferenceCanceled bit NOT NULL DEFAULT 0, " +
+            "MessageText nvarchar(max) NULL, CreatedAt datetime NULL, ShownAt datetime NULL)",
+            "IF OBJECT_ID('CommunicationLog') IS NULL CREATE TABLE CommunicationLog (IdCommunicationLog bigint IDENTITY(1,1) PRIMARY KEY, " +
+            "ChannelKey nvarchar(50) NULL, ReferenceId int NULL, IdCommunicationEvent int NULL, IdCommunicationRule int NULL, IdCommunicationTemplate int NULL, " +
+            "Recipient nvarchar(250) NULL, StatusName nvarchar(200) NULL, StatusCode nvarchar(100) NULL, MessageText nvarchar(max) NULL, " +
+            "Description nvarchar(max) NULL, RetryCount int NOT NULL DEFAULT 0, ProviderKey nvarchar(50) NULL, ProviderMessageId nvarchar(100) NULL, " +
+            "LoggedAt datetime NULL)"
         };
 
         public void Install(string connectionString, string userName, string softName)
         {
             foreach (string sql in Tables)
                 Execute(connectionString, sql);
+
+            AddStatus(connectionString, CommunicationStatusConstants.StatusToastMessageAwaitingUserActionCode, "در انتظار نمایش");
+            AddStatus(connectionString, CommunicationStatusConstants.StatusToastMessageCompletedCode, "نمایش داده شد");
+            AddStatus(connectionString, CommunicationStatusConstants.StatusToastMessageFailedCode, "خطا در نمایش");
+            AddStatus(connectionString, CommunicationStatusConstants.StatusToastMessageCanceledCode, "لغو شده");
 
             AddProvider(connectionString, userName, "Kavenegar", "کاوه نگار");
             AddProvider(connectionString, userName, "HiroSms", "هیرو اس ام اس");
@@ -66,6 +82,14 @@ namespace Peltavex.Business.Communication.Installers
                 AddEventRule(connectionString, userName, "Laundry.Order.UncollectedReminder", "یادآوری سفارش تحویل‌نشده",
                     "LaundryUncollectedReminderSms", "پیامک یادآوری تحویل", "{PersonName} عزیز، سفارش فاکتور {InvoiceNumber} هنوز تحویل گرفته نشده است.");
             }
+        }
+
+        private static void AddStatus(string connectionString, string statusCode, string statusName)
+        {
+            Execute(connectionString,
+                "IF NOT EXISTS (SELECT 1 FROM CommunicationStatus WHERE StatusCode = @StatusCode) " +
+                "INSERT INTO CommunicationStatus (StatusCode, StatusName) VALUES (@StatusCode, @StatusName)",
+                "@StatusCode", statusCode, "@StatusName", statusName);
         }
 
         private static void AddProvider(string connectionString, string userName, string providerKey, string providerTitle)

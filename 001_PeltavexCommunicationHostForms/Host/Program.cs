@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using BrameZa;
 using Peltavex.Communication.Host.Infrastructure;
 
 namespace Peltavex.Communication.Host.Forms
@@ -21,7 +22,22 @@ namespace Peltavex.Communication.Host.Forms
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FrmCommunicationManager());
+            FrmCommunicationManager form;
+            try
+            {
+                form = new FrmCommunicationManager();
+            }
+            catch (Exception exp)
+            {
+                // The form reads the database while it is built; without it there is nothing to show.
+                FrmMessage frmMessage = new FrmMessage();
+                frmMessage.lblMessage.Text = "اتصال به بانک اطلاعاتی برقرار نشد." + Environment.NewLine + exp.Message;
+                frmMessage.picAlarm.Visible = true;
+                frmMessage.btnOk.Visible = true;
+                frmMessage.ShowDialog();
+                return;
+            }
+            Application.Run(form);
         }
 
         /// <summary>
