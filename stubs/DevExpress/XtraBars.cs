@@ -23,6 +23,8 @@ namespace DevExpress.XtraBars.ToolbarForm
     public class ToolbarForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        public ToolbarFormControl ToolbarFormControl { get; set; }
     }
 
     public class ToolbarFormControl : Control, ISupportInitialize
@@ -70,7 +72,11 @@ namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+
         public bool UseDefaultLookAndFeel { get; set; } = true;
+
+        public string SkinName { get; set; } = "";
     }
 }
 
