@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace BrameZa
 {
-	public class FrmManageTable : Form
+	public partial class FrmManageTable : Form
 	{
 		/// <summary>
 		/// Creates every accounting table that is missing, each through its own connection;

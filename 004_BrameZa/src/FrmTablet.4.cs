@@ -6,6 +6,7 @@ namespace BrameZa
 {
     public partial class FrmTablet : Form
     {
+#if false // repeat of fields declared in FrmTablet.cs (there with their initial values); built from there
         private DevComponents.DotNetBar.Controls.DataGridViewX GridFactor;
         private DevComponents.DotNetBar.Controls.GroupPanel grpDasteh;
         private DevComponents.DotNetBar.Controls.GroupPanel grpMenu;
@@ -99,6 +100,7 @@ namespace BrameZa
         /// Hold the chosen item's id and flags between a menu button click and btnSaveItem_Click.
         /// </summary>
         string StrtxtMChap, StrtxtMTakhfif, StrchkNoTakhfifM, StrchkNoMaliyatM, StrtxtMID;
+#endif
 
         private void btnSaveItem_Click(object sender, EventArgs e)
         {
