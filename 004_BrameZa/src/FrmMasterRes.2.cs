@@ -6,7 +6,7 @@ using System.Net.Http;
 using BrameZa.Management;
 using BrameZa.Store;
 using BrameZa.Report;
-using BrameZa.Convert;
+// using BrameZa.Convert; -- no file fills it, and a namespace of that name would hide System.Convert
 using BrameZa.Accounting;
 using Tefadool;
 using pec.pcpos;
