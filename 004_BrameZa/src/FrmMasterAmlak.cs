@@ -593,7 +593,7 @@ namespace BrameZa
 
         private void btnManageYear_Click(object sender, EventArgs e)
         {
-            FrmSaleMali f = new FrmSaleMali();
+            FrmSaleMaliManage f = new FrmSaleMaliManage();
             // Modal. Year management must finish before the user returns to forms that depend on
             // the current year.
             f.ShowDialog();

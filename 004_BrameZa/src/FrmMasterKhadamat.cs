@@ -150,7 +150,7 @@ namespace BrameZa
 
         private void btnManageYear_Click(object sender, EventArgs e)
         {
-            FrmSaleMali mali = new FrmSaleMali();
+            FrmSaleMaliManage mali = new FrmSaleMaliManage();
             mali.ShowDialog();
         }
 

@@ -1099,8 +1099,8 @@ namespace BrameZa
 
         private void btnManageYear_Click(object sender, EventArgs e)
         {
-            // FrmSaleMali opens modally and checks no permission number.
-            FrmSaleMali _Frm = new FrmSaleMali();
+            // FrmSaleMaliManage opens modally and checks no permission number.
+            FrmSaleMaliManage _Frm = new FrmSaleMaliManage();
             _Frm.ShowDialog();
         }
 

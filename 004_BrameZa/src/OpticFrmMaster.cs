@@ -309,7 +309,7 @@ namespace BrameZa
 
         private void mnuSubSaleMali_Click(object sender, EventArgs e)
         {
-            FrmSaleMali frm = new FrmSaleMali();
+            FrmSaleMaliManage frm = new FrmSaleMaliManage();
             frm.ShowDialog();
         }
 

@@ -185,7 +185,7 @@ namespace BrameZa
         }
         private void tolSaleMali_Click(object sender, EventArgs e)
         {
-            FrmSaleMali frmS = new FrmSaleMali();
+            FrmSaleMaliManage frmS = new FrmSaleMaliManage();
             frmS.ShowDialog();
         }
         private void tolReport_Click(object sender, EventArgs e)

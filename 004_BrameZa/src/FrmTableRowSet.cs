@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace BrameZa
+{
+    // Edits a one-row settings table (CompanyBaseInfo, ResSmsSet): one box per column of the table
+    // as FrmManageTable creates it. The readers of these tables take the last row they read; saving
+    // leaves the one row shown.
+    public class FrmTableRowSet : Form
+    {
+        private readonly string TableName;
+        private readonly TableLayoutPanel tblFields = new TableLayoutPanel();
+        private readonly Button btnSave = new Button();
+        private readonly Dictionary<DataColumn, Control> Boxes = new Dictionary<DataColumn, Control>();
+
+        public FrmTableRowSet(string tableName, string title)
+        {
+            TableName = tableName;
+            tblFields.Dock = DockStyle.Fill;
+            tblFields.ColumnCount = 2;
+            tblFields.AutoScroll = true;
+            btnSave.Text = "ثبت";
+            btnSave.Dock = DockStyle.Bottom;
+            btnSave.Click += btnSave_Click;
+            Controls.Add(tblFields);
+            Controls.Add(btnSave);
+            RightToLeft = RightToLeft.Yes;
+            Size = new System.Drawing.Size(520, 600);
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = title;
+            Load += FrmTableRowSet_Load;
+        }
+
+        private void FrmTableRowSet_Load(object sender, EventArgs e)
+        {
+            DataTable tbl = new DataTable();
+            try
+            {
+                using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
+                using (SqlDataAdapter da = new SqlDataAdapter("Select * From " + TableName, con))
+                {
+                    da.MissingSchemaAction = MissingSchemaAction.AddWithKey;
+                    da.Fill(tbl);
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            DataRow row = tbl.Rows.Count > 0 ? tbl.Rows[tbl.Rows.Count - 1] : null;
+            foreach (DataColumn col in tbl.Columns)
+            {
+                if (col.AutoIncrement) continue;
+                Control box = col.DataType == typeof(bool) ? (Control)new CheckBox() : new TextBox { Width = 300 };
+                if (row != null && row[col] != DBNull.Value)
+                {
+                    if (box is CheckBox) ((CheckBox)box).Checked = (bool)row[col];
+                    else box.Text = row[col].ToString();
+                }
+                tblFields.Controls.Add(new Label { Text = col.ColumnName, AutoSize = true });
+                tblFields.Controls.Add(box);
+                Boxes.Add(col, box);
+            }
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (Boxes.Count == 0) return;
+            List<string> names = new List<string>();
+            List<string> values = new List<string>();
+            try
+            {
+                using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
+                {
+                    con.Open();
+                    using (SqlTransaction tr = con.BeginTransaction())
+                    using (SqlCommand cmd = new SqlCommand("", con, tr))
+                    {
+                        foreach (KeyValuePair<DataColumn, Control> item in Boxes)
+                        {
+                            string p = "@p" + names.Count;
+                            names.Add("[" + item.Key.ColumnName + "]");
+                            values.Add(p);
+                            object value;
+                            if (item.Value is CheckBox) value = ((CheckBox)item.Value).Checked;
+                            else if (item.Value.Text == "") value = DBNull.Value;
+                            else value = Convert.ChangeType(item.Value.Text, item.Key.DataType);
+                            cmd.Parameters.AddWithValue(p, value);
+                        }
+                        cmd.CommandText = "Delete From " + TableName + "; Insert Into " + TableName +
+                                          "(" + string.Join(",", names) + ") Values(" + string.Join(",", values) + ")";
+                        cmd.ExecuteNonQuery();
+                        tr.Commit();
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            FrmPayam payam = new FrmPayam();
+            payam.Show();
+        }
+    }
+
+    // اطلاعات موسسه (btnBaseCompany/mnuBaseInfo): the company row that the main windows, the
+    // invoices and the SMS texts read.
+    public class FrmBaseInfo : FrmTableRowSet
+    {
+        public FrmBaseInfo() : base("CompanyBaseInfo", "اطلاعات موسسه")
+        {
+            Name = "FrmBaseInfo";
+        }
+    }
+
+    // تنظیمات ارسال پیامک (btnSmsSet/mnuSubSetSms/tolSetSms): the SMS switches and texts that
+    // InsertSms and the invoice forms read; the optics forms read theirs from Opt_tbl_SmsSet.
+    public class FrmSmsSet : FrmTableRowSet
+    {
+        public FrmSmsSet() : base(VarPublic.StrSoftName == "OPTIC" ? "Opt_tbl_SmsSet" : "ResSmsSet", "تنظیمات ارسال پیامک")
+        {
+            Name = "FrmSmsSet";
+        }
+    }
+}
