@@ -1,29 +1,57 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace BrameZa
 {
     // The sentence picker of the voucher and SMS forms (F12): the callers clear
-    // VarPublic.StrSelect06, open it modally and then read the chosen text from there.
+    // VarPublic.StrSelect06, open it modally and then read the chosen text from there. The
+    // sentences are the rows of AccWord (FrmManageTable creates it, FrmDeleteData empties it).
     public class FrmSentences : Form
     {
+        private readonly ListBox lstWord = new ListBox();
         private readonly TextBox txtSentence = new TextBox();
         private readonly Button btnOk = new Button();
 
         public FrmSentences()
         {
-            txtSentence.Multiline = true;
-            txtSentence.Dock = DockStyle.Fill;
+            lstWord.Dock = DockStyle.Fill;
+            lstWord.SelectedIndexChanged += (s, e) => txtSentence.Text = lstWord.SelectedItem == null ? "" : lstWord.SelectedItem.ToString();
+            lstWord.DoubleClick += btnOk_Click;
+            txtSentence.Dock = DockStyle.Top;
             btnOk.Text = "تایید";
             btnOk.Dock = DockStyle.Bottom;
             btnOk.Click += btnOk_Click;
+            Controls.Add(lstWord);
             Controls.Add(txtSentence);
             Controls.Add(btnOk);
             AcceptButton = btnOk;
             Name = "FrmSentences";
             RightToLeft = RightToLeft.Yes;
-            Size = new System.Drawing.Size(400, 200);
+            Size = new System.Drawing.Size(400, 300);
             StartPosition = FormStartPosition.CenterScreen;
+            Load += FrmSentences_Load;
+        }
+
+        private void FrmSentences_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
+                {
+                    con.Open();
+                    using (SqlCommand cmd = new SqlCommand("Select Word From AccWord Order By IdWord", con))
+                    using (SqlDataReader dr = cmd.ExecuteReader())
+                    {
+                        while (dr.Read())
+                            lstWord.Items.Add(dr["Word"].ToString());
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void btnOk_Click(object sender, EventArgs e)

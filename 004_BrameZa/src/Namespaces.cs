@@ -19,3 +19,5 @@ namespace BrameZa.ServiceCal { }
 namespace BrameZa.ServicePeltavex { }
 namespace BrameZa.Store { }
 namespace BrameZa.TQMSService { }
+// The program's own class library, named only in a using line (FrmManageTable.5.cs).
+namespace BrameZaClassLibrary { }
