@@ -13,5 +13,35 @@ namespace BrameZa
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new FrmLogin());
         }
+
+        /// <summary>
+        /// The main window of the product that VarPublic.StrSoftName names; null for a name no
+        /// main window serves.
+        /// </summary>
+        internal static string MainWindowName(string StrSoftName)
+        {
+            switch (StrSoftName)
+            {
+                case "RES": return "FrmMasterRes";
+                case "KHOSH":
+                case "KARVASH":
+                case "CARPET":
+                case "ARAYESH":
+                case "KHADAMAT": return "FrmMasterKhadamat";
+                case "OPTIC": return "OpticFrmMaster";
+                case "SALE": return "SaleFrmMasterSale";
+                case "PAYK":
+                case "TAXI": return "frmSabtPeyk";
+                case "AMLAK": return "FrmMasterAmlak";
+            }
+            return null;
+        }
+
+        internal static Form MainWindow(string StrSoftName)
+        {
+            string StrName = MainWindowName(StrSoftName);
+            Type typeMain = StrName == null ? null : typeof(Program).Assembly.GetType("BrameZa." + StrName);
+            return typeMain == null ? null : (Form)Activator.CreateInstance(typeMain);
+        }
     }
 }
