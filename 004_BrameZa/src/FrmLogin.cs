@@ -120,7 +120,15 @@ namespace BrameZa
                 return;
             }
             Hide();
+            frmMain.FormClosed += frmMain_FormClosed;
             frmMain.Show();
+        }
+
+        // Not every main window ends the program when it closes (FrmMasterKhadamat has no FormClosed).
+        private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (VarPublic.FlagChangeYear != true)
+                Close();
         }
 
         /// <summary>
