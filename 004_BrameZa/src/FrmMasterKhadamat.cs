@@ -945,7 +945,7 @@ namespace BrameZa
                 }
                 if (VarPublic.StrSoftName == "CARPET")
                 {
-                    FrmCarpet carpet = new FrmCarpet();
+                    FrmCarpetFactor carpet = new FrmCarpetFactor();
                     carpet.Show();
                 }
                 if (VarPublic.StrSoftName == "KARVASH")
