@@ -488,5 +488,46 @@ namespace BrameZa
                 btnSaveToPrint.Enabled = true;
             }
         }
+
+        /// <summary>
+        /// The customer's open balance, as FrmKarwashFactor and FrmSefareshTable work it out from
+        /// Res_BedBes: the label goes to VarPublic.StrSelect03 and the amount without its sign to
+        /// StrSelect01. The lookup above calls it; the laundry pieces had no copy.
+        /// </summary>
+        private void CalcBedBes(double ValCodeMoshtarek)
+        {
+            CurBedCalc = 0;
+            CurBesCalc = 0;
+            try
+            {
+                using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
+                {
+                    con.Open();
+                    double result = 0;
+                    using (SqlCommand cmd = new SqlCommand(" Select Sum(CurBedBes) As SumBed From Res_BedBes Where R_CodeMoshtari = @CodeMoshtari And FlagPardakht = 0 And TypeBedBes = 1", con))
+                    {
+                        cmd.Parameters.AddWithValue("@CodeMoshtari", ValCodeMoshtarek);
+                        object obj = cmd.ExecuteScalar();
+                        if (!(obj is DBNull)) result = Convert.ToDouble(obj);
+                        CurBedCalc = result;
+                    }
+                    using (SqlCommand cmd = new SqlCommand(" Select Sum(CurBedBes) As SumBes From Res_BedBes Where R_CodeMoshtari = @CodeMoshtari And FlagPardakht = 0 And TypeBedBes = 0", con))
+                    {
+                        cmd.Parameters.AddWithValue("@CodeMoshtari", ValCodeMoshtarek);
+                        object obj = cmd.ExecuteScalar();
+                        if (!(obj is DBNull)) { CurBesCalc = Convert.ToDouble(obj); result -= CurBesCalc; }
+                    }
+                    VarPublic.StrSelect03 = "";
+                    if (result < 0) VarPublic.StrSelect03 = "بستانکار";
+                    if (result > 0) VarPublic.StrSelect03 = "بدهکار";
+                    if (result < 0) result *= -1;
+                    VarPublic.StrSelect01 = result.ToString();
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
     }
 }
