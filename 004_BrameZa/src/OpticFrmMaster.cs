@@ -275,7 +275,7 @@ namespace BrameZa
             }
             else
             {
-                FrmSetSoftPeyk frm = new FrmSetSoftPeyk();
+                FrmSetSoft frm = new FrmSetSoft();
                 frm.ShowDialog();
             }
         }
@@ -643,7 +643,7 @@ namespace BrameZa
             }
             else
             {
-                OpticFrmRepCurDaryafti frm = new OpticFrmRepCurDaryafti();
+                OpticFrmCurDaryafti frm = new OpticFrmCurDaryafti();
                 frm.Show();
             }
         }

@@ -170,7 +170,7 @@ namespace BrameZa
         }
         private void tolSet_Click(object sender, EventArgs e)
         {
-            FrmSetSoftPeyk frmSet = new FrmSetSoftPeyk();
+            FrmSetSoft frmSet = new FrmSetSoft();
             frmSet.ShowDialog();
         }
         private void tolAshkhas_Click(object sender, EventArgs e)

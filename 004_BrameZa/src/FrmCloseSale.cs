@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+
+namespace BrameZa
+{
+    /// <summary>
+    /// Written from its callers, which only create and show it: FrmMasterRes.2.cs:1044,
+    /// FrmMasterKhadamat.2.cs:219.
+    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// </summary>
+    public partial class FrmCloseSale : Form
+    {
+        public FrmCloseSale()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.Name = "FrmCloseSale";
+            this.RightToLeft = RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "بستن فروش";
+            this.ResumeLayout(false);
+        }
+    }
+}

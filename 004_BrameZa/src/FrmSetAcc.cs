@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+
+namespace BrameZa
+{
+    /// <summary>
+    /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:938,
+    /// FrmMasterRes.3.cs:265, FrmMasterAmlak.cs:795.
+    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// </summary>
+    public partial class FrmSetAcc : Form
+    {
+        public FrmSetAcc()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.Name = "FrmSetAcc";
+            this.RightToLeft = RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "تنظیمات";
+            this.ResumeLayout(false);
+        }
+    }
+}

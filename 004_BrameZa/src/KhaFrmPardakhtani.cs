@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+
+namespace BrameZa
+{
+    /// <summary>
+    /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:459,
+    /// FrmMasterKhadamat.cs:656, FrmMasterRes.2.cs:54, FrmMasterAmlak.cs:636.
+    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// </summary>
+    public partial class KhaFrmPardakhtani : Form
+    {
+        public KhaFrmPardakhtani()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.Name = "KhaFrmPardakhtani";
+            this.RightToLeft = RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "اسناد پرداختنی";
+            this.ResumeLayout(false);
+        }
+    }
+}

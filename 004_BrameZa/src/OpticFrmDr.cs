@@ -1,0 +1,29 @@
+using System.Windows.Forms;
+
+namespace BrameZa
+{
+    /// <summary>
+    /// Written from its callers, which only create and show it: OpticFrmMaster.cs:180.
+    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// </summary>
+    public partial class OpticFrmDr : Form
+    {
+        public OpticFrmDr()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Font = new System.Drawing.Font("Tahoma", 9F);
+            this.Name = "OpticFrmDr";
+            this.RightToLeft = RightToLeft.Yes;
+            this.RightToLeftLayout = true;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "تعریف پزشک";
+            this.ResumeLayout(false);
+        }
+    }
+}
