@@ -3,6 +3,7 @@ namespace BrameZa
     partial class FrmMasterAmlak
     {
 
+
         // The ribbon: one tab per area, each tab's panel holds one bar with the area's buttons, wired to
         // their handlers; below it the status labels that Load fills.
         private void InitializeComponent()

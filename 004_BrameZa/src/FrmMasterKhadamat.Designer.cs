@@ -82,6 +82,11 @@ namespace BrameZa
         private DevComponents.DotNetBar.RibbonTabItem ribTools;
         private DevComponents.DotNetBar.RibbonControl ribbonControl1;
 
+
+        // Decides how btnCallerRun_Click behaves (as in FrmMasterAmlak): when true the caller window
+        // opens minimized and the "no device" message is suppressed.
+        private bool FlagCallerFromSefaresh = false;
+
         public FrmMasterKhadamat()
         {
             InitializeComponent();

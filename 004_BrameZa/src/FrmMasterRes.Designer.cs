@@ -124,6 +124,11 @@ namespace BrameZa
         private DevComponents.DotNetBar.ButtonItem tolCompany;
         private DevComponents.DotNetBar.ButtonItem tolMenu;
 
+
+        // Decides how btnCallerRun_Click behaves (as in FrmMasterAmlak): when true the caller window
+        // opens minimized and the "no device" message is suppressed.
+        private bool FlagCallerFromSefaresh = false;
+
         public FrmMasterRes()
         {
             InitializeComponent();
