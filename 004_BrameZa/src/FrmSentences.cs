@@ -1,30 +1,36 @@
+using System;
 using System.Windows.Forms;
 
 namespace BrameZa
 {
-    /// <summary>
-    /// Written from its callers, which only create and show it: FrmSanad.3.cs:90, FrmSanad.2.cs:470,
-    /// FrmSmsDoreh.cs:497.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
-    /// </summary>
-    public partial class FrmSentences : Form
+    // The sentence picker of the voucher and SMS forms (F12): the callers clear
+    // VarPublic.StrSelect06, open it modally and then read the chosen text from there.
+    public class FrmSentences : Form
     {
+        private readonly TextBox txtSentence = new TextBox();
+        private readonly Button btnOk = new Button();
+
         public FrmSentences()
         {
-            InitializeComponent();
+            txtSentence.Multiline = true;
+            txtSentence.Dock = DockStyle.Fill;
+            btnOk.Text = "تایید";
+            btnOk.Dock = DockStyle.Bottom;
+            btnOk.Click += btnOk_Click;
+            Controls.Add(txtSentence);
+            Controls.Add(btnOk);
+            AcceptButton = btnOk;
+            Name = "FrmSentences";
+            RightToLeft = RightToLeft.Yes;
+            Size = new System.Drawing.Size(400, 200);
+            StartPosition = FormStartPosition.CenterScreen;
         }
 
-        private void InitializeComponent()
+        private void btnOk_Click(object sender, EventArgs e)
         {
-            this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(600, 400);
-            this.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Name = "FrmSentences";
-            this.RightToLeft = RightToLeft.Yes;
-            this.RightToLeftLayout = true;
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "جملات";
-            this.ResumeLayout(false);
+            VarPublic.StrSelect06 = txtSentence.Text;
+            VarPublic.CallFormWord = false;
+            Close();
         }
     }
 }
