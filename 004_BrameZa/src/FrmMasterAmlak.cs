@@ -462,8 +462,17 @@ namespace BrameZa
                             }
                             break;
 
-                        // This device type is accepted but opens nothing.
                         case "تی لاین":
+                            if (val2 == "HID")
+                            {
+                                Form formTLine = Application.OpenForms["FrmCallerTLineHID"];
+                                if (formTLine == null)
+                                {
+                                    FrmCallerTLineHID frmTLine = new FrmCallerTLineHID();
+                                    frmTLine.Show();
+                                    if (FlagCallerFromSefaresh) frmTLine.WindowState = FormWindowState.Minimized;
+                                }
+                            }
                             break;
 
                         case "کاسپین":

@@ -65,8 +65,17 @@ namespace BrameZa
                                 }
                             }
                             break;
-                        // This device is recognised, but no window is opened for it.
                         case "تی لاین":
+                            if (TypeDevice == "HID")
+                            {
+                                Form formTLine = Application.OpenForms["FrmCallerTLineHID"];
+                                if (formTLine == null)
+                                {
+                                    FrmCallerTLineHID frmTLine = new FrmCallerTLineHID();
+                                    frmTLine.Show();
+                                    if (FlagCallerFromSefaresh) frmTLine.WindowState = FormWindowState.Minimized;
+                                }
+                            }
                             break;
                         case "کاسپین":
                         case "دانژه":

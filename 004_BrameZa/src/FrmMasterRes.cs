@@ -601,8 +601,17 @@ namespace BrameZa
                                     }
                                     break;
 
-                                // This device type is recognised but deliberately starts nothing.
                                 case "تی لاین":
+                                    if (scallertype == "HID")
+                                    {
+                                        Form formTLine = Application.OpenForms["FrmCallerTLineHID"];
+                                        if (formTLine == null)
+                                        {
+                                            FrmCallerTLineHID frmTLine = new FrmCallerTLineHID();
+                                            frmTLine.Show();
+                                            if (FlagCallerFromSefaresh) frmTLine.WindowState = FormWindowState.Minimized;
+                                        }
+                                    }
                                     break;
 
                                 case "کاسپین":

@@ -1027,7 +1027,16 @@ namespace BrameZa
                             break;
                         //T line 
                         case "تی لاین":
-                            // This brand is accepted, but no window opens and no message appears.
+                            if (TypeDev == "HID")
+                            {
+                                Form formTLine = Application.OpenForms["FrmCallerTLineHID"];
+                                if (formTLine == null)
+                                {
+                                    FrmCallerTLineHID frmTLine = new FrmCallerTLineHID();
+                                    frmTLine.Show();
+                                    if (FlagCallerFromSefaresh) frmTLine.WindowState = FormWindowState.Minimized;
+                                }
+                            }
                             break;
                         //Caspian
                         case "کاسپین":

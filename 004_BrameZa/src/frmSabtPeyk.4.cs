@@ -336,6 +336,16 @@ namespace BrameZa
                             }
                             break;
                         case "تی لاین":
+                            if (CmbType == "HID")
+                            {
+                                Form formTLine = Application.OpenForms["FrmCallerTLineHID"];
+                                if (formTLine == null)
+                                {
+                                    FrmCallerTLineHID frmTLine = new FrmCallerTLineHID();
+                                    frmTLine.Show();
+                                    if (FlagCallerFromSefaresh) frmTLine.WindowState = FormWindowState.Minimized;
+                                }
+                            }
                             break;
                         // These names mean no window is opened. From the order screen this is
                         // silent and stops timerCaller from re-arming. Otherwise the user is told
