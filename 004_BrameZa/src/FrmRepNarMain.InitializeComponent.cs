@@ -28,8 +28,8 @@ namespace BrameZa
             this.btnPrv = new ButtonX();
             this.labelX2 = new LabelX();
             this.labelX1 = new LabelX();
-            this.cmbDateTa = new DateTimeSelector();
-            this.cmbDateAz = new DateTimeSelector();
+            this.cmbDateTa = new Atf.UI.DateTimeSelector();
+            this.cmbDateAz = new Atf.UI.DateTimeSelector();
             this.tabControlPanel11 = new TabControlPanel();
             this.txtNoeSanad = new TextBoxX();
             this.txtVazeyat = new TextBoxX();
@@ -126,7 +126,7 @@ namespace BrameZa
             this.lblBed7 = new TextBoxX();
             this.lblBes7 = new TextBoxX();
             this.lblMande7 = new TextBoxX();
-            this.cmbDateChap = new DateTimeSelector();
+            this.cmbDateChap = new Atf.UI.DateTimeSelector();
             this.labelX11 = new LabelX();
             this.chkMande = new CheckBoxX();
             this.btnSelectMarkaz = new ButtonX();
@@ -137,7 +137,7 @@ namespace BrameZa
             this.btnSelectType = new ButtonX();
             this.btnSelectVaze = new ButtonX();
             this.btnSelectHesab = new ButtonX();
-            this.cmbBedBes = new ComboBox();
+            this.cmbBedBes = new System.Windows.Forms.ComboBox();
             this.chkSelect = new CheckBoxX();
             this.chkViewWithMandeh = new CheckBoxX();
             this.lblDescCode = new LabelX();

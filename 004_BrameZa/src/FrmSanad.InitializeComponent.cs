@@ -15,7 +15,7 @@ namespace BrameZa
         {
             this.components = new System.ComponentModel.Container();
             this.groupPanel1 = new GroupPanel();
-            this.DateSanad = new DateTimeSelector();
+            this.DateSanad = new Atf.UI.DateTimeSelector();
             this.DescriptionSanad = new TextBoxX();
             this.NumberSanad = new TextBoxX();
             this.labelX3 = new LabelX();

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using Stimulsoft.Report;
 using Atf.Utilities;
+using Utilities = BrameZa.OpticFrmFactorMoshtari.Utilities;
 
 namespace BrameZa
 {

@@ -93,7 +93,7 @@ namespace BrameZa
             this.labelX25 = new LabelX();
             this.lblCodeKala = new LabelX();
             this.labelX23 = new LabelX();
-            this.txtDateSanad = new DateTimeSelector();
+            this.txtDateSanad = new Atf.UI.DateTimeSelector();
             this.btnSelectCodeKala = new ButtonX();
             this.txtCurSale = new TextBoxX();
             this.txtLastCurKharid = new TextBoxX();
