@@ -150,7 +150,7 @@ namespace BrameZa
 
         private void btnManageYear_Click(object sender, EventArgs e)
         {
-            FrmSaleMali mali = new FrmSaleMali();
+            FrmSaleMaliManage mali = new FrmSaleMaliManage();
             mali.ShowDialog();
         }
 
@@ -945,7 +945,7 @@ namespace BrameZa
                 }
                 if (VarPublic.StrSoftName == "CARPET")
                 {
-                    FrmCarpet carpet = new FrmCarpet();
+                    FrmCarpetFactor carpet = new FrmCarpetFactor();
                     carpet.Show();
                 }
                 if (VarPublic.StrSoftName == "KARVASH")

@@ -6,7 +6,7 @@ using System.Net.Http;
 using BrameZa.Management;
 using BrameZa.Store;
 using BrameZa.Report;
-using BrameZa.Convert;
+// using BrameZa.Convert; -- no file fills it, and a namespace of that name would hide System.Convert
 using BrameZa.Accounting;
 using Tefadool;
 using pec.pcpos;
@@ -1099,8 +1099,8 @@ namespace BrameZa
 
         private void btnManageYear_Click(object sender, EventArgs e)
         {
-            // FrmSaleMali opens modally and checks no permission number.
-            FrmSaleMali _Frm = new FrmSaleMali();
+            // FrmSaleMaliManage opens modally and checks no permission number.
+            FrmSaleMaliManage _Frm = new FrmSaleMaliManage();
             _Frm.ShowDialog();
         }
 
