@@ -21,6 +21,15 @@ namespace DevComponents.DotNetBar.Controls
         public Color DisabledBackColor { get; set; }
         public eDotNetBarStyle Style { get; set; }
 
+        /// <summary>When set, the whole text is selected when the box gets the focus.</summary>
+        public bool AutoSelectAll { get; set; }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            if (AutoSelectAll && IsHandleCreated) BeginInvoke((Action)SelectAll);
+        }
+
         /// <summary>When set, Enter does not beep in a single-line box.</summary>
         public bool PreventEnterBeep { get; set; }
 

@@ -36,6 +36,8 @@ namespace DevComponents.DotNetBar
         }
 
         public bool WordWrap { get; set; }
+        public eImagePosition ImagePosition { get; set; }
+        public eOrientation TextOrientation { get; set; }
         public bool EnableMarkup { get; set; }
         public Color SingleLineColor { get; set; }
         public bool ShowFocusRectangle { get; set; }

@@ -94,9 +94,9 @@ namespace DevComponents.DotNetBar
             applying = true;
             try
             {
+                // An index set before its tab is added (as designer code does) waits for the tab.
                 List<BaseItem> tabs = Tabs;
-                if (selectedIndex >= tabs.Count) selectedIndex = tabs.Count - 1;
-                if (selectedIndex >= 0 && !tabs[selectedIndex].Visible)
+                if (selectedIndex >= 0 && selectedIndex < tabs.Count && !tabs[selectedIndex].Visible)
                 {
                     int visible = tabs.FindIndex(t => t.Visible);
                     if (visible >= 0) selectedIndex = visible;

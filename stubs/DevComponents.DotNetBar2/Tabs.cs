@@ -33,7 +33,7 @@ namespace DevComponents.DotNetBar
         public TabItem TabItem { get; set; }
     }
 
-    public class TabControl : Control
+    public class TabControl : Control, ISupportInitialize
     {
         private readonly TabStrip strip;
 
@@ -78,6 +78,10 @@ namespace DevComponents.DotNetBar
             base.OnControlAdded(e);
             strip.Apply();
         }
+
+        public void BeginInit() { }
+
+        public void EndInit() => strip.Apply();
     }
 
     public class SuperTabItem : BaseItem
@@ -98,7 +102,7 @@ namespace DevComponents.DotNetBar
         public ButtonItem MenuBox { get; } = new ButtonItem();
     }
 
-    public class SuperTabControl : Control
+    public class SuperTabControl : Control, ISupportInitialize
     {
         private readonly TabStrip strip;
 
@@ -143,6 +147,10 @@ namespace DevComponents.DotNetBar
             base.OnControlAdded(e);
             strip.Apply();
         }
+
+        public void BeginInit() { }
+
+        public void EndInit() => strip.Apply();
     }
 
     public enum eEventSource { Code, Keyboard, Mouse }
