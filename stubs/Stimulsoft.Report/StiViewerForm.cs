@@ -15,7 +15,7 @@ namespace Stimulsoft.Report
             foreach (var pair in report.RegisteredData)
             {
                 var page = new TabPage(pair.Key) { Name = pair.Key };
-                page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = pair.Value, ReadOnly = true, Name = "grid" });
+                page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = pair.Value, ReadOnly = true, AllowUserToAddRows = false, Name = "grid" });
                 tabs.TabPages.Add(page);
             }
             var variables = new ListView { Dock = DockStyle.Fill, View = View.Details, Name = "variables" };
