@@ -1,3 +1,6 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
 namespace BrameZa
 {
     partial class FrmKarwashFactor

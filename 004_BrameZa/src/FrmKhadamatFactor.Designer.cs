@@ -1,3 +1,13 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Threading;
+using System.Text;
+using System.Data;
+using System.ComponentModel;
+using RootGroup.Caller;
+using RootGroup.Caller.Model;
+using DevComponents.DotNetBar.Controls;
 namespace BrameZa
 {
     partial class FrmKhadamatFactor

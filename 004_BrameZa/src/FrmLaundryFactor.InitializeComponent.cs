@@ -1,3 +1,21 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.Net.Http;
+using System.Windows.Forms;
+using Atf.UI;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Microsoft.Win32;
+using Newtonsoft.Json;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Engine;
+using Stimulsoft.Report.Export;
+using Stimulsoft.Report.Print;
+using StiOptions = Stimulsoft.Report.StiOptions;
 namespace BrameZa
 {
     partial class FrmLaundryFactor
