@@ -532,7 +532,7 @@ namespace BrameZa
             if (e.KeyCode == Keys.F7)
             {
                 // F7 writes today's date in the short Persian format.
-                txtDateResume.Text = DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, PersianDate.FormatPersianDate.Short);
+                txtDateResume.Text = DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1);
             }
         }
         private void txtNameMoshtarek_TextChanged(object sender, EventArgs e)

@@ -11,6 +11,7 @@ namespace BrameZa
         /// </summary>
         System.Data.SqlClient.SqlConnection con = null;
         System.Data.SqlClient.SqlDataReader rdr = null;
+        System.Data.SqlClient.SqlCommand cmd = null;
 
         private DevComponents.DotNetBar.SuperTabControl superTabControl1;
         private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel5;

@@ -7,6 +7,7 @@ using System.Net.NetworkInformation;
 
 
 using System.Windows.Forms;
+using pDate = BrameZa;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.Layout;
