@@ -1,0 +1,69 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrameZa;
+
+namespace Tests.AreaB
+{
+    // Reaches the forms' private controls and handlers, and closes the modal FrmMessage a handler shows.
+    internal static class AreaBHelpers
+    {
+        internal static T Ctl<T>(object form, string name) where T : class
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        internal static void Raise(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        // Runs the action; every FrmMessage it opens is closed as soon as it shows. Returns the last message.
+        internal static string ReadMessage(Action action)
+        {
+            string text = null;
+            EventHandler idle = (s, e) =>
+            {
+                foreach (FrmMessage frm in Application.OpenForms.OfType<FrmMessage>().ToArray())
+                {
+                    text = frm.lblMessage.Text;
+                    frm.Close();
+                }
+            };
+            Application.Idle += idle;
+            try { action(); }
+            finally { Application.Idle -= idle; }
+            return text;
+        }
+
+        // Calls a main-window handler and returns the form of type T it opened (closing all forms it opened).
+        internal static Form Opens(object master, string handler, string formName)
+        {
+            var before = Application.OpenForms.Cast<Form>().ToArray();
+            Form found = null;
+            EventHandler idle = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
+                {
+                    if (f.Name == formName) found = f;
+                    if (f.Modal) f.Close();
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                Raise(master, handler);
+                Application.DoEvents();
+            }
+            finally { Application.Idle -= idle; }
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
+            {
+                if (f.Name == formName) found = f;
+                f.Close();
+            }
+            return found;
+        }
+    }
+}

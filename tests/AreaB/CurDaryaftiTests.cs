@@ -1,0 +1,54 @@
+using System.Windows.Forms;
+using BrameZa;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+
+namespace Tests.AreaB
+{
+    // OpticFrmCurDaryafti: payments received against an invoice's remaining balance (no server needed to add rows).
+    public class CurDaryaftiTests
+    {
+        private static OpticFrmCurDaryafti Form(string mandeh, string cur, string vajeh)
+        {
+            var frm = new OpticFrmCurDaryafti();
+            Ctl<LabelX>(frm, "txtCurMandeh").Text = mandeh;
+            Ctl<TextBoxX>(frm, "txtCurDaryaft").Text = cur;
+            // Load fills the payment types from Opt_tbl_Item; here the one used is added.
+            var cmb = Ctl<ComboBox>(frm, "cmbVajeh");
+            if (vajeh != "") cmb.Items.Add(vajeh);
+            cmb.Text = vajeh;
+            return frm;
+        }
+
+        [Fact]
+        public void PaymentAboveBalanceIsRefused()
+        {
+            var frm = Form("1,000,000", "1,500,000", "نقدی");
+            Assert.Equal("مبلغ دریافتی نمی تواند از مبلغ مانده فاکتور بیشتر باشد", ReadMessage(() => Raise(frm, "btnAddCur_Click")));
+            Assert.Equal(0, Ctl<DataGridViewX>(frm, "GridCur").RowCount);
+        }
+
+        [Fact]
+        public void PaymentNeedsBalanceAmountAndType()
+        {
+            Assert.Equal("مبلغ مانده ای برای دریافت وجود ندارد", ReadMessage(() => Raise(Form("", "1,000", "نقدی"), "btnAddCur_Click")));
+            Assert.Equal("مبلغ را مشخص نمایید", ReadMessage(() => Raise(Form("1,000", "", "نقدی"), "btnAddCur_Click")));
+            Assert.Equal("نوع وجه دریافتی را مشخص نمایید", ReadMessage(() => Raise(Form("1,000", "500", ""), "btnAddCur_Click")));
+        }
+
+        [Fact]
+        public void PaymentAddsRowAndLowersBalance()
+        {
+            VarPublic.ValCurFactor = 2000000;
+            var frm = Form("2,000,000", "1,500,000", "نقدی");
+            Assert.Null(ReadMessage(() => Raise(frm, "btnAddCur_Click")));
+            var grid = Ctl<DataGridViewX>(frm, "GridCur");
+            Assert.Equal(1, grid.RowCount);
+            Assert.Equal("نقدی", grid.Rows[0].Cells[3].Value);
+            Assert.Equal("1,500,000", Ctl<LabelX>(frm, "lblSumPardakht").Text);
+            Assert.Equal("500,000", Ctl<LabelX>(frm, "txtCurMandeh").Text);
+        }
+    }
+}
