@@ -17,7 +17,7 @@ namespace Peltavex.Communication.Host.Forms
 			//******************************
 			// chkSenderIsDefault
 			//******************************
-			this.chkSenderIsDefault.Location = new System.Drawing.Point(173, 155);
+			this.chkSenderIsDefault.Location = new System.Drawing.Point(173, 186);
 			this.chkSenderIsDefault.Name = "chkSenderIsDefault";
 			this.chkSenderIsDefault.Size = new System.Drawing.Size(120, 20);
 			this.chkSenderIsDefault.TabIndex = 100;
@@ -26,7 +26,7 @@ namespace Peltavex.Communication.Host.Forms
 			//******************************
 			// chkSenderIsActive
 			//******************************
-			this.chkSenderIsActive.Location = new System.Drawing.Point(28, 155);
+			this.chkSenderIsActive.Location = new System.Drawing.Point(28, 186);
 			this.chkSenderIsActive.Name = "chkSenderIsActive";
 			this.chkSenderIsActive.Size = new System.Drawing.Size(120, 20);
 			this.chkSenderIsActive.TabIndex = 101;
@@ -38,9 +38,9 @@ namespace Peltavex.Communication.Host.Forms
 			this.btnNewSender.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.btnNewSender.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
 			this.btnNewSender.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.btnNewSender.Location = new System.Drawing.Point(252, 195);
+			this.btnNewSender.Location = new System.Drawing.Point(252, 210);
 			this.btnNewSender.Name = "btnNewSender";
-			this.btnNewSender.Size = new System.Drawing.Size(100, 32);
+			this.btnNewSender.Size = new System.Drawing.Size(100, 28);
 			this.btnNewSender.TabIndex = 102;
 			this.btnNewSender.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnNewSender.Text = "جدید";
@@ -51,9 +51,9 @@ namespace Peltavex.Communication.Host.Forms
 			this.btnSaveSender.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.btnSaveSender.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
 			this.btnSaveSender.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.btnSaveSender.Location = new System.Drawing.Point(140, 195);
+			this.btnSaveSender.Location = new System.Drawing.Point(140, 210);
 			this.btnSaveSender.Name = "btnSaveSender";
-			this.btnSaveSender.Size = new System.Drawing.Size(100, 32);
+			this.btnSaveSender.Size = new System.Drawing.Size(100, 28);
 			this.btnSaveSender.TabIndex = 103;
 			this.btnSaveSender.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnSaveSender.Text = "ذخیره";
@@ -64,9 +64,9 @@ namespace Peltavex.Communication.Host.Forms
 			this.btnDeleteSender.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.btnDeleteSender.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
 			this.btnDeleteSender.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.btnDeleteSender.Location = new System.Drawing.Point(28, 195);
+			this.btnDeleteSender.Location = new System.Drawing.Point(28, 210);
 			this.btnDeleteSender.Name = "btnDeleteSender";
-			this.btnDeleteSender.Size = new System.Drawing.Size(100, 32);
+			this.btnDeleteSender.Size = new System.Drawing.Size(100, 28);
 			this.btnDeleteSender.TabIndex = 104;
 			this.btnDeleteSender.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnDeleteSender.Text = "حذف";
@@ -117,7 +117,7 @@ namespace Peltavex.Communication.Host.Forms
 			//******************************
 			// cmbProvider
 			//******************************
-			this.cmbProvider.Location = new System.Drawing.Point(250, 8);
+			this.cmbProvider.Location = new System.Drawing.Point(200, 8);
 			this.cmbProvider.Name = "cmbProvider";
 			this.cmbProvider.Size = new System.Drawing.Size(265, 26);
 			this.cmbProvider.TabIndex = 107;
@@ -134,7 +134,7 @@ namespace Peltavex.Communication.Host.Forms
 			this.labelControl1.Appearance.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
 			this.labelControl1.Appearance.Options.UseFont = true;
 			this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			this.labelControl1.Location = new System.Drawing.Point(465, 11);
+			this.labelControl1.Location = new System.Drawing.Point(470, 11);
 			this.labelControl1.Name = "labelControl1";
 			this.labelControl1.Size = new System.Drawing.Size(118, 19);
 			this.labelControl1.TabIndex = 108;
@@ -142,7 +142,7 @@ namespace Peltavex.Communication.Host.Forms
 			//******************************
 			// cmbChannel
 			//******************************
-			this.cmbChannel.Location = new System.Drawing.Point(250, 40);
+			this.cmbChannel.Location = new System.Drawing.Point(200, 40);
 			this.cmbChannel.Name = "cmbChannel";
 			this.cmbChannel.Size = new System.Drawing.Size(265, 26);
 			this.cmbChannel.TabIndex = 109;
@@ -158,7 +158,7 @@ namespace Peltavex.Communication.Host.Forms
 			this.labelControl2.Appearance.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
 			this.labelControl2.Appearance.Options.UseFont = true;
 			this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			this.labelControl2.Location = new System.Drawing.Point(465, 43);
+			this.labelControl2.Location = new System.Drawing.Point(470, 43);
 			this.labelControl2.Name = "labelControl2";
 			this.labelControl2.Size = new System.Drawing.Size(118, 19);
 			this.labelControl2.TabIndex = 110;
@@ -166,7 +166,7 @@ namespace Peltavex.Communication.Host.Forms
 			//******************************
 			// txtProviderUsername
 			//******************************
-			this.txtProviderUsername.Location = new System.Drawing.Point(250, 72);
+			this.txtProviderUsername.Location = new System.Drawing.Point(200, 72);
 			this.txtProviderUsername.Name = "txtProviderUsername";
 			this.txtProviderUsername.Size = new System.Drawing.Size(265, 26);
 			this.txtProviderUsername.TabIndex = 111;
@@ -180,7 +180,7 @@ namespace Peltavex.Communication.Host.Forms
 			this.lblProviderUsername.Appearance.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
 			this.lblProviderUsername.Appearance.Options.UseFont = true;
 			this.lblProviderUsername.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			this.lblProviderUsername.Location = new System.Drawing.Point(465, 75);
+			this.lblProviderUsername.Location = new System.Drawing.Point(470, 75);
 			this.lblProviderUsername.Name = "lblProviderUsername";
 			this.lblProviderUsername.Size = new System.Drawing.Size(118, 19);
 			this.lblProviderUsername.TabIndex = 112;
@@ -188,7 +188,7 @@ namespace Peltavex.Communication.Host.Forms
 			//******************************
 			// txtMessagesPerMinute
 			//******************************
-			this.txtMessagesPerMinute.Location = new System.Drawing.Point(250, 72);
+			this.txtMessagesPerMinute.Location = new System.Drawing.Point(200, 72);
 			this.txtMessagesPerMinute.Name = "txtMessagesPerMinute";
 			this.txtMessagesPerMinute.Size = new System.Drawing.Size(265, 26);
 			this.txtMessagesPerMinute.TabIndex = 113;
@@ -202,17 +202,17 @@ namespace Peltavex.Communication.Host.Forms
 			this.labelControl7.Appearance.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
 			this.labelControl7.Appearance.Options.UseFont = true;
 			this.labelControl7.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			this.labelControl7.Location = new System.Drawing.Point(465, 75);
+			this.labelControl7.Location = new System.Drawing.Point(470, 75);
 			this.labelControl7.Name = "labelControl7";
 			this.labelControl7.Size = new System.Drawing.Size(118, 19);
 			this.labelControl7.TabIndex = 114;
 			this.labelControl7.Text = "ارسال در دقیقه";
-			this.txtMessagesPerMinute.Location = new System.Drawing.Point(250, 104);
-			this.labelControl7.Location = new System.Drawing.Point(465, 107);
+			this.txtMessagesPerMinute.Location = new System.Drawing.Point(200, 104);
+			this.labelControl7.Location = new System.Drawing.Point(470, 107);
 			//******************************
 			// txtApiKey
 			//******************************
-			this.txtApiKey.Location = new System.Drawing.Point(250, 136);
+			this.txtApiKey.Location = new System.Drawing.Point(200, 136);
 			this.txtApiKey.Name = "txtApiKey";
 			this.txtApiKey.Size = new System.Drawing.Size(265, 26);
 			this.txtApiKey.TabIndex = 115;
@@ -226,7 +226,7 @@ namespace Peltavex.Communication.Host.Forms
 			this.lblApiKey.Appearance.Font = new System.Drawing.Font("B Yekan", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
 			this.lblApiKey.Appearance.Options.UseFont = true;
 			this.lblApiKey.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			this.lblApiKey.Location = new System.Drawing.Point(465, 139);
+			this.lblApiKey.Location = new System.Drawing.Point(470, 139);
 			this.lblApiKey.Name = "lblApiKey";
 			this.lblApiKey.Size = new System.Drawing.Size(118, 19);
 			this.lblApiKey.TabIndex = 116;
@@ -234,7 +234,7 @@ namespace Peltavex.Communication.Host.Forms
 			//******************************
 			// chkIsActive
 			//******************************
-			this.chkIsActive.Location = new System.Drawing.Point(130, 8);
+			this.chkIsActive.Location = new System.Drawing.Point(90, 8);
 			this.chkIsActive.Name = "chkIsActive";
 			this.chkIsActive.Size = new System.Drawing.Size(100, 20);
 			this.chkIsActive.TabIndex = 117;
@@ -246,9 +246,9 @@ namespace Peltavex.Communication.Host.Forms
 			this.btnNewProvider.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.btnNewProvider.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
 			this.btnNewProvider.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.btnNewProvider.Location = new System.Drawing.Point(10, 150);
+			this.btnNewProvider.Location = new System.Drawing.Point(10, 166);
 			this.btnNewProvider.Name = "btnNewProvider";
-			this.btnNewProvider.Size = new System.Drawing.Size(75, 32);
+			this.btnNewProvider.Size = new System.Drawing.Size(75, 26);
 			this.btnNewProvider.TabIndex = 118;
 			this.btnNewProvider.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnNewProvider.Text = "جدید";
@@ -259,9 +259,9 @@ namespace Peltavex.Communication.Host.Forms
 			this.btnSaveProvider.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.btnSaveProvider.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
 			this.btnSaveProvider.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.btnSaveProvider.Location = new System.Drawing.Point(90, 150);
+			this.btnSaveProvider.Location = new System.Drawing.Point(90, 166);
 			this.btnSaveProvider.Name = "btnSaveProvider";
-			this.btnSaveProvider.Size = new System.Drawing.Size(75, 32);
+			this.btnSaveProvider.Size = new System.Drawing.Size(75, 26);
 			this.btnSaveProvider.TabIndex = 119;
 			this.btnSaveProvider.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnSaveProvider.Text = "ذخیره";
@@ -272,9 +272,9 @@ namespace Peltavex.Communication.Host.Forms
 			this.btnDeleteProvider.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
 			this.btnDeleteProvider.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
 			this.btnDeleteProvider.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.btnDeleteProvider.Location = new System.Drawing.Point(170, 150);
+			this.btnDeleteProvider.Location = new System.Drawing.Point(170, 166);
 			this.btnDeleteProvider.Name = "btnDeleteProvider";
-			this.btnDeleteProvider.Size = new System.Drawing.Size(75, 32);
+			this.btnDeleteProvider.Size = new System.Drawing.Size(75, 26);
 			this.btnDeleteProvider.TabIndex = 120;
 			this.btnDeleteProvider.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
 			this.btnDeleteProvider.Text = "حذف تنظیم";
