@@ -73,9 +73,7 @@ namespace DevExpress.XtraEditors.Mask
     public enum MaskType
     {
         None,
-        Numeric,
-        DateTime,
-        RegEx
+        Numeric
     }
 
     public class MaskProperties

@@ -324,16 +324,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-
-        public bool MultiSelect
-        {
-            get => view.GridControl?.MultiSelect ?? false;
-            set
-            {
-                if (view.GridControl != null)
-                    view.GridControl.MultiSelect = value;
-            }
-        }
     }
 
     public class RowClickEventArgs : MouseEventArgs
@@ -392,7 +382,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CellValueChangedEventHandler CellValueChanged;
         public event KeyEventHandler KeyDown;
-        public event EventHandler FocusedRowChanged;
 
         internal GridColumn Wrap(DataGridViewColumn column)
         {
@@ -458,7 +447,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     });
             };
             grid.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
-            grid.CurrentCellChanged += (s, e) => FocusedRowChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private DataGridViewRowCollection Rows => GridControl?.Rows;

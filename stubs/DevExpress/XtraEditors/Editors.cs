@@ -76,12 +76,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties { get; }
 
         public object MenuManager { get; set; }
-
-        public object EditValue
-        {
-            get => Checked;
-            set => Checked = value is bool b && b;
-        }
     }
 
     public class ComboBoxEdit : ComboBox
@@ -306,7 +300,6 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < Controls.Count; i++)
                     ((RadioButton)Controls[i]).Checked = i == value;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -325,8 +318,6 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler SelectedIndexChanged;
-
-        public event EventHandler EditValueChanged;
 
         private void RebuildButtons()
         {

@@ -133,7 +133,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 
-        // HideTextEditor and DisableTextEditor keep the text from being typed over, as in the library.
+        // HideTextEditor keeps the text from being typed over: only the listed values or buttons set it.
         public TextEditStyles TextEditStyle
         {
             get => textEditStyle;
@@ -154,7 +154,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum TextEditStyles
     {
         Standard,
-        DisableTextEditor,
         HideTextEditor
     }
 
