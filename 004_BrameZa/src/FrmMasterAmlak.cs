@@ -462,8 +462,17 @@ namespace BrameZa
                             }
                             break;
 
-                        // This device type is accepted but opens nothing.
                         case "تی لاین":
+                            if (val2 == "HID")
+                            {
+                                Form formTLine = Application.OpenForms["FrmCallerTLineHID"];
+                                if (formTLine == null)
+                                {
+                                    FrmCallerTLineHID frmTLine = new FrmCallerTLineHID();
+                                    frmTLine.Show();
+                                    if (FlagCallerFromSefaresh) frmTLine.WindowState = FormWindowState.Minimized;
+                                }
+                            }
                             break;
 
                         case "کاسپین":
@@ -593,7 +602,7 @@ namespace BrameZa
 
         private void btnManageYear_Click(object sender, EventArgs e)
         {
-            FrmSaleMali f = new FrmSaleMali();
+            FrmSaleMaliManage f = new FrmSaleMaliManage();
             // Modal. Year management must finish before the user returns to forms that depend on
             // the current year.
             f.ShowDialog();

@@ -275,7 +275,7 @@ namespace BrameZa
             }
             else
             {
-                FrmSetSoftPeyk frm = new FrmSetSoftPeyk();
+                FrmSetSoft frm = new FrmSetSoft();
                 frm.ShowDialog();
             }
         }
@@ -309,7 +309,7 @@ namespace BrameZa
 
         private void mnuSubSaleMali_Click(object sender, EventArgs e)
         {
-            FrmSaleMali frm = new FrmSaleMali();
+            FrmSaleMaliManage frm = new FrmSaleMaliManage();
             frm.ShowDialog();
         }
 
@@ -643,7 +643,7 @@ namespace BrameZa
             }
             else
             {
-                OpticFrmRepCurDaryafti frm = new OpticFrmRepCurDaryafti();
+                OpticFrmCurDaryafti frm = new OpticFrmCurDaryafti();
                 frm.Show();
             }
         }
