@@ -1216,9 +1216,10 @@ namespace Peltavex.Communication.Host.Forms
 
         /// <summary>
         /// The queue timer, the form itself (its controls, size and title) and its Load and
-        /// closing hookups; then the layouts suspended in InitializeComponent are resumed. Both
-        /// Load handlers run: first the one of FrmCommunicationManager.7.cs (toast timer, its
-        /// lists), then the older pieces' one, whose bindings of the shared controls stay.
+        /// closing hookups; then the layouts suspended in InitializeComponent are resumed. Load
+        /// runs the older pieces' FrmCommunicationManager_Load: CommunicationManager_Load of
+        /// FrmCommunicationManager.7.cs binds the rule tab's channel and provider lists to its own
+        /// models, which the older pieces' rule code cannot read.
         /// </summary>
         private void InitializeComponentPart4()
         {
@@ -1245,7 +1246,6 @@ namespace Peltavex.Communication.Host.Forms
 			this.ToolbarFormControl = this.toolbarFormControl1;
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCommunicationManager_FormClosing);
 			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmCommunicationManager_FormClosed);
-			this.Load += new System.EventHandler(this.CommunicationManager_Load);
 			this.Load += new System.EventHandler(this.FrmCommunicationManager_Load);
 			((System.ComponentModel.ISupportInitialize)(this.toolbarFormControl1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.toolbarFormManager1)).EndInit();

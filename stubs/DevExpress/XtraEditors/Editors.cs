@@ -191,6 +191,8 @@ namespace DevExpress.XtraEditors
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        // A display or value member the bound items lack is left empty (the lookup then shows
+        // the items themselves) rather than refused, as the library does.
         internal void Rebind()
         {
             object source = Properties.DataSource;
@@ -199,8 +201,11 @@ namespace DevExpress.XtraEditors
             DataSource = source is IList || source is IListSource ? source : null;
             if (DataSource != null)
             {
-                DisplayMember = Properties.DisplayMember ?? "";
-                ValueMember = Properties.ValueMember ?? "";
+                PropertyDescriptorCollection members = ListBindingHelper.GetListItemProperties(DataSource);
+                if (!string.IsNullOrEmpty(Properties.DisplayMember) && members.Find(Properties.DisplayMember, true) != null)
+                    DisplayMember = Properties.DisplayMember;
+                if (!string.IsNullOrEmpty(Properties.ValueMember) && members.Find(Properties.ValueMember, true) != null)
+                    ValueMember = Properties.ValueMember;
             }
             SelectedIndex = -1;
             if (pendingValue != null)
