@@ -50,9 +50,20 @@ namespace Tests.CommunicationHost
         private T Field<T>(string name) =>
             (T)typeof(FrmCommunicationManager).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
 
-        private object Call(string method, params object[] args) =>
-            typeof(FrmCommunicationManager).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
-                .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(frm, args);
+        // Calls a method of the form; what it throws comes out as thrown.
+        private object Call(string method, params object[] args)
+        {
+            try
+            {
+                return typeof(FrmCommunicationManager).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
+                    .First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(frm, args);
+            }
+            catch (TargetInvocationException exp)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(exp.InnerException).Throw();
+                throw;
+            }
+        }
 
         // Runs the action and closes every dialog it opens (the program's FrmMessage and message boxes),
         // returning their texts.
@@ -149,6 +160,27 @@ namespace Tests.CommunicationHost
             var recipients = Field<List<AdvertisingRecipientInfo>>("advertisingRecipients");
             Assert.Equal(new[] { "09121112233", "09351234567" }, recipients.Select(r => r.Mobile));
             Assert.All(recipients, r => Assert.True(r.IsSelected));
+        }
+
+        [Fact]
+        public void SendingStartsAndStopsOnlyWhileTheUnsentFilterIsChosen()
+        {
+            var filter = Field<ComboBoxEdit>("cmbQueueStatusFilter");
+            var timer = Field<Timer>("timerQueue");
+            // Each filter change reloads the queue from the database first.
+            Assert.Throws<System.Data.SqlClient.SqlException>(() => Call("FillQueueStatusFilter"));
+            Call("btnStartQueue_Click", null, EventArgs.Empty);
+            Assert.True(timer.Enabled);
+            Assert.False(Field<Control>("btnStartQueue").Enabled);
+            Assert.True(Field<Control>("btnStopQueue").Enabled);
+
+            Call("btnStopQueue_Click", null, EventArgs.Empty);
+            Assert.False(timer.Enabled);
+            Assert.True(Field<Control>("btnStartQueue").Enabled);
+
+            Assert.Throws<System.Data.SqlClient.SqlException>(() => filter.SelectedIndex = 3);
+            Call("btnStartQueue_Click", null, EventArgs.Empty);
+            Assert.False(timer.Enabled);
         }
 
         [Fact]
