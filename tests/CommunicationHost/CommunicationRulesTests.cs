@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -59,6 +60,41 @@ namespace Tests.CommunicationHost
             Assert.True(recipients[1].IsDuplicate);
             Assert.True(recipients[2].IsInvalid);
             Assert.False(recipients[1].IsSelected || recipients[2].IsSelected);
+        }
+
+        [Fact]
+        public void ExcelRecipientsAreReadFromTheFirstColumnWithTheNameFromTheSecond()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            using (ZipArchive zip = ZipFile.Open(file, ZipArchiveMode.Create))
+            {
+                void Entry(string name, string xml)
+                {
+                    using (var writer = new StreamWriter(zip.CreateEntry(name).Open()))
+                        writer.Write(xml);
+                }
+                const string Main = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
+                Entry("xl/workbook.xml", "<workbook xmlns=\"" + Main + "\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\">" +
+                    "<sheets><sheet name=\"s\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>");
+                Entry("xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\">" +
+                    "<Relationship Id=\"rId1\" Target=\"worksheets/sheet1.xml\"/></Relationships>");
+                Entry("xl/sharedStrings.xml", "<sst xmlns=\"" + Main + "\"><si><t>موبایل</t></si><si><t>نام</t></si><si><t>مریم</t></si></sst>");
+                Entry("xl/worksheets/sheet1.xml", "<worksheet xmlns=\"" + Main + "\"><sheetData>" +
+                    "<row r=\"1\"><c r=\"A1\" t=\"s\"><v>0</v></c><c r=\"B1\" t=\"s\"><v>1</v></c></row>" +
+                    "<row r=\"2\"><c r=\"A2\"><v>9123334455</v></c><c r=\"B2\" t=\"s\"><v>2</v></c></row>" +
+                    "<row r=\"3\"><c r=\"A3\" t=\"inlineStr\"><is><t>۰۹۱۲۳۳۳۴۴۵۵</t></is></c></row></sheetData></worksheet>");
+            }
+            try
+            {
+                var recipients = new SendSmsService().ReadManualRecipients(file, CommunicationRecipientSourceEnum.ExcelFile, "سلام {PersonName}");
+                Assert.Equal(new[] { "09123334455", "09123334455" }, recipients.Select(r => r.Number));
+                Assert.Equal("سلام مریم", recipients[0].MessageText);
+                Assert.True(recipients[1].IsDuplicate);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]
