@@ -9,3 +9,5 @@ namespace BrameZa.pEditControl { }
 namespace BrameZa.ServiceCal { }
 namespace BrameZa.ServicePeltavex { }
 namespace BrameZa.PeltavexWcfService { }
+namespace EntityLayer { }
+namespace BusinessLayar { }

@@ -440,5 +440,76 @@ namespace BrameZa
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// Reads the SMS options from ResSmsSet, as FrmCarpetFactor.CallSettingSms does; the Load
+        /// above calls it and the services pieces had no copy.
+        /// </summary>
+        private void CallSettingSms()
+        {
+            SqlConnection conn = new SqlConnection(VarPublic.StrConnection);
+            SqlDataReader dr = null;
+            try
+            {
+                using (SqlCommand cmd = new SqlCommand("Select * From ResSmsSet", conn))
+                {
+                    conn.Open();
+                    dr = cmd.ExecuteReader();
+                    while (dr.Read())
+                    {
+                        FlagchkSmsOn = Convert.ToBoolean(dr["chkSmsOn"]);
+                        FlagchkSmsFactor = Convert.ToBoolean(dr["chkSmsFactor"]);
+                        FlagchkSmsEshterak = Convert.ToBoolean(dr["chkSmsEshterak"]);
+                        FlagchkItemFactor = Convert.ToBoolean(dr["chkItemFactor"]);
+                        FlagchkCurFactor = Convert.ToBoolean(dr["chkCurFactor"]);
+                        FlagchkNameRes = Convert.ToBoolean(dr["chkNameRes"]);
+                        FlagchkSmsPeyk = Convert.ToBoolean(dr["chkSmsPeyk"]);
+                        FlagchkDelFactor = Convert.ToBoolean(dr["chkDelFactor"]);
+                        FlagchkEdit = Convert.ToBoolean(dr["chkEdit"]);
+                        StrtxtDescPeyk = dr["txtDescPeyk"].ToString();
+                        StrtxtTimeAs = dr["txtTimeAs"].ToString();
+                        StrtxtTimeTa = dr["txtTimeTa"].ToString();
+                    }
+                }
+            }
+            catch (SqlException sqlErr)
+            {
+                MessageBox.Show(sqlErr.ErrorCode.ToString() + " " + sqlErr.Message);
+            }
+            finally
+            {
+                if (dr != null) dr.Close();
+                conn.Close();
+            }
+        }
+
+        /// <summary>
+        /// جمع فاکتور: the invoice total, as FrmKarwashFactor.SumFactor works it out, over this
+        /// form's GridFactor (Tedad, CurTotal, FlagDel): tax from the items, then the other
+        /// amounts, then the discount percent over items, other amounts and tax.
+        /// </summary>
+        private void SumFactor()
+        {
+            double tedad = 0, cur = 0;
+            foreach (DataGridViewRow row in GridFactor.Rows)
+            {
+                if (Convert.ToString(row.Cells["FlagDel"].Value) == "False")
+                {
+                    tedad += Convert.ToDouble(row.Cells["Tedad"].Value);
+                    cur += Convert.ToDouble(row.Cells["CurTotal"].Value);
+                }
+            }
+            txtSumTedad.Text = tedad.ToString("N0");
+            if (FlagMaliyat)
+                CurMaliyat.Text = (cur * (DarsadMaliyat / 100)).ToString();
+            if (CurSayerAdd.Text != "")
+                cur += Convert.ToDouble(CurSayerAdd.Text);
+            if (CurMaliyat.Text != "")
+                cur += Convert.ToDouble(CurMaliyat.Text);
+            if (txtDarsadTakhfif.Text != "" && txtDarsadTakhfif.Text != "0")
+                txtCurTakhfif.Text = ((Convert.ToDouble(txtDarsadTakhfif.Text) / 100) * cur).ToString("N0");
+            if (txtCurTakhfif.Text != "")
+                cur -= Convert.ToDouble(txtCurTakhfif.Text);
+            txtCurFactor.Text = string.Format("{0:0,0}", cur);
+        }
     }
 }
