@@ -1,0 +1,273 @@
+using System;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace BrameZa
+{
+    public partial class FrmSefareshTable
+    {
+        // The form's own fields, which no piece of the first commit declares. Those the order
+        // forms beside it (FrmTablet, FrmStandMenu, FrmKarwashFactor, FrmKhadamatFactor) also have
+        // are declared as they declare them; the others with the type their use here gives.
+        // The designer parts fill contextMenuStrip1 but no part creates it.
+        private int CallFormHere = 0;
+        private double CodeMoshtarekPishfarz = 0d;
+        private int ComPortNumber = 1;
+        private double CurBedCalc = 0;
+        private double CurBesCalc = 0;
+        private double DarsadMaliyat = 0d;
+        private double DarsadService = 0d;
+        private bool FlagBarCode = false;
+        private bool FlagBastehBandi = false;
+        private bool FlagBedBesCalc = false;
+        private bool FlagBedBesSet = false;
+        private bool FlagCheckTolid = false;
+        private bool FlagChkMaliyatGroup = false;
+        private bool FlagClickbtnRefresh = false;
+        private bool FlagCurDaryafti = false;
+        private bool FlagCurService = false;
+        private bool FlagCurVizheh = false;
+        private bool FlagDaryaftTarkibi = false;
+        private bool FlagFaghatYekbarKharid = false;
+        private bool FlagHamle = false;
+        private bool FlagMaliyat = false;
+        private bool FlagNewRec = false;
+        private bool FlagNewRecAfterSabt = false;
+        private bool FlagNoMojodiNoForosh = false;
+        private bool FlagRightClick = false;
+        private bool FlagRound = false;
+        private bool FlagSaveRecord = false;
+        private bool FlagSendToPrinter = false;
+        private bool FlagTakhfifKoli = false;
+        private bool FlagUseNumFirst = true;
+        private bool FlagZamanSefaresh = false;
+        private bool FlagchkCurBastehBandiGroup = false;
+        private bool FlagchkCurFactor = false;
+        private bool FlagchkFormDaryaftGroup = false;
+        private bool FlagchkGharardadWithDasteh = false;
+        private bool FlagchkHamleGroup = false;
+        private bool FlagchkItemFactor = false;
+        private bool FlagchkNoSaleNoCode = false;
+        private bool FlagchkServiceGroup = false;
+        private bool FlagchkSmsEshterak = false;
+        private bool FlagchkSmsFactor = false;
+        private bool FlagchkSmsOn = false;
+        private bool FlagchkSmsPeyk = false;
+        private int IdRecFactor = 0;
+        private double MablaghGhableEdit = 0;
+        private int MahalInsertDesc = 0;
+        private string StrDasteh1 = "";
+        private string StrDasteh2 = "";
+        private string StrGroupChap = "";
+        private string StrZamanEntekhabi = "";
+        private int TedadRound = 0;
+        private double ValCurBastehBandi = 0;
+        private double ValCurHamle = 0;
+        private double ValTakhfifKoli = 0;
+        private string[] chkNoMaliyatM = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
+        private string[] chkNoTakhfifM = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
+        private SqlCommand com = null;
+        private SqlConnection con = new SqlConnection(VarPublic.StrConnection);
+        private string dataIN;
+        private string fmt = "#,#;(#,#)";
+        private int nRow;
+        private string[] txtMChap = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
+        private string[] txtMCur = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
+        private string[] txtMID = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
+        private string[] txtMMojodi = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
+        private string[] txtMTakhfif = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
+        private int CallAdad = 0;
+        private string CodeKalaForTarazoTotal = "";
+        private double CodePerForKart = 0;
+        private string CodeTarazoTotal = "";
+        private bool FlagEmalCurClub = false;
+        private bool FlagFillTextFromGrid = false;
+        private bool FlagTarazo = false;
+        private bool FlagTrazoIsOn = false;
+        private bool FlagchkCheckEtebar = false;
+        private bool FlagchkNoSabtEtebar = false;
+        private bool FlagchkTarazoTotal = false;
+        private string StrVahedCurSale = "";
+        private string StrVahedCurTarazo = "";
+        private int TarazoAdd = 0;
+        private int TarazoAshar = 0;
+        private int TarazoCodeKala = 0;
+        private int TarazoCurTedad = 0;
+        private int TarazoPish = 0;
+        private int TarazoVazn = 0;
+        private string TypeRound = "";
+        private string StrBasetxtName = "";
+        private string StrBasetxtMobile = "";
+        private string StrBasetxtTel = "";
+        private string StrBasetxtWebSite = "";
+        private string strBasetxtAddress = "";
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+
+        // The members below are called or wired by the pieces but written in none of them.
+
+        /// <summary>
+        /// Load: reads the sales settings (SetSanad), fills the menu groups and starts a new
+        /// order, as btnNew does. Nothing else in the pieces calls SetSanad or FillGridDasteh.
+        /// </summary>
+        private void FrmSefareshTable_Load(object sender, EventArgs e)
+        {
+            SetSanad();
+            FillGridDasteh();
+            btnNew_Click(sender, e);
+        }
+
+        /// <summary>Clears the order's fields and lines before a new or loaded order.</summary>
+        private void BlankObject()
+        {
+            IdSefaresh.Text = "";
+            NumberFactor.Text = "";
+            TimeFactor.Text = "";
+            ZamanSefaresh.Text = "";
+            CodeMoshtari.Text = "";
+            NameMoshtari.Text = "";
+            NameGirandeh.Text = "";
+            AddressMoshtari.Text = "";
+            TelMoshtari.Text = "";
+            MobileMoshtari.Text = "";
+            DescFactor.Text = "";
+            TedadNafar.Text = "";
+            MizFactor.Text = "";
+            PagerFactor.Text = "";
+            IdMiz.Text = "";
+            CurServies.Text = "";
+            CurHamle.Text = "";
+            CurPakage.Text = "";
+            CurSayerAdd.Text = "";
+            CurMaliyat.Text = "";
+            CurTakhfif.Text = "";
+            txtDarsadTakhfif.Text = "";
+            txtCurEmal.Text = "";
+            CurRound.Text = "";
+            SumCurMenuTotal.Text = "";
+            txtSumTedad.Text = "";
+            txtCurFactor.Text = "";
+            GridFactor.Rows.Clear();
+        }
+
+        /// <summary>
+        /// Loads the order IdSefaresh into the form: the header from Res_Sefaresh and the lines
+        /// from Res_SefareshSub, in the columns and fields that btnSave writes them from.
+        /// </summary>
+        private void RsToText(int ValIdSefaresh)
+        {
+            BlankObject();
+            try
+            {
+                using (SqlConnection cn = new SqlConnection(VarPublic.StrConnection))
+                {
+                    cn.Open();
+                    using (SqlCommand cmd = new SqlCommand("Select * From Res_Sefaresh Where IdSefaresh = @IdSefaresh", cn))
+                    {
+                        cmd.Parameters.AddWithValue("@IdSefaresh", ValIdSefaresh);
+                        using (SqlDataReader rd = cmd.ExecuteReader())
+                        {
+                            while (rd.Read())
+                            {
+                                IdSefaresh.Text = rd["IdSefaresh"].ToString();
+                                DateFactor.Text = rd["DateFactor"].ToString();
+                                NumberFactor.Text = rd["NumberFactor"].ToString();
+                                TimeFactor.Text = rd["TimeFactor"].ToString();
+                                ZamanSefaresh.Text = rd["ZamanSefaresh"].ToString();
+                                CodeMoshtari.Text = rd["CodeMoshtari"].ToString();
+                                NameMoshtari.Text = rd["NameMoshtari"].ToString();
+                                NameGirandeh.Text = rd["NameGirandeh"].ToString();
+                                AddressMoshtari.Text = rd["AddressMoshtari"].ToString();
+                                TelMoshtari.Text = rd["TelMoshtari"].ToString();
+                                MobileMoshtari.Text = rd["MobileMoshtari"].ToString();
+                                DescFactor.Text = rd["DescFactor"].ToString();
+                                TedadNafar.Text = rd["TedadNafar"].ToString();
+                                MizFactor.Text = rd["MizFactor"].ToString();
+                                PagerFactor.Text = rd["PagerFactor"].ToString();
+                                IdMiz.Text = rd["IdMiz"].ToString();
+                                CurServies.Text = rd["CurServies"].ToString();
+                                CurHamle.Text = rd["CurHamle"].ToString();
+                                CurPakage.Text = rd["CurPakage"].ToString();
+                                CurSayerAdd.Text = rd["CurSayerAdd"].ToString();
+                                CurMaliyat.Text = rd["CurMaliyat"].ToString();
+                                CurTakhfif.Text = rd["CurTakhfif"].ToString();
+                                txtCurEmal.Text = rd["CurClub"].ToString();
+                            }
+                        }
+                    }
+                    using (SqlCommand cmd = new SqlCommand("Select * From Res_SefareshSub Where R_IdSefaresh = @IdSefaresh And FlagCancel = 0 Order By Radif", cn))
+                    {
+                        cmd.Parameters.AddWithValue("@IdSefaresh", ValIdSefaresh);
+                        using (SqlDataReader rd = cmd.ExecuteReader())
+                        {
+                            while (rd.Read())
+                            {
+                                string ShowFi = Convert.ToDouble(rd["CurMenu"]).ToString(fmt);
+                                if (ShowFi == "") ShowFi = "0";
+                                string ShowCur = Convert.ToDouble(rd["CurMenuTotal"]).ToString(fmt);
+                                if (ShowCur == "") ShowCur = "0";
+                                string[] row = { rd["IdSefareshSub"].ToString(), rd["R_IdSefaresh"].ToString(), rd["Radif"].ToString(), rd["IdMenu"].ToString(), rd["NameMenu"].ToString(), rd["TedadSefaresh"].ToString(), ShowFi, ShowCur, rd["DescSub"].ToString(), "False", "False", rd["TedadSefaresh"].ToString(), rd["MahalChap"].ToString(), "0", "0", "False", "False" };
+                                GridFactor.Rows.Add(row);
+                            }
+                        }
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            SumFactor();
+        }
+
+        /// <summary>Company details from CompanyBaseInfo, as the invoice forms beside this one read them.</summary>
+        private void CallBaseInfo()
+        {
+            SqlConnection cn = null;
+            SqlDataReader rd = null;
+            try
+            {
+                using (cn = new SqlConnection(VarPublic.StrConnection))
+                {
+                    using (SqlCommand cmd = new SqlCommand("Select * From CompanyBaseInfo", cn))
+                    {
+                        cn.Open();
+                        rd = cmd.ExecuteReader();
+                        while (rd.Read())
+                        {
+                            StrBasetxtName = rd["txtName"].ToString();
+                            StrBasetxtMobile = rd["txtMobile"].ToString();
+                            StrBasetxtTel = rd["txtTel"].ToString();
+                            StrBasetxtWebSite = rd["txtWebSite"].ToString();
+                            strBasetxtAddress = rd["txtAddress"].ToString();
+                        }
+                    }
+                }
+            }
+            catch (SqlException exp) { MessageBox.Show(exp.Message); }
+            finally { if (cn != null) cn.Close(); if (rd != null) rd.Close(); }
+        }
+
+        /// <summary>A menu group row chosen in GridDasteh lists its menu items.</summary>
+        private void GridDasteh_Click(object sender, EventArgs e)
+        {
+            if (GridDasteh.CurrentRow == null) return;
+            FillGridMenu(Convert.ToInt32(GridDasteh.CurrentRow.Cells["IdMenu"].Value));
+        }
+
+        /// <summary>
+        /// The keypad: each key goes to the field that opened it (CallAdad 1 guest count, 2 table,
+        /// 3 pager); Enter closes the keypad.
+        /// </summary>
+        private void ManageAdad(string StrKey)
+        {
+            if (StrKey == "Enter")
+            {
+                grpAdad.Visible = false;
+                return;
+            }
+            if (CallAdad == 1) TedadNafar.Text += StrKey;
+            if (CallAdad == 2) MizFactor.Text += StrKey;
+            if (CallAdad == 3) PagerFactor.Text += StrKey;
+        }
+    }
+}
