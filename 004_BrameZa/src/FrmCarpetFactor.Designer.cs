@@ -753,6 +753,8 @@ namespace BrameZa
             this.btnRepAshkhas.Click += new System.EventHandler(this.btnRepAshkhas_Click);
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            this.Load += new System.EventHandler(this.FrmCarpetFactor_Load);
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 720);
             this.Font = new System.Drawing.Font("Tahoma", 9F);

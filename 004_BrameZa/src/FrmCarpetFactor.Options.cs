@@ -331,6 +331,7 @@ namespace BrameZa
                             IdFactorCarpet.Text = IdFactorLast.ToString();
                             cmd.Dispose();
                         }
+                    }
                         //---------------------------خدمات
                         foreach (DataGridViewRow Rd in GridFactor.Rows)
                         {
@@ -574,7 +575,6 @@ namespace BrameZa
                         btnNew.PerformClick();
                         FrmPayam frm1 = new FrmPayam();
                         frm1.Show();
-                    }
                 }
             }
             catch (SqlException Ex)

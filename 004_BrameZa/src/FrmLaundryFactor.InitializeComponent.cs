@@ -879,6 +879,7 @@ namespace BrameZa
             this.btnHamzaman.Click += new System.EventHandler(this.btnHamzaman_Click);
             this.btnBedBes.Click += new System.EventHandler(this.btnBedBes_Click);
             this.CurBed.TextChanged += new System.EventHandler(this.CurBed_TextChanged);
+            this.Load += new System.EventHandler(this.FrmLaundryFactor_Load);
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 720);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
