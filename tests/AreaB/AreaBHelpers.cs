@@ -20,15 +20,23 @@ namespace Tests.AreaB
                 .Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
-        // Runs the action; every FrmMessage it opens is closed as soon as it shows. Returns the last message.
+        // No SQL Server here: the jobs reach this machine's (absent) server and take their own error path at once.
+        internal static void NoServer()
+        {
+            VarPublic.StrConnection = "Data Source=localhost;Initial Catalog=BrameZa;User ID=sa;Password=;Connect Timeout=1";
+        }
+
+        // Runs the action; every FrmMessage it opens is closed as soon as it shows (and any other dialog,
+        // such as the MessageBox of a SqlException). Returns the last FrmMessage text.
         internal static string ReadMessage(Action action)
         {
             string text = null;
+            var before = Application.OpenForms.Cast<Form>().ToArray();
             EventHandler idle = (s, e) =>
             {
-                foreach (FrmMessage frm in Application.OpenForms.OfType<FrmMessage>().ToArray())
+                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal).ToArray())
                 {
-                    text = frm.lblMessage.Text;
+                    if (frm is FrmMessage) text = ((FrmMessage)frm).lblMessage.Text;
                     frm.Close();
                 }
             };

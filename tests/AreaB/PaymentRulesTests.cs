@@ -1,0 +1,47 @@
+using BrameZa;
+using DevComponents.DotNetBar.Controls;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+
+namespace Tests.AreaB
+{
+    // KhaFrmNoePardakht: an invoice settled partly by card terminal and partly in cash.
+    public class PaymentRulesTests
+    {
+        private static KhaFrmNoePardakht Form(double curFactor, bool kamel)
+        {
+            VarPublic.ValCurFactor = curFactor;
+            var frm = new KhaFrmNoePardakht();
+            Ctl<CheckBoxX>(frm, "chkCurKamel").Checked = kamel;
+            return frm;
+        }
+
+        [Fact]
+        public void FullAmountSplitsTheRemainderToTheOtherPart()
+        {
+            var frm = Form(1000000, true);
+            Ctl<TextBoxX>(frm, "txtCurPozT").Text = "400000";
+            Raise(frm, "txtCurPozT_Leave");
+            Assert.Equal("400,000", Ctl<TextBoxX>(frm, "txtCurPozT").Text);
+            Assert.Equal("600,000", Ctl<TextBoxX>(frm, "txtCurNaghadT").Text);
+
+            Ctl<TextBoxX>(frm, "txtCurNaghadT").Text = "1500000";
+            Raise(frm, "txtCurNaghadT_Leave");
+            Assert.Equal("1,000,000", Ctl<TextBoxX>(frm, "txtCurNaghadT").Text);
+            Assert.Equal("0", Ctl<TextBoxX>(frm, "txtCurPozT").Text);
+        }
+
+        [Fact]
+        public void SettlementAboveTheInvoiceOrZeroIsRefused()
+        {
+            var frm = Form(1000000, false);
+            Ctl<TextBoxX>(frm, "txtCurPozT").Text = "700000";
+            Ctl<TextBoxX>(frm, "txtCurNaghadT").Text = "400000";
+            Assert.Equal("مبلغ تسویه نمی تواند بزرگتر از مبلغ فاکتور باشد", ReadMessage(() => Raise(frm, "btnTasviyehPoz_Click")));
+
+            Ctl<TextBoxX>(frm, "txtCurPozT").Text = "0";
+            Ctl<TextBoxX>(frm, "txtCurNaghadT").Text = "0";
+            Assert.Equal("مبلغ صفر قابل تسویه نمی باشد", ReadMessage(() => Raise(frm, "btnTasviyehPoz_Click")));
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using Atf.UI;
+using BrameZa;
+using DevComponents.DotNetBar.Controls;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+
+namespace Tests.AreaB
+{
+    // FrmSanad: the checks an accounting voucher passes before anything is written.
+    public class VoucherRulesTests
+    {
+        private static string Save(string date, string noeSabt)
+        {
+            NoServer();
+            VarPublic.StratDateSal = "1403/01/01";
+            VarPublic.EndDateSal = "1403/12/30";
+            var frm = new FrmSanad();
+            Ctl<DateTimeSelector>(frm, "DateSanad").Text = date;
+            var cmb = Ctl<ComboBoxEx>(frm, "NoeSabt");
+            if (noeSabt != "") cmb.Items.Add(noeSabt);
+            cmb.Text = noeSabt;
+            return ReadMessage(() => Raise(frm, "btnSave_Click"));
+        }
+
+        [Fact]
+        public void VoucherDateMustBeGivenAndInsideTheFiscalYear()
+        {
+            Assert.Equal("تاریخ سند را مشخص نمایید", Save("", "موقت"));
+            Assert.Equal("تاریخ سند در محدوده سال مالی نمی باشد", Save("1402/12/29", "موقت"));
+            Assert.Equal("تاریخ سند در محدوده سال مالی نمی باشد", Save("1404/01/01", "موقت"));
+        }
+
+        [Fact]
+        public void VoucherNeedsItsEntryKind()
+        {
+            Assert.Equal("نوع ثبت را مشخص نمایید", Save("1403/06/15", ""));
+        }
+    }
+}
