@@ -324,16 +324,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-
-        public bool MultiSelect
-        {
-            get => view.GridControl?.MultiSelect ?? false;
-            set
-            {
-                if (view.GridControl != null)
-                    view.GridControl.MultiSelect = value;
-            }
-        }
     }
 
     public class RowClickEventArgs : MouseEventArgs
@@ -356,6 +346,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public int RowHandle { get; }
+        public bool HighPriority { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -391,7 +382,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CellValueChangedEventHandler CellValueChanged;
         public event KeyEventHandler KeyDown;
-        public event EventHandler FocusedRowChanged;
 
         internal GridColumn Wrap(DataGridViewColumn column)
         {
@@ -457,7 +447,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     });
             };
             grid.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
-            grid.CurrentCellChanged += (s, e) => FocusedRowChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private DataGridViewRowCollection Rows => GridControl?.Rows;
@@ -558,6 +547,21 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (IsValidRow(rowHandle) && GridControl.DisplayedRowCount(false) > 0)
                 GridControl.FirstDisplayedScrollingRowIndex = rowHandle;
+        }
+
+        public void BeginUpdate()
+        {
+            (GridControl as GridControl)?.BeginUpdate();
+        }
+
+        public void EndUpdate()
+        {
+            (GridControl as GridControl)?.EndUpdate();
+        }
+
+        public void ClearColumnsFilter()
+        {
+            ActiveFilterString = "";
         }
 
         public void BestFitColumns()

@@ -76,12 +76,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties { get; }
 
         public object MenuManager { get; set; }
-
-        public object EditValue
-        {
-            get => Checked;
-            set => Checked = value is bool b && b;
-        }
     }
 
     public class ComboBoxEdit : ComboBox
@@ -306,7 +300,6 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < Controls.Count; i++)
                     ((RadioButton)Controls[i]).Checked = i == value;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -325,8 +318,6 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler SelectedIndexChanged;
-
-        public event EventHandler EditValueChanged;
 
         private void RebuildButtons()
         {
@@ -506,10 +497,21 @@ namespace DevExpress.XtraEditors.Controls
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
+        public bool Visible { get; set; } = true;
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
     {
+        public LookUpColumnInfo this[string fieldName]
+        {
+            get
+            {
+                foreach (LookUpColumnInfo column in this)
+                    if (column.FieldName == fieldName)
+                        return column;
+                return null;
+            }
+        }
     }
 
     public class RadioGroupItem
@@ -521,6 +523,15 @@ namespace DevExpress.XtraEditors.Controls
             Value = value;
             Description = description;
         }
+
+        public RadioGroupItem(object value, string description, bool enabled, object imageOptions, object tag) : this(value, description)
+        {
+            Enabled = enabled;
+            Tag = tag;
+        }
+
+        public bool Enabled { get; set; } = true;
+        public object Tag { get; set; }
 
         public object Value { get; set; }
         public string Description { get; set; }
