@@ -77,38 +77,46 @@ namespace BrameZa
                 return;
             }
 
-            // The user as FrmUser saves it in SecUserMaster.
-            int IdUser = 0;
-            using (SqlCommand cmd = new SqlCommand("Select MasterID, PasswordSecu, UserOff From SecUserMaster Where UserNameSecu = @UserNameSecu", VarPublic.conPublic))
+            // The user as FrmUser saves it in SecUserMaster, then the latest fiscal year of SecYearTotal
+            // (FrmSaleMaliManage adds the years).
+            try
             {
-                cmd.Parameters.AddWithValue("@UserNameSecu", txtUserName.Text);
+                int IdUser = 0;
+                using (SqlCommand cmd = new SqlCommand("Select MasterID, PasswordSecu, UserOff From SecUserMaster Where UserNameSecu = @UserNameSecu", VarPublic.conPublic))
+                {
+                    cmd.Parameters.AddWithValue("@UserNameSecu", txtUserName.Text);
+                    using (SqlDataReader reader = cmd.ExecuteReader())
+                    {
+                        if (reader.Read() && reader["PasswordSecu"].ToString() == txtPassword.Text && !(reader["UserOff"] is bool && (bool)reader["UserOff"]))
+                            IdUser = Convert.ToInt32(reader["MasterID"]);
+                    }
+                }
+                if (IdUser == 0)
+                {
+                    ShowMessage("نام کاربر یا کلمه عبور اشتباه است");
+                    txtPassword.Text = "";
+                    txtPassword.Focus();
+                    return;
+                }
+                VarPublic.IdUser = IdUser;
+                VarPublic.StrUserName = txtUserName.Text;
+                VarPublic.StrUserPass = txtPassword.Text;
+
+                using (SqlCommand cmd = new SqlCommand("Select Top 1 YearAccount, StartDate, EndDate From SecYearTotal Order By YearAccount DESC", VarPublic.conPublic))
                 using (SqlDataReader reader = cmd.ExecuteReader())
                 {
-                    if (reader.Read() && reader["PasswordSecu"].ToString() == txtPassword.Text && !(reader["UserOff"] is bool && (bool)reader["UserOff"]))
-                        IdUser = Convert.ToInt32(reader["MasterID"]);
+                    if (reader.Read())
+                    {
+                        VarPublic.SaleMali = Convert.ToInt32(reader["YearAccount"]);
+                        VarPublic.StratDateSal = reader["StartDate"].ToString();
+                        VarPublic.EndDateSal = reader["EndDate"].ToString();
+                    }
                 }
             }
-            if (IdUser == 0)
+            catch (SqlException ex)
             {
-                ShowMessage("نام کاربر یا کلمه عبور اشتباه است");
-                txtPassword.Text = "";
-                txtPassword.Focus();
+                ShowMessage(ex.Message);
                 return;
-            }
-            VarPublic.IdUser = IdUser;
-            VarPublic.StrUserName = txtUserName.Text;
-            VarPublic.StrUserPass = txtPassword.Text;
-
-            // The latest fiscal year of SecYearTotal; FrmSaleMaliManage adds the years.
-            using (SqlCommand cmd = new SqlCommand("Select Top 1 YearAccount, StartDate, EndDate From SecYearTotal Order By YearAccount DESC", VarPublic.conPublic))
-            using (SqlDataReader reader = cmd.ExecuteReader())
-            {
-                if (reader.Read())
-                {
-                    VarPublic.SaleMali = Convert.ToInt32(reader["YearAccount"]);
-                    VarPublic.StratDateSal = reader["StartDate"].ToString();
-                    VarPublic.EndDateSal = reader["EndDate"].ToString();
-                }
             }
             VarPublic.StrDateTasbit = DatePersianToday.DateSabtData();
 
