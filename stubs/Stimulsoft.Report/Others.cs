@@ -1,5 +1,5 @@
 // Stand-in for Stimulsoft Reports: the designer, the report data source component, the controls that the
-// library carries (a DotNetBar-style ButtonX and StiRadioButton) and its namespaces that the program names.
+// library carries (a DotNetBar-style ButtonX and StiRadioButton).
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -37,16 +37,3 @@ namespace Stimulsoft.Controls.Win.DotNetBar
         public Size ImageFixedSize { get; set; }
     }
 }
-
-namespace Stimulsoft { }
-namespace Stimulsoft.Base { }
-namespace Stimulsoft.Base.Json { }
-namespace Stimulsoft.Base.Json.Linq { }
-namespace Stimulsoft.Base.Licenses { }
-namespace Stimulsoft.Base.Plugins { }
-namespace Stimulsoft.Report.Components.ShapeTypes { }
-namespace Stimulsoft.Report.Dashboard { }
-namespace Stimulsoft.Report.Dialogs { }
-namespace Stimulsoft.Report.Plugins { }
-namespace Stimulsoft.Report.Print { }
-namespace Stimulsoft.Report.Prints { }
