@@ -7,6 +7,7 @@ using System.Net.NetworkInformation;
 
 
 using System.Windows.Forms;
+using pDate = BrameZa;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.Layout;
@@ -336,6 +337,16 @@ namespace BrameZa
                             }
                             break;
                         case "تی لاین":
+                            if (CmbType == "HID")
+                            {
+                                Form formTLine = Application.OpenForms["FrmCallerTLineHID"];
+                                if (formTLine == null)
+                                {
+                                    FrmCallerTLineHID frmTLine = new FrmCallerTLineHID();
+                                    frmTLine.Show();
+                                    if (FlagCallerFromSefaresh) frmTLine.WindowState = FormWindowState.Minimized;
+                                }
+                            }
                             break;
                         // These names mean no window is opened. From the order screen this is
                         // silent and stops timerCaller from re-arming. Otherwise the user is told
