@@ -1,5 +1,6 @@
 // Stand-in for DevComponents DotNetBar: ButtonX, a System.Windows.Forms.Button with DotNetBar's look properties.
-// Shortcuts really work: a listed key combination on the button's form clicks the button.
+// Shortcuts really work: a listed key combination on the button's form clicks the button (ShortcutHook).
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,12 +9,11 @@ namespace DevComponents.DotNetBar
 {
     public class ButtonX : Button
     {
-        private Form shortcutForm;
-
         public ButtonX()
         {
             Shortcuts = new ShortcutsCollection();
             SubItems = new SubItemsCollection(null);
+            ShortcutHook.Attach(this, () => Shortcuts.Count > 0, keys => Shortcuts.Contains(keys) && Enabled && Visible ? (Action)PerformClick : null);
         }
 
         public eButtonColor ColorTable { get; set; }
@@ -36,33 +36,62 @@ namespace DevComponents.DotNetBar
         public float SymbolSize { get; set; }
         public ShortcutsCollection Shortcuts { get; }
         public SubItemsCollection SubItems { get; }
-
-        protected override void OnParentChanged(System.EventArgs e)
-        {
-            base.OnParentChanged(e);
-            Form form = FindForm();
-            if (form == shortcutForm) return;
-            if (shortcutForm != null) shortcutForm.KeyDown -= OnFormKeyDown;
-            shortcutForm = form;
-            if (form != null)
-            {
-                form.KeyPreview = true;
-                form.KeyDown += OnFormKeyDown;
-            }
-        }
-
-        private void OnFormKeyDown(object sender, KeyEventArgs e)
-        {
-            if (Shortcuts.Count == 0 || !Enabled || !Visible) return;
-            if (Shortcuts.Contains((eShortcut)e.KeyData))
-            {
-                e.Handled = true;
-                PerformClick();
-            }
-        }
     }
 
     public class ShortcutsCollection : List<eShortcut>
     {
+    }
+
+    /// <summary>
+    /// Makes the shortcuts of a control's buttons work: once the control's handle exists and it has shortcuts, the key
+    /// presses of its form (KeyPreview) are offered to a lookup that returns the click to run, or null.
+    /// </summary>
+    internal static class ShortcutHook
+    {
+        public static void Attach(Control host, Func<bool> hasShortcuts, Func<eShortcut, Action> lookup)
+        {
+            Form form = null;
+            KeyEventHandler handler = (s, e) =>
+            {
+                if (e.Handled) return;
+                Action click = lookup((eShortcut)e.KeyData);
+                if (click == null) return;
+                e.Handled = true;
+                click();
+            };
+            host.HandleCreated += (s, e) =>
+            {
+                Form found = host.FindForm();
+                if (found == null || found == form || !hasShortcuts()) return;
+                if (form != null) form.KeyDown -= handler;
+                form = found;
+                form.KeyPreview = true;
+                form.KeyDown += handler;
+            };
+            host.Disposed += (s, e) =>
+            {
+                if (form != null) form.KeyDown -= handler;
+            };
+        }
+
+        public static bool Any(System.Collections.Generic.IEnumerable<BaseItem> items)
+        {
+            foreach (BaseItem item in items)
+                if (item is ButtonItem button && button.Shortcuts.Count > 0 || Any(item.SubItems)) return true;
+            return false;
+        }
+
+        /// <summary>The click of the first enabled, visible ButtonItem among the items (and their sub-items) with this shortcut.</summary>
+        public static Action Find(System.Collections.Generic.IEnumerable<BaseItem> items, eShortcut keys)
+        {
+            foreach (BaseItem item in items)
+            {
+                if (!item.Visible || !item.Enabled) continue;
+                if (item is ButtonItem button && button.Shortcuts.Contains(keys)) return button.RaiseClick;
+                Action sub = Find(item.SubItems, keys);
+                if (sub != null) return sub;
+            }
+            return null;
+        }
     }
 }

@@ -74,6 +74,7 @@ namespace DevComponents.DotNetBar
             strip = new TabStrip(this, Items, item => ((RibbonTabItem)item).Panel, item => item is RibbonTabItem);
             QuickToolbarItems = new SubItemsCollection(null);
             TabGroups = new SubItemsCollection(null);
+            ShortcutHook.Attach(this, () => ShortcutHook.Any(Items) || ShortcutHook.Any(QuickToolbarItems), keys => ShortcutHook.Find(Items, keys) ?? ShortcutHook.Find(QuickToolbarItems, keys));
         }
 
         public SubItemsCollection Items { get; }
@@ -129,6 +130,7 @@ namespace DevComponents.DotNetBar
             Controls.Add(itemsPanel);
             Controls.Add(title);
             Items.ItemsChanged += (s, e) => ItemHost.Fill(itemsPanel, Items);
+            ShortcutHook.Attach(this, () => ShortcutHook.Any(Items), keys => ShortcutHook.Find(Items, keys));
         }
 
         public SubItemsCollection Items { get; }
