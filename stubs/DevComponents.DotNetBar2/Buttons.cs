@@ -36,6 +36,49 @@ namespace DevComponents.DotNetBar
         public float SymbolSize { get; set; }
         public ShortcutsCollection Shortcuts { get; }
         public SubItemsCollection SubItems { get; }
+
+        private bool arrowPressed;
+
+        /// <summary>With sub-items, the button has a drop-down arrow part; setting Expanded shows the sub-items as a menu.</summary>
+        public bool Expanded
+        {
+            get => false;
+            set
+            {
+                if (!value || SubItems.Count == 0) return;
+                var menu = new ContextMenuStrip { RightToLeft = RightToLeft };
+                foreach (BaseItem item in SubItems) menu.Items.Add(ButtonItem.MenuEntry(item));
+                menu.Show(this, new Point(0, Height));
+            }
+        }
+
+        private Rectangle ArrowArea => RightToLeft == RightToLeft.Yes ? new Rectangle(0, 0, 16, Height) : new Rectangle(Width - 16, 0, 16, Height);
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            arrowPressed = SubItems.Count > 0 && (AutoExpandOnClick || ArrowArea.Contains(e.Location));
+            base.OnMouseDown(e);
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (arrowPressed)
+            {
+                arrowPressed = false;
+                Expanded = true;
+                return;
+            }
+            base.OnClick(e);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (SubItems.Count == 0) return;
+            Rectangle a = ArrowArea;
+            int x = a.Left + a.Width / 2, y = a.Top + a.Height / 2;
+            e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(x - 4, y - 2), new Point(x + 4, y - 2), new Point(x, y + 3) });
+        }
     }
 
     public class ShortcutsCollection : List<eShortcut>
