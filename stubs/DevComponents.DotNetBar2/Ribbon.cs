@@ -9,7 +9,9 @@ namespace DevComponents.DotNetBar
 {
     public class RibbonTabItem : BaseItem
     {
-        public RibbonPanel Panel { get; set; }
+        private RibbonPanel panel;
+
+        public RibbonPanel Panel { get => panel; set { panel = value; OnChanged(); } }
         public eRibbonTabColor ColorTable { get; set; }
         public RibbonTabItemGroup Group { get; set; }
         public bool Checked => Owner?.SelectedRibbonTabItem == this;
@@ -95,6 +97,12 @@ namespace DevComponents.DotNetBar
         public RibbonTabItem SelectedRibbonTabItem { get => (RibbonTabItem)strip.SelectedTab; set => strip.SelectedTab = value; }
 
         internal void SelectTab(RibbonTabItem tab) => strip.SelectedTab = tab;
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            strip.Apply();
+        }
 
         public override Rectangle DisplayRectangle => strip.DisplayRectangle(ClientRectangle);
 

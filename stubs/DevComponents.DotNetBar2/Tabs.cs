@@ -10,10 +10,12 @@ namespace DevComponents.DotNetBar
 {
     public class TabItem : BaseItem
     {
+        private Control attachedControl;
+
         public TabItem() { }
         public TabItem(IContainer container) { container?.Add(this); }
 
-        public Control AttachedControl { get; set; }
+        public Control AttachedControl { get => attachedControl; set { attachedControl = value; OnChanged(); } }
         public Image Image { get; set; }
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
@@ -79,6 +81,12 @@ namespace DevComponents.DotNetBar
             strip.Apply();
         }
 
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            strip.Apply();
+        }
+
         public void BeginInit() { }
 
         public void EndInit() => strip.Apply();
@@ -86,7 +94,9 @@ namespace DevComponents.DotNetBar
 
     public class SuperTabItem : BaseItem
     {
-        public Control AttachedControl { get; set; }
+        private Control attachedControl;
+
+        public Control AttachedControl { get => attachedControl; set { attachedControl = value; OnChanged(); } }
         public Image Image { get; set; }
         public bool IsSelected => AttachedControl?.Parent is SuperTabControl owner && owner.SelectedTab == this;
     }
@@ -145,6 +155,12 @@ namespace DevComponents.DotNetBar
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
+            strip.Apply();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
             strip.Apply();
         }
 
