@@ -13,12 +13,27 @@ namespace DevComponents.DotNetBar
         {
             Shortcuts = new ShortcutsCollection();
             SubItems = new SubItemsCollection(null);
+            TextImageRelation = TextImageRelation.ImageBeforeText;
             ShortcutHook.Attach(this, () => Shortcuts.Count > 0, keys => Shortcuts.Contains(keys) && Enabled && Visible ? (Action)PerformClick : null);
         }
 
         public eButtonColor ColorTable { get; set; }
         public eDotNetBarStyle Style { get; set; }
-        public eImagePosition ImagePosition { get; set; }
+        private eImagePosition imagePosition;
+
+        /// <summary>Where the image stands beside the text; applied to Button.TextImageRelation.</summary>
+        public eImagePosition ImagePosition
+        {
+            get => imagePosition;
+            set
+            {
+                imagePosition = value;
+                TextImageRelation = value == eImagePosition.Top ? TextImageRelation.ImageAboveText
+                    : value == eImagePosition.Bottom ? TextImageRelation.TextAboveImage
+                    : value == eImagePosition.Right ? TextImageRelation.TextBeforeImage
+                    : TextImageRelation.ImageBeforeText;
+            }
+        }
         public Size ImageFixedSize { get; set; }
         public int ImageTextSpacing { get; set; }
         public Color TextColor { get => ForeColor; set => ForeColor = value; }
