@@ -1,0 +1,42 @@
+using System;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+
+namespace Tests.AreaA
+{
+    /// <summary>
+    /// The restaurant, delivery, services and real-estate jobs whose main-window items sit behind
+    /// SecurityUser.AccSecurity, which needs the database host: the job's form opens as the item
+    /// opens it once the access check passes.
+    /// </summary>
+    public class FormTests
+    {
+        [Theory]
+        [InlineData("RES", typeof(FrmMiz))]
+        [InlineData("RES", typeof(FrmItemRes))]
+        [InlineData("RES", typeof(FrmGroup))]
+        [InlineData("RES", typeof(FrmPerson))]
+        [InlineData("RES", typeof(FrmPeykGroup))]
+        [InlineData("RES", typeof(FrmPeykBarcode))]
+        [InlineData("RES", typeof(FrmTolidGhaza))]
+        [InlineData("RES", typeof(FrmGharardad))]
+        [InlineData("RES", typeof(FrmManageClub))]
+        [InlineData("RES", typeof(FrmClubCalc))]
+        [InlineData("RES", typeof(FrmSetRes))]
+        [InlineData("RES", typeof(FrmStandStart))]
+        [InlineData("KHADAMAT", typeof(FrmKhadamat))]
+        [InlineData("KHOSH", typeof(FrmLaundryKhadamat))]
+        [InlineData("KHADAMAT", typeof(FrmKhadamatSet))]
+        [InlineData("KHADAMAT", typeof(FrmOnlineSet))]
+        [InlineData("KHADAMAT", typeof(FrmRezerv1))]
+        [InlineData("KHOSH", typeof(FrmLaundryRepRozTahvil))]
+        [InlineData("AMLAK", typeof(FrmKarkardAmlak))]
+        [InlineData("AMLAK", typeof(FrmReportAmlak))]
+        public void JobFormOpens(string soft, Type form)
+        {
+            Job.Setup(soft);
+            Assert.True(Job.Shows((Form)Activator.CreateInstance(form)));
+        }
+    }
+}
