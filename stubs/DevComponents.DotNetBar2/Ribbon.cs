@@ -9,7 +9,9 @@ namespace DevComponents.DotNetBar
 {
     public class RibbonTabItem : BaseItem
     {
-        public RibbonPanel Panel { get; set; }
+        private RibbonPanel panel;
+
+        public RibbonPanel Panel { get => panel; set { panel = value; OnChanged(); } }
         public eRibbonTabColor ColorTable { get; set; }
         public RibbonTabItemGroup Group { get; set; }
         public bool Checked => Owner?.SelectedRibbonTabItem == this;
@@ -74,6 +76,7 @@ namespace DevComponents.DotNetBar
             strip = new TabStrip(this, Items, item => ((RibbonTabItem)item).Panel, item => item is RibbonTabItem);
             QuickToolbarItems = new SubItemsCollection(null);
             TabGroups = new SubItemsCollection(null);
+            ShortcutHook.Attach(this, () => ShortcutHook.Any(Items) || ShortcutHook.Any(QuickToolbarItems), keys => ShortcutHook.Find(Items, keys) ?? ShortcutHook.Find(QuickToolbarItems, keys));
         }
 
         public SubItemsCollection Items { get; }
@@ -94,6 +97,12 @@ namespace DevComponents.DotNetBar
         public RibbonTabItem SelectedRibbonTabItem { get => (RibbonTabItem)strip.SelectedTab; set => strip.SelectedTab = value; }
 
         internal void SelectTab(RibbonTabItem tab) => strip.SelectedTab = tab;
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            strip.Apply();
+        }
 
         public override Rectangle DisplayRectangle => strip.DisplayRectangle(ClientRectangle);
 
@@ -129,6 +138,7 @@ namespace DevComponents.DotNetBar
             Controls.Add(itemsPanel);
             Controls.Add(title);
             Items.ItemsChanged += (s, e) => ItemHost.Fill(itemsPanel, Items);
+            ShortcutHook.Attach(this, () => ShortcutHook.Any(Items), keys => ShortcutHook.Find(Items, keys));
         }
 
         public SubItemsCollection Items { get; }
