@@ -72,7 +72,7 @@ namespace DevComponents.DotNetBar
             {
                 foreach (BaseItem item in Items) if (item is RibbonTabItem tab) tab.Owner = this;
             };
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
             strip = new TabStrip(this, Items, item => ((RibbonTabItem)item).Panel, item => item is RibbonTabItem);
             QuickToolbarItems = new SubItemsCollection(null);
             TabGroups = new SubItemsCollection(null);
@@ -132,6 +132,7 @@ namespace DevComponents.DotNetBar
 
         public RibbonBar()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Items = new SubItemsCollection(null);
             itemsPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = true, AutoScroll = true };
             title = new Label { Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter, Height = 18 };

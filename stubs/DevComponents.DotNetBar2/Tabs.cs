@@ -41,7 +41,7 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new TabsCollection();
             strip = new TabStrip(this, Tabs, item => ((TabItem)item).AttachedControl, item => item is TabItem);
             strip.SelectedIndexChanged += (s, e) => SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(null, SelectedTab, eEventSource.Code));
@@ -118,7 +118,7 @@ namespace DevComponents.DotNetBar
 
         public SuperTabControl()
         {
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new SubItemsCollection(null);
             strip = new TabStrip(this, Tabs, item => ((SuperTabItem)item).AttachedControl, item => item is SuperTabItem);
             strip.SelectedIndexChanged += (s, e) => SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs(null, SelectedTab, eEventSource.Code));
