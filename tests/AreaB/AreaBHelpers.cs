@@ -26,15 +26,15 @@ namespace Tests.AreaB
             VarPublic.StrConnection = "Data Source=localhost;Initial Catalog=BrameZa;User ID=sa;Password=;Connect Timeout=1";
         }
 
-        // Runs the action; every FrmMessage it opens is closed as soon as it shows (and any other dialog,
-        // such as the MessageBox of a SqlException). Returns the last FrmMessage text.
+        // Runs the action; Idle comes only while a dialog of the action runs its loop, so every form it opened is
+        // closed then (FrmMessage, or the MessageBox of a SqlException). Returns the last FrmMessage text.
         internal static string ReadMessage(Action action)
         {
             string text = null;
             var before = Application.OpenForms.Cast<Form>().ToArray();
             EventHandler idle = (s, e) =>
             {
-                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f.Modal).ToArray())
+                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
                 {
                     if (frm is FrmMessage) text = ((FrmMessage)frm).lblMessage.Text;
                     frm.Close();
@@ -46,7 +46,7 @@ namespace Tests.AreaB
             return text;
         }
 
-        // Calls a main-window handler and returns the form of type T it opened (closing all forms it opened).
+        // Calls a main-window handler; returns the form of that class it opened, modal or not (all it opened get closed).
         internal static Form Opens(object master, string handler, string formName)
         {
             var before = Application.OpenForms.Cast<Form>().ToArray();
@@ -55,8 +55,8 @@ namespace Tests.AreaB
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
                 {
-                    if (f.Name == formName) found = f;
-                    if (f.Modal) f.Close();
+                    if (f.GetType().Name == formName) found = f;
+                    f.Close();
                 }
             };
             Application.Idle += idle;
@@ -68,7 +68,7 @@ namespace Tests.AreaB
             finally { Application.Idle -= idle; }
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
             {
-                if (f.Name == formName) found = f;
+                if (f.GetType().Name == formName) found = f;
                 f.Close();
             }
             return found;
