@@ -26,15 +26,17 @@ namespace Tests.AreaB
             VarPublic.StrConnection = "Data Source=localhost;Initial Catalog=BrameZa;User ID=sa;Password=;Connect Timeout=1";
         }
 
-        // Runs the action; Idle comes only while a dialog of the action runs its loop, so every form it opened is
-        // closed then (FrmMessage, or the MessageBox of a SqlException). Returns the last FrmMessage text.
+        // Runs the action; every FrmMessage it opens (and any dialog from outside the program, such as the MessageBox
+        // of a SqlException) is closed as soon as it shows. Returns the last FrmMessage text.
         internal static string ReadMessage(Action action)
         {
             string text = null;
             var before = Application.OpenForms.Cast<Form>().ToArray();
             EventHandler idle = (s, e) =>
             {
-                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
+                // The program's own forms other than FrmMessage stay: the action may be showing one.
+                foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)
+                             && (f is FrmMessage || f.GetType().Assembly != typeof(VarPublic).Assembly)).ToArray())
                 {
                     if (frm is FrmMessage) text = ((FrmMessage)frm).lblMessage.Text;
                     frm.Close();
