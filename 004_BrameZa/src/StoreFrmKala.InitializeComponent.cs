@@ -156,10 +156,12 @@ namespace BrameZa
             this.DeleteRow.Name = "DeleteRow";
             this.DeleteRow.Text = "حذف";
             this.contextMenuStrip1.Items.Add(this.DeleteRow);
-            this.btnRepKala.Text = "RepKala";
-            this.btnChangeListKala.Text = "ChangeListKala";
-            this.btnRepAnbarGardani.Text = "RepAnbarGardani";
-            this.btnChangeRepAnbar.Text = "ChangeRepAnbar";
+            this.btnRepKala.Text = "لیست کالا";
+            this.btnChangeListKala.Text = "تغییر فرم لیست کالا";
+            this.btnRepAnbarGardani.Text = "گزارش انبارگردانی";
+            this.btnChangeRepAnbar.Text = "تغییر فرم انبارگردانی";
+            // The print button drops down the report items.
+            this.btnPrintK.SubItems.AddRange(new BaseItem[] { this.btnRepKala, this.btnChangeListKala, this.btnRepAnbarGardani, this.btnChangeRepAnbar });
             this.groupPanel1.Location = new System.Drawing.Point(10, 10);
             this.groupPanel1.Name = "groupPanel1";
             this.groupPanel1.Size = new System.Drawing.Size(300, 60);
