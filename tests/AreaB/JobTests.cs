@@ -90,6 +90,7 @@ namespace Tests.AreaB
         }
 
         [Theory]
+        [InlineData(typeof(OpticFrmFish))]
         [InlineData(typeof(OpticFrmAmadeh))]
         [InlineData(typeof(OpticFrmTahvil))]
         [InlineData(typeof(OpticFrmFactorMoshtari))]
