@@ -395,7 +395,7 @@ namespace BrameZa
                     oRs = cmd7.ExecuteReader();
                     while (oRs.Read())
                     {
-                        GridRep.Rows[4].Cells["RepPrice"].Value = oRs["CountFactor"].ToString();
+                        GridRep.Rows[6].Cells["RepPrice"].Value = oRs["CountFactor"].ToString();
                     }
                 }
 
@@ -410,7 +410,7 @@ namespace BrameZa
                     oRs = cmd8.ExecuteReader();
                     while (oRs.Read())
                     {
-                        GridRep.Rows[5].Cells["RepPrice"].Value = oRs["SumFactor"].ToString();
+                        GridRep.Rows[7].Cells["RepPrice"].Value = oRs["SumFactor"].ToString();
                     }
                 }
             }
