@@ -30,7 +30,14 @@ namespace BrameZa
         {
             txtDateAz.Text = VarPublic.StratDateSal;
             txtDateTa.Text = VarPublic.EndDateSal;
-            FillGrid();
+            try
+            {
+                FillGrid();
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
             btnNew.PerformClick();
         }
 
