@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
@@ -73,6 +75,40 @@ namespace Tests.Services2
                 VarPublic.StratDateSal = oldStart;
                 VarPublic.EndDateSal = oldEnd;
             }
+        }
+
+        // Contract report print: the rows listed go to the report as "Amlak_Report" (the columns Rep01.mrt binds),
+        // with the company, date and staff name as variables; an empty list prints nothing.
+        [Fact]
+        public void ContractReportPrintsTheListedRows()
+        {
+            var frm = new FrmReportAmlak();
+            Assert.Equal("هیچ رکوردی برای چاپ انتخاب نشده است", ReadMessage(() => Raise(frm, "btnPrinter_Click")));
+
+            var dt = new DataTable();
+            foreach (string c in new[] { "MalekName", "NameMoshtari", "GharardadCur", "CurMalek", "CurMoteghazi", "CurDaryafti", "CurMandeh", "GharardadDate", "GharardadCode", "cmbTypeGharardad" })
+                dt.Columns.Add(c);
+            dt.Rows.Add("مالک", "متقاضی", "1000000", "600000", "400000", "250000", "750000", "1403/05/01", "12", "اجاره نامه");
+            dt.Rows.Add("مالک 2", "متقاضی 2", "2000000", "1200000", "800000", "0", "2000000", "1403/05/02", "13", "مبایعه نامه");
+            var grid = Ctl<DataGridView>(frm, "GridRep");
+            frm.BindingContext = new BindingContext();   // the grid makes its rows once it has a binding context
+            grid.DataSource = dt;
+            Ctl<Control>(frm, "txtNamePer").Text = "مشاور";
+
+            var before = Application.OpenForms.Cast<Form>().ToArray();
+            Raise(frm, "btnPrinter_Click");
+            Form viewer = Application.OpenForms.Cast<Form>().First(f => !before.Contains(f) && f.GetType().Name == "StiViewerForm");
+            try
+            {
+                Assert.EndsWith(@"\Report\Amlak\Rep01.mrt", viewer.Text);
+                var data = viewer.Controls.Find("Amlak_Report", true)[0].Controls.OfType<DataGridView>().Single();
+                var table = data.DataSource as DataTable;
+                Assert.Equal(2, table.Rows.Count);
+                Assert.Equal("اجاره نامه", table.Rows[0]["cmbTypeGharardad"]);
+                var vars = viewer.Controls.Find("Variables", true)[0].Controls.OfType<ListView>().Single();
+                Assert.Contains(vars.Items.Cast<ListViewItem>(), i => i.Text == "NamePer" && i.SubItems[1].Text == "مشاور");
+            }
+            finally { viewer.Close(); frm.Dispose(); }
         }
     }
 }
