@@ -96,6 +96,9 @@ namespace BrameZa
         {
             if (RepNum == 0) return;
             ViewlableTrue();
+            // Drops the columns of the previous report (bound or the summary rows of report 5 below).
+            GridRep.DataSource = null;
+            GridRep.Columns.Clear();
             if (VarPublic.StrSoftName == "KHOSH")
             {
                 if (RepNum == 1) Rep01Khosh();
@@ -105,8 +108,6 @@ namespace BrameZa
                 else if (RepNum == 5)
                 {
                     // Rep05Khosh writes the RepPrice cell of these rows, in this order.
-                    GridRep.DataSource = null;
-                    GridRep.Columns.Clear();
                     GridRep.Columns.Add("RepName", "شرح");
                     GridRep.Columns.Add("RepPrice", "تعداد/مبلغ");
                     GridRep.Columns["RepName"].Width = 250;
