@@ -10,10 +10,12 @@ namespace DevComponents.DotNetBar
 {
     public class TabItem : BaseItem
     {
+        private Control attachedControl;
+
         public TabItem() { }
         public TabItem(IContainer container) { container?.Add(this); }
 
-        public Control AttachedControl { get; set; }
+        public Control AttachedControl { get => attachedControl; set { attachedControl = value; OnChanged(); } }
         public Image Image { get; set; }
         public Color BackColor { get; set; }
         public Color BackColor2 { get; set; }
@@ -39,7 +41,7 @@ namespace DevComponents.DotNetBar
 
         public TabControl()
         {
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new TabsCollection();
             strip = new TabStrip(this, Tabs, item => ((TabItem)item).AttachedControl, item => item is TabItem);
             strip.SelectedIndexChanged += (s, e) => SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(null, SelectedTab, eEventSource.Code));
@@ -79,6 +81,12 @@ namespace DevComponents.DotNetBar
             strip.Apply();
         }
 
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            strip.Apply();
+        }
+
         public void BeginInit() { }
 
         public void EndInit() => strip.Apply();
@@ -86,7 +94,9 @@ namespace DevComponents.DotNetBar
 
     public class SuperTabItem : BaseItem
     {
-        public Control AttachedControl { get; set; }
+        private Control attachedControl;
+
+        public Control AttachedControl { get => attachedControl; set { attachedControl = value; OnChanged(); } }
         public Image Image { get; set; }
         public bool IsSelected => AttachedControl?.Parent is SuperTabControl owner && owner.SelectedTab == this;
     }
@@ -108,7 +118,7 @@ namespace DevComponents.DotNetBar
 
         public SuperTabControl()
         {
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new SubItemsCollection(null);
             strip = new TabStrip(this, Tabs, item => ((SuperTabItem)item).AttachedControl, item => item is SuperTabItem);
             strip.SelectedIndexChanged += (s, e) => SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs(null, SelectedTab, eEventSource.Code));
@@ -145,6 +155,12 @@ namespace DevComponents.DotNetBar
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
+            strip.Apply();
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
             strip.Apply();
         }
 
