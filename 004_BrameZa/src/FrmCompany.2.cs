@@ -109,7 +109,7 @@ namespace BrameZa
                     // Reset before the lookup so the check after the dialog reflects this save
                     // only.
                     VarPublic.FlagErrAction = false;
-                    if (ClassSabtMoshraek.FindMoshtarek(esmbkh: "", telfn: txtTel.Text,mobile: txtMobile.Text))
+                    if (ClassSabtMoshraek.FindMoshtarek("", txtTel.Text, txtMobile.Text))
                     {
                         var frmMessq = new FrmMessage { lblMessage = { Text = "شماره تلفن و یا شماره همراه وارد شده تکراری می باشد، آیا تمایل به ثبت تکراری دارید؟\n" + ClassSabtMoshraek.StrFindMoshtarek } };
                         frmMessq.btnYes.Visible = true;
