@@ -76,12 +76,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties { get; }
 
         public object MenuManager { get; set; }
-
-        public object EditValue
-        {
-            get => Checked;
-            set => Checked = value is bool b && b;
-        }
     }
 
     public class ComboBoxEdit : ComboBox
@@ -197,6 +191,8 @@ namespace DevExpress.XtraEditors
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        // A display or value member the bound items lack is left empty (the lookup then shows
+        // the items themselves) rather than refused, as the library does.
         internal void Rebind()
         {
             object source = Properties.DataSource;
@@ -205,8 +201,11 @@ namespace DevExpress.XtraEditors
             DataSource = source is IList || source is IListSource ? source : null;
             if (DataSource != null)
             {
-                DisplayMember = Properties.DisplayMember ?? "";
-                ValueMember = Properties.ValueMember ?? "";
+                PropertyDescriptorCollection members = ListBindingHelper.GetListItemProperties(DataSource);
+                if (!string.IsNullOrEmpty(Properties.DisplayMember) && members.Find(Properties.DisplayMember, true) != null)
+                    DisplayMember = Properties.DisplayMember;
+                if (!string.IsNullOrEmpty(Properties.ValueMember) && members.Find(Properties.ValueMember, true) != null)
+                    ValueMember = Properties.ValueMember;
             }
             SelectedIndex = -1;
             if (pendingValue != null)
@@ -306,7 +305,6 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < Controls.Count; i++)
                     ((RadioButton)Controls[i]).Checked = i == value;
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -325,8 +323,6 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler SelectedIndexChanged;
-
-        public event EventHandler EditValueChanged;
 
         private void RebuildButtons()
         {
