@@ -4,8 +4,8 @@ using System.Windows.Forms;
 
 namespace BrameZa
 {
-    // The current user's own password (buttonItem30/tolPass/btnChangePass). The user row is the
-    // SecUserMaster row that FrmUser keeps; UserNoChangePas there forbids the change.
+    // The current user's own password (buttonItem30/tolPass/btnChangePass), stored through
+    // SecurityUser.ChangePassword; UserNoChangePas of the user's SecUserMaster row (FrmUser) forbids it.
     public class FrmUserPass : Form
     {
         private readonly TextBox txtPassOld = new TextBox();
@@ -50,6 +50,11 @@ namespace BrameZa
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (txtPassOld.Text != VarPublic.StrUserPass)
+            {
+                ShowMessage("کلمه عبور فعلی درست نیست");
+                return;
+            }
             if (txtPasswordSecu.Text == "")
             {
                 ShowMessage("کلمه عبور را وارد نمایید");
@@ -64,31 +69,14 @@ namespace BrameZa
             }
             try
             {
-                using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
+                using (SqlCommand cmd = new SqlCommand("Select UserNoChangePas From SecUserMaster Where MasterID = @MasterID", VarPublic.conPublic))
                 {
-                    con.Open();
-                    using (SqlCommand cmd = new SqlCommand("Select PasswordSecu, UserNoChangePas From SecUserMaster Where MasterID = @MasterID", con))
+                    cmd.Parameters.AddWithValue("@MasterID", VarPublic.IdUser);
+                    object noChange = cmd.ExecuteScalar();
+                    if (noChange is bool && (bool)noChange)
                     {
-                        cmd.Parameters.AddWithValue("@MasterID", VarPublic.IdUser);
-                        using (SqlDataReader dr = cmd.ExecuteReader())
-                        {
-                            if (!dr.Read() || dr["PasswordSecu"].ToString() != txtPassOld.Text)
-                            {
-                                ShowMessage("کلمه عبور فعلی درست نیست");
-                                return;
-                            }
-                            if (dr["UserNoChangePas"] is bool && (bool)dr["UserNoChangePas"])
-                            {
-                                ShowMessage("کاربر جاری امکان تغییر کلمه عبور را ندارد");
-                                return;
-                            }
-                        }
-                    }
-                    using (SqlCommand cmd = new SqlCommand("Update SecUserMaster Set PasswordSecu = @PasswordSecu Where MasterID = @MasterID", con))
-                    {
-                        cmd.Parameters.AddWithValue("@PasswordSecu", txtPasswordSecu.Text);
-                        cmd.Parameters.AddWithValue("@MasterID", VarPublic.IdUser);
-                        cmd.ExecuteNonQuery();
+                        ShowMessage("کاربر جاری امکان تغییر کلمه عبور را ندارد");
+                        return;
                     }
                 }
             }
@@ -97,6 +85,7 @@ namespace BrameZa
                 MessageBox.Show(ex.Message);
                 return;
             }
+            if (!SecurityUser.ChangePassword(VarPublic.IdUser, txtPasswordSecu.Text)) return;
             VarPublic.StrUserPass = txtPasswordSecu.Text;
             FrmPayam payam = new FrmPayam();
             payam.Show();
