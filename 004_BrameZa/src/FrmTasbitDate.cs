@@ -1,10 +1,12 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace BrameZa
 {
     // The working date (btnDateKari): the invoice forms date their records with
-    // VarPublic.StrDateTasbit, which the start sets to today; here the user fixes another day.
+    // VarPublic.StrDateTasbit, which the start sets to today; here the user fixes another day. The
+    // fixed day is kept in Res_TasbitDate (DateTasbit), the table FrmManageTable creates for it.
     public class FrmTasbitDate : Form
     {
         private readonly TextBox txtDateTasbit = new TextBox();
@@ -29,6 +31,23 @@ namespace BrameZa
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            try
+            {
+                using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
+                {
+                    con.Open();
+                    using (SqlCommand cmd = new SqlCommand("Delete From Res_TasbitDate; Insert Into Res_TasbitDate(DateTasbit) Values(@DateTasbit)", con))
+                    {
+                        cmd.Parameters.AddWithValue("@DateTasbit", txtDateTasbit.Text);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             VarPublic.StrDateTasbit = txtDateTasbit.Text;
             Close();
         }
