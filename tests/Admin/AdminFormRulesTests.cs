@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+
+namespace Tests.Admin
+{
+    // Rules of the user, year and data-deletion forms that act before SQL Server is reached.
+    public class AdminFormRulesTests
+    {
+        private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        private static T Field<T>(object frm, string name) => (T)frm.GetType().GetField(name, Any).GetValue(frm);
+
+        // Calls a handler; every FrmMessage it shows is recorded and answered with Yes (yes=true)
+        // or Cancel/Ok.
+        private static List<string> RunHandler(object frm, string handler, bool yes = false)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (FrmMessage msg in Application.OpenForms.OfType<FrmMessage>().ToArray())
+                {
+                    shown.Add(msg.lblMessage.Text);
+                    if (yes && msg.btnYes.Visible) msg.btnYes.PerformClick();
+                    else if (msg.btnCancel.Visible) msg.btnCancel.PerformClick();
+                    else msg.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                frm.GetType().GetMethod(handler, Any).Invoke(frm, new object[] { frm, EventArgs.Empty });
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return shown;
+        }
+
+        [Fact]
+        public void UserSaveChecksNamesAndPasswords()
+        {
+            string oldUser = VarPublic.StrUserName;
+            VarPublic.StrUserName = "مدیر";
+            var frm = new FrmUser();
+            try
+            {
+                var name = Field<TextBox>(frm, "txtUserNameSecu");
+                var pass = Field<TextBox>(frm, "txtPasswordSecu");
+                var pass2 = Field<TextBox>(frm, "txtPasswordSecu2");
+
+                name.Text = "برنامه نویس";
+                Assert.Equal(new[] { "شما حق تغییر کاربر برنامه نویس را ندارید " }, RunHandler(frm, "btnSave_Click"));
+
+                name.Text = "";
+                Assert.Equal(new[] { "نام کاربر را وارد نمایید" }, RunHandler(frm, "btnSave_Click"));
+
+                name.Text = "صندوقدار";
+                pass.Text = "";
+                Assert.Equal(new[] { "کلمه عبور را وارد نمایید" }, RunHandler(frm, "btnSave_Click"));
+
+                pass.Text = "12";
+                pass2.Text = "13";
+                Assert.Equal(new[] { "کلمه عبور و تکرار آن با هم برابر نیست لطفاً آنرا دوباره وارد نمایید" }, RunHandler(frm, "btnSave_Click"));
+                Assert.Equal("", pass2.Text);
+            }
+            finally
+            {
+                frm.Dispose();
+                VarPublic.StrUserName = oldUser;
+            }
+        }
+
+        [Fact]
+        public void NewFiscalYearDefaultsToTheCurrentPersianYear()
+        {
+            var frm = new FrmSaleMaliManage();
+            try
+            {
+                frm.GetType().GetMethod("FrmSaleMaliManage_Load", Any).Invoke(frm, new object[] { frm, EventArgs.Empty });
+                string year = DatePersianToday.DateSabtData().Substring(0, 4);
+                Assert.Equal(year, Field<TextBox>(frm, "txtYearNew").Text);
+                Assert.Equal(year + "/01/01", Field<Control>(frm, "txtDateFactorAz").Text);
+                Assert.Equal(year + "/12/29", Field<Control>(frm, "txtDateFactorTa").Text);
+            }
+            finally
+            {
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
+        public void DeleteDataAsksFirstAndStopsWhenTheBackupFails()
+        {
+            string oldCon = VarPublic.StrConnection;
+            VarPublic.StrConnection = AdminRulesTests.NoServer;
+            var frm = new FrmDeleteData();
+            try
+            {
+                // Cancel: nothing is backed up or deleted.
+                var shown = RunHandler(frm, "btnDel_Click");
+                Assert.Single(shown);
+                Assert.StartsWith("آیا از حذف کلی اطلاعات انتخاب شده اطمینان دارید؟", shown[0]);
+                Assert.Empty(Application.OpenForms.OfType<FrmPayam>());
+
+                // Yes: the backup comes first; with no server it fails and nothing is deleted.
+                var ex = Assert.Throws<TargetInvocationException>(() => RunHandler(frm, "btnDel_Click", yes: true));
+                Assert.IsType<System.Data.SqlClient.SqlException>(ex.InnerException);
+                Assert.Empty(Application.OpenForms.OfType<FrmPayam>());
+            }
+            finally
+            {
+                frm.Dispose();
+                VarPublic.StrConnection = oldCon;
+            }
+        }
+    }
+}
