@@ -104,16 +104,17 @@ namespace Tests.Admin
             var frm = new FrmDeleteData();
             try
             {
+                var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
                 // Cancel: nothing is backed up or deleted.
                 var shown = RunHandler(frm, "btnDel_Click");
                 Assert.Single(shown);
                 Assert.StartsWith("آیا از حذف کلی اطلاعات انتخاب شده اطمینان دارید؟", shown[0]);
-                Assert.Empty(Application.OpenForms.OfType<FrmPayam>());
+                Assert.Empty(Application.OpenForms.OfType<FrmPayam>().Except(payams));
 
                 // Yes: the backup comes first; with no server it fails and nothing is deleted.
                 var ex = Assert.Throws<TargetInvocationException>(() => RunHandler(frm, "btnDel_Click", yes: true));
                 Assert.IsType<System.Data.SqlClient.SqlException>(ex.InnerException);
-                Assert.Empty(Application.OpenForms.OfType<FrmPayam>());
+                Assert.Empty(Application.OpenForms.OfType<FrmPayam>().Except(payams));
             }
             finally
             {
