@@ -198,11 +198,10 @@ namespace BrameZa
                         row[14] = result[i][14];
 
                         // In restaurant mode, values 3 and 7 of the sale are also added to the
-                        // order grid. This goes through the static FrmSefareshTable.frm1, not
-                        // through this form's frm1 field.
+                        // order grid of frm1, the order form made on load.
                         if (VarPublic.StrSoftName == "RES")
                         {
-                            FrmSefareshTable.frm1.AddRowGridFromScale(result[i][3].ToString(), result[i][7].ToString());
+                            frm1.AddRowGridFromScale(result[i][3].ToString(), result[i][7].ToString());
                         }
 
                         gridDailySale.Rows.Add(row);
