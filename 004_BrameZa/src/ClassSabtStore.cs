@@ -9,7 +9,8 @@ namespace BrameZa
     /// Store_SanadMasrafSub) and the stock per item and warehouse (Store_Mojodi). Written from its
     /// callers (StoreFrmSanadResid.4.cs, StoreFrmSanadMasraf.cs, StoreFrmAnbarMojodi.cs,
     /// FrmSodorSanadAnbar.cs, SaleFrmFactorBarcode.3/.4.cs, StoreFrmKala.2/.3.cs, FrmKarwashFactor.7.cs);
-    /// the columns are those that the callers' own SQL on these tables reads and writes. A receipt
+    /// the columns are those that the callers' own SQL on these tables reads and writes (FrmSanadPrint.cs:365-475
+    /// reads them all, in the order the parameters here follow). A receipt
     /// line adds its quantity to the stock and an issue line takes it off, as the callers' delete
     /// paths undo (StoreFrmSanadResid.4.cs:498, StoreFrmSanadMasraf.cs:1408). Errors are reported as
     /// ClassSabtFactorPish does: a message and VarPublic.FlagErrAction.
@@ -157,13 +158,13 @@ namespace BrameZa
 
         public static void SabtNewTitrResid(string txtDateSanad, int txtNumberSanad, string cmbVazeyat, string cmbAnbar, int txtCodeAnbar,
             double txtCodeF, string txtNameF, double txtCodeKh, string txtNameKh, string txtDesc, double txtCurKala, double txtMaliyat,
-            double txtHamle, double txtTakhfif, double txtCurTotal, string StrErrOrMsg, int NumberNameSanad)
+            double txtHamle, double txtTakhfif, double txtCurTotal, string NameSanad, int NumberNameSanad)
         {
             IdSabtSanad = 0;
             string StrSql = "Insert Into Store_SanadResid(txtNumberSanad,txtDateSanad,cmbVazeyat,cmbAnbar,txtCodeAnbar,txtCodeF,txtNameF,txtCodeKh,txtNameKh,txtDesc," +
-                "txtCurKala,txtMaliyat,txtHamle,txtTakhfif,txtCurTotal,txtSaleMali,NumberNameSanad,FlagSanadBargasht) " +
+                "txtCurKala,txtMaliyat,txtHamle,txtTakhfif,txtCurTotal,txtSaleMali,NameSanad,NumberNameSanad,FlagSanadBargasht) " +
                 "Values(@txtNumberSanad,@txtDateSanad,@cmbVazeyat,@cmbAnbar,@txtCodeAnbar,@txtCodeF,@txtNameF,@txtCodeKh,@txtNameKh,@txtDesc," +
-                "@txtCurKala,@txtMaliyat,@txtHamle,@txtTakhfif,@txtCurTotal,@txtSaleMali,@NumberNameSanad,@FlagSanadBargasht) SELECT SCOPE_IDENTITY()";
+                "@txtCurKala,@txtMaliyat,@txtHamle,@txtTakhfif,@txtCurTotal,@txtSaleMali,@NameSanad,@NumberNameSanad,@FlagSanadBargasht) SELECT SCOPE_IDENTITY()";
             try
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
@@ -185,6 +186,7 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@txtTakhfif", txtTakhfif);
                     cmd.Parameters.AddWithValue("@txtCurTotal", txtCurTotal);
                     cmd.Parameters.AddWithValue("@txtSaleMali", VarPublic.SaleMali);
+                    cmd.Parameters.AddWithValue("@NameSanad", NameSanad);
                     cmd.Parameters.AddWithValue("@NumberNameSanad", NumberNameSanad);
                     // Returns to the supplier (3) have their own number series (StoreFrmSanadResid.4.cs:128).
                     cmd.Parameters.AddWithValue("@FlagSanadBargasht", NumberNameSanad == 3);
@@ -194,8 +196,7 @@ namespace BrameZa
             }
             catch (SqlException exc)
             {
-                VarPublic.FlagErrAction = true;
-                MessageBox.Show("اشکالی در ثبت سند " + StrErrOrMsg + " بوجود آمده است" + Environment.NewLine + exc.Message);
+                ShowErr(exc);
             }
         }
 
@@ -313,17 +314,17 @@ namespace BrameZa
         /// reads it back; chkIsSystem marks documents the program issues by itself.
         /// </summary>
         public static void SabtNewTitrMasraf(string DateTeadadMS, int ShomarehSanadMS, string Vazeyat, string AnbarTahvilMS, int CodeAnbarMS,
-            double idFroshandehMS, string FroshandehMS, string TozihSanadMS, double SumMablaghKolMS, string StrDescJoz, int CodeSanadTypeMS,
-            int CodeMarkaz, string NameMarkaz, bool chkIsSystem, bool BargashtMS)
+            double idFroshandehMS, string FroshandehMS, string TozihSanadMS, double SumMablaghKolMS, string NameSanadTypeMS, int CodeSanadTypeMS,
+            int CodeMarkazMasrafMS, string MarkazMasrafMS, bool chkIsSystem, bool BargashtMS)
         {
             IdSabtSanad = 0;
             try
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
                 using (SqlCommand cmd = new SqlCommand("Insert Into Store_SanadMasraf(ShomarehSanadMS,DateTeadadMS,VazaiatSabtMS,RialiShodanMS,AnbarTahvilMS,CodeAnbarMS," +
-                    "idFroshandehMS,FroshandehMS,TozihSanadMS,SumMablaghKolMS,CodeSanadTypeMS,chkIsSystem,BargashtMS,SaleMaliMS) " +
+                    "idFroshandehMS,FroshandehMS,TozihSanadMS,SumMablaghKolMS,CodeSanadTypeMS,NameSanadTypeMS,CodeMarkazMasrafMS,MarkazMasrafMS,chkIsSystem,BargashtMS,SaleMaliMS) " +
                     "Values(@ShomarehSanadMS,@DateTeadadMS,@VazaiatSabtMS,0,@AnbarTahvilMS,@CodeAnbarMS,@idFroshandehMS,@FroshandehMS,@TozihSanadMS," +
-                    "@SumMablaghKolMS,@CodeSanadTypeMS,@chkIsSystem,@BargashtMS,@SaleMaliMS) SELECT SCOPE_IDENTITY()", cnn))
+                    "@SumMablaghKolMS,@CodeSanadTypeMS,@NameSanadTypeMS,@CodeMarkazMasrafMS,@MarkazMasrafMS,@chkIsSystem,@BargashtMS,@SaleMaliMS) SELECT SCOPE_IDENTITY()", cnn))
                 {
                     cmd.Parameters.AddWithValue("@ShomarehSanadMS", ShomarehSanadMS);
                     cmd.Parameters.AddWithValue("@DateTeadadMS", DateTeadadMS);
@@ -335,6 +336,9 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@TozihSanadMS", TozihSanadMS);
                     cmd.Parameters.AddWithValue("@SumMablaghKolMS", SumMablaghKolMS);
                     cmd.Parameters.AddWithValue("@CodeSanadTypeMS", CodeSanadTypeMS);
+                    cmd.Parameters.AddWithValue("@NameSanadTypeMS", NameSanadTypeMS);
+                    cmd.Parameters.AddWithValue("@CodeMarkazMasrafMS", CodeMarkazMasrafMS);
+                    cmd.Parameters.AddWithValue("@MarkazMasrafMS", MarkazMasrafMS);
                     cmd.Parameters.AddWithValue("@chkIsSystem", chkIsSystem);
                     cmd.Parameters.AddWithValue("@BargashtMS", BargashtMS);
                     cmd.Parameters.AddWithValue("@SaleMaliMS", VarPublic.SaleMali);
