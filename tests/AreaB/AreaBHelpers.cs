@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
 
@@ -48,32 +49,42 @@ namespace Tests.AreaB
             return text;
         }
 
-        // Calls a main-window handler; returns the form of that class it opened, modal or not (all it opened get closed).
-        internal static Form Opens(object master, string handler, string formName)
+        // Calls a main-window handler and tells whether it opened the form of that class (modal or not; all it opened get
+        // closed). With no server, a Load that reads it without a catch of its own ends in the thread exception handler:
+        // a SqlException thrown from that form's own code also counts as opened.
+        internal static bool Opens(object master, string handler, string formName)
         {
             var before = Application.OpenForms.Cast<Form>().ToArray();
             Form found = null;
+            Exception loadError = null;
             EventHandler idle = (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
-                {
-                    if (f.GetType().Name == formName) found = f;
-                    f.Close();
-                }
+                Form[] opened = Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray();
+                foreach (Form f in opened) if (f.GetType().Name == formName) found = f;
+                // A message or dialog on top closes first; the form under it closes on a later pass.
+                Form[] dialogs = opened.Where(f => f is FrmMessage || f.GetType().Assembly != typeof(VarPublic).Assembly).ToArray();
+                foreach (Form f in dialogs.Length > 0 ? dialogs : opened) f.Close();
             };
+            ThreadExceptionEventHandler onError = (s, e) => loadError = e.Exception;
             Application.Idle += idle;
+            Application.ThreadException += onError;
             try
             {
-                Raise(master, handler);
+                try { Raise(master, handler); }
+                catch (TargetInvocationException) when (loadError != null) { }
                 Application.DoEvents();
             }
-            finally { Application.Idle -= idle; }
+            finally
+            {
+                Application.Idle -= idle;
+                Application.ThreadException -= onError;
+            }
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
             {
                 if (f.GetType().Name == formName) found = f;
                 f.Close();
             }
-            return found;
+            return found != null || (loadError is System.Data.SqlClient.SqlException && loadError.StackTrace.Contains("BrameZa." + formName + "."));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Tests.AreaB
             Form master = Program.MainWindow(softName);
             try
             {
-                Assert.NotNull(Opens(master, handler, form));
+                Assert.True(Opens(master, handler, form));
             }
             finally
             {
@@ -107,9 +107,14 @@ namespace Tests.AreaB
         [InlineData(typeof(FrmSodZiyan))]
         [InlineData(typeof(FrmRepAshkhas))]
         [InlineData(typeof(FrmHesabAshkhas))]
-        public void GuardedItemFormOpens(Type form, string arg = null)
+        [InlineData(typeof(StoreFrmKala))]
+        [InlineData(typeof(StoreFrmSanadResid), null, 2)]
+        [InlineData(typeof(StoreFrmSanadMasraf), null, 4)]
+        [InlineData(typeof(FrmSodorSanadAnbar))]
+        public void GuardedItemFormOpens(Type form, string arg = null, int callFormAnbar = 0)
         {
             NoServer();
+            VarPublic.CallFormAnbar = callFormAnbar;
             var frm = (Form)(arg == null ? Activator.CreateInstance(form) : Activator.CreateInstance(form, arg));
             // A Load that reads the server without a catch of its own ends in the thread exception handler.
             Exception loadError = null;
