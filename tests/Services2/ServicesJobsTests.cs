@@ -8,6 +8,8 @@ namespace Tests.Services2
     // The jobs of the services (FrmMasterKhadamat) and real-estate (FrmMasterAmlak) windows: each item's
     // handler does `new X(); Show()`. The windows are not in the build yet, so the forms open as those
     // handlers open them; with no SQL Server their Load takes its own error path and the form stays up.
+    // FrmTaghvimKari's Load (K btnTaghvim) counts the calendar rows on VarPublic.conPublic, the connection the
+    // login opens, so that job opens only behind a login to SQL Server; its rules are in ServicesRulesTests.
     public class ServicesJobsTests
     {
         [Fact]
@@ -52,6 +54,12 @@ namespace Tests.Services2
             var frm = new FrmLaundryLabel();
             frm.IdFactorLaundry = 1;
             Assert.True(OpensAndShows(frm, modal: true));
+        }
+
+        [Fact]
+        public void LaundryWorkshopOpens()   // K btnKarjam
+        {
+            Assert.True(OpensAndShows(new FrmLaundryKarjam()));
         }
     }
 }

@@ -110,5 +110,19 @@ namespace Tests.Services2
             }
             finally { viewer.Close(); frm.Dispose(); }
         }
+
+        // Repeating a calendar visit needs a start and end, an end after the start, and a repeat kind.
+        [Fact]
+        public void CalendarRepeatRange()
+        {
+            var frm = new FrmTaghvimKari();
+            var start = Ctl<Control>(frm, "dateStart");
+            var end = Ctl<Control>(frm, "dateEnd");
+            start.Text = "1403/05/10";
+            end.Text = "1403/05/01";
+            Assert.Equal("محدوده تاریخ درست انتخاب نشده است", ReadMessage(() => Raise(frm, "btnRepetSave_Click")));
+            end.Text = "1403/05/10";
+            Assert.Equal("محدوده تاریخ درست انتخاب نشده است", ReadMessage(() => Raise(frm, "btnRepetSave_Click")));
+        }
     }
 }

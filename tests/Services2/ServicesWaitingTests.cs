@@ -6,9 +6,7 @@ using static Tests.Services2.Services2Helpers;
 namespace Tests.Services2
 {
     // Jobs and rules of the services forms whose classes wait for others' forms to join the build
-    // (FrmView, FrmCompany, InsertSms): FrmRepKhadamat, FrmAmlakGharardad, FrmTaghvimKari, FrmLaundryKarjam.
-    // FrmTaghvimKari's Load counts the calendar rows on VarPublic.conPublic, the connection the login opens,
-    // so its job (K btnTaghvim) opens only behind a login to SQL Server; its rules are tested here.
+    // (FrmView): FrmRepKhadamat, FrmAmlakGharardad.
     public class ServicesWaitingTests
     {
         [Fact]
@@ -24,12 +22,6 @@ namespace Tests.Services2
         public void ContractFormOpens()   // A btnSoratMali
         {
             Assert.True(OpensAndShows(new FrmAmlakGharardad()));
-        }
-
-        [Fact]
-        public void LaundryWorkshopOpens()   // K btnKarjam
-        {
-            Assert.True(OpensAndShows(new FrmLaundryKarjam()));
         }
 
         // A contract is saved only with its type, applicant, owner and amount, checked in that order.
@@ -73,20 +65,6 @@ namespace Tests.Services2
             frm.GetType().GetMethod("SumPardakhti", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, null);
             Assert.Equal("250,000", Ctl<Control>(frm, "CurDaryafti").Text);
             Assert.Equal("750,000", Ctl<Control>(frm, "CurMandeh").Text);
-        }
-
-        // Repeating a calendar visit needs a start and end, an end after the start, and a repeat kind.
-        [Fact]
-        public void CalendarRepeatRange()
-        {
-            var frm = new FrmTaghvimKari();
-            var start = Ctl<Control>(frm, "dateStart");
-            var end = Ctl<Control>(frm, "dateEnd");
-            start.Text = "1403/05/10";
-            end.Text = "1403/05/01";
-            Assert.Equal("محدوده تاریخ درست انتخاب نشده است", ReadMessage(() => Raise(frm, "btnRepetSave_Click")));
-            end.Text = "1403/05/10";
-            Assert.Equal("محدوده تاریخ درست انتخاب نشده است", ReadMessage(() => Raise(frm, "btnRepetSave_Click")));
         }
     }
 }
