@@ -70,8 +70,10 @@ namespace BrameZa
                          "And DateFactor = @DateFactor And ChkTasvieh = 0 And FlagCancel = 0";
             try
             {
-                using (SqlCommand cmd = new SqlCommand(Str, VarPublic.conPublic))
+                using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
+                using (SqlCommand cmd = new SqlCommand(Str, con))
                 {
+                    con.Open();
                     cmd.Parameters.AddWithValue("@IdMizNext", IdMizNextForChange);
                     cmd.Parameters.AddWithValue("@MizFactor", lblMizName.Text + " " + lblMizNumber.Text);
                     cmd.Parameters.AddWithValue("@IdMizFirst", IdMizFirstForChange);

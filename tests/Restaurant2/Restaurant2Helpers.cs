@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrameZa;
+
+namespace Tests.Restaurant2
+{
+    // Reaches the forms' private members and closes every modal window (FrmMessage, the SQL error box) a
+    // step opens, as soon as it shows. The server is never reachable here: the jobs run their own error path.
+    internal static class R2
+    {
+        internal const string NoServer = "Data Source=127.0.0.1,1;Initial Catalog=BrameZa;User ID=sa;Password=x;Connect Timeout=1";
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        internal static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, All).GetValue(form);
+        }
+
+        internal static void Set(object form, string name, object value)
+        {
+            form.GetType().GetField(name, All).SetValue(form, value);
+        }
+
+        internal static object Call(object form, string method, params object[] args)
+        {
+            return form.GetType().GetMethod(method, All).Invoke(form, args);
+        }
+
+        internal static void Click(object form, string handler)
+        {
+            Call(form, handler, null, EventArgs.Empty);
+        }
+
+        // Runs the step with a closed server; returns the names of the modal windows it opened (closed at once).
+        internal static List<string> Run(Action step)
+        {
+            var shown = new List<string>();
+            string oldCon = VarPublic.StrConnection, oldUser = VarPublic.StrUserName;
+            bool oldYear = VarPublic.FlagChangeYear;
+            VarPublic.StrConnection = NoServer;
+            VarPublic.StrUserName = "برنامه نویس";   // FrmTablet ends the program on close for any other user
+            VarPublic.FlagChangeYear = true;           // closing asks nothing
+            EventHandler idle = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                {
+                    shown.Add(f.Name);
+                    f.Close();
+                }
+            };
+            Application.Idle += idle;
+            try { step(); Application.DoEvents(); }
+            finally
+            {
+                Application.Idle -= idle;
+                VarPublic.StrConnection = oldCon;
+                VarPublic.StrUserName = oldUser;
+                VarPublic.FlagChangeYear = oldYear;
+            }
+            return shown;
+        }
+    }
+}

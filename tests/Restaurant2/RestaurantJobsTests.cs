@@ -1,0 +1,62 @@
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using DevComponents.DotNetBar;
+using Xunit;
+
+namespace Tests.Restaurant2
+{
+    // One test per job, opening the form as its caller does (FrmMasterRes is not in the build yet).
+    public class RestaurantJobsTests
+    {
+        // btnSerfaresh03 (FrmMasterRes.2.cs:132): new FrmTablet().Show(). The form is built with its five
+        // pages (the invoice page holds the order grid); Load reaches for the halls and the print groups and
+        // shows each server error, then stops at the menu groups (FillGridDasteh catches nothing): without
+        // SQL Server the window does not come up.
+        [Fact]
+        public void TabletOrderingReachesTheServerOnLoad()
+        {
+            FrmTablet frm = new FrmTablet();
+            var tabs = R2.Get<DevComponents.DotNetBar.TabControl>(frm, "tabControl1");
+            Assert.Equal(5, tabs.Tabs.Count);
+            Assert.Same(R2.Get<Control>(frm, "tabControlPanel4"), R2.Get<Control>(frm, "GridFactor").Parent);
+            var shown = R2.Run(() => frm.Show());
+            try
+            {
+                Assert.Equal(2, shown.Count);
+                Assert.False(frm.Visible);
+            }
+            finally { R2.Run(() => frm.Close()); }
+        }
+
+        // btnSerfaresh04 (FrmMasterRes.3.cs:368, FrmMasterKhadamat.2.cs:358): FrmStandStart shown modally.
+        [Fact]
+        public void StandStartOpensModally()
+        {
+            var shown = R2.Run(() => new FrmStandStart().ShowDialog());
+            Assert.Contains("FrmStandStart", shown);
+        }
+
+        // FrmSefareshTable.btnPager_Click: the pager dialog; with no settings read every pager stays
+        // disabled, and closing without a choice leaves StrNumberPager empty.
+        [Fact]
+        public void PagerDialogWithoutSettingsOffersNoPager()
+        {
+            VarPublic.StrNumberPager = "";
+            FrmSelectPager frm = new FrmSelectPager();
+            R2.Run(() => frm.ShowDialog());
+            Assert.False(R2.Get<Control>(frm, "btn01").Enabled);
+            Assert.Equal("", VarPublic.StrNumberPager);
+        }
+
+        // FrmSefareshTable.btnMiz_Click: the table dialog; closing it without a choice leaves the table empty.
+        [Fact]
+        public void TableDialogClosedWithoutChoiceLeavesNoTable()
+        {
+            VarPublic.lblMizName = VarPublic.lblMizNumber = VarPublic.txtIdMizSelect = "";
+            var shown = R2.Run(() => new FrmSelectMiz().ShowDialog());
+            Assert.Contains("FrmSelectMiz", shown);
+            Assert.Equal("", VarPublic.txtIdMizSelect);
+        }
+    }
+}
