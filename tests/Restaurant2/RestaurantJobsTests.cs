@@ -60,3 +60,32 @@ namespace Tests.Restaurant2
         }
     }
 }
+
+namespace Tests.Restaurant2
+{
+    // btnRepRes, btnRepPeyk, btnRepTaghirFactor (FrmMasterRes.2.cs:79/713/733) and btnManageSazmani
+    // (FrmMasterRes.3.cs:445): VarPublic.CallFormRep 1 to 4, then new FrmRepForoshArayesh().Show().
+    public class SalesReportJobsTests
+    {
+        [Theory]
+        [InlineData(1, 1)]
+        [InlineData(2, 6)]
+        [InlineData(3, 5)]
+        [InlineData(4, 12)]
+        public void SalesReportsOpenWithTheReportsOfTheirItem(int callFormRep, int firstReport)
+        {
+            VarPublic.CallFormRep = callFormRep;
+            VarPublic.StrDateTasbit = "1403/05/01";
+            var frm = new FrmRepForoshArayesh();
+            R2.Run(() => frm.Show());
+            try
+            {
+                Assert.True(frm.Visible);
+                var list = R2.Get<System.Windows.Forms.DataGridView>(frm, "GridRepName");
+                Assert.Equal(firstReport, System.Convert.ToInt32(list.Rows[0].Cells["RepNumber"].Value));
+                Assert.Equal("1403/05/01", R2.Get<System.Windows.Forms.Control>(frm, "txtDateFactorAz").Text);
+            }
+            finally { frm.Close(); }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+
+namespace Tests.Restaurant2
+{
+    // The sales report's rules that run before any query: printing needs rows, closing the books needs a
+    // user and refuses invoices already closed.
+    public class SalesReportRulesTests
+    {
+        static string LastMessage(System.Action step)
+        {
+            string text = null;
+            System.EventHandler idle = (s, e) =>
+            {
+                foreach (FrmMessage f in Application.OpenForms.OfType<FrmMessage>().ToArray()) { text = f.lblMessage.Text; f.Close(); }
+            };
+            Application.Idle += idle;
+            try { step(); Application.DoEvents(); }
+            finally { Application.Idle -= idle; }
+            return text;
+        }
+
+        [Fact]
+        public void PrintingAnEmptyReportShowsThatNothingIsToPrint()
+        {
+            var frm = new FrmRepForoshArayesh();
+            R2.Set(frm, "RepNum", 1);
+            Assert.Equal("اطلاعاتی برای ارسال به چاپگر یافت نشد", LastMessage(() => R2.Click(frm, "btnPrinter_Click")));
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void ClosingTheBooksNeedsAUserAndOpenInvoices()
+        {
+            var frm = new FrmRepForoshArayesh();
+            VarPublic.FlagErrAction = false;
+            Assert.Equal("ابتدا نام کاربر را مشخص نمایید", LastMessage(() => R2.Click(frm, "btnClose_Click")));
+            Assert.True(VarPublic.FlagErrAction);
+            R2.Get<ComboBox>(frm, "cmbTasviyeh").Text = "بسته شده";
+            Assert.Equal("فاکتورهای نمایش داده شده قبلا بسته شده اند", LastMessage(() => R2.Click(frm, "btnClose_Click")));
+            VarPublic.FlagErrAction = false;
+            frm.Dispose();
+        }
+    }
+}
