@@ -4,6 +4,11 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build BrameZa.slnx -nologo -v q
 RUNNER=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472 | head -1)
+# Mono's WinForms may throw from a form's finalizer (Dispose(false) lays out its owner);
+# the legacy unhandled-exception policy keeps such a finalizer error from ending the whole run.
+rm -rf build/xunit && cp -r "$RUNNER" build/xunit && chmod -R u+w build/xunit
+sed -i 's|<runtime>|<runtime>\n    <legacyUnhandledExceptionPolicy enabled="1" />|' build/xunit/xunit.console.exe.config
+RUNNER=build/xunit
 export MONO_IOMAP=all
 set +e
 xvfb-run -a mono "$RUNNER/xunit.console.exe" build/Tests/Tests.dll -noappdomain -parallel none "$@" | tee build/test-output.txt
