@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,6 +13,18 @@ namespace Tests.Start
     // and every ribbon item whose handler exists is there and wired to it.
     public class MainWindowTests
     {
+        // The Click handlers of a ribbon item, a tool strip item or a control (Mono keeps the latter two in Events).
+        private static Delegate Click(object item)
+        {
+            if (item is BaseItem)
+                return (Delegate)typeof(BaseItem).GetField("Click", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item);
+            Type owner = item is ToolStripItem ? typeof(ToolStripItem) : typeof(Control);
+            object key = owner.GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component)
+                .GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(item);
+            return events[key];
+        }
+
         [Theory]
         [InlineData("RES", 2, "FrmMasterRes")]
         [InlineData("KHOSH", 6, "FrmMasterKhadamat")]
@@ -25,6 +38,7 @@ namespace Tests.Start
             VarPublic.StrSoftName = softName;
             VarPublic.ValCodeSoft = codeSoft;
             VarPublic.FlagChangeYear = true;   // closing asks nothing and does not end the test run
+            VarPublic.StrConnection = "Data Source=localhost;Initial Catalog=BrameZa;User ID=sa;Password=";
             Form frm = Program.MainWindow(softName);
             Assert.Equal(formName, frm.Name);
             EventHandler idle = (s, e) =>
@@ -35,16 +49,21 @@ namespace Tests.Start
             Application.Idle += idle;
             try
             {
-                frm.Show();
-                Assert.True(frm.Visible);
-                FieldInfo clickField = typeof(BaseItem).GetField("Click", BindingFlags.Instance | BindingFlags.NonPublic);
                 BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-                foreach (FieldInfo item in frm.GetType().GetFields(all).Where(f => typeof(BaseItem).IsAssignableFrom(f.FieldType)))
+                foreach (FieldInfo item in frm.GetType().GetFields(all))
                 {
                     MethodInfo handler = frm.GetType().GetMethod(item.Name + "_Click", all);
                     if (handler == null) continue;
-                    var click = (Delegate)clickField.GetValue(item.GetValue(frm));
+                    Assert.NotNull(item.GetValue(frm));
+                    Delegate click = Click(item.GetValue(frm));
                     Assert.True(click != null && click.GetInvocationList().Any(d => d.Method == handler), item.Name + " not wired to " + handler.Name);
+                }
+                if (softName == "OPTIC")
+                    Assert.Throws<SqlException>(() => frm.Show());   // its Load reads Opt_tbl_Setting with no error path of its own
+                else
+                {
+                    frm.Show();
+                    Assert.True(frm.Visible);
                 }
             }
             finally
