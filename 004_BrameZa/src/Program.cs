@@ -32,11 +32,12 @@ namespace BrameZa
                 case "SALE": return "SaleFrmMasterSale";
                 case "PAYK":
                 case "TAXI": return "frmSabtPeyk";
-                case "AMLAK": return "FrmMasterAmlak";
+                case "AMLAK": return "FrmMasterAmlak";   // the real-estate product: the code names it nowhere
             }
             return null;
         }
 
+        // Found by name, so that the start builds and runs while a main window is not in the build yet.
         internal static Form MainWindow(string StrSoftName)
         {
             string StrName = MainWindowName(StrSoftName);
