@@ -290,7 +290,7 @@ namespace BrameZa
             this.btnDel.Name = "btnDel";
             this.btnDel.Location = new Point(676, 24);
             this.btnDel.Size = new Size(120, 32);
-            this.btnDel.Text = "btnDel";
+            this.btnDel.Text = "حذف";
             this.btnDel.Click += new EventHandler(this.btnDel_Click);
             this.panelEx1.Controls.Add(this.btnDel);
             // 
@@ -299,7 +299,7 @@ namespace BrameZa
             this.btnSave.Name = "btnSave";
             this.btnSave.Location = new Point(550, 24);
             this.btnSave.Size = new Size(120, 32);
-            this.btnSave.Text = "btnSave";
+            this.btnSave.Text = "ثبت";
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.panelEx1.Controls.Add(this.btnSave);
             // 
@@ -308,7 +308,7 @@ namespace BrameZa
             this.btnNew.Name = "btnNew";
             this.btnNew.Location = new Point(424, 24);
             this.btnNew.Size = new Size(120, 32);
-            this.btnNew.Text = "btnNew";
+            this.btnNew.Text = "جدید";
             this.btnNew.Click += new EventHandler(this.btnNew_Click);
             this.panelEx1.Controls.Add(this.btnNew);
             // 
@@ -341,7 +341,7 @@ namespace BrameZa
             this.bnDelTel.Name = "bnDelTel";
             this.bnDelTel.Location = new Point(444, 182);
             this.bnDelTel.Size = new Size(120, 32);
-            this.bnDelTel.Text = "bnDelTel";
+            this.bnDelTel.Text = "حذف تلفن";
             this.panel2.Controls.Add(this.bnDelTel);
             // 
             // bnSaveTel
@@ -349,7 +349,7 @@ namespace BrameZa
             this.bnSaveTel.Name = "bnSaveTel";
             this.bnSaveTel.Location = new Point(318, 182);
             this.bnSaveTel.Size = new Size(120, 32);
-            this.bnSaveTel.Text = "bnSaveTel";
+            this.bnSaveTel.Text = "ثبت تلفن";
             this.panel2.Controls.Add(this.bnSaveTel);
             // 
             // labelX1
@@ -452,7 +452,7 @@ namespace BrameZa
             this.btnNewCode.Name = "btnNewCode";
             this.btnNewCode.Location = new Point(172, 24);
             this.btnNewCode.Size = new Size(120, 32);
-            this.btnNewCode.Text = "btnNewCode";
+            this.btnNewCode.Text = "کد جدید";
             this.btnNewCode.Click += new EventHandler(this.btnNewCode_Click);
             this.panelEx1.Controls.Add(this.btnNewCode);
             // 
@@ -468,7 +468,7 @@ namespace BrameZa
             this.btnAddressSend.Name = "btnAddressSend";
             this.btnAddressSend.Location = new Point(520, 216);
             this.btnAddressSend.Size = new Size(120, 32);
-            this.btnAddressSend.Text = "btnAddressSend";
+            this.btnAddressSend.Text = "آدرس ارسال";
             this.btnAddressSend.Click += new EventHandler(this.btnAddressSend_Click);
             this.pnlMaster.Controls.Add(this.btnAddressSend);
             // 
@@ -492,7 +492,7 @@ namespace BrameZa
             this.btnDelAddress.Name = "btnDelAddress";
             this.btnDelAddress.Location = new Point(170, 24);
             this.btnDelAddress.Size = new Size(120, 32);
-            this.btnDelAddress.Text = "btnDelAddress";
+            this.btnDelAddress.Text = "حذف آدرس";
             this.btnDelAddress.Click += new EventHandler(this.btnDelAddress_Click);
             this.pnlAddress.Controls.Add(this.btnDelAddress);
             // 
@@ -501,7 +501,7 @@ namespace BrameZa
             this.btnSabtAddress.Name = "btnSabtAddress";
             this.btnSabtAddress.Location = new Point(44, 24);
             this.btnSabtAddress.Size = new Size(120, 32);
-            this.btnSabtAddress.Text = "btnSabtAddress";
+            this.btnSabtAddress.Text = "ثبت آدرس";
             this.btnSabtAddress.Click += new EventHandler(this.btnSabtAddress_Click);
             this.pnlAddress.Controls.Add(this.btnSabtAddress);
             // 
@@ -510,7 +510,7 @@ namespace BrameZa
             this.btnNewAddress.Name = "btnNewAddress";
             this.btnNewAddress.Location = new Point(676, 62);
             this.btnNewAddress.Size = new Size(120, 32);
-            this.btnNewAddress.Text = "btnNewAddress";
+            this.btnNewAddress.Text = "آدرس جدید";
             this.btnNewAddress.Click += new EventHandler(this.btnNewAddress_Click);
             this.pnlAddress.Controls.Add(this.btnNewAddress);
             // 
@@ -542,7 +542,7 @@ namespace BrameZa
             this.btnBargasht.Name = "btnBargasht";
             this.btnBargasht.Location = new Point(324, 266);
             this.btnBargasht.Size = new Size(120, 32);
-            this.btnBargasht.Text = "btnBargasht";
+            this.btnBargasht.Text = "بازگشت";
             this.btnBargasht.Click += new EventHandler(this.btnBargasht_Click);
             this.pnlAddress.Controls.Add(this.btnBargasht);
             // 
@@ -567,7 +567,7 @@ namespace BrameZa
             this.btnCalc.Name = "btnCalc";
             this.btnCalc.Location = new Point(46, 24);
             this.btnCalc.Size = new Size(120, 32);
-            this.btnCalc.Text = "btnCalc";
+            this.btnCalc.Text = "محاسبه";
             this.btnCalc.Click += new EventHandler(this.btnCalc_Click);
             this.panelEx1.Controls.Add(this.btnCalc);
             // 
@@ -584,7 +584,7 @@ namespace BrameZa
             this.btnMoveCode.Name = "btnMoveCode";
             this.btnMoveCode.Location = new Point(560, 62);
             this.btnMoveCode.Size = new Size(120, 32);
-            this.btnMoveCode.Text = "btnMoveCode";
+            this.btnMoveCode.Text = "انتقال کد";
             this.btnMoveCode.Click += new EventHandler(this.btnMoveCode_Click);
             this.panelEx1.Controls.Add(this.btnMoveCode);
             // 
@@ -600,7 +600,7 @@ namespace BrameZa
             this.bnPrint.Name = "bnPrint";
             this.bnPrint.Location = new Point(258, 62);
             this.bnPrint.Size = new Size(120, 32);
-            this.bnPrint.Text = "bnPrint";
+            this.bnPrint.Text = "چاپ";
             this.bnPrint.Click += new EventHandler(this.bnPrint_Click);
             this.panelEx1.Controls.Add(this.bnPrint);
             // 
@@ -636,7 +636,7 @@ namespace BrameZa
             this.groupPanel1.Name = "groupPanel1";
             this.groupPanel1.Location = new Point(8, 1208);
             this.groupPanel1.Size = new Size(804, 94);
-            this.groupPanel1.Text = "groupPanel1";
+            this.groupPanel1.Text = "جستجو";
             this.Controls.Add(this.groupPanel1);
             // 
             // cmbGender
@@ -859,7 +859,7 @@ namespace BrameZa
             this.btnDasteh2.Name = "btnDasteh2";
             this.btnDasteh2.Location = new Point(208, 382);
             this.btnDasteh2.Size = new Size(120, 32);
-            this.btnDasteh2.Text = "btnDasteh2";
+            this.btnDasteh2.Text = "دسته 2";
             this.btnDasteh2.Click += new EventHandler(this.btnDasteh2_Click);
             this.pnlMaster.Controls.Add(this.btnDasteh2);
             // 
@@ -868,7 +868,7 @@ namespace BrameZa
             this.btnDasteh1.Name = "btnDasteh1";
             this.btnDasteh1.Location = new Point(82, 382);
             this.btnDasteh1.Size = new Size(120, 32);
-            this.btnDasteh1.Text = "btnDasteh1";
+            this.btnDasteh1.Text = "دسته 1";
             this.btnDasteh1.Click += new EventHandler(this.btnDasteh1_Click);
             this.pnlMaster.Controls.Add(this.btnDasteh1);
             // 
@@ -877,7 +877,7 @@ namespace BrameZa
             this.btnCodeAcc.Name = "btnCodeAcc";
             this.btnCodeAcc.Location = new Point(676, 420);
             this.btnCodeAcc.Size = new Size(120, 32);
-            this.btnCodeAcc.Text = "btnCodeAcc";
+            this.btnCodeAcc.Text = "کد حسابداری";
             this.btnCodeAcc.Click += new EventHandler(this.btnCodeAcc_Click);
             this.pnlMaster.Controls.Add(this.btnCodeAcc);
             // 
@@ -931,7 +931,7 @@ namespace BrameZa
             this.btnEslah.Name = "btnEslah";
             this.btnEslah.Location = new Point(560, 100);
             this.btnEslah.Size = new Size(120, 32);
-            this.btnEslah.Text = "btnEslah";
+            this.btnEslah.Text = "اصلاح";
             this.btnEslah.Click += new EventHandler(this.btnEslah_Click);
             this.panelEx1.Controls.Add(this.btnEslah);
             this.btnTarahi.Click += new EventHandler(this.btnTarahi_Click);

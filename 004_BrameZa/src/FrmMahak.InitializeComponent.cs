@@ -450,7 +450,7 @@ namespace BrameZa
             this.btnDisconect.Name = "btnDisconect";
             this.btnDisconect.Location = new Point(172, 24);
             this.btnDisconect.Size = new Size(120, 32);
-            this.btnDisconect.Text = "btnDisconect";
+            this.btnDisconect.Text = "قطع اتصال";
             this.btnDisconect.Click += new EventHandler(this.btnDisconect_Click);
             this.groupBox7.Controls.Add(this.btnDisconect);
             // 
@@ -466,7 +466,7 @@ namespace BrameZa
             this.btnSendCommand.Name = "btnSendCommand";
             this.btnSendCommand.Location = new Point(374, 24);
             this.btnSendCommand.Size = new Size(120, 32);
-            this.btnSendCommand.Text = "btnSendCommand";
+            this.btnSendCommand.Text = "ارسال فرمان";
             this.btnSendCommand.Click += new EventHandler(this.btnSendCommand_Click);
             this.panel1.Controls.Add(this.btnSendCommand);
             // 
@@ -497,7 +497,7 @@ namespace BrameZa
             this.btnExit.Name = "btnExit";
             this.btnExit.Location = new Point(248, 24);
             this.btnExit.Size = new Size(120, 32);
-            this.btnExit.Text = "btnExit";
+            this.btnExit.Text = "خروج";
             this.btnExit.Click += new EventHandler(this.btnExit_Click);
             this.panel1.Controls.Add(this.btnExit);
             // 
@@ -514,7 +514,7 @@ namespace BrameZa
             this.btnConnection.Name = "btnConnection";
             this.btnConnection.Location = new Point(324, 62);
             this.btnConnection.Size = new Size(120, 32);
-            this.btnConnection.Text = "btnConnection";
+            this.btnConnection.Text = "اتصال";
             this.btnConnection.Click += new EventHandler(this.btnConnection_Click);
             this.groupBox7.Controls.Add(this.btnConnection);
             // 
@@ -530,7 +530,7 @@ namespace BrameZa
             this.rbLAN.Name = "rbLAN";
             this.rbLAN.Location = new Point(646, 100);
             this.rbLAN.Size = new Size(150, 24);
-            this.rbLAN.Text = "rbLAN";
+            this.rbLAN.Text = "شبکه";
             this.rbLAN.CheckedChanged += new EventHandler(this.rbLAN_CheckedChanged);
             this.groupBox7.Controls.Add(this.rbLAN);
             // 
@@ -539,7 +539,7 @@ namespace BrameZa
             this.rbSerial.Name = "rbSerial";
             this.rbSerial.Location = new Point(490, 100);
             this.rbSerial.Size = new Size(150, 24);
-            this.rbSerial.Text = "rbSerial";
+            this.rbSerial.Text = "سریال";
             this.rbSerial.CheckedChanged += new EventHandler(this.rbSerial_CheckedChanged);
             this.groupBox7.Controls.Add(this.rbSerial);
             // 
