@@ -20,12 +20,14 @@ namespace Tests.Admin
         private static List<string> RunHandler(object frm, string handler, bool yes = false)
         {
             var shown = new List<string>();
+            var answered = new List<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (FrmMessage msg in Application.OpenForms.OfType<FrmMessage>().ToArray())
                 {
                     shown.Add(msg.lblMessage.Text);
+                    answered.Add(msg);
                     if (yes && msg.btnYes.Visible) msg.btnYes.PerformClick();
                     else if (msg.btnCancel.Visible) msg.btnCancel.PerformClick();
                     else msg.Close();
@@ -40,6 +42,7 @@ namespace Tests.Admin
             {
                 timer.Stop();
                 timer.Dispose();
+                foreach (Form f in answered) f.Dispose();
             }
             return shown;
         }

@@ -35,6 +35,7 @@ namespace Tests.Admin
         {
             var before = Application.OpenForms.Cast<Form>().ToArray();
             var opened = new List<string>();
+            var closed = new List<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             Action closeNew = () =>
             {
@@ -42,6 +43,7 @@ namespace Tests.Admin
                 {
                     opened.Add(f.GetType().Name);
                     f.Close();
+                    closed.Add(f);
                 }
             };
             timer.Tick += (s, e) => closeNew();
@@ -59,6 +61,8 @@ namespace Tests.Admin
                 timer.Stop();
                 timer.Dispose();
                 Application.ThreadException -= swallow;
+                // Disposed here: Mono's finalizer of a closed, undisposed form can end the run.
+                foreach (Form f in closed) f.Dispose();
             }
             return opened;
         }
