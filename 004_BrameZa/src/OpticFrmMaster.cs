@@ -892,6 +892,11 @@ namespace BrameZa
             {
                 ShowNoAccess();
             }
+            else
+            {
+                FrmUserPass frm = new FrmUserPass();
+                frm.ShowDialog();
+            }
         }
 
         protected override void Dispose(bool disposing)
