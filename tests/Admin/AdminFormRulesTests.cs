@@ -125,5 +125,35 @@ namespace Tests.Admin
                 VarPublic.StrConnection = oldCon;
             }
         }
+            // The periodic SMS form offers the open-invoice customers only to laundries (KHOSH) and
+        // the minimum-invoice choice only to couriers (PAYK).
+        [Fact]
+        public void PeriodicSmsOptionsFollowTheProduct()
+        {
+            string old = VarPublic.StrSoftName;
+            try
+            {
+                foreach (var product in new[] { "KHOSH", "PAYK", "RES" })
+                {
+                    VarPublic.StrSoftName = product;
+                    var frm = new FrmSmsDoreh();
+                    try
+                    {
+                        frm.GetType().GetMethod("FrmSmsDoreh_Load", Any).Invoke(frm, new object[] { frm, EventArgs.Empty });
+                        Assert.Equal(product == "KHOSH", Field<Control>(frm, "optMoshtariFactorBaz").Enabled);
+                        Assert.Equal(product == "PAYK", Field<Control>(frm, "optHadeNesabFactor").Enabled);
+                        Assert.Equal(product == "PAYK", Field<Control>(frm, "txthadeNesab").Enabled);
+                    }
+                    finally
+                    {
+                        frm.Dispose();
+                    }
+                }
+            }
+            finally
+            {
+                VarPublic.StrSoftName = old;
+            }
+        }
     }
 }
