@@ -125,7 +125,8 @@ namespace Tests.Admin
                 VarPublic.StrConnection = oldCon;
             }
         }
-            // The periodic SMS form offers the open-invoice customers only to laundries (KHOSH) and
+
+        // The periodic SMS form offers the open-invoice customers only to laundries (KHOSH) and
         // the minimum-invoice choice only to couriers (PAYK).
         [Fact]
         public void PeriodicSmsOptionsFollowTheProduct()
