@@ -25,6 +25,7 @@ namespace Tests.AreaA
         [InlineData("RES", typeof(FrmClubCalc))]
         [InlineData("RES", typeof(FrmSetRes))]
         [InlineData("RES", typeof(FrmStandStart))]
+        [InlineData("RES", typeof(FrmTablet))]
         [InlineData("KHADAMAT", typeof(FrmKhadamat))]
         [InlineData("KHOSH", typeof(FrmLaundryKhadamat))]
         [InlineData("KHADAMAT", typeof(FrmKhadamatSet))]

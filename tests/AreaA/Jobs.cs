@@ -10,7 +10,7 @@ namespace Tests.AreaA
 {
     /// <summary>
     /// Runs a main-window item's handler as its click would, and returns the names of the forms it
-    /// opened. A timer closes modal forms and messages as they appear, so nothing blocks; every
+    /// opened. An Application.Idle handler closes modal forms and messages as they appear, so nothing blocks; every
     /// form the handler left open is closed afterwards. The database host is not here: the
     /// connection points at this machine, so a job's own error path shows and is closed too.
     /// </summary>
@@ -26,13 +26,12 @@ namespace Tests.AreaA
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
             var seen = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
+            EventHandler idle = (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (!before.Contains(f) && f.Modal) { seen.Add(f.Name); f.Close(); }
             };
-            timer.Start();
+            Application.Idle += idle;
             try
             {
                 MethodInfo m = master.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
@@ -40,11 +39,12 @@ namespace Tests.AreaA
             }
             finally
             {
-                timer.Stop();
-                timer.Dispose();
+                Application.Idle -= idle;
             }
+            Application.Idle += idle;
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                if (!before.Contains(f)) { seen.Add(f.Name); f.Close(); }
+                if (!before.Contains(f)) { seen.Add(f.Name); f.Close(); f.Dispose(); }
+            Application.Idle -= idle;
             return seen;
         }
 
@@ -58,13 +58,13 @@ namespace Tests.AreaA
             Exception failed = null;
             ThreadExceptionEventHandler onError = (s, e) => failed = e.Exception;
             Application.ThreadException += onError;
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            EventHandler idle = (s, e) =>
             {
                 foreach (Form o in Application.OpenForms.Cast<Form>().ToList())
-                    if (o != f && o.Modal) o.Close();
+                    if (o != f && !before.Contains(o)) o.Close();
             };
-            timer.Start();
+            Application.Idle += idle;
             try
             {
                 f.Show();
@@ -75,10 +75,10 @@ namespace Tests.AreaA
             }
             finally
             {
-                timer.Stop();
-                timer.Dispose();
-                Application.ThreadException -= onError;
                 f.Close();
+                Application.Idle -= idle;
+                Application.ThreadException -= onError;
+                f.Dispose();
             }
         }
     }
