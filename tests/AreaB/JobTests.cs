@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
@@ -115,6 +116,7 @@ namespace Tests.AreaB
         {
             NoServer();
             VarPublic.CallFormAnbar = callFormAnbar;
+            var before = Application.OpenForms.Cast<Form>().ToArray();
             var frm = (Form)(arg == null ? Activator.CreateInstance(form) : Activator.CreateInstance(form, arg));
             // A Load that reads the server without a catch of its own ends in the thread exception handler.
             Exception loadError = null;
@@ -122,8 +124,9 @@ namespace Tests.AreaB
             Application.ThreadException += onError;
             try { ReadMessage(() => frm.Show()); }
             finally { Application.ThreadException -= onError; }
-            Assert.True(frm.Visible || loadError is SqlException, loadError?.ToString());
-            frm.Close();
+            bool shown = frm.Visible;
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray()) f.Close();
+            Assert.True(shown || loadError is SqlException, loadError?.ToString());
         }
     }
 }
