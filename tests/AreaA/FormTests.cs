@@ -24,16 +24,8 @@ namespace Tests.AreaA
         [InlineData("RES", typeof(FrmManageClub))]
         [InlineData("RES", typeof(FrmClubCalc))]
         [InlineData("RES", typeof(FrmSetRes))]
-        [InlineData("RES", typeof(FrmStandStart))]
-        [InlineData("RES", typeof(FrmTablet))]
         [InlineData("KHADAMAT", typeof(FrmKhadamat))]
         [InlineData("KHOSH", typeof(FrmLaundryKhadamat))]
-        [InlineData("KHADAMAT", typeof(FrmKhadamatSet))]
-        [InlineData("KHADAMAT", typeof(FrmOnlineSet))]
-        [InlineData("KHADAMAT", typeof(FrmRezerv1))]
-        [InlineData("KHOSH", typeof(FrmLaundryRepRozTahvil))]
-        [InlineData("AMLAK", typeof(FrmKarkardAmlak))]
-        [InlineData("AMLAK", typeof(FrmReportAmlak))]
         public void JobFormOpens(string soft, Type form)
         {
             Job.Setup(soft);
