@@ -1,0 +1,75 @@
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+
+namespace Tests.Restaurant2
+{
+    // FrmBarnameh (the waybill): nothing in the program opens it, so it is opened directly.
+    public class BarnamehTests
+    {
+        static string LastMessage(System.Action step)
+        {
+            string text = null;
+            System.EventHandler idle = (s, e) =>
+            {
+                foreach (FrmMessage f in Application.OpenForms.OfType<FrmMessage>().ToArray()) { text = f.lblMessage.Text; f.Close(); }
+            };
+            Application.Idle += idle;
+            try { step(); Application.DoEvents(); }
+            finally { Application.Idle -= idle; }
+            return text;
+        }
+
+        [Fact]
+        public void WaybillOpensBrowsingAndNewOpensItsFields()
+        {
+            var frm = new FrmBarnameh();
+            R2.Run(() => frm.Show());
+            try
+            {
+                Assert.True(frm.Visible);
+                Assert.False(R2.Get<Control>(frm, "grp2").Enabled);
+                Assert.False(R2.Get<Control>(frm, "btnSave").Enabled);
+                R2.Click(frm, "btnNew_Click");
+                Assert.True(R2.Get<Control>(frm, "grp2").Enabled);
+                Assert.True(R2.Get<Control>(frm, "btnSave").Enabled);
+            }
+            finally { frm.Close(); }
+        }
+
+        // The save's checks, in their order, before anything reaches the database.
+        [Fact]
+        public void SaveNeedsSenderReceiverTheirPhonesDriverAndFare()
+        {
+            var frm = new FrmBarnameh();
+            System.Func<string> save = () => LastMessage(() => R2.Click(frm, "btnSave_Click"));
+            Assert.Equal("فرستنده را مشخص نمایید", save());
+            R2.Get<Control>(frm, "txtNameF").Text = "A";
+            Assert.Equal("گیرنده را مشخص نمایید", save());
+            R2.Get<Control>(frm, "txtNameG").Text = "B";
+            Assert.Equal("تلفن و یا موبایل فرستنده را مشخص نمایید", save());
+            R2.Get<Control>(frm, "txtMobileF").Text = "0912";
+            Assert.Equal("تلفن و یا موبایل گیرنده را مشخص نمایید", save());
+            R2.Get<Control>(frm, "txtTelG").Text = "021";
+            Assert.Equal("نام راننده اول را مشخص نمایید", save());
+            R2.Get<Control>(frm, "txtNameDriver1").Text = "C";
+            R2.Get<Control>(frm, "txtCurHamle").Text = "";
+            Assert.Equal("کرایه حمل را مشخص نمایید", save());
+            frm.Dispose();
+        }
+
+        // Amount boxes group their digits as they are typed; zero stays as typed.
+        [Fact]
+        public void AmountsAreGroupedAsTyped()
+        {
+            var frm = new FrmBarnameh();
+            var txt = R2.Get<Control>(frm, "txtCurHamle");
+            txt.Text = "1234567";
+            Assert.Equal(1234567d.ToString("#,#"), txt.Text);
+            txt.Text = "0";
+            Assert.Equal("0", txt.Text);
+            frm.Dispose();
+        }
+    }
+}
