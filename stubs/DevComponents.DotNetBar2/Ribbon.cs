@@ -9,7 +9,9 @@ namespace DevComponents.DotNetBar
 {
     public class RibbonTabItem : BaseItem
     {
-        public RibbonPanel Panel { get; set; }
+        private RibbonPanel panel;
+
+        public RibbonPanel Panel { get => panel; set { panel = value; OnChanged(); } }
         public eRibbonTabColor ColorTable { get; set; }
         public RibbonTabItemGroup Group { get; set; }
         public bool Checked => Owner?.SelectedRibbonTabItem == this;
@@ -70,10 +72,11 @@ namespace DevComponents.DotNetBar
             {
                 foreach (BaseItem item in Items) if (item is RibbonTabItem tab) tab.Owner = this;
             };
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
             strip = new TabStrip(this, Items, item => ((RibbonTabItem)item).Panel, item => item is RibbonTabItem);
             QuickToolbarItems = new SubItemsCollection(null);
             TabGroups = new SubItemsCollection(null);
+            ShortcutHook.Attach(this, () => ShortcutHook.Any(Items) || ShortcutHook.Any(QuickToolbarItems), keys => ShortcutHook.Find(Items, keys) ?? ShortcutHook.Find(QuickToolbarItems, keys));
         }
 
         public SubItemsCollection Items { get; }
@@ -94,6 +97,12 @@ namespace DevComponents.DotNetBar
         public RibbonTabItem SelectedRibbonTabItem { get => (RibbonTabItem)strip.SelectedTab; set => strip.SelectedTab = value; }
 
         internal void SelectTab(RibbonTabItem tab) => strip.SelectedTab = tab;
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            strip.Apply();
+        }
 
         public override Rectangle DisplayRectangle => strip.DisplayRectangle(ClientRectangle);
 
@@ -123,12 +132,14 @@ namespace DevComponents.DotNetBar
 
         public RibbonBar()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Items = new SubItemsCollection(null);
             itemsPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = true, AutoScroll = true };
             title = new Label { Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter, Height = 18 };
             Controls.Add(itemsPanel);
             Controls.Add(title);
             Items.ItemsChanged += (s, e) => ItemHost.Fill(itemsPanel, Items);
+            ShortcutHook.Attach(this, () => ShortcutHook.Any(Items), keys => ShortcutHook.Find(Items, keys));
         }
 
         public SubItemsCollection Items { get; }
