@@ -24,7 +24,8 @@ namespace Tests.Services2
                 .Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
-        // Runs the action; every FrmMessage it opens is closed as soon as it shows. Returns the last message.
+        // Runs the action; every FrmMessage it opens is closed as soon as it shows, and so is a message box
+        // (a modal form) that its error path shows. Returns the last FrmMessage text.
         internal static string ReadMessage(Action action)
         {
             string text = null;
@@ -35,6 +36,8 @@ namespace Tests.Services2
                     text = frm.lblMessage.Text;
                     frm.Close();
                 }
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !(f is FrmMessage)).ToArray())
+                    f.Close();
             };
             Application.Idle += idle;
             try { action(); }

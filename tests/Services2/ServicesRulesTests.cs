@@ -124,5 +124,22 @@ namespace Tests.Services2
             end.Text = "1403/05/10";
             Assert.Equal("محدوده تاریخ درست انتخاب نشده است", ReadMessage(() => Raise(frm, "btnRepetSave_Click")));
         }
+
+        // Laundry workshop (FrmLaundryKarjam): the SMS light is red while the SMS settings can't be read or are off,
+        // and the "ready" SMS needs an item row first.
+        [Fact]
+        public void LaundryWorkshopSmsLightAndRow()
+        {
+            string oldCon = VarPublic.StrConnection;
+            VarPublic.StrConnection = NoServer;
+            var frm = new FrmLaundryKarjam();
+            try
+            {
+                ReadMessage(() => frm.GetType().GetMethod("CallSettingSms", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, null));
+                Assert.Equal(System.Drawing.Color.Red, Ctl<Control>(frm, "lblSmsOn").BackColor);
+                Assert.Equal("ابتدا یک ردیف یا آیتم را برای انجام عملیات انتخاب نمایید", ReadMessage(() => Raise(frm, "btnSendSms_Click")));
+            }
+            finally { VarPublic.StrConnection = oldCon; frm.Dispose(); }
+        }
     }
 }
