@@ -1,0 +1,91 @@
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using DevComponents.DotNetBar;
+using Xunit;
+
+namespace Tests.Restaurant2
+{
+    // One test per job, opening the form as its caller does (FrmMasterRes is not in the build yet).
+    public class RestaurantJobsTests
+    {
+        // btnSerfaresh03 (FrmMasterRes.2.cs:132): new FrmTablet().Show(). The form is built with its five
+        // pages (the invoice page holds the order grid); Load reaches for the halls and the print groups and
+        // shows each server error, then stops at the menu groups (FillGridDasteh catches nothing): without
+        // SQL Server the window does not come up.
+        [Fact]
+        public void TabletOrderingReachesTheServerOnLoad()
+        {
+            FrmTablet frm = new FrmTablet();
+            var tabs = R2.Get<DevComponents.DotNetBar.TabControl>(frm, "tabControl1");
+            Assert.Equal(5, tabs.Tabs.Count);
+            Assert.Same(R2.Get<Control>(frm, "tabControlPanel4"), R2.Get<Control>(frm, "GridFactor").Parent);
+            var shown = R2.Run(() => frm.Show());
+            try
+            {
+                Assert.Equal(2, shown.Count);
+                Assert.False(frm.Visible);
+            }
+            finally { R2.Run(() => frm.Close()); }
+        }
+
+        // btnSerfaresh04 (FrmMasterRes.3.cs:368, FrmMasterKhadamat.2.cs:358): FrmStandStart shown modally.
+        [Fact]
+        public void StandStartOpensModally()
+        {
+            var shown = R2.Run(() => new FrmStandStart().ShowDialog());
+            Assert.Contains("FrmStandStart", shown);
+        }
+
+        // FrmSefareshTable.btnPager_Click: the pager dialog; with no settings read every pager stays
+        // disabled, and closing without a choice leaves StrNumberPager empty.
+        [Fact]
+        public void PagerDialogWithoutSettingsOffersNoPager()
+        {
+            VarPublic.StrNumberPager = "";
+            FrmSelectPager frm = new FrmSelectPager();
+            R2.Run(() => frm.ShowDialog());
+            Assert.False(R2.Get<Control>(frm, "btn01").Enabled);
+            Assert.Equal("", VarPublic.StrNumberPager);
+        }
+
+        // FrmSefareshTable.btnMiz_Click: the table dialog; closing it without a choice leaves the table empty.
+        [Fact]
+        public void TableDialogClosedWithoutChoiceLeavesNoTable()
+        {
+            VarPublic.lblMizName = VarPublic.lblMizNumber = VarPublic.txtIdMizSelect = "";
+            var shown = R2.Run(() => new FrmSelectMiz().ShowDialog());
+            Assert.Contains("FrmSelectMiz", shown);
+            Assert.Equal("", VarPublic.txtIdMizSelect);
+        }
+    }
+}
+
+namespace Tests.Restaurant2
+{
+    // btnRepRes, btnRepPeyk, btnRepTaghirFactor (FrmMasterRes.2.cs:79/713/733) and btnManageSazmani
+    // (FrmMasterRes.3.cs:445): VarPublic.CallFormRep 1 to 4, then new FrmRepForoshArayesh().Show().
+    public class SalesReportJobsTests
+    {
+        [Theory]
+        [InlineData(1, 1)]
+        [InlineData(2, 6)]
+        [InlineData(3, 5)]
+        [InlineData(4, 12)]
+        public void SalesReportsOpenWithTheReportsOfTheirItem(int callFormRep, int firstReport)
+        {
+            VarPublic.CallFormRep = callFormRep;
+            VarPublic.StrDateTasbit = "1403/05/01";
+            var frm = new FrmRepForoshArayesh();
+            R2.Run(() => frm.Show());
+            try
+            {
+                Assert.True(frm.Visible);
+                var list = R2.Get<System.Windows.Forms.DataGridView>(frm, "GridRepName");
+                Assert.Equal(firstReport, System.Convert.ToInt32(list.Rows[0].Cells["RepNumber"].Value));
+                Assert.Equal("1403/05/01", R2.Get<System.Windows.Forms.Control>(frm, "txtDateFactorAz").Text);
+            }
+            finally { frm.Close(); }
+        }
+    }
+}
