@@ -61,5 +61,20 @@ namespace Tests.Services2
         {
             Assert.True(OpensAndShows(new FrmLaundryKarjam()));
         }
+
+        [Fact]
+        public void ServicesReportOpens()   // K btnRepForosh
+        {
+            string old = VarPublic.StrSoftName;
+            VarPublic.StrSoftName = "KHOSH";
+            try { Assert.True(OpensAndShows(new FrmRepKhadamat())); }
+            finally { VarPublic.StrSoftName = old; }
+        }
+
+        [Fact]
+        public void ContractFormOpens()   // A btnSoratMali
+        {
+            Assert.True(OpensAndShows(new FrmAmlakGharardad()));
+        }
     }
 }
