@@ -63,11 +63,20 @@ namespace Tests.Services2
         }
 
         [Fact]
-        public void ServicesReportOpens()   // K btnRepForosh
+        public void ServicesReportOpens()   // K btnRepForosh: the laundry edition lists its five reports, from today
         {
             string old = VarPublic.StrSoftName;
             VarPublic.StrSoftName = "KHOSH";
-            try { Assert.True(OpensAndShows(new FrmRepKhadamat())); }
+            try
+            {
+                var frm = new FrmRepKhadamat();
+                int reports = 0;
+                string from = null;
+                frm.Shown += (s, e) => { reports = Ctl<DataGridView>(frm, "GridRepName").RowCount; from = Ctl<Control>(frm, "txtDateFactorAz").Text; };
+                Assert.True(OpensAndShows(frm));
+                Assert.Equal(5, reports);
+                Assert.Equal(DatePersianToday.DateSabtData(), from);
+            }
             finally { VarPublic.StrSoftName = old; }
         }
 
