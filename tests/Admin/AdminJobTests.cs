@@ -91,6 +91,7 @@ namespace Tests.Admin
         [InlineData("btnOnLineData_Click", "frmAPI")]
         [InlineData("btnScaleSet_Click", "FrmMahak")]
         [InlineData("btnSetTarazo_Click", "FrmSetTarazo")]
+        [InlineData("buttonItem14_Click_2", "MessageBoxForm")] // connection test (Tutorial.SqlConn.DBUtils): its steps and the error
         public void RestaurantWindowItemOpensItsForm(string handler, string form)
         {
             AssertOpens("RES", handler, form);
