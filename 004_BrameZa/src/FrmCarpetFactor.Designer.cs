@@ -755,6 +755,9 @@ namespace BrameZa
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             this.Load += new System.EventHandler(this.FrmCarpetFactor_Load);
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            this.GridView.AllowUserToAddRows = false;
+            this.GridFactor.AllowUserToAddRows = false;
+            this.GridKhadamat.AllowUserToAddRows = false;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 720);
             this.Font = new System.Drawing.Font("Tahoma", 9F);

@@ -11,6 +11,7 @@ namespace BrameZa
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.superTabControl1 = new DevComponents.DotNetBar.SuperTabControl();
             this.superTabControlPanel5 = new DevComponents.DotNetBar.SuperTabControlPanel();
             this.GridCaller = new DevComponents.DotNetBar.Controls.DataGridViewX();
@@ -709,6 +710,15 @@ namespace BrameZa
             this.btnSaveEnter.Click += new System.EventHandler(this.btnSaveEnter_Click);
             this.GridViewFactor.DoubleClick += new System.EventHandler(this.GridViewFactor_DoubleClick);
             this.cmbShamel.SelectedIndexChanged += new System.EventHandler(this.cmbShamel_SelectedIndexChanged);
+            this.GridCaller.AllowUserToAddRows = false;
+            this.GridFactorMoshtari.AllowUserToAddRows = false;
+            this.GridViewFactor.AllowUserToAddRows = false;
+            this.GridDesc.AllowUserToAddRows = false;
+            this.GridCar.AllowUserToAddRows = false;
+            this.GridList.AllowUserToAddRows = false;
+            this.GridDasteh.AllowUserToAddRows = false;
+            this.GridFactorTotal.AllowUserToAddRows = false;
+            this.GridSearch.AllowUserToAddRows = false;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 720);
             this.Font = new System.Drawing.Font("Tahoma", 9F);

@@ -18,6 +18,7 @@ namespace BrameZa
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.grpButton = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.btnSaveToPrint = new DevComponents.DotNetBar.ButtonX();
             this.btnNew = new DevComponents.DotNetBar.ButtonX();
@@ -534,6 +535,12 @@ namespace BrameZa
             this.MenuCur.Click += new System.EventHandler(this.MenuCur_Click);
             this.MenuCancel.Click += new System.EventHandler(this.MenuCancel_Click);
             this.GridViewFactor.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridViewFactor_RowEnter);
+            this.GridFactor.AllowUserToAddRows = false;
+            this.GridCaller.AllowUserToAddRows = false;
+            this.GridViewFactor.AllowUserToAddRows = false;
+            this.GridList.AllowUserToAddRows = false;
+            this.GridPer.AllowUserToAddRows = false;
+            this.GridDasteh.AllowUserToAddRows = false;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 720);
             this.Font = new System.Drawing.Font("Tahoma", 9F);

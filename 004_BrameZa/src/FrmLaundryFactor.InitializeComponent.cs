@@ -26,6 +26,7 @@ namespace BrameZa
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.superTabControl1 = new SuperTabControl();
             this.superTabControlPanel1 = new SuperTabControlPanel();
             this.superTabItem1 = new SuperTabItem();
@@ -880,6 +881,22 @@ namespace BrameZa
             this.btnBedBes.Click += new System.EventHandler(this.btnBedBes_Click);
             this.CurBed.TextChanged += new System.EventHandler(this.CurBed_TextChanged);
             this.Load += new System.EventHandler(this.FrmLaundryFactor_Load);
+            this.GridFactorRiz.AllowUserToAddRows = false;
+            this.GridFactorTotal.AllowUserToAddRows = false;
+            this.GridDesc.AllowUserToAddRows = false;
+            this.GridColor.AllowUserToAddRows = false;
+            this.GridList.AllowUserToAddRows = false;
+            this.GridDasteh.AllowUserToAddRows = false;
+            this.GridViewFactor.AllowUserToAddRows = false;
+            this.GridFactorMoshtari.AllowUserToAddRows = false;
+            this.GridCaller.AllowUserToAddRows = false;
+            this.GridList3.AllowUserToAddRows = false;
+            this.GridList2.AllowUserToAddRows = false;
+            this.GridList1.AllowUserToAddRows = false;
+            this.GridDesc1.AllowUserToAddRows = false;
+            this.GridColor1.AllowUserToAddRows = false;
+            this.GridVazeyat.AllowUserToAddRows = false;
+            this.GridLebas.AllowUserToAddRows = false;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 720);
             this.Font = new System.Drawing.Font("Tahoma", 9F);

@@ -105,6 +105,11 @@ namespace BrameZa
 
         // The members below are called or wired by the pieces but written in none of them.
 
+        public FrmSefareshTable()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Load: reads the sales settings (SetSanad), fills the menu groups and starts a new
         /// order, as btnNew does. Nothing else in the pieces calls SetSanad or FillGridDasteh.

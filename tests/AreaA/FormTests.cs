@@ -13,6 +13,13 @@ namespace Tests.AreaA
     public class FormTests
     {
         [Theory]
+        [InlineData("RES", typeof(FrmSefareshTable))]
+        [InlineData("KHADAMAT", typeof(FrmKhadamatFactor))]
+        [InlineData("KHOSH", typeof(FrmLaundryFactor))]
+        [InlineData("CARPET", typeof(FrmCarpetFactor))]
+        [InlineData("KARVASH", typeof(FrmKarwashFactor))]
+        [InlineData("RES", typeof(FrmMenu))]
+        [InlineData("RES", typeof(FrmMenuSub))]
         [InlineData("RES", typeof(FrmMiz))]
         [InlineData("RES", typeof(FrmItemRes))]
         [InlineData("RES", typeof(FrmGroup))]
