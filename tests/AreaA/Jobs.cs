@@ -26,25 +26,35 @@ namespace Tests.AreaA
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
             var seen = new List<string>();
+            // Without a handler Mono's own report of an error in a form's Load upsets the dialogs
+            // shown after it; the jobs' errors without the server are expected here.
+            ThreadExceptionEventHandler onError = (s, e) => { };
             EventHandler idle = (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (!before.Contains(f) && f.Modal) { seen.Add(f.Name); f.Close(); }
             };
+            Application.ThreadException += onError;
             Application.Idle += idle;
             try
             {
                 MethodInfo m = master.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                m.Invoke(master, new object[] { master, EventArgs.Empty });
+                try
+                {
+                    m.Invoke(master, new object[] { master, EventArgs.Empty });
+                }
+                catch (TargetInvocationException ex) when (ex.InnerException is System.Data.SqlClient.SqlException)
+                {
+                    // the item opened its form, then read on the absent server
+                }
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (!before.Contains(f)) { seen.Add(f.Name); f.Close(); f.Dispose(); }
             }
             finally
             {
                 Application.Idle -= idle;
+                Application.ThreadException -= onError;
             }
-            Application.Idle += idle;
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                if (!before.Contains(f)) { seen.Add(f.Name); f.Close(); f.Dispose(); }
-            Application.Idle -= idle;
             return seen;
         }
 
