@@ -45,6 +45,9 @@ namespace DevComponents.DotNetBar
         public eHotTrackingStyle HotTrackingStyle { get; set; }
         public int SubItemsExpandWidth { get; set; }
         public bool EnableMarkup { get; set; }
+        public bool ClickAutoRepeat { get; set; }
+        public string Description { get; set; } = "";
+        public RoundRectangleShapeDescriptor Shape { get; set; }
         public bool Checked { get => isChecked; set { isChecked = value; OnChanged(); } }
         public ShortcutsCollection Shortcuts { get; } = new ShortcutsCollection();
         public string Symbol { get; set; } = "";

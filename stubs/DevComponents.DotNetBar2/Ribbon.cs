@@ -13,8 +13,22 @@ namespace DevComponents.DotNetBar
 
         public RibbonPanel Panel { get => panel; set { panel = value; OnChanged(); } }
         public eRibbonTabColor ColorTable { get; set; }
+        public eImagePosition ImagePosition { get; set; }
         public RibbonTabItemGroup Group { get; set; }
-        public bool Checked => Owner?.SelectedRibbonTabItem == this;
+        private bool checkedRequested;
+
+        /// <summary>Whether this is the selected tab; setting it selects the tab (once it is in a RibbonControl).</summary>
+        public bool Checked
+        {
+            get => Owner != null ? Owner.SelectedRibbonTabItem == this : checkedRequested;
+            set
+            {
+                checkedRequested = value;
+                if (value) Owner?.SelectTab(this);
+            }
+        }
+
+        internal bool CheckedRequested => checkedRequested;
 
         /// <summary>Selects this tab in its RibbonControl.</summary>
         public void Select()
@@ -71,6 +85,7 @@ namespace DevComponents.DotNetBar
             Items.ItemsChanged += (s, e) =>
             {
                 foreach (BaseItem item in Items) if (item is RibbonTabItem tab) tab.Owner = this;
+                foreach (BaseItem item in Items) if (item is RibbonTabItem tab && tab.CheckedRequested) strip.SelectedTab = tab;
             };
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
             strip = new TabStrip(this, Items, item => ((RibbonTabItem)item).Panel, item => item is RibbonTabItem);
