@@ -102,7 +102,8 @@ namespace BrameZa
         #endregion
         private void AmalkardtoolStripButton_Click(object sender, EventArgs e)
         {
-
+            Form frm = new FrmDriverResume();
+            frm.Show();
         }
 
         #region //*** رویداد دکمه نمایش آدرس های ارسالی برای مشتری

@@ -25,6 +25,8 @@ namespace Tests.AreaA
         [InlineData("PAYK", "MasirToolStripButton_Click", "FrmMasir")]
         [InlineData("PAYK", "RepStripButton_Click", "FrmReportPayk")]
         [InlineData("PAYK", "tolRezerv_Click", "FrmRezerv1")]
+        [InlineData("PAYK", "AmalkardtoolStripButton_Click", "FrmDriverResume")]
+        [InlineData("PAYK", "HedyehStripButton_Click", "FrmHedyeh")]
         public void ItemOpensItsForm(string soft, string handler, string form)
         {
             Job.Setup(soft);
