@@ -92,5 +92,37 @@ namespace Tests.AreaA
                 Assert.Equal(83050, Amount(Ctl<TextBox>(frm, "FactorCurMandeh")));
             }
         }
+        /// <summary>
+        /// Laundry and restaurant lines (AddRowGrid): the line total is price × count and the line
+        /// discount its percent of that; the restaurant order adds a repeated item to its line.
+        /// </summary>
+        [Fact]
+        public void LaundryLineTotalAndDiscount()
+        {
+            using (var frm = new global::BrameZa.FrmLaundryFactor())
+            {
+                frm.GetType().GetMethod("AddRowGrid", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] {
+                    "5", "Kot", "3", "12000", "1", "Lebas", "1", "0", "10", "", "False", "0", "0", "0", "", "", "", false });
+                var row = Ctl<DataGridView>(frm, "GridFactorRiz").Rows[0];
+                Assert.Equal(36000, Convert.ToDouble(row.Cells["CurTotal"].Value));
+                Assert.Equal(3600, Convert.ToDouble(row.Cells["CurTakhfif"].Value));
+            }
+        }
+
+        [Fact]
+        public void RestaurantRepeatedItemAddsToItsLine()
+        {
+            using (var frm = new global::BrameZa.FrmSefareshTable())
+            {
+                MethodInfo add = frm.GetType().GetMethod("AddRowGrid", BindingFlags.Instance | BindingFlags.NonPublic);
+                add.Invoke(frm, new object[] { "11", "Kabab", "1", "50000", "", "10", "False", "False" });
+                add.Invoke(frm, new object[] { "11", "Kabab", "2", "50000", "", "10", "False", "False" });
+                var grid = Ctl<DataGridView>(frm, "GridFactor");
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal(3, Convert.ToDouble(grid.Rows[0].Cells["TedadSefaresh"].Value));
+                Assert.Equal(150000, Convert.ToDouble(grid.Rows[0].Cells["CurMenuTotal"].Value));
+                Assert.Equal(15000, Convert.ToDouble(grid.Rows[0].Cells["CurTakhfifT"].Value));
+            }
+        }
     }
 }
