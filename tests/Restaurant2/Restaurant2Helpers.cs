@@ -35,7 +35,9 @@ namespace Tests.Restaurant2
         }
 
         // Runs the step with a closed server; returns the names of the modal windows it opened (closed at once).
-        internal static List<string> Run(Action step)
+        // An error a form's Load lets go reaches Application.ThreadException, as in the program (the form then
+        // shows); it is kept in errors.
+        internal static List<string> Run(Action step, List<Exception> errors = null)
         {
             var shown = new List<string>();
             string oldCon = VarPublic.StrConnection, oldUser = VarPublic.StrUserName;
@@ -51,11 +53,14 @@ namespace Tests.Restaurant2
                     f.Close();
                 }
             };
+            System.Threading.ThreadExceptionEventHandler record = (s, e) => { if (errors != null) errors.Add(e.Exception); };
             Application.Idle += idle;
+            Application.ThreadException += record;
             try { step(); Application.DoEvents(); }
             finally
             {
                 Application.Idle -= idle;
+                Application.ThreadException -= record;
                 VarPublic.StrConnection = oldCon;
                 VarPublic.StrUserName = oldUser;
                 VarPublic.FlagChangeYear = oldYear;

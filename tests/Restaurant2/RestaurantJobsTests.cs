@@ -11,20 +11,41 @@ namespace Tests.Restaurant2
     {
         // btnSerfaresh03 (FrmMasterRes.2.cs:132): new FrmTablet().Show(). The form is built with its five
         // pages (the invoice page holds the order grid); Load reaches for the halls and the print groups and
-        // shows each server error, then stops at the menu groups (FillGridDasteh catches nothing): without
-        // SQL Server the window does not come up.
+        // shows each server error, then FillGridDasteh's query (which catches nothing) fails on the server.
         [Fact]
-        public void TabletOrderingReachesTheServerOnLoad()
+        public void TabletOrderingOpensAndReachesTheServer()
         {
             FrmTablet frm = new FrmTablet();
             var tabs = R2.Get<DevComponents.DotNetBar.TabControl>(frm, "tabControl1");
             Assert.Equal(5, tabs.Tabs.Count);
             Assert.Same(R2.Get<Control>(frm, "tabControlPanel4"), R2.Get<Control>(frm, "GridFactor").Parent);
-            var shown = R2.Run(() => frm.Show());
+            var errors = new System.Collections.Generic.List<System.Exception>();
+            var shown = R2.Run(() => frm.Show(), errors);
             try
             {
+                Assert.True(frm.Visible);
                 Assert.Equal(2, shown.Count);
-                Assert.False(frm.Visible);
+                Assert.IsType<System.Data.SqlClient.SqlException>(Assert.Single(errors));
+            }
+            finally { R2.Run(() => frm.Close()); }
+        }
+
+        // btnMenu/tolMenu (FrmMasterRes.cs:480/248) open FrmMenu, btnMenuSub (FrmMasterRes.2.cs:1026) FrmMenuSub,
+        // the delivery window's gift item (frmSabtPeyk.5.cs:523) FrmHedyeh: each by new X().Show(). Their Load
+        // reads the server first (FrmMenu the user's access on the login's connection, which is not open here).
+        [Theory]
+        [InlineData(typeof(FrmMenu), typeof(System.InvalidOperationException))]
+        [InlineData(typeof(FrmMenuSub), typeof(System.Data.SqlClient.SqlException))]
+        [InlineData(typeof(FrmHedyeh), typeof(System.Data.SqlClient.SqlException))]
+        public void MenuRecipeAndGiftFormsOpenAndReachTheServer(System.Type form, System.Type error)
+        {
+            var frm = (Form)System.Activator.CreateInstance(form);
+            var errors = new System.Collections.Generic.List<System.Exception>();
+            R2.Run(() => frm.Show(), errors);
+            try
+            {
+                Assert.True(frm.Visible);
+                Assert.IsType(error, errors[0]);
             }
             finally { R2.Run(() => frm.Close()); }
         }
