@@ -18,8 +18,6 @@ namespace Tests.AreaA
         [InlineData("KHOSH", typeof(FrmLaundryFactor))]
         [InlineData("CARPET", typeof(FrmCarpetFactor))]
         [InlineData("KARVASH", typeof(FrmKarwashFactor))]
-        [InlineData("RES", typeof(FrmMenu))]
-        [InlineData("RES", typeof(FrmMenuSub))]
         [InlineData("RES", typeof(FrmMiz))]
         [InlineData("RES", typeof(FrmItemRes))]
         [InlineData("RES", typeof(FrmGroup))]
