@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
@@ -5,29 +8,61 @@ using static Tests.Services2.Services2Helpers;
 
 namespace Tests.Services2
 {
-    // The jobs of the services (FrmMasterKhadamat) and real-estate (FrmMasterAmlak) windows: each item's
-    // handler does `new X(); Show()`. The windows are not in the build yet, so the forms open as those
-    // handlers open them; with no SQL Server their Load takes its own error path and the form stays up.
-    // FrmTaghvimKari's Load (K btnTaghvim) counts the calendar rows on VarPublic.conPublic, the connection the
-    // login opens, so that job opens only behind a login to SQL Server; its rules are in ServicesRulesTests.
+    // The jobs of the services (FrmMasterKhadamat) and real-estate (FrmMasterAmlak) windows: each item's handler
+    // opens its form (new X(); Show()). With no SQL Server the forms' Load takes its own error path and the form
+    // stays up. Items guarded by SecurityUser.AccSecurity (btnRepForosh, btnSetSoft, btnSetOnLineSale) and
+    // btnTaghvim read on VarPublic.conPublic, the connection the login opens, so without the server those forms
+    // open here as the handler opens them past its guard; FrmTaghvimKari's rules are in ServicesRulesTests.
     public class ServicesJobsTests
     {
-        [Fact]
-        public void DailyDeliveryListOpens()   // K btnTahvilRoz
+        // Calls the item's handler on the main window and returns the Name of each form it opened (all closed again).
+        private static string[] Opened(string softName, string handler)
         {
-            Assert.True(OpensAndShows(new FrmLaundryRepRozTahvil()));
+            string oldSoft = VarPublic.StrSoftName, oldCon = VarPublic.StrConnection;
+            VarPublic.StrSoftName = softName;
+            VarPublic.StrConnection = NoServer;
+            Form master = Program.MainWindow(softName);
+            var before = Application.OpenForms.Cast<Form>().ToArray();
+            var names = new List<string>();
+            EventHandler idle = (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f != master && f.Modal).ToArray())
+                {
+                    names.Add(f.Name);
+                    f.Close();
+                }
+            };
+            Application.Idle += idle;
+            try
+            {
+                Raise(master, handler);
+                Application.DoEvents();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f) && f != master).ToArray())
+                {
+                    if (f.Visible) names.Add(f.Name);
+                    f.Close();
+                }
+            }
+            finally
+            {
+                Application.Idle -= idle;
+                master.Dispose();
+                VarPublic.StrSoftName = oldSoft;
+                VarPublic.StrConnection = oldCon;
+            }
+            return names.ToArray();
         }
 
-        [Fact]
-        public void ContractReportOpens()   // A btnSerfaresh01
+        [Theory]
+        [InlineData("AMLAK", "btnFactor_Click", "FrmKarkardAmlak")]
+        [InlineData("AMLAK", "btnSoratMali_Click", "FrmAmlakGharardad")]
+        [InlineData("AMLAK", "btnSerfaresh01_Click", "FrmReportAmlak")]
+        [InlineData("KHOSH", "btnSerfaresh01_Click", "FrmRezerv1")]
+        [InlineData("KHOSH", "btnTahvilRoz_Click", "FrmLaundryRepRozTahvil")]
+        [InlineData("KHOSH", "btnKarjam_Click", "FrmLaundryKarjam")]
+        public void ItemOpensItsForm(string softName, string handler, string formName)
         {
-            Assert.True(OpensAndShows(new FrmReportAmlak()));
-        }
-
-        [Fact]
-        public void ReservationOpens()   // K btnSerfaresh01
-        {
-            Assert.True(OpensAndShows(new FrmRezerv1()));
+            Assert.Contains(formName, Opened(softName, handler));
         }
 
         [Fact]
@@ -43,23 +78,11 @@ namespace Tests.Services2
         }
 
         [Fact]
-        public void RealEstateWorkOpens()   // A btnFactor
-        {
-            Assert.True(OpensAndShows(new FrmKarkardAmlak()));
-        }
-
-        [Fact]
         public void LaundryLabelsOpenFromTheInvoice()   // FrmLaundryFactor's label print: IdFactorLaundry, ShowDialog
         {
             var frm = new FrmLaundryLabel();
             frm.IdFactorLaundry = 1;
             Assert.True(OpensAndShows(frm, modal: true));
-        }
-
-        [Fact]
-        public void LaundryWorkshopOpens()   // K btnKarjam
-        {
-            Assert.True(OpensAndShows(new FrmLaundryKarjam()));
         }
 
         [Fact]
@@ -80,10 +103,5 @@ namespace Tests.Services2
             finally { VarPublic.StrSoftName = old; }
         }
 
-        [Fact]
-        public void ContractFormOpens()   // A btnSoratMali
-        {
-            Assert.True(OpensAndShows(new FrmAmlakGharardad()));
-        }
     }
 }
