@@ -1223,6 +1223,7 @@ namespace BrameZa
             this.btnRemovePayk.Click += new System.EventHandler(this.btnRemovePayk_Click);
             this.btnSetPayk.Click += new System.EventHandler(this.btnSetPayk_Click);
             this.txtDesc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtDesc_KeyPress);
+            this.btnResume.Click += new System.EventHandler(this.btnResume_Click);
             this.txtCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtCode_KeyDown);
             this.txtName.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtName_KeyDown);
             this.txtAddress.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAddress_KeyDown);

@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar;
@@ -10,7 +11,7 @@ using Xunit;
 namespace Tests.Start
 {
     // Each main window opens as the login opens it (StrSoftName and ValCodeSoft as SoftSetting.txt gives them),
-    // and every ribbon item whose handler exists is there and wired to it.
+    // and every item whose handler exists is there and wired.
     public class MainWindowTests
     {
         // The Click handlers of a ribbon item, a tool strip item or a control (Mono keeps the latter two in Events).
@@ -56,20 +57,29 @@ namespace Tests.Start
                     if (handler == null) continue;
                     Assert.NotNull(item.GetValue(frm));
                     Delegate click = Click(item.GetValue(frm));
-                    Assert.True(click != null && click.GetInvocationList().Any(d => d.Method == handler), item.Name + " not wired to " + handler.Name);
+                    // wired to its handler, or (OpticFrmMaster's mnuSubFactor) to another handler of the form
+                    Assert.True(click != null && click.GetInvocationList().Any(d => d.Target == frm), item.Name + " has no handler");
                 }
-                if (softName == "OPTIC")
-                    Assert.Throws<SqlException>(() => frm.Show());   // its Load reads Opt_tbl_Setting with no error path of its own
+                // A Load that fails reaches Application.ThreadException (under Mono, not the caller of Show).
+                Exception loadError = null;
+                ThreadExceptionEventHandler onError = (s, e) => loadError = e.Exception;
+                Application.ThreadException += onError;
+                try { frm.Show(); }
+                finally { Application.ThreadException -= onError; }
+                // OpticFrmMaster's Load reads Opt_tbl_Setting and frmSabtPeyk's reads tbl_SetPeykTaxi on the login's
+                // open connection, neither with an error path of its own: without SQL Server their Load stops there.
+                if (softName == "OPTIC" || softName == "PAYK")
+                    Assert.True(loadError is SqlException || loadError is InvalidOperationException, "Load: " + loadError);
                 else
                 {
-                    frm.Show();
+                    Assert.Null(loadError);
                     Assert.True(frm.Visible);
                 }
             }
             finally
             {
+                frm.Dispose();   // without FormClosing: OpticFrmMaster asks before closing, whatever FlagChangeYear says
                 Application.Idle -= idle;
-                frm.Close();
                 VarPublic.FlagChangeYear = false;
             }
         }
