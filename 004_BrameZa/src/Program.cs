@@ -18,31 +18,23 @@ namespace BrameZa
         /// The main window of the product that VarPublic.StrSoftName names; null for a name no
         /// main window serves.
         /// </summary>
-        internal static string MainWindowName(string StrSoftName)
+        internal static Form MainWindow(string StrSoftName)
         {
             switch (StrSoftName)
             {
-                case "RES": return "FrmMasterRes";
+                case "RES": return new FrmMasterRes();
                 case "KHOSH":
                 case "KARVASH":
                 case "CARPET":
                 case "ARAYESH":
-                case "KHADAMAT": return "FrmMasterKhadamat";
-                case "OPTIC": return "OpticFrmMaster";
-                case "SALE": return "SaleFrmMasterSale";
+                case "KHADAMAT": return new FrmMasterKhadamat();
+                case "OPTIC": return new OpticFrmMaster();
+                case "SALE": return new SaleFrmMasterSale();
                 case "PAYK":
-                case "TAXI": return "frmSabtPeyk";
-                case "AMLAK": return "FrmMasterAmlak";   // the real-estate product: the code names it nowhere
+                case "TAXI": return new frmSabtPeyk();
+                case "AMLAK": return new FrmMasterAmlak();   // the real-estate product: the code names it nowhere
             }
             return null;
-        }
-
-        // Found by name, so that the start builds and runs while a main window is not in the build yet.
-        internal static Form MainWindow(string StrSoftName)
-        {
-            string StrName = MainWindowName(StrSoftName);
-            Type typeMain = StrName == null ? null : typeof(Program).Assembly.GetType("BrameZa." + StrName);
-            return typeMain == null ? null : (Form)Activator.CreateInstance(typeMain);
         }
     }
 }
