@@ -188,6 +188,7 @@ namespace BrameZa
             this.Controls.Add(this.textBoxX1);
             this.GridExpName.Location = new System.Drawing.Point(166, 342);
             this.GridExpName.Name = "GridExpName";
+            this.GridExpName.AllowUserToAddRows = false;
             this.GridExpName.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridExpName);
             this.btnCreateExp.Location = new System.Drawing.Point(652, 342);
@@ -335,6 +336,7 @@ namespace BrameZa
             this.Controls.Add(this.txtSearchCode7);
             this.GridSanad.Location = new System.Drawing.Point(10, 798);
             this.GridSanad.Name = "GridSanad";
+            this.GridSanad.AllowUserToAddRows = false;
             this.GridSanad.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridSanad);
             this.pnl6.Location = new System.Drawing.Point(496, 798);
@@ -355,6 +357,7 @@ namespace BrameZa
             this.Controls.Add(this.txtSearchCode6);
             this.GridSh4.Location = new System.Drawing.Point(322, 1024);
             this.GridSh4.Name = "GridSh4";
+            this.GridSh4.AllowUserToAddRows = false;
             this.GridSh4.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridSh4);
             this.pnl5.Location = new System.Drawing.Point(10, 1250);
@@ -375,6 +378,7 @@ namespace BrameZa
             this.Controls.Add(this.lblCount5);
             this.GridSh3.Location = new System.Drawing.Point(10, 1316);
             this.GridSh3.Name = "GridSh3";
+            this.GridSh3.AllowUserToAddRows = false;
             this.GridSh3.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridSh3);
             this.pnl4.Location = new System.Drawing.Point(496, 1316);
@@ -395,6 +399,7 @@ namespace BrameZa
             this.Controls.Add(this.txtSearchCode4);
             this.GridSh2.Location = new System.Drawing.Point(322, 1542);
             this.GridSh2.Name = "GridSh2";
+            this.GridSh2.AllowUserToAddRows = false;
             this.GridSh2.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridSh2);
             this.pnl3.Location = new System.Drawing.Point(10, 1768);
@@ -415,6 +420,7 @@ namespace BrameZa
             this.Controls.Add(this.txtSearchCode3);
             this.GridSh1.Location = new System.Drawing.Point(10, 1834);
             this.GridSh1.Name = "GridSh1";
+            this.GridSh1.AllowUserToAddRows = false;
             this.GridSh1.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridSh1);
             this.pnl2.Location = new System.Drawing.Point(496, 1834);
@@ -431,6 +437,7 @@ namespace BrameZa
             this.Controls.Add(this.txtSearchCode2);
             this.GridMoeen.Location = new System.Drawing.Point(166, 2060);
             this.GridMoeen.Name = "GridMoeen";
+            this.GridMoeen.AllowUserToAddRows = false;
             this.GridMoeen.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridMoeen);
             this.lblCount2.Location = new System.Drawing.Point(652, 2060);
@@ -455,6 +462,7 @@ namespace BrameZa
             this.Controls.Add(this.txtSearchCode1);
             this.GridCol.Location = new System.Drawing.Point(10, 2352);
             this.GridCol.Name = "GridCol";
+            this.GridCol.AllowUserToAddRows = false;
             this.GridCol.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridCol);
             this.grpLabel.Location = new System.Drawing.Point(496, 2352);
@@ -527,6 +535,7 @@ namespace BrameZa
             this.Controls.Add(this.txtSearchDesc0);
             this.GridHesab.Location = new System.Drawing.Point(322, 2674);
             this.GridHesab.Name = "GridHesab";
+            this.GridHesab.AllowUserToAddRows = false;
             this.GridHesab.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridHesab);
             this.txtSearchCode0.Location = new System.Drawing.Point(808, 2674);

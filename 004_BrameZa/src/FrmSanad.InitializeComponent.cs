@@ -398,6 +398,7 @@ namespace BrameZa
             this.Controls.Add(this.labelX16);
             this.GridSanad.Location = new System.Drawing.Point(282, 172);
             this.GridSanad.Name = "GridSanad";
+            this.GridSanad.AllowUserToAddRows = false;
             this.GridSanad.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridSanad);
             this.grpChangeItem.Location = new System.Drawing.Point(10, 398);
@@ -560,6 +561,7 @@ namespace BrameZa
             this.Controls.Add(this.grpCode);
             this.GridCode.Location = new System.Drawing.Point(316, 654);
             this.GridCode.Name = "GridCode";
+            this.GridCode.AllowUserToAddRows = false;
             this.GridCode.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridCode);
             this.txtSearchCode.Location = new System.Drawing.Point(802, 654);

@@ -431,6 +431,7 @@ namespace BrameZa
             this.Controls.Add(this.grpFactor);
             this.GridFactor.Location = new System.Drawing.Point(316, 10);
             this.GridFactor.Name = "GridFactor";
+            this.GridFactor.AllowUserToAddRows = false;
             this.GridFactor.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridFactor);
             this.txtCodeKala.Location = new System.Drawing.Point(802, 10);
@@ -703,6 +704,7 @@ namespace BrameZa
             this.Controls.Add(this.lblCountAghlam);
             this.GridCaller.Location = new System.Drawing.Point(358, 566);
             this.GridCaller.Name = "GridCaller";
+            this.GridCaller.AllowUserToAddRows = false;
             this.GridCaller.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridCaller);
             this.grpTedad.Location = new System.Drawing.Point(10, 792);
@@ -974,6 +976,7 @@ namespace BrameZa
             this.Controls.Add(this.txtSearchNumberFactor);
             this.GridViewFactor.Location = new System.Drawing.Point(10, 1492);
             this.GridViewFactor.Name = "GridViewFactor";
+            this.GridViewFactor.AllowUserToAddRows = false;
             this.GridViewFactor.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridViewFactor);
             this.txtDateTa.Location = new System.Drawing.Point(496, 1492);
@@ -1216,6 +1219,7 @@ namespace BrameZa
             this.Controls.Add(this.grpView);
             this.gridView.Location = new System.Drawing.Point(316, 1954);
             this.gridView.Name = "gridView";
+            this.gridView.AllowUserToAddRows = false;
             this.gridView.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.gridView);
             this.btnExitView.Location = new System.Drawing.Point(802, 1954);

@@ -393,6 +393,7 @@ namespace BrameZa
             this.Controls.Add(this.lblNoe);
             this.GridView.Location = new System.Drawing.Point(514, 326);
             this.GridView.Name = "GridView";
+            this.GridView.AllowUserToAddRows = false;
             this.GridView.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridView);
             this.txtCurMin.Location = new System.Drawing.Point(10, 552);
@@ -456,6 +457,7 @@ namespace BrameZa
             this.Controls.Add(this.pnlBarCode);
             this.GridBarCodeAdd.Location = new System.Drawing.Point(316, 652);
             this.GridBarCodeAdd.Name = "GridBarCodeAdd";
+            this.GridBarCodeAdd.AllowUserToAddRows = false;
             this.GridBarCodeAdd.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridBarCodeAdd);
             this.txtBarCodeAdd.Location = new System.Drawing.Point(802, 652);
@@ -478,6 +480,7 @@ namespace BrameZa
             this.Controls.Add(this.btnHideEshan);
             this.GridEshan.Location = new System.Drawing.Point(10, 944);
             this.GridEshan.Name = "GridEshan";
+            this.GridEshan.AllowUserToAddRows = false;
             this.GridEshan.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridEshan);
             this.txtDarsadEshan.Location = new System.Drawing.Point(496, 944);

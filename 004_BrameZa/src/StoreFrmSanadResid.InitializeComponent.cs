@@ -429,6 +429,7 @@ namespace BrameZa
             this.Controls.Add(this.lblWatermark);
             this.GridFactor.Location = new System.Drawing.Point(10, 400);
             this.GridFactor.Name = "GridFactor";
+            this.GridFactor.AllowUserToAddRows = false;
             this.GridFactor.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridFactor);
             this.cmbVazeyat.Location = new System.Drawing.Point(496, 400);
