@@ -393,7 +393,6 @@ namespace BrameZa
             this.Controls.Add(this.lblNoe);
             this.GridView.Location = new System.Drawing.Point(514, 326);
             this.GridView.Name = "GridView";
-            this.GridView.AllowUserToAddRows = false;
             this.GridView.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridView);
             this.txtCurMin.Location = new System.Drawing.Point(10, 552);
@@ -457,7 +456,6 @@ namespace BrameZa
             this.Controls.Add(this.pnlBarCode);
             this.GridBarCodeAdd.Location = new System.Drawing.Point(316, 652);
             this.GridBarCodeAdd.Name = "GridBarCodeAdd";
-            this.GridBarCodeAdd.AllowUserToAddRows = false;
             this.GridBarCodeAdd.Size = new System.Drawing.Size(480, 220);
             this.Controls.Add(this.GridBarCodeAdd);
             this.txtBarCodeAdd.Location = new System.Drawing.Point(802, 652);
