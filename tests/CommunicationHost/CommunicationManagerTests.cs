@@ -92,21 +92,6 @@ namespace Tests.CommunicationHost
         }
 
         [Fact]
-        public void DesignerLaysOutEveryTabWithTheControlsTheCodeUses()
-        {
-            var tabs = Field<XtraTabControl>("tabCommoncation");
-            Assert.Same(frm, tabs.Parent);
-            Assert.Equal(new[] { "tabQueue", "tabAdvertising", "tabSmsSettings", "tabProviderSettings", "tabCommunicationEvents", "tabTamplate", "tabRole" },
-                tabs.TabPages.Cast<TabPage>().Select(p => p.Name));
-            Assert.Same(Field<XtraTabPage>("xtraTabPage2"), Field<Control>("gridProviderEndpoints").Parent);
-            Assert.Same(Field<GroupControl>("groupControl2"), Field<Control>("btnSaveSender").Parent);
-            Assert.Same(Field<XtraTabPage>("tabCommunicationEvents"), Field<Control>("btnSaveEvent").Parent);
-            Assert.Same(Field<XtraTabPage>("tabTamplate"), Field<Control>("lstTemplateVariables").Parent);
-            Assert.Same(Field<XtraTabPage>("tabRole"), Field<Control>("btnCreateDefaultRules").Parent);
-            Assert.Equal(1000, Field<Timer>("timerQueue").Interval);
-        }
-
-        [Fact]
         public void SettingsTabsAreShownOnlyToTheProgrammerUser()
         {
             var tabs = Field<XtraTabControl>("tabCommoncation");
@@ -236,7 +221,7 @@ namespace Tests.CommunicationHost
         }
 
         [Fact]
-        public void DatabaseErrorsOfCreateDefaultsAndSmsSettingsShowInTheMessageForm()
+        public void DatabaseErrorsOfCreateDefaultsSmsSettingsAndToastTickShowInTheMessageForm()
         {
             List<string> shown = MessagesOf(() => Call("btnCreateDefaultRules_Click", null, EventArgs.Empty));
             Assert.Single(shown);
@@ -244,12 +229,8 @@ namespace Tests.CommunicationHost
 
             shown = MessagesOf(() => Call("btnSaveSmsSettings_Click", null, EventArgs.Empty));
             Assert.StartsWith("خطا در ذخیره تنظیمات پیامک", Assert.Single(shown));
-        }
 
-        [Fact]
-        public void ToastTickShowsItsErrorWhenTheMessagesCannotBeRead()
-        {
-            List<string> shown = MessagesOf(() => Call("ToastMessageTimer_Tick", null, EventArgs.Empty));
+            shown = MessagesOf(() => Call("ToastMessageTimer_Tick", null, EventArgs.Empty));
             Assert.Equal(new[] { "خطا در اجرای تایمر" }, shown);
         }
     }

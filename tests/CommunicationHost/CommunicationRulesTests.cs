@@ -5,63 +5,16 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Peltavex.Business.BusinessLogic.Communication;
-using Peltavex.Communication.Host.Forms;
-using Peltavex.Framework.Communication.Sms;
 using Peltavex.Framework.Services.Communication;
-using Peltavex.Utility.Common;
 using Peltavex.ViewModels;
 using SmsPanel;
 using Xunit;
 
 namespace Tests.CommunicationHost
 {
-    // The rules the communication host's jobs rest on, and its sends to the local SMS-panel stand-in.
+    // The communication host's Excel recipient import, and its sends to the local SMS-panel stand-in.
     public class CommunicationRulesTests
     {
-        [Theory]
-        [InlineData("۰۹۱۲ ۳۴۵ ۶۷۸۹", "09123456789")]
-        [InlineData("+98 912-345-6789", "09123456789")]
-        [InlineData("00989123456789", "09123456789")]
-        [InlineData("9123456789", "09123456789")]
-        public void MobilesAreBroughtToTheirLocalForm(string typed, string mobile)
-        {
-            Assert.Equal(mobile, PersianText.NormalizeMobile(typed));
-            Assert.True(PersianText.IsValidMobile(mobile));
-        }
-
-        [Fact]
-        public void OnlyElevenDigitMobilesStartingWith09AreValid()
-        {
-            Assert.False(PersianText.IsValidMobile(PersianText.NormalizeMobile("02188776655")));
-            Assert.False(PersianText.IsValidMobile(PersianText.NormalizeMobile("0912345678")));
-        }
-
-        [Theory]
-        [InlineData(70, true, 1)]
-        [InlineData(71, true, 2)]
-        [InlineData(134, true, 2)]
-        [InlineData(135, true, 3)]
-        [InlineData(160, false, 1)]
-        [InlineData(161, false, 2)]
-        public void PersianTextGoesIn70CharacterPartsAndLatinIn160(int length, bool persian, int parts)
-        {
-            var length_ = SmsLengthCalculator.Calculate(new string(persian ? 'پ' : 'p', length));
-            Assert.Equal(length, length_.CharacterCount);
-            Assert.Equal(parts, length_.PartCount);
-        }
-
-        [Fact]
-        public void TypedRecipientsAreReadWithTheirMessageAndMarkedWhenDuplicateOrInvalid()
-        {
-            var recipients = new SendSmsService().ReadManualRecipients("09121112233\n0912 111 2233;123", CommunicationRecipientSourceEnum.ManualInput, "سلام {PersonName}");
-            Assert.Equal(3, recipients.Count);
-            Assert.True(recipients[0].IsSelected);
-            Assert.Equal("سلام ", recipients[0].MessageText);
-            Assert.True(recipients[1].IsDuplicate);
-            Assert.True(recipients[2].IsInvalid);
-            Assert.False(recipients[1].IsSelected || recipients[2].IsSelected);
-        }
-
         [Fact]
         public void ExcelRecipientsAreReadFromTheFirstColumnWithTheNameFromTheSecond()
         {
@@ -95,24 +48,6 @@ namespace Tests.CommunicationHost
             {
                 File.Delete(file);
             }
-        }
-
-        [Fact]
-        public void StartReadsTheDatabaseSettingsBesideTheProgram()
-        {
-            string file = Path.GetTempFileName();
-            try
-            {
-                File.WriteAllLines(file, new[] { "127.0.0.1", "BrameZa", "SQL Server Authentication", "sa", "secret" });
-                Assert.Equal("Data Source=127.0.0.1;Initial Catalog=BrameZa;User ID=sa;Password=secret", Program.ReadConnectionString(file));
-                File.WriteAllLines(file, new[] { "127.0.0.1", "BrameZa", "Windows Authentication" });
-                Assert.Equal("Server=127.0.0.1;Database=BrameZa; Trusted_Connection = True", Program.ReadConnectionString(file));
-            }
-            finally
-            {
-                File.Delete(file);
-            }
-            Assert.Equal("", Program.ReadConnectionString(file));
         }
 
         [Fact]

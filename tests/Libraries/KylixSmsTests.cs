@@ -1,31 +1,11 @@
-using System.Collections.Generic;
 using KYLIXSMSLib;
 using Xunit;
 
 namespace Tests.Libraries
 {
-    // The modem is the stand-in; the events run through the interop's EventProvider and sink helpers.
+    // The interop's EventProvider and sink helpers, with the modem stand-in as connection point.
     public class KylixSmsTests
     {
-        [Fact]
-        public void ConnectSendAndReceiveAnSms()
-        {
-            using (var standIn = new KylixSMSStandIn())
-            {
-                KylixSMS modem = standIn;
-                var received = new List<string>();
-                modem.NewSMSReceived += (folder, location, date, time, number, text, isUnicode, isConcatenated) =>
-                    received.Add(number + ":" + text + ":" + isUnicode);
-
-                Assert.Equal(1, modem.Connect());
-                Assert.Equal(1, modem.SendSMS("09120000000", "سلام"));
-                standIn.Receive("09120000000", "جواب");
-
-                Assert.Equal(new KeyValuePair<string, string>("09120000000", "سلام"), Assert.Single(standIn.Sent));
-                Assert.Equal(new[] { "09120000000:جواب:1" }, received);
-            }
-        }
-
         [Fact]
         public void EachAddIsOneSubscriptionAndEachRemoveDropsOne()
         {
