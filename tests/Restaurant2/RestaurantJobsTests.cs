@@ -50,12 +50,18 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => frm.Close()); }
         }
 
-        // btnSerfaresh04 (FrmMasterRes.3.cs:368, FrmMasterKhadamat.2.cs:358): FrmStandStart shown modally.
-        [Fact]
-        public void StandStartOpensModally()
+        // FrmMasterRes_Load opens FrmManageTabletAndroid when the tablet option is on (StrTablet "TABLET");
+        // FrmKarTolidi and FrmDriverResume are opened by nothing (no item names them): opened directly.
+        [Theory]
+        [InlineData(typeof(FrmManageTabletAndroid))]
+        [InlineData(typeof(FrmKarTolidi))]
+        [InlineData(typeof(FrmDriverResume))]
+        public void TabletManagerProductionAndDriverRecordOpen(System.Type form)
         {
-            var shown = R2.Run(() => new FrmStandStart().ShowDialog());
-            Assert.Contains("FrmStandStart", shown);
+            var frm = (Form)System.Activator.CreateInstance(form);
+            R2.Run(() => frm.Show());
+            try { Assert.True(frm.Visible); }
+            finally { R2.Run(() => frm.Close()); }
         }
 
         // FrmSefareshTable.btnPager_Click: the pager dialog; with no settings read every pager stays
