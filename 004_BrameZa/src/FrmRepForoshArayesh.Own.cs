@@ -41,6 +41,13 @@ namespace BrameZa
             txtDateFactorAz.Text = VarPublic.StrDateTasbit;
             txtDateFactorTa.Text = VarPublic.StrDateTasbit;
             btnPrinter.Visible = btnRepDesing.Visible = btnTasviyeh.Visible = grpItem.Visible = false;
+            // The filter lists hold the values their filters compare with.
+            FillCombo(cmbKarbar, "Select Distinct UserNewName From Res_Sefaresh Order By UserNewName");
+            FillCombo(cmbZaman, "Select Distinct ZamanSefaresh From Res_Sefaresh Order By ZamanSefaresh");
+            FillCombo(cmbChap, "Select Distinct GroupWorkChap From Res_Sefaresh Order By GroupWorkChap");
+            FillCombo(cmbPeyk, "Select Distinct NamePeyk From Res_Sefaresh Where CodePeyk <> 0 Order By NamePeyk");
+            FillCombo(cmbDasteh, "Select Distinct DasteGhaza From Res_tblGhaza Order By DasteGhaza");
+            FillCombo(cmbDasteh1, "Select Distinct cmbDasteh1, CodeDasteh1 From tbl_Moshtarek Order By cmbDasteh1");
             if (VarPublic.CallFormRep == 1)
             {
                 GridRepName.Rows.Add(1, "فروش به تفکیک فاکتور");
@@ -65,6 +72,28 @@ namespace BrameZa
                 GridRepName.Rows.Add(13, "فروش اقلام سازمانی");
                 GridRepName.Rows.Add(14, "فروش به تفکیک گروه مشترک");
                 GridRepName.Rows.Add(15, "فروش به تفکیک سازمان");
+            }
+        }
+
+        // Lists the first column of the query's rows; a second column becomes the item's value (SelectedValue).
+        private void FillCombo(ComboBox cmb, string strSql)
+        {
+            try
+            {
+                using (SqlConnection cn = new SqlConnection(VarPublic.StrConnection))
+                using (SqlDataAdapter da = new SqlDataAdapter(strSql, cn))
+                {
+                    DataTable dt = new DataTable();
+                    da.Fill(dt);
+                    cmb.DisplayMember = dt.Columns[0].ColumnName;
+                    cmb.ValueMember = dt.Columns[dt.Columns.Count - 1].ColumnName;
+                    cmb.DataSource = dt;
+                    cmb.SelectedIndex = -1;
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
