@@ -85,6 +85,27 @@ namespace Tests.Restaurant2
             Assert.Contains("FrmSelectMiz", shown);
             Assert.Equal("", VarPublic.txtIdMizSelect);
         }
+
+        // A table tap hands back the hall, the table number and its id; a busy table means adding to its
+        // open order, a free one a new order.
+        [Fact]
+        public void TableTapHandsBackTheTableAndWhetherItIsBusy()
+        {
+            var frm = new FrmSelectMiz();
+            R2.Get<Control>(frm, "lblDesc").Text = "Hall";
+            R2.Get<Control>(frm, "btn01").Text = "4";
+            R2.Get<Control>(frm, "txtMiz01").Text = "21";
+            R2.Get<Control>(frm, "btn01").BackColor = R2.Get<Control>(frm, "lblFree").BackColor;
+            R2.Click(frm, "btn01_Click");
+            Assert.Equal("Hall", VarPublic.lblMizName);
+            Assert.Equal("4", VarPublic.lblMizNumber);
+            Assert.Equal("21", VarPublic.txtIdMizSelect);
+            Assert.False(VarPublic.FlagAddToMiz);
+            R2.Get<Control>(frm, "btn02").BackColor = R2.Get<Control>(frm, "lblBusy").BackColor;
+            R2.Click(frm, "btn02_Click");
+            Assert.True(VarPublic.FlagAddToMiz);
+            frm.Dispose();
+        }
     }
 }
 
