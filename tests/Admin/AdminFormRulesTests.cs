@@ -20,12 +20,14 @@ namespace Tests.Admin
         private static List<string> RunHandler(object frm, string handler, bool yes = false)
         {
             var shown = new List<string>();
+            var answered = new List<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (FrmMessage msg in Application.OpenForms.OfType<FrmMessage>().ToArray())
                 {
                     shown.Add(msg.lblMessage.Text);
+                    answered.Add(msg);
                     if (yes && msg.btnYes.Visible) msg.btnYes.PerformClick();
                     else if (msg.btnCancel.Visible) msg.btnCancel.PerformClick();
                     else msg.Close();
@@ -40,6 +42,7 @@ namespace Tests.Admin
             {
                 timer.Stop();
                 timer.Dispose();
+                foreach (Form f in answered) f.Dispose();
             }
             return shown;
         }
@@ -120,6 +123,37 @@ namespace Tests.Admin
             {
                 frm.Dispose();
                 VarPublic.StrConnection = oldCon;
+            }
+        }
+
+        // The periodic SMS form offers the open-invoice customers only to laundries (KHOSH) and
+        // the minimum-invoice choice only to couriers (PAYK).
+        [Fact]
+        public void PeriodicSmsOptionsFollowTheProduct()
+        {
+            string old = VarPublic.StrSoftName;
+            try
+            {
+                foreach (var product in new[] { "KHOSH", "PAYK", "RES" })
+                {
+                    VarPublic.StrSoftName = product;
+                    var frm = new FrmSmsDoreh();
+                    try
+                    {
+                        frm.GetType().GetMethod("FrmSmsDoreh_Load", Any).Invoke(frm, new object[] { frm, EventArgs.Empty });
+                        Assert.Equal(product == "KHOSH", Field<Control>(frm, "optMoshtariFactorBaz").Enabled);
+                        Assert.Equal(product == "PAYK", Field<Control>(frm, "optHadeNesabFactor").Enabled);
+                        Assert.Equal(product == "PAYK", Field<Control>(frm, "txthadeNesab").Enabled);
+                    }
+                    finally
+                    {
+                        frm.Dispose();
+                    }
+                }
+            }
+            finally
+            {
+                VarPublic.StrSoftName = old;
             }
         }
     }
