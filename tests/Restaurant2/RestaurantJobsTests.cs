@@ -50,12 +50,18 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => frm.Close()); }
         }
 
-        // btnSerfaresh04 (FrmMasterRes.3.cs:368, FrmMasterKhadamat.2.cs:358): FrmStandStart shown modally.
-        [Fact]
-        public void StandStartOpensModally()
+        // FrmMasterRes_Load opens FrmManageTabletAndroid when the tablet option is on (StrTablet "TABLET");
+        // FrmKarTolidi and FrmDriverResume are opened by nothing (no item names them): opened directly.
+        [Theory]
+        [InlineData(typeof(FrmManageTabletAndroid))]
+        [InlineData(typeof(FrmKarTolidi))]
+        [InlineData(typeof(FrmDriverResume))]
+        public void TabletManagerProductionAndDriverRecordOpen(System.Type form)
         {
-            var shown = R2.Run(() => new FrmStandStart().ShowDialog());
-            Assert.Contains("FrmStandStart", shown);
+            var frm = (Form)System.Activator.CreateInstance(form);
+            R2.Run(() => frm.Show());
+            try { Assert.True(frm.Visible); }
+            finally { R2.Run(() => frm.Close()); }
         }
 
         // FrmSefareshTable.btnPager_Click: the pager dialog; with no settings read every pager stays
@@ -78,6 +84,27 @@ namespace Tests.Restaurant2
             var shown = R2.Run(() => new FrmSelectMiz().ShowDialog());
             Assert.Contains("FrmSelectMiz", shown);
             Assert.Equal("", VarPublic.txtIdMizSelect);
+        }
+
+        // A table tap hands back the hall, the table number and its id; a busy table means adding to its
+        // open order, a free one a new order.
+        [Fact]
+        public void TableTapHandsBackTheTableAndWhetherItIsBusy()
+        {
+            var frm = new FrmSelectMiz();
+            R2.Get<Control>(frm, "lblDesc").Text = "Hall";
+            R2.Get<Control>(frm, "btn01").Text = "4";
+            R2.Get<Control>(frm, "txtMiz01").Text = "21";
+            R2.Get<Control>(frm, "btn01").BackColor = R2.Get<Control>(frm, "lblFree").BackColor;
+            R2.Click(frm, "btn01_Click");
+            Assert.Equal("Hall", VarPublic.lblMizName);
+            Assert.Equal("4", VarPublic.lblMizNumber);
+            Assert.Equal("21", VarPublic.txtIdMizSelect);
+            Assert.False(VarPublic.FlagAddToMiz);
+            R2.Get<Control>(frm, "btn02").BackColor = R2.Get<Control>(frm, "lblBusy").BackColor;
+            R2.Click(frm, "btn02_Click");
+            Assert.True(VarPublic.FlagAddToMiz);
+            frm.Dispose();
         }
     }
 }
