@@ -89,8 +89,45 @@ namespace DevComponents.DotNetBar.Controls
         public bool RenderBorder { get; set; }
     }
 
+    /// <summary>
+    /// A DataGridView. As the .NET grid it stands for, it raises CellValueChanged only when a cell's value really changes:
+    /// Mono's grid raises it on every set, so a handler that writes the same value again would run without end.
+    /// The last value each cell raised the event with is kept to tell (forgotten when rows or the data source change).
+    /// </summary>
     public class DataGridViewX : DataGridView
     {
+        private readonly System.Collections.Generic.Dictionary<DataGridViewCell, object> raisedValues = new System.Collections.Generic.Dictionary<DataGridViewCell, object>();
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && e.RowIndex < Rows.Count && e.ColumnIndex < Columns.Count)
+            {
+                DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
+                object value = cell.Value;
+                if (raisedValues.TryGetValue(cell, out object last) && Equals(last, value)) return;
+                raisedValues[cell] = value;
+            }
+            base.OnCellValueChanged(e);
+        }
+
+        protected override void OnRowsRemoved(DataGridViewRowsRemovedEventArgs e)
+        {
+            raisedValues.Clear();
+            base.OnRowsRemoved(e);
+        }
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            raisedValues.Clear();
+            base.OnDataSourceChanged(e);
+        }
+
+        protected override void OnSorted(EventArgs e)
+        {
+            raisedValues.Clear();
+            base.OnSorted(e);
+        }
+
         public bool PaintEnhancedSelection { get; set; } = true;
         public bool SelectAllSignVisible { get; set; } = true;
         public bool HighlightSelectedColumnHeaders { get; set; } = true;
