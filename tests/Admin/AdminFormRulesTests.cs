@@ -20,12 +20,14 @@ namespace Tests.Admin
         private static List<string> RunHandler(object frm, string handler, bool yes = false)
         {
             var shown = new List<string>();
+            var answered = new List<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (FrmMessage msg in Application.OpenForms.OfType<FrmMessage>().ToArray())
                 {
                     shown.Add(msg.lblMessage.Text);
+                    answered.Add(msg);
                     if (yes && msg.btnYes.Visible) msg.btnYes.PerformClick();
                     else if (msg.btnCancel.Visible) msg.btnCancel.PerformClick();
                     else msg.Close();
@@ -40,6 +42,7 @@ namespace Tests.Admin
             {
                 timer.Stop();
                 timer.Dispose();
+                foreach (Form f in answered) f.Dispose();
             }
             return shown;
         }
@@ -104,21 +107,53 @@ namespace Tests.Admin
             var frm = new FrmDeleteData();
             try
             {
+                var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
                 // Cancel: nothing is backed up or deleted.
                 var shown = RunHandler(frm, "btnDel_Click");
                 Assert.Single(shown);
                 Assert.StartsWith("آیا از حذف کلی اطلاعات انتخاب شده اطمینان دارید؟", shown[0]);
-                Assert.Empty(Application.OpenForms.OfType<FrmPayam>());
+                Assert.Empty(Application.OpenForms.OfType<FrmPayam>().Except(payams));
 
                 // Yes: the backup comes first; with no server it fails and nothing is deleted.
                 var ex = Assert.Throws<TargetInvocationException>(() => RunHandler(frm, "btnDel_Click", yes: true));
                 Assert.IsType<System.Data.SqlClient.SqlException>(ex.InnerException);
-                Assert.Empty(Application.OpenForms.OfType<FrmPayam>());
+                Assert.Empty(Application.OpenForms.OfType<FrmPayam>().Except(payams));
             }
             finally
             {
                 frm.Dispose();
                 VarPublic.StrConnection = oldCon;
+            }
+        }
+
+        // The periodic SMS form offers the open-invoice customers only to laundries (KHOSH) and
+        // the minimum-invoice choice only to couriers (PAYK).
+        [Fact]
+        public void PeriodicSmsOptionsFollowTheProduct()
+        {
+            string old = VarPublic.StrSoftName;
+            try
+            {
+                foreach (var product in new[] { "KHOSH", "PAYK", "RES" })
+                {
+                    VarPublic.StrSoftName = product;
+                    var frm = new FrmSmsDoreh();
+                    try
+                    {
+                        frm.GetType().GetMethod("FrmSmsDoreh_Load", Any).Invoke(frm, new object[] { frm, EventArgs.Empty });
+                        Assert.Equal(product == "KHOSH", Field<Control>(frm, "optMoshtariFactorBaz").Enabled);
+                        Assert.Equal(product == "PAYK", Field<Control>(frm, "optHadeNesabFactor").Enabled);
+                        Assert.Equal(product == "PAYK", Field<Control>(frm, "txthadeNesab").Enabled);
+                    }
+                    finally
+                    {
+                        frm.Dispose();
+                    }
+                }
+            }
+            finally
+            {
+                VarPublic.StrSoftName = old;
             }
         }
     }

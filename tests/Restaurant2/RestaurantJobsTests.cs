@@ -1,0 +1,139 @@
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using DevComponents.DotNetBar;
+using Xunit;
+
+namespace Tests.Restaurant2
+{
+    // One test per job, opening the form as its caller does (FrmMasterRes is not in the build yet).
+    public class RestaurantJobsTests
+    {
+        // btnSerfaresh03 (FrmMasterRes.2.cs:132): new FrmTablet().Show(). The form is built with its five
+        // pages (the invoice page holds the order grid); Load reaches for the halls and the print groups and
+        // shows each server error, then FillGridDasteh's query (which catches nothing) fails on the server.
+        [Fact]
+        public void TabletOrderingOpensAndReachesTheServer()
+        {
+            FrmTablet frm = new FrmTablet();
+            var tabs = R2.Get<DevComponents.DotNetBar.TabControl>(frm, "tabControl1");
+            Assert.Equal(5, tabs.Tabs.Count);
+            Assert.Same(R2.Get<Control>(frm, "tabControlPanel4"), R2.Get<Control>(frm, "GridFactor").Parent);
+            var errors = new System.Collections.Generic.List<System.Exception>();
+            var shown = R2.Run(() => frm.Show(), errors);
+            try
+            {
+                Assert.True(frm.Visible);
+                Assert.Equal(2, shown.Count);
+                Assert.IsType<System.Data.SqlClient.SqlException>(Assert.Single(errors));
+            }
+            finally { R2.Run(() => frm.Close()); }
+        }
+
+        // btnMenu/tolMenu (FrmMasterRes.cs:480/248) open FrmMenu, btnMenuSub (FrmMasterRes.2.cs:1026) FrmMenuSub,
+        // the delivery window's gift item (frmSabtPeyk.5.cs:523) FrmHedyeh: each by new X().Show(). Their Load
+        // reads the server first (FrmMenu the user's access on the login's connection, which is not open here).
+        [Theory]
+        [InlineData(typeof(FrmMenu), typeof(System.InvalidOperationException))]
+        [InlineData(typeof(FrmMenuSub), typeof(System.Data.SqlClient.SqlException))]
+        [InlineData(typeof(FrmHedyeh), typeof(System.Data.SqlClient.SqlException))]
+        public void MenuRecipeAndGiftFormsOpenAndReachTheServer(System.Type form, System.Type error)
+        {
+            var frm = (Form)System.Activator.CreateInstance(form);
+            var errors = new System.Collections.Generic.List<System.Exception>();
+            R2.Run(() => frm.Show(), errors);
+            try
+            {
+                Assert.True(frm.Visible);
+                Assert.IsType(error, errors[0]);
+            }
+            finally { R2.Run(() => frm.Close()); }
+        }
+
+        // FrmMasterRes_Load opens FrmManageTabletAndroid when the tablet option is on (StrTablet "TABLET");
+        // FrmKarTolidi and FrmDriverResume are opened by nothing (no item names them): opened directly.
+        [Theory]
+        [InlineData(typeof(FrmManageTabletAndroid))]
+        [InlineData(typeof(FrmKarTolidi))]
+        [InlineData(typeof(FrmDriverResume))]
+        public void TabletManagerProductionAndDriverRecordOpen(System.Type form)
+        {
+            var frm = (Form)System.Activator.CreateInstance(form);
+            R2.Run(() => frm.Show());
+            try { Assert.True(frm.Visible); }
+            finally { R2.Run(() => frm.Close()); }
+        }
+
+        // FrmSefareshTable.btnPager_Click: the pager dialog; with no settings read every pager stays
+        // disabled, and closing without a choice leaves StrNumberPager empty.
+        [Fact]
+        public void PagerDialogWithoutSettingsOffersNoPager()
+        {
+            VarPublic.StrNumberPager = "";
+            FrmSelectPager frm = new FrmSelectPager();
+            R2.Run(() => frm.ShowDialog());
+            Assert.False(R2.Get<Control>(frm, "btn01").Enabled);
+            Assert.Equal("", VarPublic.StrNumberPager);
+        }
+
+        // FrmSefareshTable.btnMiz_Click: the table dialog; closing it without a choice leaves the table empty.
+        [Fact]
+        public void TableDialogClosedWithoutChoiceLeavesNoTable()
+        {
+            VarPublic.lblMizName = VarPublic.lblMizNumber = VarPublic.txtIdMizSelect = "";
+            var shown = R2.Run(() => new FrmSelectMiz().ShowDialog());
+            Assert.Contains("FrmSelectMiz", shown);
+            Assert.Equal("", VarPublic.txtIdMizSelect);
+        }
+
+        // A table tap hands back the hall, the table number and its id; a busy table means adding to its
+        // open order, a free one a new order.
+        [Fact]
+        public void TableTapHandsBackTheTableAndWhetherItIsBusy()
+        {
+            var frm = new FrmSelectMiz();
+            R2.Get<Control>(frm, "lblDesc").Text = "Hall";
+            R2.Get<Control>(frm, "btn01").Text = "4";
+            R2.Get<Control>(frm, "txtMiz01").Text = "21";
+            R2.Get<Control>(frm, "btn01").BackColor = R2.Get<Control>(frm, "lblFree").BackColor;
+            R2.Click(frm, "btn01_Click");
+            Assert.Equal("Hall", VarPublic.lblMizName);
+            Assert.Equal("4", VarPublic.lblMizNumber);
+            Assert.Equal("21", VarPublic.txtIdMizSelect);
+            Assert.False(VarPublic.FlagAddToMiz);
+            R2.Get<Control>(frm, "btn02").BackColor = R2.Get<Control>(frm, "lblBusy").BackColor;
+            R2.Click(frm, "btn02_Click");
+            Assert.True(VarPublic.FlagAddToMiz);
+            frm.Dispose();
+        }
+    }
+}
+
+namespace Tests.Restaurant2
+{
+    // btnRepRes, btnRepPeyk, btnRepTaghirFactor (FrmMasterRes.2.cs:79/713/733) and btnManageSazmani
+    // (FrmMasterRes.3.cs:445): VarPublic.CallFormRep 1 to 4, then new FrmRepForoshArayesh().Show().
+    public class SalesReportJobsTests
+    {
+        [Theory]
+        [InlineData(1, 1)]
+        [InlineData(2, 6)]
+        [InlineData(3, 5)]
+        [InlineData(4, 12)]
+        public void SalesReportsOpenWithTheReportsOfTheirItem(int callFormRep, int firstReport)
+        {
+            VarPublic.CallFormRep = callFormRep;
+            VarPublic.StrDateTasbit = "1403/05/01";
+            var frm = new FrmRepForoshArayesh();
+            R2.Run(() => frm.Show());
+            try
+            {
+                Assert.True(frm.Visible);
+                var list = R2.Get<System.Windows.Forms.DataGridView>(frm, "GridRepName");
+                Assert.Equal(firstReport, System.Convert.ToInt32(list.Rows[0].Cells["RepNumber"].Value));
+                Assert.Equal("1403/05/01", R2.Get<System.Windows.Forms.Control>(frm, "txtDateFactorAz").Text);
+            }
+            finally { frm.Close(); }
+        }
+    }
+}
