@@ -5,7 +5,7 @@ using static Tests.AreaB.AreaBHelpers;
 
 namespace Tests.AreaB
 {
-    // KhaFrmNoePardakht: an invoice settled partly by card terminal and partly in cash.
+    // KhaFrmNoePardakht: an invoice settled partly by card terminal and partly in cash; frmSendAmountToPos: the terminal.
     public class PaymentRulesTests
     {
         private static KhaFrmNoePardakht Form(double curFactor, bool kamel)
@@ -42,6 +42,20 @@ namespace Tests.AreaB
             Ctl<TextBoxX>(frm, "txtCurPozT").Text = "0";
             Ctl<TextBoxX>(frm, "txtCurNaghadT").Text = "0";
             Assert.Equal("مبلغ صفر قابل تسویه نمی باشد", ReadMessage(() => Raise(frm, "btnTasviyehPoz_Click")));
+        }
+
+        [Fact]
+        public void CardTerminalPaymentIsNotApprovedWithoutATerminal()
+        {
+            VarPublic.FlagSendDirectShpping = 0;
+            VarPublic.PozIsOkForCur = true;
+            var frm = new frmSendAmountToPos();
+            Ctl<TextBoxX>(frm, "BaseCur").Text = "1,250,000";
+            Raise(frm, "btnPoz01_1_Click");
+            Assert.False(VarPublic.PozIsOkForCur);
+            Assert.StartsWith("پرداخت با شکست مواجه شد", Ctl<TextBoxX>(frm, "txtPosResult").Text);
+            Assert.False(frm.IsDisposed);
+            frm.Dispose();
         }
     }
 }
