@@ -518,7 +518,7 @@ namespace BrameZa
             this.btnUndo.Location = new System.Drawing.Point(432, 558);
             this.btnUndo.Name = "btnUndo";
             this.btnUndo.Size = new System.Drawing.Size(110, 28);
-            this.btnUndo.Text = "Undo";
+            this.btnUndo.Text = "بازگشت";
             this.Controls.Add(this.btnUndo);
             this.btnSave.Location = new System.Drawing.Point(548, 558);
             this.btnSave.Name = "btnSave";
@@ -593,7 +593,7 @@ namespace BrameZa
             this.btnPrv.Location = new System.Drawing.Point(670, 880);
             this.btnPrv.Name = "btnPrv";
             this.btnPrv.Size = new System.Drawing.Size(110, 28);
-            this.btnPrv.Text = "Prv";
+            this.btnPrv.Text = "قبلی";
             this.Controls.Add(this.btnPrv);
             this.btnNext.Location = new System.Drawing.Point(786, 880);
             this.btnNext.Name = "btnNext";
@@ -648,7 +648,7 @@ namespace BrameZa
             this.btnGoTo.Location = new System.Drawing.Point(398, 944);
             this.btnGoTo.Name = "btnGoTo";
             this.btnGoTo.Size = new System.Drawing.Size(110, 28);
-            this.btnGoTo.Text = "GoTo";
+            this.btnGoTo.Text = "برو";
             this.Controls.Add(this.btnGoTo);
             this.btnPrintSanad.Location = new System.Drawing.Point(514, 944);
             this.btnPrintSanad.Name = "btnPrintSanad";
@@ -658,12 +658,12 @@ namespace BrameZa
             this.btnMoror.Location = new System.Drawing.Point(630, 944);
             this.btnMoror.Name = "btnMoror";
             this.btnMoror.Size = new System.Drawing.Size(110, 28);
-            this.btnMoror.Text = "Moror";
+            this.btnMoror.Text = "مرور";
             this.Controls.Add(this.btnMoror);
             this.btnReplaceView.Location = new System.Drawing.Point(746, 944);
             this.btnReplaceView.Name = "btnReplaceView";
             this.btnReplaceView.Size = new System.Drawing.Size(110, 28);
-            this.btnReplaceView.Text = "ReplaceView";
+            this.btnReplaceView.Text = "نمایش جایگزینی";
             this.Controls.Add(this.btnReplaceView);
             this.pnlReplace.Location = new System.Drawing.Point(10, 978);
             this.pnlReplace.Name = "pnlReplace";
@@ -688,7 +688,7 @@ namespace BrameZa
             this.btnReplace.Location = new System.Drawing.Point(860, 978);
             this.btnReplace.Name = "btnReplace";
             this.btnReplace.Size = new System.Drawing.Size(110, 28);
-            this.btnReplace.Text = "Replace";
+            this.btnReplace.Text = "جایگزینی";
             this.Controls.Add(this.btnReplace);
             this.btnLieght.Location = new System.Drawing.Point(10, 1044);
             this.btnLieght.Name = "btnLieght";
@@ -698,7 +698,7 @@ namespace BrameZa
             this.btnFind.Location = new System.Drawing.Point(126, 1044);
             this.btnFind.Name = "btnFind";
             this.btnFind.Size = new System.Drawing.Size(110, 28);
-            this.btnFind.Text = "Find";
+            this.btnFind.Text = "جستجو";
             this.Controls.Add(this.btnFind);
             this.TedadBeyvast.Location = new System.Drawing.Point(242, 1044);
             this.TedadBeyvast.Name = "TedadBeyvast";
@@ -752,7 +752,7 @@ namespace BrameZa
             this.chkNoView.Location = new System.Drawing.Point(10, 1108);
             this.chkNoView.Name = "chkNoView";
             this.chkNoView.Size = new System.Drawing.Size(150, 24);
-            this.chkNoView.Text = "NoView";
+            this.chkNoView.Text = "عدم نمایش";
             this.Controls.Add(this.chkNoView);
             this.NumberSanad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumberSanad_KeyDown);
             this.DateSanad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DateSanad_KeyDown);

@@ -395,7 +395,7 @@ namespace BrameZa
             this.btnSanadMali.Location = new System.Drawing.Point(634, 332);
             this.btnSanadMali.Name = "btnSanadMali";
             this.btnSanadMali.Size = new System.Drawing.Size(110, 28);
-            this.btnSanadMali.Text = "SanadMali";
+            this.btnSanadMali.Text = "سند مالی";
             this.Controls.Add(this.btnSanadMali);
             this.btnOkMali.Location = new System.Drawing.Point(750, 332);
             this.btnOkMali.Name = "btnOkMali";
@@ -495,7 +495,7 @@ namespace BrameZa
             this.btnSelectCodeKala.Location = new System.Drawing.Point(514, 656);
             this.btnSelectCodeKala.Name = "btnSelectCodeKala";
             this.btnSelectCodeKala.Size = new System.Drawing.Size(110, 28);
-            this.btnSelectCodeKala.Text = "SelectCodeKala";
+            this.btnSelectCodeKala.Text = "انتخاب کالا";
             this.Controls.Add(this.btnSelectCodeKala);
             this.txtCurSale.Location = new System.Drawing.Point(630, 656);
             this.txtCurSale.Name = "txtCurSale";
@@ -512,7 +512,7 @@ namespace BrameZa
             this.btnCurForosh.Location = new System.Drawing.Point(126, 690);
             this.btnCurForosh.Name = "btnCurForosh";
             this.btnCurForosh.Size = new System.Drawing.Size(110, 28);
-            this.btnCurForosh.Text = "CurForosh";
+            this.btnCurForosh.Text = "مبلغ فروش";
             this.Controls.Add(this.btnCurForosh);
             this.grpCur.Location = new System.Drawing.Point(242, 690);
             this.grpCur.Name = "grpCur";
@@ -547,7 +547,7 @@ namespace BrameZa
             this.btnHidegrp.Location = new System.Drawing.Point(358, 756);
             this.btnHidegrp.Name = "btnHidegrp";
             this.btnHidegrp.Size = new System.Drawing.Size(110, 28);
-            this.btnHidegrp.Text = "Hidegrp";
+            this.btnHidegrp.Text = "بستن";
             this.Controls.Add(this.btnHidegrp);
             this.lblBargasht.Location = new System.Drawing.Point(474, 756);
             this.lblBargasht.Name = "lblBargasht";
