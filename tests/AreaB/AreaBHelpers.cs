@@ -29,7 +29,7 @@ namespace Tests.AreaB
 
         // Runs the action; every FrmMessage it opens (and any dialog from outside the program, such as the MessageBox
         // of a SqlException) is closed as soon as it shows. Returns the last FrmMessage text.
-        internal static string ReadMessage(Action action)
+        internal static string ReadMessage(Action action, bool yes = false)
         {
             string text = null;
             var before = Application.OpenForms.Cast<Form>().ToArray();
@@ -39,8 +39,11 @@ namespace Tests.AreaB
                 foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)
                              && (f is FrmMessage || f.GetType().Assembly != typeof(VarPublic).Assembly)).ToArray())
                 {
-                    if (frm is FrmMessage) text = ((FrmMessage)frm).lblMessage.Text;
-                    frm.Close();
+                    var msg = frm as FrmMessage;
+                    if (msg != null) text = msg.lblMessage.Text;
+                    // With yes, a question is answered with its yes button (ValReturnMsg 1).
+                    if (yes && msg != null && msg.btnYes.Visible) msg.btnYes.PerformClick();
+                    else frm.Close();
                 }
             };
             Application.Idle += idle;

@@ -6,7 +6,7 @@ using static Tests.AreaB.AreaBHelpers;
 
 namespace Tests.AreaB
 {
-    // FrmSanad: the checks an accounting voucher passes before anything is written.
+    // FrmSanad, FrmStartEnd, FrmCloseHesab: the checks accounting vouchers pass before anything is written.
     public class VoucherRulesTests
     {
         private static string Save(string date, string noeSabt)
@@ -34,6 +34,28 @@ namespace Tests.AreaB
         public void VoucherNeedsItsEntryKind()
         {
             Assert.Equal("نوع ثبت را مشخص نمایید", Save("1403/06/15", ""));
+        }
+    
+
+        [Fact]
+        public void OpeningOrClosingVoucherNeedsDescriptionAndDate()
+        {
+            NoServer();
+            var frm = new FrmStartEnd();
+            Assert.Equal("شرح سند را وارد نمایید", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
+            Ctl<TextBoxX>(frm, "txtSanad").Text = "سند افتتاحیه";
+            Ctl<DateTimeSelector>(frm, "DateSanad").Text = "";
+            Assert.Equal("تاریخ سند را وارد نمایید", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
+        }
+
+        [Fact]
+        public void ClosingAccountsNeedsItsTotalAndMoeenCodes()
+        {
+            NoServer();
+            var frm = new FrmCloseHesab();
+            Assert.Equal("کد کل را برای بستن حساب مشخص نمایید", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
+            Ctl<TextBoxX>(frm, "txtColCode").Text = "101";
+            Assert.Equal("کد معین را برای بستن حساب مشخص نمایید", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
         }
     }
 }
