@@ -57,5 +57,23 @@ namespace Tests.AreaB
             Assert.False(frm.IsDisposed);
             frm.Dispose();
         }
+    
+
+        [Fact]
+        public void InvoicePaymentOpensThePaymentFormOnlyForASavedInvoice()
+        {
+            NoServer();
+            var frm = new SaleFrmFactorBarcode();
+            Assert.Equal("شماره فاکتور برای ثبت مبالغ مربوطه یافت نشد", ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")));
+
+            Ctl<TextBoxX>(frm, "txtIdFactor").Text = "5";
+            Ctl<TextBoxX>(frm, "txtNumFactor").Text = "12";
+            Ctl<TextBoxX>(frm, "txtCurFactor").Text = "1250000";
+            Assert.True(Opens(frm, "btnPardakhtCur_Click", "KhaFrmNoePardakht"));
+            // Nothing was paid in it, so the whole invoice stays due.
+            Assert.Equal(1250000, VarPublic.ValCurFactor);
+            Assert.Equal("1,250,000", Ctl<TextBoxX>(frm, "txtCurMandeh").Text);
+            frm.Dispose();
+        }
     }
 }
