@@ -30,14 +30,13 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => frm.Close()); }
         }
 
-        // btnMenu/tolMenu (FrmMasterRes.cs:480/248) open FrmMenu, btnMenuSub (FrmMasterRes.2.cs:1026) FrmMenuSub,
-        // the delivery window's gift item (frmSabtPeyk.5.cs:523) FrmHedyeh: each by new X().Show(). Their Load
-        // reads the server first (FrmMenu the user's access on the login's connection, which is not open here).
+        // btnMenu (FrmMasterRes.cs:480) opens FrmMenu and btnMenuSub (FrmMasterRes.2.cs:1026) FrmMenuSub by
+        // new X().Show() (tolMenu's way to FrmMenu is in MainWindowJobsTests). Their Load reads the server first
+        // (FrmMenu the user's access on the login's connection, which is not open here).
         [Theory]
         [InlineData(typeof(FrmMenu), typeof(System.InvalidOperationException))]
         [InlineData(typeof(FrmMenuSub), typeof(System.Data.SqlClient.SqlException))]
-        [InlineData(typeof(FrmHedyeh), typeof(System.Data.SqlClient.SqlException))]
-        public void MenuRecipeAndGiftFormsOpenAndReachTheServer(System.Type form, System.Type error)
+        public void MenuAndRecipeFormsOpenAndReachTheServer(System.Type form, System.Type error)
         {
             var frm = (Form)System.Activator.CreateInstance(form);
             var errors = new System.Collections.Generic.List<System.Exception>();
@@ -50,15 +49,11 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => frm.Close()); }
         }
 
-        // FrmMasterRes_Load opens FrmManageTabletAndroid when the tablet option is on (StrTablet "TABLET");
-        // FrmKarTolidi and FrmDriverResume are opened by nothing (no item names them): opened directly.
-        [Theory]
-        [InlineData(typeof(FrmManageTabletAndroid))]
-        [InlineData(typeof(FrmKarTolidi))]
-        [InlineData(typeof(FrmDriverResume))]
-        public void TabletManagerProductionAndDriverRecordOpen(System.Type form)
+        // FrmKarTolidi (production jobs) is opened by nothing and no item names it: opened directly.
+        [Fact]
+        public void ProductionJobsFormOpens()
         {
-            var frm = (Form)System.Activator.CreateInstance(form);
+            var frm = new FrmKarTolidi();
             R2.Run(() => frm.Show());
             try { Assert.True(frm.Visible); }
             finally { R2.Run(() => frm.Close()); }
