@@ -69,9 +69,10 @@ namespace BrameZa
             if (VarPublic.CallFormRep == 4)
             {
                 GridRepName.Rows.Add(12, "آمار قراردادهای سازمانی");
+                // 13 to 15 all list items through Rep13 (CallRep02 prints each with its own layout; 15 with the group)
                 GridRepName.Rows.Add(13, "فروش اقلام سازمانی");
-                GridRepName.Rows.Add(14, "فروش به تفکیک گروه مشترک");
-                GridRepName.Rows.Add(15, "فروش به تفکیک سازمان");
+                GridRepName.Rows.Add(14, "فروش اقلام سازمانی (قالب دوم)");
+                GridRepName.Rows.Add(15, "فروش اقلام به تفکیک گروه مشترک");
             }
         }
 
