@@ -96,7 +96,8 @@ namespace BrameZa
         /// <summary>
         /// Saves the order of the selected table and sends it to the printers. A new order gets the next
         /// invoice number (the numbering of Res_SetSoft, as the other order forms number); with FlagAddToMiz
-        /// (btnAddToMiz) the items join the table's open invoice of today and take its number.
+        /// (btnAddToMiz) the items join the table's open invoice of today and take its number, as
+        /// FrmManageTabletAndroid adds a tablet's items to an open table.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -121,6 +122,31 @@ namespace BrameZa
                     }
                 }
                 if (DR != null) DR.Close();
+                string DateStart = "", DateEnd = "";
+                string Str = "Select Max(NumberFactor) As MaxNumberFactor From Res_Sefaresh Where DateFactor = @DateFactor And FlagCloseFactor = 0 ";
+                if (TypeNumberFactor == "ماهانه")
+                {
+                    string myDate = DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1);
+                    DateStart = VarPublic.Left(myDate, 8) + "01";
+                    string day = "30";
+                    if (Convert.ToInt32(VarPublic.Mid(myDate, 5, 2)) < 7) day = "31";
+                    DateEnd = VarPublic.Left(myDate, 8) + day;
+                }
+                if (TypeNumberFactor == "سالانه")
+                {
+                    DateStart = VarPublic.StratDateSal;
+                    DateEnd = VarPublic.EndDateSal;
+                }
+                if (DateStart != "") Str = "Select Max(NumberFactor) As MaxNumberFactor From Res_Sefaresh Where DateFactor Between @DateStart And @DateEnd";
+                using (SqlCommand cmd = new SqlCommand(Str, VarPublic.conPublic))
+                {
+                    cmd.Parameters.AddWithValue("@DateFactor", VarPublic.StrDateTasbit ?? "");
+                    cmd.Parameters.AddWithValue("@DateStart", DateStart ?? "");
+                    cmd.Parameters.AddWithValue("@DateEnd", DateEnd ?? "");
+                    object Result = cmd.ExecuteScalar();
+                    if (Result == DBNull.Value) NumberFactor = StartNumberFactor.ToString();
+                    else NumberFactor = (Convert.ToInt32(Result) + 1).ToString();
+                }
                 if (FlagAddToMiz)
                 {
                     using (SqlCommand cmd = new SqlCommand("Select * From Res_Sefaresh Where DateFactor = @DateFactor And ChkTasvieh = 0 And FlagCancel = 0 And IdMiz = @IdMiz", VarPublic.conPublic))
@@ -133,34 +159,6 @@ namespace BrameZa
                             IdFactor = Convert.ToInt32(DR["IdSefaresh"]);
                             NumberFactor = DR["NumberFactor"].ToString();
                         }
-                    }
-                }
-                else
-                {
-                    string DateStart = "", DateEnd = "";
-                    string Str = "Select Max(NumberFactor) As MaxNumberFactor From Res_Sefaresh Where DateFactor = @DateFactor And FlagCloseFactor = 0 ";
-                    if (TypeNumberFactor == "ماهانه")
-                    {
-                        string myDate = DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1);
-                        DateStart = VarPublic.Left(myDate, 8) + "01";
-                        string day = "30";
-                        if (Convert.ToInt32(VarPublic.Mid(myDate, 5, 2)) < 7) day = "31";
-                        DateEnd = VarPublic.Left(myDate, 8) + day;
-                    }
-                    if (TypeNumberFactor == "سالانه")
-                    {
-                        DateStart = VarPublic.StratDateSal;
-                        DateEnd = VarPublic.EndDateSal;
-                    }
-                    if (DateStart != "") Str = "Select Max(NumberFactor) As MaxNumberFactor From Res_Sefaresh Where DateFactor Between @DateStart And @DateEnd";
-                    using (SqlCommand cmd = new SqlCommand(Str, VarPublic.conPublic))
-                    {
-                        cmd.Parameters.AddWithValue("@DateFactor", VarPublic.StrDateTasbit ?? "");
-                        cmd.Parameters.AddWithValue("@DateStart", DateStart ?? "");
-                        cmd.Parameters.AddWithValue("@DateEnd", DateEnd ?? "");
-                        object Result = cmd.ExecuteScalar();
-                        if (Result == DBNull.Value) NumberFactor = StartNumberFactor.ToString();
-                        else NumberFactor = (Convert.ToInt32(Result) + 1).ToString();
                     }
                 }
             }
