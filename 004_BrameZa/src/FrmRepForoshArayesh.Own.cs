@@ -254,7 +254,6 @@ namespace BrameZa
             this.GridRepName.Columns.Add("RepName", "گزارش");
             this.GridRepName.Columns["RepNumber"].Width = 50;
             this.GridRepName.Columns["RepName"].Width = 190;
-            this.GridRepName.DoubleClick += new EventHandler(this.btnRefresh_Click);
             // pnlFilter: the filters and the buttons
             this.pnlFilter = new FlowLayoutPanel { Name = "pnlFilter", Dock = DockStyle.Top, Height = 70 };
             this.txtDateFactorAz = new TextBox { Name = "txtDateFactorAz", Width = 90 };
