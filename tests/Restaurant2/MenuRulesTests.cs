@@ -5,8 +5,9 @@ using Xunit;
 
 namespace Tests.Restaurant2
 {
-    // The menu editor's checks before anything reaches the database: a new item needs its category, and
-    // a save needs the category, its code, the display priority and the name, in that order.
+    // The checks before anything reaches the database: the menu editor (a new item needs its category; a
+    // save needs the category, its code, the display priority and the name), the recipe form (a line needs
+    // its material, quantity and store) and the gift form (date, customer, staff, amount).
     public class MenuRulesTests
     {
         static string LastMessage(System.Action step)
@@ -39,6 +40,36 @@ namespace Tests.Restaurant2
             R2.Get<Control>(frm, "OlaviyatGhaza").Text = "1";
             R2.Get<Control>(frm, "NameGhaza").Text = "";
             Assert.Equal("نام منو را وارد نمایید", save());
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void RecipeLineNeedsMaterialQuantityAndStore()
+        {
+            var frm = new FrmMenuSub();
+            System.Func<string> add = () => LastMessage(() => R2.Click(frm, "btnAddSub_Click"));
+            Assert.Equal("کالا یا مواد مورد نظر را انتخاب نمایید", add());
+            R2.Get<Control>(frm, "lblNameKala").Text = "Rice";
+            Assert.Equal("مقدار را وارد نمایید", add());
+            R2.Get<Control>(frm, "txtMeghdar").Text = "0.2";
+            Assert.Equal("انبار برای کسر کردن ماده مورد نظر را انتخاب نمایید", add());
+            frm.Dispose();
+        }
+
+        [Fact]
+        public void GiftNeedsDateCustomerStaffAndAmount()
+        {
+            var frm = new FrmHedyeh();
+            R2.Set(frm, "FlagWriteInBox", true);   // typed names search no list
+            System.Func<string> save = () => LastMessage(() => R2.Click(frm, "btnSave_Click"));
+            R2.Get<Control>(frm, "txtDateHedyeh").Text = "";
+            Assert.Equal("تاریخ را وارد نمایید", save());
+            R2.Get<Control>(frm, "txtDateHedyeh").Text = "1403/05/01";
+            Assert.Equal("مشترک را وارد نمایید", save());
+            R2.Get<Control>(frm, "txtNameMoshtarek").Text = "A";
+            Assert.Equal("پرسنل را وارد نمایید", save());
+            R2.Get<Control>(frm, "txtNameDriver").Text = "B";
+            Assert.Equal("مبلغ را وارد نمایید", save());
             frm.Dispose();
         }
     }
