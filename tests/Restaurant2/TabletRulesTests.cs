@@ -46,25 +46,25 @@ namespace Tests.Restaurant2
         public void TableTapsOrderAddToAnOpenTableOrChangeTable()
         {
             var frm = new FrmTablet();
-            var btn01 = R2.Get<Button>(frm, "btn01");
+            var btn14 = R2.Get<Button>(frm, "btn14");
             var busy = R2.Get<Control>(frm, "lblBusy").BackColor;
             var free = R2.Get<Control>(frm, "lblFree").BackColor;
             var tabs = R2.Get<DevComponents.DotNetBar.TabControl>(frm, "tabControl1");
-            R2.Get<Control>(frm, "txtMiz01").Text = "12";
-            btn01.Text = "3";
+            R2.Get<Control>(frm, "txtMiz14").Text = "12";
+            btn14.Text = "3";
 
             // a free table: a new order on it, the menu page opens, the table shows busy
-            btn01.BackColor = free;
-            R2.Click(frm, "btn01_Click");
+            btn14.BackColor = free;
+            R2.Click(frm, "btn14_Click");
             Assert.Equal("12", R2.Get<Control>(frm, "txtIdMizSelect").Text);
             Assert.Equal("3", R2.Get<Control>(frm, "lblMizNumber").Text);
             Assert.True(R2.Get<Control>(frm, "btnSave").Enabled);
             Assert.False(R2.Get<Control>(frm, "btnAddToMiz").Enabled);
-            Assert.Equal(busy, btn01.BackColor);
+            Assert.Equal(busy, btn14.BackColor);
             Assert.Equal(2, tabs.SelectedTabIndex);
 
             // the same table again (busy): only adding to its open invoice is offered
-            R2.Click(frm, "btn01_Click");
+            R2.Click(frm, "btn14_Click");
             Assert.False(R2.Get<Control>(frm, "btnSave").Enabled);
             Assert.True(R2.Get<Control>(frm, "btnAddToMiz").Enabled);
 
@@ -72,14 +72,14 @@ namespace Tests.Restaurant2
             tabs.SelectedTabIndex = 0;
             R2.Click(frm, "btnChangeMiz_Click");
             Assert.Equal(1, tabs.SelectedTabIndex);
-            R2.Click(frm, "btn01_Click");
+            R2.Click(frm, "btn14_Click");
             Assert.Equal(12, R2.Get<int>(frm, "IdMizFirstForChange"));
-            Assert.Equal(free, btn01.BackColor);
+            Assert.Equal(free, btn14.BackColor);
             Assert.Equal(1, tabs.SelectedTabIndex);
 
             // the second tap moves the orders (the server error shows) and leaves change mode
-            R2.Get<Control>(frm, "txtMiz02").Text = "15";
-            R2.Run(() => R2.Click(frm, "btn02_Click"));
+            R2.Get<Control>(frm, "txtMiz15").Text = "15";
+            R2.Run(() => R2.Click(frm, "btn15_Click"));
             Assert.False(R2.Get<bool>(frm, "FlagChangeMiz"));
             Assert.Equal(0, R2.Get<int>(frm, "IdMizFirstForChange"));
             frm.Dispose();
