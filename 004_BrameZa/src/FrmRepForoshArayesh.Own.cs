@@ -69,9 +69,10 @@ namespace BrameZa
             if (VarPublic.CallFormRep == 4)
             {
                 GridRepName.Rows.Add(12, "آمار قراردادهای سازمانی");
+                // 13 to 15 all list items through Rep13 (CallRep02 prints each with its own layout; 15 with the group)
                 GridRepName.Rows.Add(13, "فروش اقلام سازمانی");
-                GridRepName.Rows.Add(14, "فروش به تفکیک گروه مشترک");
-                GridRepName.Rows.Add(15, "فروش به تفکیک سازمان");
+                GridRepName.Rows.Add(14, "فروش اقلام سازمانی (قالب دوم)");
+                GridRepName.Rows.Add(15, "فروش اقلام به تفکیک گروه مشترک");
             }
         }
 
@@ -253,7 +254,6 @@ namespace BrameZa
             this.GridRepName.Columns.Add("RepName", "گزارش");
             this.GridRepName.Columns["RepNumber"].Width = 50;
             this.GridRepName.Columns["RepName"].Width = 190;
-            this.GridRepName.DoubleClick += new EventHandler(this.btnRefresh_Click);
             // pnlFilter: the filters and the buttons
             this.pnlFilter = new FlowLayoutPanel { Name = "pnlFilter", Dock = DockStyle.Top, Height = 70 };
             this.txtDateFactorAz = new TextBox { Name = "txtDateFactorAz", Width = 90 };
