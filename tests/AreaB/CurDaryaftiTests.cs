@@ -23,19 +23,14 @@ namespace Tests.AreaB
         }
 
         [Fact]
-        public void PaymentAboveBalanceIsRefused()
-        {
-            var frm = Form("1,000,000", "1,500,000", "نقدی");
-            Assert.Equal("مبلغ دریافتی نمی تواند از مبلغ مانده فاکتور بیشتر باشد", ReadMessage(() => Raise(frm, "btnAddCur_Click")));
-            Assert.Equal(0, Ctl<DataGridViewX>(frm, "GridCur").RowCount);
-        }
-
-        [Fact]
-        public void PaymentNeedsBalanceAmountAndType()
+        public void PaymentNeedsBalanceAmountAndTypeAndAtMostTheBalance()
         {
             Assert.Equal("مبلغ مانده ای برای دریافت وجود ندارد", ReadMessage(() => Raise(Form("", "1,000", "نقدی"), "btnAddCur_Click")));
             Assert.Equal("مبلغ را مشخص نمایید", ReadMessage(() => Raise(Form("1,000", "", "نقدی"), "btnAddCur_Click")));
             Assert.Equal("نوع وجه دریافتی را مشخص نمایید", ReadMessage(() => Raise(Form("1,000", "500", ""), "btnAddCur_Click")));
+            var frm = Form("1,000,000", "1,500,000", "نقدی");
+            Assert.Equal("مبلغ دریافتی نمی تواند از مبلغ مانده فاکتور بیشتر باشد", ReadMessage(() => Raise(frm, "btnAddCur_Click")));
+            Assert.Equal(0, Ctl<DataGridViewX>(frm, "GridCur").RowCount);
         }
 
         [Fact]

@@ -9,15 +9,6 @@ using static Tests.AreaB.AreaBHelpers;
 
 namespace Tests.AreaB
 {
-    // Skipped while the main window is not in the build yet (the start's issue brings them in).
-    internal sealed class MainWindowTheoryAttribute : TheoryAttribute
-    {
-        public MainWindowTheoryAttribute(string master)
-        {
-            if (typeof(VarPublic).Assembly.GetType("BrameZa." + master) == null) Skip = master + " is not in the build yet";
-        }
-    }
-
     // One test per job of the sales, store, optics, accounting and treasury area: the main-window item opens its form.
     // Items behind SecurityUser.AccSecurity need the server (SecUserMasterSub), so their forms are opened directly.
     public class JobTests
@@ -39,7 +30,7 @@ namespace Tests.AreaB
             }
         }
 
-        [MainWindowTheory("SaleFrmMasterSale")]
+        [Theory]
         [InlineData("tolFactorTmp_Click", "SaleFrmFactorBarcode")]
         [InlineData("tolFactorManage_Click", "FrmView")]
         [InlineData("tolCurFast_Click", "FrmCurSaleFast")]
@@ -47,6 +38,7 @@ namespace Tests.AreaB
         [InlineData("mnuAnbar_Click", "StoreFrmAnbar")]
         [InlineData("mnuAnbargardani_Click", "StoreFrmAnbarMojodi")]
         [InlineData("mnuEnteghalKala_Click", "FrmEnteghalKala")]
+        // No item raises mnuRepTedadi; it opens mnuRepRiali's FrmRepKala without the access check before it.
         [InlineData("mnuRepTedadi_Click", "FrmRepKala")]
         [InlineData("mnuViewSanadAG_Click", "FrmAsnadAG")]
         [InlineData("tolBank_Click", "KhaFrmBank")]
@@ -76,14 +68,14 @@ namespace Tests.AreaB
             AssertOpens("SALE", handler, form);
         }
 
-        [MainWindowTheory("FrmMasterAmlak")]
+        [Theory]
         [InlineData("btnRepSandogh_Click", "FrmRepBank")]
         public void RealEstateWindowItemOpensItsForm(string handler, string form)
         {
             AssertOpens("AMLAK", handler, form);
         }
 
-        [MainWindowTheory("FrmMasterRes")]
+        [Theory]
         [InlineData("btnAccSodorSanadSet_Click", "FrmSodorSanadSet")]
         public void RestaurantWindowItemOpensItsForm(string handler, string form)
         {

@@ -23,19 +23,13 @@ namespace Tests.AreaB
         }
 
         [Fact]
-        public void VoucherDateMustBeGivenAndInsideTheFiscalYear()
+        public void VoucherNeedsADateInsideTheFiscalYearAndItsEntryKind()
         {
             Assert.Equal("تاریخ سند را مشخص نمایید", Save("", "موقت"));
             Assert.Equal("تاریخ سند در محدوده سال مالی نمی باشد", Save("1402/12/29", "موقت"));
             Assert.Equal("تاریخ سند در محدوده سال مالی نمی باشد", Save("1404/01/01", "موقت"));
-        }
-
-        [Fact]
-        public void VoucherNeedsItsEntryKind()
-        {
             Assert.Equal("نوع ثبت را مشخص نمایید", Save("1403/06/15", ""));
         }
-    
 
         [Fact]
         public void OpeningOrClosingVoucherNeedsDescriptionAndDate()

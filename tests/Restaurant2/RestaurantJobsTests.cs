@@ -6,7 +6,8 @@ using Xunit;
 
 namespace Tests.Restaurant2
 {
-    // One test per job, opening the form as its caller does (FrmMasterRes is not in the build yet).
+    // One test per job, opening the form as its caller does: FrmMasterRes's items check the user's access on the
+    // server first (SecurityUser.AccSecurity), which is not reachable here.
     public class RestaurantJobsTests
     {
         // btnSerfaresh03 (FrmMasterRes.2.cs:132): new FrmTablet().Show(). The form is built with its five
@@ -30,21 +31,18 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => frm.Close()); }
         }
 
-        // btnMenu (FrmMasterRes.cs:480) opens FrmMenu and btnMenuSub (FrmMasterRes.2.cs:1026) FrmMenuSub by
-        // new X().Show() (tolMenu's way to FrmMenu is in MainWindowJobsTests). Their Load reads the server first
-        // (FrmMenu the user's access on the login's connection, which is not open here).
-        [Theory]
-        [InlineData(typeof(FrmMenu), typeof(System.InvalidOperationException))]
-        [InlineData(typeof(FrmMenuSub), typeof(System.Data.SqlClient.SqlException))]
-        public void MenuAndRecipeFormsOpenAndReachTheServer(System.Type form, System.Type error)
+        // btnMenuSub (FrmMasterRes.2.cs:1026) opens FrmMenuSub by new FrmMenuSub().Show() (FrmMenu is opened
+        // through tolMenu in tests/AreaA/JobTests). Its Load reads the server first.
+        [Fact]
+        public void RecipeFormOpensAndReachesTheServer()
         {
-            var frm = (Form)System.Activator.CreateInstance(form);
+            var frm = new FrmMenuSub();
             var errors = new System.Collections.Generic.List<System.Exception>();
             R2.Run(() => frm.Show(), errors);
             try
             {
                 Assert.True(frm.Visible);
-                Assert.IsType(error, errors[0]);
+                Assert.IsType<System.Data.SqlClient.SqlException>(errors[0]);
             }
             finally { R2.Run(() => frm.Close()); }
         }
