@@ -3,17 +3,17 @@ using System.Collections.Generic;
 
 // Stand-in for the Access driver (ACE OLE DB 12.0) through which InsertSms queues SMS into
 // PeltavexSMS.mdb (tbl_SMS_One) for the outside sending tool: Mono has no OLE DB (its
-// OleDbConnection throws, even from its finalizer). Inside namespace BrameZa these classes are
+// OleDbConnection throws, even from its finalizer). Being in namespace BrameZa, these classes are
 // found before System.Data.OleDb's, so InsertSms runs unchanged. A command is kept with its
 // parameter values in AccessSmsQueue.Commands; nothing is sent.
 namespace BrameZa
 {
-    static class AccessSmsQueue
+    public static class AccessSmsQueue
     {
-        internal static readonly List<KeyValuePair<string, object[]>> Commands = new List<KeyValuePair<string, object[]>>();
+        public static readonly List<KeyValuePair<string, object[]>> Commands = new List<KeyValuePair<string, object[]>>();
     }
 
-    class OleDbConnection : IDisposable
+    public class OleDbConnection : IDisposable
     {
         public string ConnectionString;
 
@@ -34,7 +34,7 @@ namespace BrameZa
         }
     }
 
-    class OleDbCommand : IDisposable
+    public class OleDbCommand : IDisposable
     {
         public string CommandText = "";
         public readonly OleDbParameterCollection Parameters = new OleDbParameterCollection();
@@ -48,7 +48,7 @@ namespace BrameZa
         public void Dispose() { }
     }
 
-    class OleDbParameterCollection : List<KeyValuePair<string, object>>
+    public class OleDbParameterCollection : List<KeyValuePair<string, object>>
     {
         public void AddWithValue(string name, object value)
         {
