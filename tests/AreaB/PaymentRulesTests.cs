@@ -5,7 +5,7 @@ using static Tests.AreaB.AreaBHelpers;
 
 namespace Tests.AreaB
 {
-    // KhaFrmNoePardakht: an invoice settled partly by card terminal and partly in cash.
+    // KhaFrmNoePardakht: an invoice settled partly by card terminal and partly in cash; frmSendAmountToPos: the terminal.
     public class PaymentRulesTests
     {
         private static KhaFrmNoePardakht Form(double curFactor, bool kamel)
@@ -42,6 +42,38 @@ namespace Tests.AreaB
             Ctl<TextBoxX>(frm, "txtCurPozT").Text = "0";
             Ctl<TextBoxX>(frm, "txtCurNaghadT").Text = "0";
             Assert.Equal("مبلغ صفر قابل تسویه نمی باشد", ReadMessage(() => Raise(frm, "btnTasviyehPoz_Click")));
+        }
+
+        [Fact]
+        public void CardTerminalPaymentIsNotApprovedWithoutATerminal()
+        {
+            VarPublic.FlagSendDirectShpping = 0;
+            VarPublic.PozIsOkForCur = true;
+            var frm = new frmSendAmountToPos();
+            Ctl<TextBoxX>(frm, "BaseCur").Text = "1,250,000";
+            Raise(frm, "btnPoz01_1_Click");
+            Assert.False(VarPublic.PozIsOkForCur);
+            Assert.StartsWith("پرداخت با شکست مواجه شد", Ctl<TextBoxX>(frm, "txtPosResult").Text);
+            Assert.False(frm.IsDisposed);
+            frm.Dispose();
+        }
+    
+
+        [Fact]
+        public void InvoicePaymentOpensThePaymentFormOnlyForASavedInvoice()
+        {
+            NoServer();
+            var frm = new SaleFrmFactorBarcode();
+            Assert.Equal("شماره فاکتور برای ثبت مبالغ مربوطه یافت نشد", ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")));
+
+            Ctl<TextBoxX>(frm, "txtIdFactor").Text = "5";
+            Ctl<TextBoxX>(frm, "txtNumFactor").Text = "12";
+            Ctl<TextBoxX>(frm, "txtCurFactor").Text = "1250000";
+            Assert.True(Opens(frm, "btnPardakhtCur_Click", "KhaFrmNoePardakht"));
+            // Nothing was paid in it, so the whole invoice stays due.
+            Assert.Equal(1250000, VarPublic.ValCurFactor);
+            Assert.Equal("1,250,000", Ctl<TextBoxX>(frm, "txtCurMandeh").Text);
+            frm.Dispose();
         }
     }
 }

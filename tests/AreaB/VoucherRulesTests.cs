@@ -6,7 +6,7 @@ using static Tests.AreaB.AreaBHelpers;
 
 namespace Tests.AreaB
 {
-    // FrmSanad: the checks an accounting voucher passes before anything is written.
+    // FrmSanad, FrmStartEnd, FrmCloseHesab: the checks accounting vouchers pass before anything is written.
     public class VoucherRulesTests
     {
         private static string Save(string date, string noeSabt)
@@ -23,17 +23,33 @@ namespace Tests.AreaB
         }
 
         [Fact]
-        public void VoucherDateMustBeGivenAndInsideTheFiscalYear()
+        public void VoucherNeedsADateInsideTheFiscalYearAndItsEntryKind()
         {
             Assert.Equal("تاریخ سند را مشخص نمایید", Save("", "موقت"));
             Assert.Equal("تاریخ سند در محدوده سال مالی نمی باشد", Save("1402/12/29", "موقت"));
             Assert.Equal("تاریخ سند در محدوده سال مالی نمی باشد", Save("1404/01/01", "موقت"));
+            Assert.Equal("نوع ثبت را مشخص نمایید", Save("1403/06/15", ""));
         }
 
         [Fact]
-        public void VoucherNeedsItsEntryKind()
+        public void OpeningOrClosingVoucherNeedsDescriptionAndDate()
         {
-            Assert.Equal("نوع ثبت را مشخص نمایید", Save("1403/06/15", ""));
+            NoServer();
+            var frm = new FrmStartEnd();
+            Assert.Equal("شرح سند را وارد نمایید", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
+            Ctl<TextBoxX>(frm, "txtSanad").Text = "سند افتتاحیه";
+            Ctl<DateTimeSelector>(frm, "DateSanad").Text = "";
+            Assert.Equal("تاریخ سند را وارد نمایید", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
+        }
+
+        [Fact]
+        public void ClosingAccountsNeedsItsTotalAndMoeenCodes()
+        {
+            NoServer();
+            var frm = new FrmCloseHesab();
+            Assert.Equal("کد کل را برای بستن حساب مشخص نمایید", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
+            Ctl<TextBoxX>(frm, "txtColCode").Text = "101";
+            Assert.Equal("کد معین را برای بستن حساب مشخص نمایید", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
         }
     }
 }

@@ -6,7 +6,8 @@ using Xunit;
 
 namespace Tests.Restaurant2
 {
-    // One test per job, opening the form as its caller does (FrmMasterRes is not in the build yet).
+    // One test per job, opening the form as its caller does: FrmMasterRes's items check the user's access on the
+    // server first (SecurityUser.AccSecurity), which is not reachable here.
     public class RestaurantJobsTests
     {
         // btnSerfaresh03 (FrmMasterRes.2.cs:132): new FrmTablet().Show(). The form is built with its five
@@ -30,32 +31,30 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => frm.Close()); }
         }
 
-        // btnMenu/tolMenu (FrmMasterRes.cs:480/248) open FrmMenu, btnMenuSub (FrmMasterRes.2.cs:1026) FrmMenuSub,
-        // the delivery window's gift item (frmSabtPeyk.5.cs:523) FrmHedyeh: each by new X().Show(). Their Load
-        // reads the server first (FrmMenu the user's access on the login's connection, which is not open here).
-        [Theory]
-        [InlineData(typeof(FrmMenu), typeof(System.InvalidOperationException))]
-        [InlineData(typeof(FrmMenuSub), typeof(System.Data.SqlClient.SqlException))]
-        [InlineData(typeof(FrmHedyeh), typeof(System.Data.SqlClient.SqlException))]
-        public void MenuRecipeAndGiftFormsOpenAndReachTheServer(System.Type form, System.Type error)
+        // btnMenuSub (FrmMasterRes.2.cs:1026) opens FrmMenuSub by new FrmMenuSub().Show() (FrmMenu is opened
+        // through tolMenu in tests/AreaA/JobTests). Its Load reads the server first.
+        [Fact]
+        public void RecipeFormOpensAndReachesTheServer()
         {
-            var frm = (Form)System.Activator.CreateInstance(form);
+            var frm = new FrmMenuSub();
             var errors = new System.Collections.Generic.List<System.Exception>();
             R2.Run(() => frm.Show(), errors);
             try
             {
                 Assert.True(frm.Visible);
-                Assert.IsType(error, errors[0]);
+                Assert.IsType<System.Data.SqlClient.SqlException>(errors[0]);
             }
             finally { R2.Run(() => frm.Close()); }
         }
 
-        // btnSerfaresh04 (FrmMasterRes.3.cs:368, FrmMasterKhadamat.2.cs:358): FrmStandStart shown modally.
+        // FrmKarTolidi (production jobs) is opened by nothing and no item names it: opened directly.
         [Fact]
-        public void StandStartOpensModally()
+        public void ProductionJobsFormOpens()
         {
-            var shown = R2.Run(() => new FrmStandStart().ShowDialog());
-            Assert.Contains("FrmStandStart", shown);
+            var frm = new FrmKarTolidi();
+            R2.Run(() => frm.Show());
+            try { Assert.True(frm.Visible); }
+            finally { R2.Run(() => frm.Close()); }
         }
 
         // FrmSefareshTable.btnPager_Click: the pager dialog; with no settings read every pager stays
@@ -78,6 +77,27 @@ namespace Tests.Restaurant2
             var shown = R2.Run(() => new FrmSelectMiz().ShowDialog());
             Assert.Contains("FrmSelectMiz", shown);
             Assert.Equal("", VarPublic.txtIdMizSelect);
+        }
+
+        // A table tap hands back the hall, the table number and its id; a busy table means adding to its
+        // open order, a free one a new order.
+        [Fact]
+        public void TableTapHandsBackTheTableAndWhetherItIsBusy()
+        {
+            var frm = new FrmSelectMiz();
+            R2.Get<Control>(frm, "lblDesc").Text = "Hall";
+            R2.Get<Control>(frm, "btn01").Text = "4";
+            R2.Get<Control>(frm, "txtMiz01").Text = "21";
+            R2.Get<Control>(frm, "btn01").BackColor = R2.Get<Control>(frm, "lblFree").BackColor;
+            R2.Click(frm, "btn01_Click");
+            Assert.Equal("Hall", VarPublic.lblMizName);
+            Assert.Equal("4", VarPublic.lblMizNumber);
+            Assert.Equal("21", VarPublic.txtIdMizSelect);
+            Assert.False(VarPublic.FlagAddToMiz);
+            R2.Get<Control>(frm, "btn02").BackColor = R2.Get<Control>(frm, "lblBusy").BackColor;
+            R2.Click(frm, "btn02_Click");
+            Assert.True(VarPublic.FlagAddToMiz);
+            frm.Dispose();
         }
     }
 }

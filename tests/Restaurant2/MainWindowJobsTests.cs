@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+
+namespace Tests.Restaurant2
+{
+    // The restaurant window's own start-up job (its items' handlers are run in tests/AreaA/JobTests).
+    public class MainWindowJobsTests
+    {
+        // On a tablet install (StrTablet "TABLET") the restaurant window's Load opens the tablet manager.
+        [Fact]
+        public void RestaurantWindowOpensTheTabletManagerOnTabletInstalls()
+        {
+            string old = VarPublic.StrTablet;
+            VarPublic.StrTablet = "TABLET";
+            VarPublic.StrSoftName = "RES";
+            Form master = Program.MainWindow("RES");
+            try
+            {
+                R2.Run(() => R2.Call(master, "FrmMasterRes_Load", null, System.EventArgs.Empty));
+                var mgr = Application.OpenForms["FrmManageTabletAndroid"];
+                Assert.NotNull(mgr);
+                R2.Run(() => mgr.Close());
+            }
+            finally { VarPublic.StrTablet = old; master.Dispose(); }
+        }
+    }
+}
