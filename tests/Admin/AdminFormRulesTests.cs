@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.Admin
 {
@@ -13,7 +14,6 @@ namespace Tests.Admin
     {
         private const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
-        private static T Field<T>(object frm, string name) => (T)frm.GetType().GetField(name, Any).GetValue(frm);
 
         // Calls a handler; every FrmMessage it shows is recorded and answered with Yes (yes=true)
         // or Cancel/Ok.
@@ -55,9 +55,9 @@ namespace Tests.Admin
             var frm = new FrmUser();
             try
             {
-                var name = Field<TextBox>(frm, "txtUserNameSecu");
-                var pass = Field<TextBox>(frm, "txtPasswordSecu");
-                var pass2 = Field<TextBox>(frm, "txtPasswordSecu2");
+                var name = Ctl<TextBox>(frm, "txtUserNameSecu");
+                var pass = Ctl<TextBox>(frm, "txtPasswordSecu");
+                var pass2 = Ctl<TextBox>(frm, "txtPasswordSecu2");
 
                 name.Text = "برنامه نویس";
                 Assert.Equal(new[] { "شما حق تغییر کاربر برنامه نویس را ندارید " }, RunHandler(frm, "btnSave_Click"));
@@ -89,9 +89,9 @@ namespace Tests.Admin
             {
                 frm.GetType().GetMethod("FrmSaleMaliManage_Load", Any).Invoke(frm, new object[] { frm, EventArgs.Empty });
                 string year = DatePersianToday.DateSabtData().Substring(0, 4);
-                Assert.Equal(year, Field<TextBox>(frm, "txtYearNew").Text);
-                Assert.Equal(year + "/01/01", Field<Control>(frm, "txtDateFactorAz").Text);
-                Assert.Equal(year + "/12/29", Field<Control>(frm, "txtDateFactorTa").Text);
+                Assert.Equal(year, Ctl<TextBox>(frm, "txtYearNew").Text);
+                Assert.Equal(year + "/01/01", Ctl<Control>(frm, "txtDateFactorAz").Text);
+                Assert.Equal(year + "/12/29", Ctl<Control>(frm, "txtDateFactorTa").Text);
             }
             finally
             {
@@ -141,9 +141,9 @@ namespace Tests.Admin
                     try
                     {
                         frm.GetType().GetMethod("FrmSmsDoreh_Load", Any).Invoke(frm, new object[] { frm, EventArgs.Empty });
-                        Assert.Equal(product == "KHOSH", Field<Control>(frm, "optMoshtariFactorBaz").Enabled);
-                        Assert.Equal(product == "PAYK", Field<Control>(frm, "optHadeNesabFactor").Enabled);
-                        Assert.Equal(product == "PAYK", Field<Control>(frm, "txthadeNesab").Enabled);
+                        Assert.Equal(product == "KHOSH", Ctl<Control>(frm, "optMoshtariFactorBaz").Enabled);
+                        Assert.Equal(product == "PAYK", Ctl<Control>(frm, "optHadeNesabFactor").Enabled);
+                        Assert.Equal(product == "PAYK", Ctl<Control>(frm, "txthadeNesab").Enabled);
                     }
                     finally
                     {

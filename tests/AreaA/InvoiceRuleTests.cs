@@ -3,6 +3,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
+using static Tests.FormAccess;
 
 namespace Tests.AreaA
 {
@@ -12,21 +13,6 @@ namespace Tests.AreaA
     /// </summary>
     public class InvoiceRuleTests
     {
-        static void Set(object form, string field, object value)
-        {
-            form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
-        }
-
-        static T Ctl<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        static void Call(object form, string method)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
-        }
-
         static double Amount(TextBox t)
         {
             return Convert.ToDouble(t.Text);

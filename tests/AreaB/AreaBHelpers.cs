@@ -4,23 +4,13 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
+using static Tests.FormAccess;
 
 namespace Tests.AreaB
 {
     // Reaches the forms' private controls and handlers, and closes the modal FrmMessage a handler shows.
     internal static class AreaBHelpers
     {
-        internal static T Ctl<T>(object form, string name) where T : class
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        internal static void Raise(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         // No SQL Server here: the jobs reach this machine's (absent) server and take their own error path at once.
         internal static void NoServer()
         {

@@ -4,6 +4,7 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
 
 namespace Tests.AreaB
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
 
 namespace Tests.AreaB
 {

@@ -3,6 +3,7 @@ using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
 
 namespace Tests.AreaB
 {

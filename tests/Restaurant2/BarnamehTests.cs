@@ -29,11 +29,11 @@ namespace Tests.Restaurant2
             try
             {
                 Assert.True(frm.Visible);
-                Assert.False(R2.Get<Control>(frm, "grp2").Enabled);
-                Assert.False(R2.Get<Control>(frm, "btnSave").Enabled);
-                R2.Click(frm, "btnNew_Click");
-                Assert.True(R2.Get<Control>(frm, "grp2").Enabled);
-                Assert.True(R2.Get<Control>(frm, "btnSave").Enabled);
+                Assert.False(FormAccess.Ctl<Control>(frm, "grp2").Enabled);
+                Assert.False(FormAccess.Ctl<Control>(frm, "btnSave").Enabled);
+                FormAccess.Raise(frm, "btnNew_Click");
+                Assert.True(FormAccess.Ctl<Control>(frm, "grp2").Enabled);
+                Assert.True(FormAccess.Ctl<Control>(frm, "btnSave").Enabled);
             }
             finally { frm.Close(); }
         }
@@ -43,18 +43,18 @@ namespace Tests.Restaurant2
         public void SaveNeedsSenderReceiverTheirPhonesDriverAndFare()
         {
             var frm = new FrmBarnameh();
-            System.Func<string> save = () => LastMessage(() => R2.Click(frm, "btnSave_Click"));
+            System.Func<string> save = () => LastMessage(() => FormAccess.Raise(frm, "btnSave_Click"));
             Assert.Equal("فرستنده را مشخص نمایید", save());
-            R2.Get<Control>(frm, "txtNameF").Text = "A";
+            FormAccess.Ctl<Control>(frm, "txtNameF").Text = "A";
             Assert.Equal("گیرنده را مشخص نمایید", save());
-            R2.Get<Control>(frm, "txtNameG").Text = "B";
+            FormAccess.Ctl<Control>(frm, "txtNameG").Text = "B";
             Assert.Equal("تلفن و یا موبایل فرستنده را مشخص نمایید", save());
-            R2.Get<Control>(frm, "txtMobileF").Text = "0912";
+            FormAccess.Ctl<Control>(frm, "txtMobileF").Text = "0912";
             Assert.Equal("تلفن و یا موبایل گیرنده را مشخص نمایید", save());
-            R2.Get<Control>(frm, "txtTelG").Text = "021";
+            FormAccess.Ctl<Control>(frm, "txtTelG").Text = "021";
             Assert.Equal("نام راننده اول را مشخص نمایید", save());
-            R2.Get<Control>(frm, "txtNameDriver1").Text = "C";
-            R2.Get<Control>(frm, "txtCurHamle").Text = "";
+            FormAccess.Ctl<Control>(frm, "txtNameDriver1").Text = "C";
+            FormAccess.Ctl<Control>(frm, "txtCurHamle").Text = "";
             Assert.Equal("کرایه حمل را مشخص نمایید", save());
             frm.Dispose();
         }
@@ -64,7 +64,7 @@ namespace Tests.Restaurant2
         public void AmountsAreGroupedAsTyped()
         {
             var frm = new FrmBarnameh();
-            var txt = R2.Get<Control>(frm, "txtCurHamle");
+            var txt = FormAccess.Ctl<Control>(frm, "txtCurHamle");
             txt.Text = "1234567";
             Assert.Equal(1234567d.ToString("#,#"), txt.Text);
             txt.Text = "0";

@@ -17,7 +17,7 @@ namespace Tests.Restaurant2
             Form master = Program.MainWindow("RES");
             try
             {
-                R2.Run(() => R2.Call(master, "FrmMasterRes_Load", null, System.EventArgs.Empty));
+                R2.Run(() => FormAccess.Call(master, "FrmMasterRes_Load", null, System.EventArgs.Empty));
                 var mgr = Application.OpenForms["FrmManageTabletAndroid"];
                 Assert.NotNull(mgr);
                 R2.Run(() => mgr.Close());

@@ -27,18 +27,18 @@ namespace Tests.Restaurant2
         public void NewItemAndSaveNeedCategoryCodePriorityAndName()
         {
             var frm = new FrmMenu();
-            Assert.Equal("دسته بندی منو را تعیین نموده و سپس از گزینه ایجاد منو استفاده نمایید", LastMessage(() => R2.Click(frm, "btnNew_Click")));
-            System.Func<string> save = () => LastMessage(() => R2.Click(frm, "btnSave_Click"));
+            Assert.Equal("دسته بندی منو را تعیین نموده و سپس از گزینه ایجاد منو استفاده نمایید", LastMessage(() => FormAccess.Raise(frm, "btnNew_Click")));
+            System.Func<string> save = () => LastMessage(() => FormAccess.Raise(frm, "btnSave_Click"));
             Assert.Equal("دسته بندی منو را تعیین نمایید", save());
-            var category = R2.Get<ComboBox>(frm, "DasteGhaza");
+            var category = FormAccess.Ctl<ComboBox>(frm, "DasteGhaza");
             category.DropDownStyle = ComboBoxStyle.DropDown;
             category.Text = "Kebab";
             Assert.Equal("دسته بندی انتخابی شناسایی نشده است", save());
-            R2.Get<Control>(frm, "CodeMenu").Text = "3";
-            R2.Get<Control>(frm, "OlaviyatGhaza").Text = "";
+            FormAccess.Ctl<Control>(frm, "CodeMenu").Text = "3";
+            FormAccess.Ctl<Control>(frm, "OlaviyatGhaza").Text = "";
             Assert.Equal("کد الویت نمایش را در دسته بندی انتخابی تعیین نمایید", save());
-            R2.Get<Control>(frm, "OlaviyatGhaza").Text = "1";
-            R2.Get<Control>(frm, "NameGhaza").Text = "";
+            FormAccess.Ctl<Control>(frm, "OlaviyatGhaza").Text = "1";
+            FormAccess.Ctl<Control>(frm, "NameGhaza").Text = "";
             Assert.Equal("نام منو را وارد نمایید", save());
             frm.Dispose();
         }
@@ -47,11 +47,11 @@ namespace Tests.Restaurant2
         public void RecipeLineNeedsMaterialQuantityAndStore()
         {
             var frm = new FrmMenuSub();
-            System.Func<string> add = () => LastMessage(() => R2.Click(frm, "btnAddSub_Click"));
+            System.Func<string> add = () => LastMessage(() => FormAccess.Raise(frm, "btnAddSub_Click"));
             Assert.Equal("کالا یا مواد مورد نظر را انتخاب نمایید", add());
-            R2.Get<Control>(frm, "lblNameKala").Text = "Rice";
+            FormAccess.Ctl<Control>(frm, "lblNameKala").Text = "Rice";
             Assert.Equal("مقدار را وارد نمایید", add());
-            R2.Get<Control>(frm, "txtMeghdar").Text = "0.2";
+            FormAccess.Ctl<Control>(frm, "txtMeghdar").Text = "0.2";
             Assert.Equal("انبار برای کسر کردن ماده مورد نظر را انتخاب نمایید", add());
             frm.Dispose();
         }
@@ -60,15 +60,15 @@ namespace Tests.Restaurant2
         public void GiftNeedsDateCustomerStaffAndAmount()
         {
             var frm = new FrmHedyeh();
-            R2.Set(frm, "FlagWriteInBox", true);   // typed names search no list
-            System.Func<string> save = () => LastMessage(() => R2.Click(frm, "btnSave_Click"));
-            R2.Get<Control>(frm, "txtDateHedyeh").Text = "";
+            FormAccess.Set(frm, "FlagWriteInBox", true);   // typed names search no list
+            System.Func<string> save = () => LastMessage(() => FormAccess.Raise(frm, "btnSave_Click"));
+            FormAccess.Ctl<Control>(frm, "txtDateHedyeh").Text = "";
             Assert.Equal("تاریخ را وارد نمایید", save());
-            R2.Get<Control>(frm, "txtDateHedyeh").Text = "1403/05/01";
+            FormAccess.Ctl<Control>(frm, "txtDateHedyeh").Text = "1403/05/01";
             Assert.Equal("مشترک را وارد نمایید", save());
-            R2.Get<Control>(frm, "txtNameMoshtarek").Text = "A";
+            FormAccess.Ctl<Control>(frm, "txtNameMoshtarek").Text = "A";
             Assert.Equal("پرسنل را وارد نمایید", save());
-            R2.Get<Control>(frm, "txtNameDriver").Text = "B";
+            FormAccess.Ctl<Control>(frm, "txtNameDriver").Text = "B";
             Assert.Equal("مبلغ را وارد نمایید", save());
             frm.Dispose();
         }

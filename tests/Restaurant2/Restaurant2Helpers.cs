@@ -7,32 +7,11 @@ using BrameZa;
 
 namespace Tests.Restaurant2
 {
-    // Reaches the forms' private members and closes every modal window (FrmMessage, the SQL error box) a
+    // Closes every modal window (FrmMessage, the SQL error box) a
     // step opens, as soon as it shows. The server is never reachable here: the jobs run their own error path.
     internal static class R2
     {
         internal const string NoServer = "Data Source=127.0.0.1,1;Initial Catalog=BrameZa;User ID=sa;Password=x;Connect Timeout=1";
-        const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        internal static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, All).GetValue(form);
-        }
-
-        internal static void Set(object form, string name, object value)
-        {
-            form.GetType().GetField(name, All).SetValue(form, value);
-        }
-
-        internal static object Call(object form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, All).Invoke(form, args);
-        }
-
-        internal static void Click(object form, string handler)
-        {
-            Call(form, handler, null, EventArgs.Empty);
-        }
 
         // Runs the step with a closed server; returns the names of the modal windows it opened (closed at once).
         // An error a form's Load lets go reaches Application.ThreadException, as in the program (the form then

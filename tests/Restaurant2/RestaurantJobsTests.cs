@@ -17,9 +17,9 @@ namespace Tests.Restaurant2
         public void TabletOrderingOpensAndReachesTheServer()
         {
             FrmTablet frm = new FrmTablet();
-            var tabs = R2.Get<DevComponents.DotNetBar.TabControl>(frm, "tabControl1");
+            var tabs = FormAccess.Ctl<DevComponents.DotNetBar.TabControl>(frm, "tabControl1");
             Assert.Equal(5, tabs.Tabs.Count);
-            Assert.Same(R2.Get<Control>(frm, "tabControlPanel4"), R2.Get<Control>(frm, "GridFactor").Parent);
+            Assert.Same(FormAccess.Ctl<Control>(frm, "tabControlPanel4"), FormAccess.Ctl<Control>(frm, "GridFactor").Parent);
             var errors = new System.Collections.Generic.List<System.Exception>();
             var shown = R2.Run(() => frm.Show(), errors);
             try
@@ -65,7 +65,7 @@ namespace Tests.Restaurant2
             VarPublic.StrNumberPager = "";
             FrmSelectPager frm = new FrmSelectPager();
             R2.Run(() => frm.ShowDialog());
-            Assert.False(R2.Get<Control>(frm, "btn01").Enabled);
+            Assert.False(FormAccess.Ctl<Control>(frm, "btn01").Enabled);
             Assert.Equal("", VarPublic.StrNumberPager);
         }
 
@@ -85,17 +85,17 @@ namespace Tests.Restaurant2
         public void TableTapHandsBackTheTableAndWhetherItIsBusy()
         {
             var frm = new FrmSelectMiz();
-            R2.Get<Control>(frm, "lblDesc").Text = "Hall";
-            R2.Get<Control>(frm, "btn01").Text = "4";
-            R2.Get<Control>(frm, "txtMiz01").Text = "21";
-            R2.Get<Control>(frm, "btn01").BackColor = R2.Get<Control>(frm, "lblFree").BackColor;
-            R2.Click(frm, "btn01_Click");
+            FormAccess.Ctl<Control>(frm, "lblDesc").Text = "Hall";
+            FormAccess.Ctl<Control>(frm, "btn01").Text = "4";
+            FormAccess.Ctl<Control>(frm, "txtMiz01").Text = "21";
+            FormAccess.Ctl<Control>(frm, "btn01").BackColor = FormAccess.Ctl<Control>(frm, "lblFree").BackColor;
+            FormAccess.Raise(frm, "btn01_Click");
             Assert.Equal("Hall", VarPublic.lblMizName);
             Assert.Equal("4", VarPublic.lblMizNumber);
             Assert.Equal("21", VarPublic.txtIdMizSelect);
             Assert.False(VarPublic.FlagAddToMiz);
-            R2.Get<Control>(frm, "btn02").BackColor = R2.Get<Control>(frm, "lblBusy").BackColor;
-            R2.Click(frm, "btn02_Click");
+            FormAccess.Ctl<Control>(frm, "btn02").BackColor = FormAccess.Ctl<Control>(frm, "lblBusy").BackColor;
+            FormAccess.Raise(frm, "btn02_Click");
             Assert.True(VarPublic.FlagAddToMiz);
             frm.Dispose();
         }
@@ -122,9 +122,9 @@ namespace Tests.Restaurant2
             try
             {
                 Assert.True(frm.Visible);
-                var list = R2.Get<System.Windows.Forms.DataGridView>(frm, "GridRepName");
+                var list = FormAccess.Ctl<System.Windows.Forms.DataGridView>(frm, "GridRepName");
                 Assert.Equal(firstReport, System.Convert.ToInt32(list.Rows[0].Cells["RepNumber"].Value));
-                Assert.Equal("1403/05/01", R2.Get<System.Windows.Forms.Control>(frm, "txtDateFactorAz").Text);
+                Assert.Equal("1403/05/01", FormAccess.Ctl<System.Windows.Forms.Control>(frm, "txtDateFactorAz").Text);
             }
             finally { frm.Close(); }
         }

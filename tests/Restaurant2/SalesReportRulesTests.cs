@@ -26,8 +26,8 @@ namespace Tests.Restaurant2
         public void PrintingAnEmptyReportShowsThatNothingIsToPrint()
         {
             var frm = new FrmRepForoshArayesh();
-            R2.Set(frm, "RepNum", 1);
-            Assert.Equal("اطلاعاتی برای ارسال به چاپگر یافت نشد", LastMessage(() => R2.Click(frm, "btnPrinter_Click")));
+            FormAccess.Set(frm, "RepNum", 1);
+            Assert.Equal("اطلاعاتی برای ارسال به چاپگر یافت نشد", LastMessage(() => FormAccess.Raise(frm, "btnPrinter_Click")));
             frm.Dispose();
         }
 
@@ -36,10 +36,10 @@ namespace Tests.Restaurant2
         {
             var frm = new FrmRepForoshArayesh();
             VarPublic.FlagErrAction = false;
-            Assert.Equal("ابتدا نام کاربر را مشخص نمایید", LastMessage(() => R2.Click(frm, "btnClose_Click")));
+            Assert.Equal("ابتدا نام کاربر را مشخص نمایید", LastMessage(() => FormAccess.Raise(frm, "btnClose_Click")));
             Assert.True(VarPublic.FlagErrAction);
-            R2.Get<ComboBox>(frm, "cmbTasviyeh").Text = "بسته شده";
-            Assert.Equal("فاکتورهای نمایش داده شده قبلا بسته شده اند", LastMessage(() => R2.Click(frm, "btnClose_Click")));
+            FormAccess.Ctl<ComboBox>(frm, "cmbTasviyeh").Text = "بسته شده";
+            Assert.Equal("فاکتورهای نمایش داده شده قبلا بسته شده اند", LastMessage(() => FormAccess.Raise(frm, "btnClose_Click")));
             VarPublic.FlagErrAction = false;
             frm.Dispose();
         }

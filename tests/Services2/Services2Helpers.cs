@@ -3,6 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
+using static Tests.FormAccess;
 
 namespace Tests.Services2
 {
@@ -12,17 +13,6 @@ namespace Tests.Services2
     {
         // A local address where no SQL Server listens: the forms' queries fail at once.
         internal const string NoServer = "Data Source=127.0.0.1,1;Initial Catalog=BrameZa;User ID=sa;Password=x;Connect Timeout=1";
-
-        internal static T Ctl<T>(object form, string name) where T : class
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        internal static void Raise(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
-        }
 
         // Runs the action; every FrmMessage it opens is closed as soon as it shows, and so is a message box
         // (a modal form) that its error path shows. Returns the last FrmMessage text.

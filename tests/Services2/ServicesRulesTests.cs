@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Xunit;
 using static Tests.Services2.Services2Helpers;
+using static Tests.FormAccess;
 
 namespace Tests.Services2
 {
