@@ -51,9 +51,7 @@ namespace Peltavex.Communication.Host.Forms
                 return string.Empty;
             string[] lines = File.ReadAllLines(fileName);
             string Line(int index) => index < lines.Length ? lines[index] : string.Empty;
-            if (Line(2) == "SQL Server Authentication")
-                return "Data Source=" + Line(0) + ";Initial Catalog=" + Line(1) + ";User ID=" + Line(3) + ";Password=" + Line(4);
-            return "Server=" + Line(0) + ";Database=" + Line(1) + "; Trusted_Connection = True";
+            return FrmLogin.ConnectionString(Line(0), Line(1), Line(2), Line(3), Line(4));
         }
     }
 }

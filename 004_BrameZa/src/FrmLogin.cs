@@ -45,11 +45,19 @@ namespace BrameZa
             VarPublic.StrDataBaseName = txtDataBaseName.Text;
             VarPublic.StrSqlUser = txtSqlUser.Text;
             VarPublic.StrSqlPass = txtSqlPass.Text;
-            if (txtLoginType.Text == "SQL Server Authentication")
-                VarPublic.StrConnection = "Data Source=" + VarPublic.StrServerName + ";Initial Catalog=" + VarPublic.StrDataBaseName + ";User ID=" + VarPublic.StrSqlUser + ";Password=" + VarPublic.StrSqlPass;
-            else
-                VarPublic.StrConnection = "Server=" + VarPublic.StrServerName + ";Database=" + VarPublic.StrDataBaseName + "; Trusted_Connection = True";
+            VarPublic.StrConnection = ConnectionString(txtServerName.Text, txtDataBaseName.Text, txtLoginType.Text, txtSqlUser.Text, txtSqlPass.Text);
             return true;
+        }
+
+        /// <summary>
+        /// The connection string of the five lines of ConfigDatabase.txt: SQL Server authentication
+        /// with the user and password, otherwise Windows authentication (as ZendeTec builds it).
+        /// </summary>
+        internal static string ConnectionString(string StrServer, string StrDataBase, string StrLoginType, string StrUser, string StrPass)
+        {
+            if (StrLoginType == "SQL Server Authentication")
+                return "Data Source=" + StrServer + ";Initial Catalog=" + StrDataBase + ";User ID=" + StrUser + ";Password=" + StrPass;
+            return "Server=" + StrServer + ";Database=" + StrDataBase + "; Trusted_Connection = True";
         }
 
         private void ShowMessage(string StrMessage)
