@@ -3,20 +3,42 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers, which only create and show it: FrmMasterRes.cs:324-438, FrmPrinter.cs:409/464, OpticFrmMaster.cs:383/725; they set VarPublic.CallFormItem first.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// The groups chosen by VarPublic.CallFormItem, set by the callers before they create it (FrmMasterRes.cs:324-438,
+    /// FrmPrinter.cs:409/464, OpticFrmMaster.cs:383/725): 1 the work groups tbl_SetPrinterGroup and 2 the print
+    /// places tbl_SetPrinterGroupChap (DescGroup in Olaviyat order, which FrmPrinter reloads after it), 3 the menu
+    /// groups Res_tblTypeMenu (TypeMenu in Olaviyat order, chkRaked = 0 listed by FrmItem and the invoices).
     /// </summary>
     public partial class FrmGroup : Form
     {
+        private TableRowsEdit Rows;
+
         public FrmGroup()
         {
             InitializeComponent();
+            if (VarPublic.CallFormItem == 3)
+            {
+                Rows.Column("TypeMenu", "دسته منو");
+                Rows.Column("Olaviyat", "اولویت");
+                Rows.Check("chkRaked", "راکد");
+            }
+            else
+            {
+                Rows.Column("DescGroup", VarPublic.CallFormItem == 2 ? "محل چاپ" : "گروه کاری");
+                Rows.Column("Olaviyat", "اولویت");
+            }
         }
 
         private void InitializeComponent()
         {
+            if (VarPublic.CallFormItem == 3)
+                this.Rows = new TableRowsEdit("Res_tblTypeMenu", "IdMenu", false);
+            else
+                this.Rows = new TableRowsEdit(VarPublic.CallFormItem == 2 ? "tbl_SetPrinterGroupChap" : "tbl_SetPrinterGroup", "IdGroup", false);
             this.SuspendLayout();
+            this.Rows.Dock = DockStyle.Fill;
+            this.Rows.Name = "Rows";
             this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Controls.Add(this.Rows);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "FrmGroup";
             this.RightToLeft = RightToLeft.Yes;

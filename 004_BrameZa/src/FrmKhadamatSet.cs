@@ -1,29 +1,15 @@
-using System.Windows.Forms;
-
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers, which only create and show it: FrmMasterKhadamat.cs:91 (btnSetSoft).
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// The services settings (FrmMasterKhadamat.cs:91, btnSetSoft): the Res_SetSoft row of the current fiscal year
+    /// VarPublic.SaleMali, which FrmKhadamatFactor, FrmKarwashFactor, FrmCarpetFactor, FrmLaundryFactor and
+    /// ClassSabtMoshraek read.
     /// </summary>
-    public partial class FrmKhadamatSet : Form
+    public class FrmKhadamatSet : FrmTableRowSet
     {
-        public FrmKhadamatSet()
+        public FrmKhadamatSet() : base("Res_SetSoft", "تنظیمات نرم افزار", "SaleMali")
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(600, 400);
-            this.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Name = "FrmKhadamatSet";
-            this.RightToLeft = RightToLeft.Yes;
-            this.RightToLeftLayout = true;
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "تنظیمات نرم افزار";
-            this.ResumeLayout(false);
+            Name = "FrmKhadamatSet";
         }
     }
 }

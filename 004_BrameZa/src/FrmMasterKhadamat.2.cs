@@ -373,7 +373,7 @@ namespace BrameZa
             }
             else
             {
-                FrmOnlineSet frm = new FrmOnlineSet();
+                frmAPI frm = new frmAPI();
                 frm.Show(); 
             }
         }

@@ -3,20 +3,31 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers, which only create and show it: FrmMasterRes.cs:498, FrmMasterAmlak.cs:545, FrmHedyeh.cs:743, frmSabtPeyk.4.cs:163.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// The couriers and drivers in tbl_Driver (FrmMasterRes.cs:498, FrmMasterAmlak.cs:545, FrmHedyeh.cs:743,
+    /// frmSabtPeyk.4.cs:163). FrmDriverResume, FrmHedyeh, FrmBarnameh and FrmCarpetFactor find a driver by the
+    /// code typed in (CodeDriver) and show NameDriver and MobileDriver; FrmCarpetFactor lists only chkRaked = 0.
     /// </summary>
     public partial class FrmPerson : Form
     {
+        private TableRowsEdit Rows;
+
         public FrmPerson()
         {
             InitializeComponent();
+            Rows.Column("CodeDriver", "کد");
+            Rows.Column("NameDriver", "نام راننده");
+            Rows.Column("MobileDriver", "موبایل");
+            Rows.Check("chkRaked", "راکد");
         }
 
         private void InitializeComponent()
         {
+            this.Rows = new TableRowsEdit("tbl_Driver", "CodeDriver", false);
             this.SuspendLayout();
+            this.Rows.Dock = DockStyle.Fill;
+            this.Rows.Name = "Rows";
             this.ClientSize = new System.Drawing.Size(600, 400);
+            this.Controls.Add(this.Rows);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "FrmPerson";
             this.RightToLeft = RightToLeft.Yes;

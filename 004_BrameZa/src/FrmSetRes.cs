@@ -1,29 +1,15 @@
-using System.Windows.Forms;
-
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers, which only create and show it: FrmMasterRes.cs:462 (btnSetSoft), FrmStandMenu.cs:727.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// The restaurant settings: the Res_SetSoft row of the current fiscal year VarPublic.SaleMali (FrmMasterRes.cs:462,
+    /// btnSetSoft; FrmStandMenu.cs:727 after "order settings for the current fiscal year are not done"). FrmStandMenu,
+    /// FrmSefareshTable, FrmTablet.CallSetting, the invoice forms and ClassSabtMoshraek read that row.
     /// </summary>
-    public partial class FrmSetRes : Form
+    public class FrmSetRes : FrmTableRowSet
     {
-        public FrmSetRes()
+        public FrmSetRes() : base("Res_SetSoft", "تنظیمات نرم افزار", "SaleMali")
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(600, 400);
-            this.Font = new System.Drawing.Font("Tahoma", 9F);
-            this.Name = "FrmSetRes";
-            this.RightToLeft = RightToLeft.Yes;
-            this.RightToLeftLayout = true;
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "تنظیمات نرم افزار";
-            this.ResumeLayout(false);
+            Name = "FrmSetRes";
         }
     }
 }

@@ -8,17 +8,20 @@ namespace BrameZa
 {
     // Edits a one-row settings table (CompanyBaseInfo, ResSmsSet): one box per column of the table
     // as FrmManageTable creates it. The readers of these tables take the last row they read; saving
-    // leaves the one row shown.
+    // leaves the one row shown. With yearColumn the table keeps a row per fiscal year (Res_SetSoft's SaleMali):
+    // the row of VarPublic.SaleMali is shown and saved, the other years' rows stay.
     public class FrmTableRowSet : Form
     {
         private readonly string TableName;
+        private readonly string YearColumn;
         private readonly TableLayoutPanel tblFields = new TableLayoutPanel();
         private readonly Button btnSave = new Button();
         private readonly Dictionary<DataColumn, Control> Boxes = new Dictionary<DataColumn, Control>();
 
-        public FrmTableRowSet(string tableName, string title)
+        public FrmTableRowSet(string tableName, string title, string yearColumn = null)
         {
             TableName = tableName;
+            YearColumn = yearColumn;
             tblFields.Dock = DockStyle.Fill;
             tblFields.ColumnCount = 2;
             tblFields.AutoScroll = true;
@@ -40,8 +43,9 @@ namespace BrameZa
             try
             {
                 using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
-                using (SqlDataAdapter da = new SqlDataAdapter("Select * From " + TableName, con))
+                using (SqlDataAdapter da = new SqlDataAdapter("Select * From " + TableName + YearWhere(), con))
                 {
+                    da.SelectCommand.Parameters.AddWithValue("@Year", VarPublic.SaleMali);
                     da.MissingSchemaAction = MissingSchemaAction.AddWithKey;
                     da.Fill(tbl);
                 }
@@ -54,17 +58,25 @@ namespace BrameZa
             DataRow row = tbl.Rows.Count > 0 ? tbl.Rows[tbl.Rows.Count - 1] : null;
             foreach (DataColumn col in tbl.Columns)
             {
-                if (col.AutoIncrement) continue;
+                if (col.AutoIncrement || col.ColumnName == YearColumn) continue;
                 Control box = col.DataType == typeof(bool) ? (Control)new CheckBox() : new TextBox { Width = 300 };
                 if (row != null && row[col] != DBNull.Value)
                 {
                     if (box is CheckBox) ((CheckBox)box).Checked = (bool)row[col];
                     else box.Text = row[col].ToString();
                 }
+                // A new year's numbers start at 0: FrmStandMenu and the invoices convert them without a null check.
+                else if (row == null && YearColumn != null && box is TextBox && col.DataType != typeof(string))
+                    box.Text = "0";
                 tblFields.Controls.Add(new Label { Text = col.ColumnName, AutoSize = true });
                 tblFields.Controls.Add(box);
                 Boxes.Add(col, box);
             }
+        }
+
+        private string YearWhere()
+        {
+            return YearColumn == null ? "" : " Where " + YearColumn + " = @Year";
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -91,7 +103,13 @@ namespace BrameZa
                             else value = Convert.ChangeType(item.Value.Text, item.Key.DataType);
                             cmd.Parameters.AddWithValue(p, value);
                         }
-                        cmd.CommandText = "Delete From " + TableName + "; Insert Into " + TableName +
+                        if (YearColumn != null)
+                        {
+                            names.Add("[" + YearColumn + "]");
+                            values.Add("@Year");
+                        }
+                        cmd.Parameters.AddWithValue("@Year", VarPublic.SaleMali);
+                        cmd.CommandText = "Delete From " + TableName + YearWhere() + "; Insert Into " + TableName +
                                           "(" + string.Join(",", names) + ") Values(" + string.Join(",", values) + ")";
                         cmd.ExecuteNonQuery();
                         tr.Commit();

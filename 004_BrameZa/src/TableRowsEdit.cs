@@ -222,7 +222,7 @@ namespace BrameZa
                 }
                 else
                 {
-                    cmd.CommandText = "Update " + TableName + " Set " + string.Join(",", sets) + " Where " + KeyName + " = @Id";
+                    cmd.CommandText = "Update " + TableName + " Set " + string.Join(",", sets) + " Where " + KeyName + " = @Id" + FilterAnd(cmd);
                     cmd.Parameters.AddWithValue("@Id", IdRow);
                 }
                 if (Run(cmd, "اشکالی در ثبت اطلاعات به وجود آمد"))
@@ -252,11 +252,25 @@ namespace BrameZa
             Fm2.ShowDialog();
             if (VarPublic.ValReturnMsg != 1)
                 return;
-            using (SqlCommand cmd = new SqlCommand("Delete From " + TableName + " Where " + KeyName + " = @Id"))
+            using (SqlCommand cmd = new SqlCommand())
             {
+                cmd.CommandText = "Delete From " + TableName + " Where " + KeyName + " = @Id" + FilterAnd(cmd);
                 cmd.Parameters.AddWithValue("@Id", IdRow);
                 Run(cmd, "اشکالی در حذف رکورد انتخابی به وجود آمده است");
             }
+        }
+
+        // The mode columns bound an update or delete too, so a key that repeats across them (CodeMenu in the rows of
+        // each contract of Res_GharardadSub) names one row.
+        private string FilterAnd(SqlCommand cmd)
+        {
+            string where = "";
+            foreach (KeyValuePair<string, object> item in Filter)
+            {
+                where += " And " + item.Key + " = @f" + cmd.Parameters.Count;
+                cmd.Parameters.AddWithValue("@f" + cmd.Parameters.Count, item.Value);
+            }
+            return where;
         }
 
         // Runs a save or delete; on success the list is reloaded and a new row begins, on failure the fields stay.

@@ -73,12 +73,6 @@ namespace Tests.Services2
         }
 
         [Fact]
-        public void OnlineSaleSettingsOpen()   // K btnSetOnLineSale
-        {
-            Assert.True(OpensAndShows(new FrmOnlineSet()));
-        }
-
-        [Fact]
         public void LaundryLabelsOpenFromTheInvoice()   // FrmLaundryFactor's label print: IdFactorLaundry, ShowDialog
         {
             var frm = new FrmLaundryLabel();
