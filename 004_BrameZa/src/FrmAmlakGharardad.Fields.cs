@@ -118,7 +118,5 @@ namespace BrameZa
         private DevComponents.DotNetBar.ButtonX btnSaveP;
         private DevComponents.DotNetBar.Controls.TextBoxX IdVariz;
         private DevComponents.DotNetBar.Controls.TextBoxX VarizCur;
-        private System.Drawing.Size ClientSize;
-        private System.Drawing.Font Font;
     }
 }

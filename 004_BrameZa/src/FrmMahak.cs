@@ -198,10 +198,11 @@ namespace BrameZa
                         row[14] = result[i][14];
 
                         // In restaurant mode, values 3 and 7 of the sale are also added to the
-                        // order grid of frm1, the order form made on load.
+                        // order grid. This goes through the static FrmSefareshTable.frm1, not
+                        // through this form's frm1 field.
                         if (VarPublic.StrSoftName == "RES")
                         {
-                            frm1.AddRowGridFromScale(result[i][3].ToString(), result[i][7].ToString());
+                            FrmSefareshTable.frm1.AddRowGridFromScale(result[i][3].ToString(), result[i][7].ToString());
                         }
 
                         gridDailySale.Rows.Add(row);

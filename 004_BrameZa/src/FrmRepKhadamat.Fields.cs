@@ -62,7 +62,5 @@ namespace BrameZa
         private DevComponents.DotNetBar.ButtonX btnPrinter;
         private DevComponents.DotNetBar.LabelX lblMarkaz;
         private System.Windows.Forms.ComboBox cmbMarkaz;
-        private System.Drawing.Size ClientSize;
-        private System.Drawing.Font Font;
     }
 }

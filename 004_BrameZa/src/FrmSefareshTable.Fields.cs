@@ -315,7 +315,5 @@ namespace BrameZa
         private DevComponents.DotNetBar.ButtonX btnBarrasiClub;
         private DevComponents.DotNetBar.ButtonX btnSaveClub;
         private DevComponents.DotNetBar.ButtonX btnHideClub;
-        private System.Drawing.Size ClientSize;
-        private System.Drawing.Font Font;
     }
 }

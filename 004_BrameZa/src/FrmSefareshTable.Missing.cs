@@ -110,15 +110,110 @@ namespace BrameZa
             InitializeComponent();
         }
 
+        /// <summary>The order form on screen, where FrmMahak adds a scale reading.</summary>
+        public static FrmSefareshTable frm1;
+
         /// <summary>
-        /// Load: reads the sales settings (SetSanad), fills the menu groups and starts a new
-        /// order, as btnNew does. Nothing else in the pieces calls SetSanad or FillGridDasteh.
+        /// Load: takes the caller's mode (1 grid, 2 buttons) as FrmKhadamatFactor does, starts the
+        /// caller-ID timer, reads the restaurant, SMS and sales settings (CallSetting, CallSettingSms,
+        /// SetSanad), fills the menu groups and starts a new order, as btnNew does.
         /// </summary>
         private void FrmSefareshTable_Load(object sender, EventArgs e)
         {
+            frm1 = this;
+            CallFormHere = VarPublic.CallFormRes;
+            if (VarPublic.FlagViewTableCaller) timerCaller.Enabled = true;
+            CallSetting();
+            CallSettingSms();
             SetSanad();
             FillGridDasteh();
             btnNew_Click(sender, e);
+        }
+
+        /// <summary>
+        /// The restaurant settings of the fiscal year from Res_SetSoft, as FrmTablet.CallSetting reads
+        /// them; the nullable columns as FrmStandMenu.CallSetting reads them. No row: FlagErrAction and
+        /// the message; a SqlException is shown and the fields keep their starting values.
+        /// </summary>
+        private void CallSetting()
+        {
+            con = new SqlConnection(VarPublic.StrConnection);
+            SqlDataReader rdr = null;
+            try
+            {
+                using (var cmd = new SqlCommand("Select * From Res_SetSoft Where SaleMali = @SaleMali", con))
+                {
+                    cmd.Parameters.AddWithValue("@SaleMali", VarPublic.SaleMali);
+                    con.Open();
+                    rdr = cmd.ExecuteReader();
+                    if (!rdr.HasRows)
+                    {
+                        VarPublic.FlagErrAction = true;
+                        var msg = new FrmMessage();
+                        msg.lblMessage.Text = "تنظيمات بخش سفارش براي سال مالي جاري انجام نشده است, لطفاً پس از تنظيم فرم مربوطه نسبت به سفارش گيري اقدام نماييد";
+                        msg.picAlarm.Visible = true; msg.btnOk.Visible = true; msg.ShowDialog();
+                        return;
+                    }
+                    while (rdr.Read())
+                    {
+                        FlagZamanSefaresh = Convert.ToBoolean(rdr["chkZamanEjbari"]);
+                        FlagRound = Convert.ToBoolean(rdr["chkRound"]);
+                        TedadRound = Convert.ToInt32(rdr["txtRound"]);
+                        FlagCurService = Convert.ToBoolean(rdr["chkCalcService"]);
+                        DarsadService = Convert.ToDouble(rdr["txtDarsadService"]);
+                        FlagMaliyat = Convert.ToBoolean(rdr["chkCalcMaliyat"]);
+                        DarsadMaliyat = Convert.ToDouble(rdr["txtDarsadMaliyat"]);
+                        FlagCurDaryafti = Convert.ToBoolean(rdr["chkVajeh"]);
+                        FlagNewRecAfterSabt = Convert.ToBoolean(rdr["chkSabtNew"]);
+                        if (Convert.ToBoolean(rdr["chkCodeDefault"]))
+                            CodeMoshtarekPishfarz = Convert.ToDouble(rdr["txtCodeDefault"]);
+                        if (rdr["chkBedBes"] != DBNull.Value) FlagBedBesSet = Convert.ToBoolean(rdr["chkBedBes"]);
+                        if (rdr["chkNoSaleNoCode"] != DBNull.Value) FlagchkNoSaleNoCode = Convert.ToBoolean(rdr["chkNoSaleNoCode"]);
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.ErrorCode + " " + ex.Message);
+            }
+            finally
+            {
+                if (con != null) con.Close();
+                if (rdr != null) rdr.Close();
+            }
+        }
+
+        /// <summary>The SMS settings from ResSmsSet, as FrmKarwashFactor.CallSettingSms reads them.</summary>
+        private void CallSettingSms()
+        {
+            con = new SqlConnection(VarPublic.StrConnection);
+            SqlDataReader rdr = null;
+            try
+            {
+                using (var cmd = new SqlCommand("Select * From ResSmsSet", con))
+                {
+                    con.Open();
+                    rdr = cmd.ExecuteReader();
+                    while (rdr.Read())
+                    {
+                        FlagchkSmsOn = Convert.ToBoolean(rdr["chkSmsOn"]);
+                        FlagchkSmsFactor = Convert.ToBoolean(rdr["chkSmsFactor"]);
+                        FlagchkSmsEshterak = Convert.ToBoolean(rdr["chkSmsEshterak"]);
+                        FlagchkItemFactor = Convert.ToBoolean(rdr["chkItemFactor"]);
+                        FlagchkCurFactor = Convert.ToBoolean(rdr["chkCurFactor"]);
+                        FlagchkSmsPeyk = Convert.ToBoolean(rdr["chkSmsPeyk"]);
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.ErrorCode + " " + ex.Message);
+            }
+            finally
+            {
+                if (con != null) con.Close();
+                if (rdr != null) rdr.Close();
+            }
         }
 
         /// <summary>Clears the order's fields and lines before a new or loaded order.</summary>
