@@ -106,7 +106,7 @@ namespace BrameZa
         {
             SqlConnection cn = new SqlConnection(VarPublic.StrConnection);
             string CnFind = " And (Res_Sefaresh.DateFactor BETWEEN @DateFactorAz AND @DateFactorTa)";
-            if (txtCodeKh.Text != "") CnFind = CnFind + " And Res_Sefaresh.CodeMoshtari = " + Convert.ToDouble(txtCodeKh.Text);
+            if (txtCodeKh.Text != "") CnFind = CnFind + " And Res_Sefaresh.CodeMoshtari = @CodeKh";
             if (cmbKarbar.Text != "") CnFind = CnFind + " And (Res_Sefaresh.UserNewName = @Karbar)";
             if (cmbZaman.Text != "") CnFind = CnFind + " And (Res_Sefaresh.ZamanSefaresh = @Zaman)";
             if (cmbChap.Text != "") CnFind = CnFind + " And (Res_Sefaresh.GroupWorkChap = @Chap)";
@@ -129,6 +129,7 @@ namespace BrameZa
             SqlCommand cmd = new SqlCommand(CnX, cn);
             cmd.Parameters.AddWithValue("@DateFactorAz", txtDateFactorAz.Text);
             cmd.Parameters.AddWithValue("@DateFactorTa", txtDateFactorTa.Text);
+            if (txtCodeKh.Text != "") cmd.Parameters.AddWithValue("@CodeKh", Convert.ToDouble(txtCodeKh.Text));
             if (cmbKarbar.Text != "") cmd.Parameters.AddWithValue("@Karbar", cmbKarbar.Text);
             if (cmbZaman.Text != "") cmd.Parameters.AddWithValue("@Zaman", cmbZaman.Text);
             if (cmbChap.Text != "") cmd.Parameters.AddWithValue("@Chap", cmbChap.Text);

@@ -1,12 +1,13 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace BrameZa
 {
     /// <summary>
     /// The stand's payment dialog (FrmStandMenu.4.cs:42). The caller passes the total in
-    /// VarPublic.ValCurFactor and reads back FlagCancelDaryaft and the card terminal's values
-    /// (ValCurDaryaftPoz, ValCodePoz, StrNamePoz), which frmSendAmountToPos sets.
+    /// VarPublic.ValCurFactor and reads back FlagCancelDaryaft and the card terminal's account
+    /// (IdBankForPoz, ValCodePoz, StrNamePoz); the stand books the payment itself (InsertRecInBank).
     /// </summary>
     public partial class FrmStandSelectType : Form
     {
@@ -22,13 +23,38 @@ namespace BrameZa
             VarPublic.FlagCancelDaryaft = true;
         }
 
+        // The first open POS account, as frmSendAmountToPos.FindHesab reads it (CodeHesab is both
+        // the terminal code and the account). No account: the message, and the save stays cancelled.
         private void btnPoz_Click(object sender, EventArgs e)
         {
-            VarPublic.PozIsOkForCur = false;
-            VarPublic.IdBankForPoz = 0;
-            frmSendAmountToPos fm = new frmSendAmountToPos();
-            fm.ShowDialog();
-            VarPublic.FlagCancelDaryaft = !VarPublic.PozIsOkForCur;
+            try
+            {
+                using (SqlConnection cn = new SqlConnection(VarPublic.StrConnection))
+                using (SqlCommand cmd = new SqlCommand("Select * From KhaHesab Where chkPoz = 1 And HesabMasdod = 0", cn))
+                {
+                    cn.Open();
+                    using (SqlDataReader dr = cmd.ExecuteReader())
+                    {
+                        if (dr.Read())
+                        {
+                            VarPublic.IdBankForPoz = Convert.ToInt32(dr["CodeHesab"]);
+                            VarPublic.ValCodePoz = VarPublic.IdBankForPoz;
+                            VarPublic.StrNamePoz = dr["NamePozH"].ToString();
+                            VarPublic.FlagCancelDaryaft = false;
+                        }
+                        else
+                        {
+                            FrmMessage Fm = new FrmMessage();
+                            Fm.lblMessage.Text = "حساب بانکی پوز برای دریافت کارتی تعریف نشده است";
+                            Fm.picAlarm.Visible = true; Fm.btnOk.Visible = true; Fm.ShowDialog();
+                        }
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show(ex.ErrorCode + " " + ex.Message);
+            }
             this.Close();
         }
 

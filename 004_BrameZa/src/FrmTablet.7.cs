@@ -97,10 +97,19 @@ namespace BrameZa
         /// Saves the order of the selected table and sends it to the printers. A new order gets the next
         /// invoice number (the numbering of Res_SetSoft, as the other order forms number); with FlagAddToMiz
         /// (btnAddToMiz) the items join the table's open invoice of today and take its number, as
-        /// FrmManageTabletAndroid adds a tablet's items to an open table.
+        /// FrmManageTabletAndroid adds a tablet's items to an open table. With no table chosen or no
+        /// lines it refuses with FrmMessage, as FrmSefareshTable refuses an empty order.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            if (txtIdMizSelect.Text == "" || GridFactor.RowCount < 1)
+            {
+                VarPublic.FlagErrAction = true;
+                FrmMessage Fm = new FrmMessage();
+                Fm.lblMessage.Text = txtIdMizSelect.Text == "" ? "میز سفارش انتخاب نشده است" : "اقلام فاکتور برای ثبت تعیین نشده است";
+                Fm.picAlarm.Visible = true; Fm.btnOk.Visible = true; Fm.ShowDialog();
+                return;
+            }
             VarPublic.FlagErrAction = false;
             CallSetting();
             if (VarPublic.FlagErrAction) return;

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Tests.AreaB;
+using Xunit;
+
+namespace Tests.Restaurant2
+{
+    // The restaurant order form FrmSefareshTable as FrmMasterRes opens it (mnuSabtSefaresh: CallFormRes 1,
+    // buttonItem15: CallFormRes 2, then new FrmSefareshTable().Show()), the scale and caller-ID readings that
+    // reach it, the stand's card payment and the tablet's save refusals.
+    public class OrderFormLoadTests
+    {
+        static FrmSefareshTable Open(int callFormRes, List<Exception> errors)
+        {
+            VarPublic.CallFormRes = callFormRes;
+            var frm = new FrmSefareshTable();
+            R2.Run(() => frm.Show(), errors);
+            return frm;
+        }
+
+        // Load lists the menu groups of the caller's mode: with no server, FillGridDasteh's first query (the grid's
+        // or the buttons' font, before the groups) fails on the connection the login opens. The form keeps its
+        // designer size and is the order that scale readings reach.
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void OrderFormOpensAtItsSizeAndAsksForTheMenuGroups(int callFormRes)
+        {
+            var errors = new List<Exception>();
+            var frm = Open(callFormRes, errors);
+            try
+            {
+                Assert.Equal(new Size(1008, 570), frm.ClientSize);
+                Assert.Equal(9.75f, frm.Font.Size);
+                Assert.Contains(errors, e => e.StackTrace.Contains("FrmSefareshTable.FillGridDasteh"));
+                Assert.Same(frm, FrmSefareshTable.frm1);
+            }
+            finally { R2.Run(() => frm.Close()); }
+        }
+
+        [Theory]
+        [InlineData(typeof(FrmAmlakGharardad), 996, 504)]
+        [InlineData(typeof(FrmRepKhadamat), 970, 569)]
+        public void FormsTakeTheirDesignerSize(Type form, int width, int height)
+        {
+            var frm = (Form)Activator.CreateInstance(form);
+            Assert.Equal(new Size(width, height), frm.ClientSize);
+            Assert.Equal(9.75f, frm.Font.Size);
+            frm.Dispose();
+        }
+
+        // With the caller table on (FlagViewTableCaller), an incoming call is listed in the open order.
+        [Fact]
+        public void IncomingCallIsListedInTheOpenOrder()
+        {
+            VarPublic.FlagViewTableCaller = true;
+            string[] call = { "09120000001", "1", "1403/05/01", "12:00", "", "", "0" };
+            call.CopyTo(VarPublic.StrCallerSendToForms, 0);
+            var frm = Open(1, null);
+            try
+            {
+                var grid = FormAccess.Ctl<DataGridView>(frm, "GridCaller");
+                for (int i = 0; i < 50 && VarPublic.StrCallerSendToForms[0] != ""; i++)
+                {
+                    System.Threading.Thread.Sleep(20);
+                    Application.DoEvents();
+                }
+                Assert.Equal("09120000001", grid.Rows[0].Cells[3].Value);
+            }
+            finally
+            {
+                VarPublic.FlagViewTableCaller = false;
+                R2.Run(() => frm.Close());
+            }
+        }
+
+        // R:btnScaleSet opens FrmMahak; a restaurant sale from the scale goes to the open order (its filter panel
+        // closes as AddRowGridFromScale starts), not to the hidden order form FrmMahak makes on load.
+        [Fact]
+        public void ScaleReadingReachesTheOpenOrder()
+        {
+            VarPublic.StrSoftName = "RES";
+            var order = Open(1, new List<Exception>());
+            var scale = new FrmMahak();
+            try
+            {
+                R2.Run(() => scale.Show());
+                var filter = FormAccess.Ctl<Control>(order, "pnlFilter");
+                filter.Visible = true;
+                var sale = new List<object[]> { new object[] { 1, "1230", 1, "2001", 0, 0, 0, "1.5", 0, 0, 0, 0, 0, 0, 0 } };
+                R2.Run(() => FormAccess.Call(scale, "AppendSale_ReceiveHandler", sale));
+                Assert.False(filter.Visible);
+            }
+            finally { R2.Run(() => { scale.Close(); order.Close(); }); }
+        }
+
+        // The stand's card dialog (FrmStandMenu.btnPardakht) only reads the POS account: it opens no POS sender,
+        // books nothing and leaves the total for the stand's own InsertRecInBank; with no account read, the save
+        // stays cancelled.
+        [Fact]
+        public void StandCardDialogLeavesTheBookingToTheStand()
+        {
+            VarPublic.ValCurFactor = 120000;
+            VarPublic.FlagCancelDaryaft = false;
+            var dlg = new FrmStandSelectType();
+            var shown = R2.Run(() => FormAccess.Raise(dlg, "btnPoz_Click"));
+            Assert.DoesNotContain("frmSendAmountToPos", shown);
+            Assert.NotEmpty(shown);
+            Assert.Equal(120000d, VarPublic.ValCurFactor);
+            Assert.True(VarPublic.FlagCancelDaryaft);
+        }
+
+        // The tablet refuses a save with no table chosen, then one with no lines, before it reads the server.
+        [Fact]
+        public void TabletRefusesASaveWithoutTableOrLines()
+        {
+            var frm = new FrmTablet();
+            Assert.Equal("میز سفارش انتخاب نشده است", AreaBHelpers.ReadMessage(() => FormAccess.Raise(frm, "btnSave_Click")));
+            FormAccess.Ctl<Control>(frm, "txtIdMizSelect").Text = "12";
+            Assert.Equal("اقلام فاکتور برای ثبت تعیین نشده است", AreaBHelpers.ReadMessage(() => FormAccess.Raise(frm, "btnSave_Click")));
+            frm.Dispose();
+        }
+    }
+}
