@@ -6,10 +6,13 @@ namespace BrameZa
     /// Written from its callers, which only create and show it: frmSabtPeyk.5.cs:503,
     /// SaleFrmMasterSale.cs:757, FrmMasterKhadamat.cs:510, FrmMasterRes.2.cs:284,
     /// OpticFrmMaster.cs:305, FrmMasterAmlak.cs:691.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// It keeps the expenses, tbl_Hazineh rows: HesabAshkhas adds CurHazineh to CodePardakht's balance and
+    /// takes it off CodeAmelHazineh's, by DateHazineh; OpticFrmRepDaryafti sums CurHazineh by date.
     /// </summary>
     public partial class FrmHazineh : Form
     {
+        private TableRowsEdit rowsEdit;
+
         public FrmHazineh()
         {
             InitializeComponent();
@@ -18,7 +21,14 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.rowsEdit = new TableRowsEdit("tbl_Hazineh", "IdHazineh", false);
+            this.rowsEdit.Column("CurHazineh", "مبلغ");
+            this.rowsEdit.Column("DateHazineh", "تاریخ");
+            this.rowsEdit.List("CodePardakht", "پرداخت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.rowsEdit.List("CodeAmelHazineh", "دریافت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.rowsEdit.Dock = DockStyle.Fill;
+            this.Controls.Add(this.rowsEdit);
+            this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "FrmHazineh";
             this.RightToLeft = RightToLeft.Yes;

@@ -5,10 +5,13 @@ namespace BrameZa
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:378,
     /// FrmMasterKhadamat.cs:602, OpticFrmMaster.cs:816, FrmMasterRes.cs:786, FrmMasterAmlak.cs:654.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// It keeps the banks and their branches, KhaBank rows (IdBank, which KhaHesab.R_CodeBank names); the
+    /// bank names come from KhaNameBanks, which FrmItem keeps.
     /// </summary>
     public partial class KhaFrmBank : Form
     {
+        private TableRowsEdit rowsEdit;
+
         public KhaFrmBank()
         {
             InitializeComponent();
@@ -17,6 +20,12 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.rowsEdit = new TableRowsEdit("KhaBank", "IdBank", false);
+            this.rowsEdit.List("BankName", "نام بانک", "Select BankName From KhaNameBanks Order By BankName");
+            this.rowsEdit.Column("NameShobeh", "نام شعبه");
+            this.rowsEdit.Column("CodeShobeh", "کد شعبه");
+            this.rowsEdit.Dock = DockStyle.Fill;
+            this.Controls.Add(this.rowsEdit);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmBank";

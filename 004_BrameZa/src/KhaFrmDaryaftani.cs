@@ -6,10 +6,14 @@ namespace BrameZa
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:403,
     /// FrmMasterKhadamat.cs:692, KhaFrmNoePardakht.cs:354, OpticFrmMaster.cs:751, FrmMasterRes.cs:696,
     /// FrmMasterAmlak.cs:624, FrmCarpetFactor.4.cs:164.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// It keeps the received documents and cheques, KhaDaryaftany rows: HesabAshkhas takes
+    /// MablaghDaryaftany off the balance of IdCompany by DateSanadDaryaftany, and adds it to IdNameVagozar's
+    /// when chkVagozar is set (by DateVagozari).
     /// </summary>
     public partial class KhaFrmDaryaftani : Form
     {
+        private TableRowsEdit rowsEdit;
+
         public KhaFrmDaryaftani()
         {
             InitializeComponent();
@@ -18,7 +22,16 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.rowsEdit = new TableRowsEdit("KhaDaryaftany", "IdDaryaftany", false);
+            this.rowsEdit.Column("MablaghDaryaftany", "مبلغ");
+            this.rowsEdit.Column("DateSanadDaryaftany", "تاریخ");
+            this.rowsEdit.List("IdCompany", "پرداخت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.rowsEdit.Check("chkVagozar", "واگذار شده");
+            this.rowsEdit.List("IdNameVagozar", "واگذار به", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.rowsEdit.Column("DateVagozari", "تاریخ واگذاری");
+            this.rowsEdit.Dock = DockStyle.Fill;
+            this.Controls.Add(this.rowsEdit);
+            this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmDaryaftani";
             this.RightToLeft = RightToLeft.Yes;

@@ -6,10 +6,14 @@ namespace BrameZa
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:465,
     /// FrmMasterKhadamat.cs:710, OpticFrmMaster.cs:829, FrmMasterRes.cs:660, FrmMasterAmlak.cs:618,
     /// FrmCarpetFactor.4.cs:130.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// It keeps the cash-box entries made by hand, tbl_Sandoq rows with R_Id = 0 (the invoices write theirs
+    /// with their own id): HesabAshkhas adds txtCurHazineh to txtCodeAmelHazineh's balance for cmbNoe
+    /// "برداشت" and takes it off otherwise, while FlagClose is 0; OpticFrmRepDaryafti sums them by date.
     /// </summary>
     public partial class KhaFrmSandoq : Form
     {
+        private TableRowsEdit rowsEdit;
+
         public KhaFrmSandoq()
         {
             InitializeComponent();
@@ -18,7 +22,18 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.rowsEdit = new TableRowsEdit("tbl_Sandoq", "idSandoq", false);
+            this.rowsEdit.Column("txtCurHazineh", "مبلغ");
+            this.rowsEdit.Column("txtDateHazineh", "تاریخ");
+            this.rowsEdit.List("cmbNoe", "نوع", "Select cmbNoe From (Values (N'برداشت'), (N'واریز')) As T(cmbNoe)");
+            this.rowsEdit.Column("cmbVajeh", "وجه");
+            this.rowsEdit.List("txtCodeAmelHazineh", "طرف حساب", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.rowsEdit.Column("txtDescHazineh", "شرح");
+            this.rowsEdit.Check("FlagClose", "بسته شده");
+            this.rowsEdit.Filter["R_Id"] = 0;
+            this.rowsEdit.Dock = DockStyle.Fill;
+            this.Controls.Add(this.rowsEdit);
+            this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmSandoq";
             this.RightToLeft = RightToLeft.Yes;

@@ -6,10 +6,13 @@ namespace BrameZa
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:393,
     /// FrmMasterKhadamat.cs:620, OpticFrmMaster.cs:764, FrmMasterRes.cs:714, FrmMasterAmlak.cs:648,
     /// FrmCarpetFactor.4.cs:147.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// It keeps the deposits made by hand, KhaVarizHesab rows with IsAutoSanad = 0 (the card-terminal payments
+    /// write theirs with 1): HesabAshkhas takes MablaghVariz off R_CodeVariz's balance by DateVariz.
     /// </summary>
     public partial class KhaFrmVariz : Form
     {
+        private TableRowsEdit rowsEdit;
+
         public KhaFrmVariz()
         {
             InitializeComponent();
@@ -18,7 +21,18 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.rowsEdit = new TableRowsEdit("KhaVarizHesab", "IdVariz", false);
+            this.rowsEdit.Column("MablaghVariz", "مبلغ");
+            this.rowsEdit.Column("DateVariz", "تاریخ");
+            this.rowsEdit.List("R_Hesab", "حساب", "Select CodeHesab, IsNull(DefaultBank, N'') + N' ' + IsNull(NamePozH, N'') As NameHesab From KhaHesab Order By CodeHesab");
+            this.rowsEdit.List("R_CodeVariz", "واریز کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.rowsEdit.List("NoeVariz", "نوع واریز", "Select NoeVariz From KhaNoeVariz Order By NoeVariz");
+            this.rowsEdit.Column("ShomarehSanadVariz", "شماره سند");
+            this.rowsEdit.Column("Babat", "بابت");
+            this.rowsEdit.Filter["IsAutoSanad"] = false;
+            this.rowsEdit.Dock = DockStyle.Fill;
+            this.Controls.Add(this.rowsEdit);
+            this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmVariz";
             this.RightToLeft = RightToLeft.Yes;

@@ -4,10 +4,13 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: OpticFrmMaster.cs:180.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// It keeps the doctors, Opt_tbl_Dr rows, that fill OpticFrmFish's doctor box (txtNameDr, in
+    /// txtCodeOlaviyat order).
     /// </summary>
     public partial class OpticFrmDr : Form
     {
+        private TableRowsEdit rowsEdit;
+
         public OpticFrmDr()
         {
             InitializeComponent();
@@ -16,6 +19,11 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.rowsEdit = new TableRowsEdit("Opt_tbl_Dr", "txtIdDr", false);
+            this.rowsEdit.Column("txtNameDr", "نام پزشک");
+            this.rowsEdit.Column("txtCodeOlaviyat", "اولویت");
+            this.rowsEdit.Dock = DockStyle.Fill;
+            this.Controls.Add(this.rowsEdit);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "OpticFrmDr";

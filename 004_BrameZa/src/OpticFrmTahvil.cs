@@ -1,13 +1,20 @@
+using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: OpticFrmMaster.cs:265.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// It lists the optics orders not yet delivered (Opt_tbl_Fish rows with FlagTahvil = 0) and marks the chosen
+    /// one delivered (FlagTahvil = 1); OpticFrmAmadeh lists only orders with FlagTahvil = 0. The orders
+    /// themselves are entered and deleted in OpticFrmFish, so this list neither adds, saves nor deletes.
     /// </summary>
     public partial class OpticFrmTahvil : Form
     {
+        private TableRowsEdit rowsEdit;
+        private Button btnTahvil;
+
         public OpticFrmTahvil()
         {
             InitializeComponent();
@@ -16,6 +23,20 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.rowsEdit = new TableRowsEdit("Opt_tbl_Fish", "txtIdS", false);
+            this.rowsEdit.Column("txtNumberS", "شماره قبض").ReadOnly = true;
+            this.rowsEdit.Column("txtNameM", "نام").ReadOnly = true;
+            this.rowsEdit.Column("txtMobile", "موبایل").ReadOnly = true;
+            this.rowsEdit.Filter["FlagTahvil"] = false;
+            this.rowsEdit.btnNew.Visible = false;
+            this.rowsEdit.btnSave.Visible = false;
+            this.rowsEdit.btnDel.Visible = false;
+            this.btnTahvil = new Button();
+            this.btnTahvil.Text = "تحویل";
+            this.btnTahvil.Click += new System.EventHandler(this.btnTahvil_Click);
+            this.rowsEdit.pnlButtons.Controls.Add(this.btnTahvil);
+            this.rowsEdit.Dock = DockStyle.Fill;
+            this.Controls.Add(this.rowsEdit);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "OpticFrmTahvil";
@@ -24,6 +45,52 @@ namespace BrameZa
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "تحویل سفارش";
             this.ResumeLayout(false);
+        }
+
+        // The order chosen in the list is marked delivered; without a chosen order nothing is written.
+        private void btnTahvil_Click(object sender, EventArgs e)
+        {
+            if (rowsEdit.IdRow == null)
+            {
+                FrmMessage Fm = new FrmMessage();
+                Fm.lblMessage.Text = "هیچ سفارشی انتخاب نشده است";
+                Fm.picAlarm.Visible = true;
+                Fm.btnOk.Visible = true;
+                Fm.ShowDialog();
+                return;
+            }
+            using (SqlCommand cmd = CmdTahvil(rowsEdit.IdRow))
+            {
+                try
+                {
+                    using (cmd.Connection = new SqlConnection(VarPublic.StrConnection))
+                    {
+                        cmd.Connection.Open();
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                catch (SqlException ex)
+                {
+                    FrmMessage Fm = new FrmMessage();
+                    Fm.lblMessage.Text = "اشکالی در ثبت اطلاعات به وجود آمد";
+                    Fm.picAlarm.Visible = true;
+                    Fm.btnOk.Visible = true;
+                    Fm.ShowDialog();
+                    MessageBox.Show(Environment.NewLine + ex.Message);
+                    return;
+                }
+            }
+            FrmPayam objFrmPayam = new FrmPayam();
+            objFrmPayam.Show();
+            rowsEdit.DataForm();
+            rowsEdit.btnNew_Click(sender, e);
+        }
+
+        private SqlCommand CmdTahvil(object idS)
+        {
+            SqlCommand cmd = new SqlCommand("Update Opt_tbl_Fish Set FlagTahvil = 1 Where txtIdS = @txtIdS");
+            cmd.Parameters.AddWithValue("@txtIdS", idS);
+            return cmd;
         }
     }
 }

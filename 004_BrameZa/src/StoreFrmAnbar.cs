@@ -5,10 +5,13 @@ namespace BrameZa
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:269,
     /// FrmMasterKhadamat.cs:292, FrmMasterRes.2.cs:408, OpticFrmMaster.cs:572.
-    /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
+    /// It keeps the warehouses, Store_AnbarName rows (IdAnbarName, AnbarName), that the store forms and
+    /// the barcode invoice list by AnbarName.
     /// </summary>
     public partial class StoreFrmAnbar : Form
     {
+        private TableRowsEdit rowsEdit;
+
         public StoreFrmAnbar()
         {
             InitializeComponent();
@@ -17,6 +20,10 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
+            this.rowsEdit = new TableRowsEdit("Store_AnbarName", "IdAnbarName", false);
+            this.rowsEdit.Column("AnbarName", "نام انبار");
+            this.rowsEdit.Dock = DockStyle.Fill;
+            this.Controls.Add(this.rowsEdit);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "StoreFrmAnbar";
