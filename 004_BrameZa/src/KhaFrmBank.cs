@@ -21,8 +21,8 @@ namespace BrameZa
         {
             this.SuspendLayout();
             this.rowsEdit = new TableRowsEdit("KhaBank", "IdBank", false);
-            this.rowsEdit.List("BankName", "نام بانک", "Select BankName From KhaNameBanks Order By BankName");
             this.rowsEdit.Column("NameShobeh", "نام شعبه");
+            this.rowsEdit.List("BankName", "نام بانک", "Select BankName From KhaNameBanks Order By BankName");
             this.rowsEdit.Column("CodeShobeh", "کد شعبه");
             this.rowsEdit.Dock = DockStyle.Fill;
             this.Controls.Add(this.rowsEdit);
