@@ -75,6 +75,48 @@ namespace Tests.AreaB
             finally { frm.Close(); }
         }
 
+        // While the working year has its settings row, New shows that row again, so a save updates it.
+        [Fact]
+        public void SetAccKeepsOneRowPerYear()
+        {
+            Form frm = Show(typeof(FrmSetAcc));
+            try
+            {
+                var edit = Ctl<TableRowsEdit>(frm, "rowsEdit");
+                var tbl = new System.Data.DataTable();
+                tbl.Columns.Add("IdSet", typeof(int));
+                foreach (string name in edit.Boxes.Keys) tbl.Columns.Add(name, typeof(bool));
+                tbl.Rows.Add(7, true, false, true, false, true, false, true);
+                edit.GridList.DataSource = tbl;
+                edit.btnNew.PerformClick();
+                Assert.Equal(7, edit.IdRow);
+                Assert.True(((CheckBox)edit.Boxes["chkMorakab"]).Checked);
+                Assert.False(((CheckBox)edit.Boxes["SanadNumber"]).Checked);
+            }
+            finally { frm.Close(); }
+        }
+
+        // A new customer carries the session's user and today's date, as OpticFrmFish writes them.
+        [Fact]
+        public void MoshtariNewCustomerTakesUserAndDate()
+        {
+            string user = VarPublic.StrUserName;
+            VarPublic.StrUserName = "مدیر";
+            Form frm = Show(typeof(OpticFrmMoshtari));
+            try
+            {
+                var edit = Ctl<TableRowsEdit>(frm, "rowsEdit");
+                edit.btnNew.PerformClick();
+                Assert.Equal("مدیر", edit.Boxes["UserNew"].Text);
+                Assert.Equal(DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1), edit.Boxes["DateNew"].Text);
+            }
+            finally
+            {
+                frm.Close();
+                VarPublic.StrUserName = user;
+            }
+        }
+
         [Fact]
         public void TahvilMarksTheChosenOrderDelivered()
         {
