@@ -86,7 +86,8 @@ namespace BrameZa
             }
 
             // The user as FrmUser saves it in SecUserMaster, then the latest fiscal year of SecYearTotal
-            // (FrmSaleMaliManage adds the years).
+            // (FrmSaleMaliManage adds the years), then the working date FrmTasbitDate fixed in Res_TasbitDate.
+            string StrDateFixed = "";
             try
             {
                 int IdUser = 0;
@@ -120,13 +121,18 @@ namespace BrameZa
                         VarPublic.EndDateSal = reader["EndDate"].ToString();
                     }
                 }
+                using (SqlCommand cmd = new SqlCommand("Select Top 1 DateTasbit From Res_TasbitDate", VarPublic.conPublic))
+                {
+                    object x = cmd.ExecuteScalar();
+                    if (x != null && x != DBNull.Value) StrDateFixed = x.ToString().Trim();
+                }
             }
             catch (SqlException ex)
             {
                 ShowMessage(ex.Message);
                 return;
             }
-            VarPublic.StrDateTasbit = DatePersianToday.DateSabtData();
+            VarPublic.StrDateTasbit = StrDateFixed != "" ? StrDateFixed : DatePersianToday.DateSabtData();
 
             ReadSoftSetting();
             Form frmMain = Program.MainWindow(VarPublic.StrSoftName);

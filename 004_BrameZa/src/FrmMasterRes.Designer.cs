@@ -503,6 +503,7 @@ namespace BrameZa
             pnl_ribAccount.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ribAccount.Name = "ribAccount";
             this.ribAccount.Panel = pnl_ribAccount;
+            this.ribAccount.Visible = false;
             this.ribAccount.Text = "حسابداری پیشرفته (دوبل)";
             this.ribbonControl1.Controls.Add(pnl_ribAccount);
             // 

@@ -74,8 +74,8 @@ namespace BrameZa
                     }
                     string StrSql;
                     if (IdSanad == 0)
-                        StrSql = "Insert Into AccMaster(NumberSanad,DateSanad,DescriptionSanad,NameSanad,TypeSanad,TedadBeyvast,ChkOkSanad,YearWork,NoeSabt,UserNewSanad) " +
-                                 "Values(@NumberSanad,@DateSanad,@DescriptionSanad,@NameSanad,@TypeSanad,@TedadBeyvast,@ChkOkSanad,@YearWork,@NoeSabt,@User) SELECT SCOPE_IDENTITY()";
+                        StrSql = "Insert Into AccMaster(NumberSanad,DateSanad,DescriptionSanad,NameSanad,TypeSanad,TedadBeyvast,ChkOkSanad,YearWork,NoeSabt,UserNewSanad,R_IS_OLD,IdCompany,IsGhatee) " +
+                                 "Values(@NumberSanad,@DateSanad,@DescriptionSanad,@NameSanad,@TypeSanad,@TedadBeyvast,@ChkOkSanad,@YearWork,@NoeSabt,@User,0,1,0) SELECT SCOPE_IDENTITY()";
                     else
                         StrSql = "Update AccMaster Set NumberSanad=@NumberSanad, DateSanad=@DateSanad, DescriptionSanad=@DescriptionSanad, NameSanad=@NameSanad, " +
                                  "TypeSanad=@TypeSanad, TedadBeyvast=@TedadBeyvast, ChkOkSanad=@ChkOkSanad, UserModifySanad=@User Where IdSanad=@IdSanad";
@@ -111,7 +111,8 @@ namespace BrameZa
         /// <summary>
         /// Writes one voucher row: Col holds the total and moeen codes, Sh the code/class pairs of the
         /// three floating levels and the centre. The amount goes to Bedehkar when isBed, else to
-        /// Bestankar. New rows (FlagNew) are inserted under IdSanad, others updated by IdSanadSub.
+        /// Bestankar, and TypeData keeps the side (true for Bedehkar). New rows (FlagNew) are inserted
+        /// under IdSanad, others updated by IdSanadSub.
         /// Every caller passes StrEmpty as "".
         /// </summary>
         public static void AccSanadArticl(int NumberSanad, string[] Col, string[] Sh, string DescRadif, double Cur, bool isBed,
@@ -121,14 +122,14 @@ namespace BrameZa
             string StrSql;
             if (FlagNew)
                 StrSql = "Insert Into AccSubMaster(R_IdSanad,R_NumberSanad,NumberRadif,CodeColSanad,CodeMoeenSanad,CodeShOne,CodeTabagheSh1,CodeShTwo,CodeTabagheSh2," +
-                         "CodeShThree,CodeTabagheSh3,CodeMarkazSanad,CodeTabagheMarkaz,DescRadif,Bedehkar,Bestankar,DateAsnad,DateRadif,TypeSanad,YearWork) " +
+                         "CodeShThree,CodeTabagheSh3,CodeMarkazSanad,CodeTabagheMarkaz,DescRadif,Bedehkar,Bestankar,DateAsnad,DateRadif,TypeSanad,YearWork,TypeData,R_IS_OLD,FlagGhatee,IsNote,IsSecuSub) " +
                          "Values(@R_IdSanad,@R_NumberSanad,@NumberRadif,@CodeColSanad,@CodeMoeenSanad,@CodeShOne,@CodeTabagheSh1,@CodeShTwo,@CodeTabagheSh2," +
-                         "@CodeShThree,@CodeTabagheSh3,@CodeMarkazSanad,@CodeTabagheMarkaz,@DescRadif,@Bedehkar,@Bestankar,@DateAsnad,@DateAsnad,@TypeSanad,@YearWork)";
+                         "@CodeShThree,@CodeTabagheSh3,@CodeMarkazSanad,@CodeTabagheMarkaz,@DescRadif,@Bedehkar,@Bestankar,@DateAsnad,@DateAsnad,@TypeSanad,@YearWork,@TypeData,0,0,0,0)";
             else
                 StrSql = "Update AccSubMaster Set R_IdSanad=@R_IdSanad, R_NumberSanad=@R_NumberSanad, NumberRadif=@NumberRadif, CodeColSanad=@CodeColSanad, " +
                          "CodeMoeenSanad=@CodeMoeenSanad, CodeShOne=@CodeShOne, CodeTabagheSh1=@CodeTabagheSh1, CodeShTwo=@CodeShTwo, CodeTabagheSh2=@CodeTabagheSh2, " +
                          "CodeShThree=@CodeShThree, CodeTabagheSh3=@CodeTabagheSh3, CodeMarkazSanad=@CodeMarkazSanad, CodeTabagheMarkaz=@CodeTabagheMarkaz, " +
-                         "DescRadif=@DescRadif, Bedehkar=@Bedehkar, Bestankar=@Bestankar, DateAsnad=@DateAsnad, TypeSanad=@TypeSanad Where IdSanadSub=@IdSanadSub";
+                         "DescRadif=@DescRadif, Bedehkar=@Bedehkar, Bestankar=@Bestankar, DateAsnad=@DateAsnad, TypeSanad=@TypeSanad, TypeData=@TypeData Where IdSanadSub=@IdSanadSub";
             try
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
@@ -150,6 +151,7 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@DescRadif", DescRadif);
                     cmd.Parameters.AddWithValue("@Bedehkar", isBed ? Cur : 0);
                     cmd.Parameters.AddWithValue("@Bestankar", isBed ? 0 : Cur);
+                    cmd.Parameters.AddWithValue("@TypeData", isBed);
                     cmd.Parameters.AddWithValue("@DateAsnad", DateSanad);
                     cmd.Parameters.AddWithValue("@TypeSanad", TypeSanad);
                     cmd.Parameters.AddWithValue("@YearWork", VarPublic.SaleMali);
