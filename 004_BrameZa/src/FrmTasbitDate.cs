@@ -5,8 +5,9 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     // The working date (btnDateKari): the invoice forms date their records with
-    // VarPublic.StrDateTasbit, which the start sets to today; here the user fixes another day. The
-    // fixed day is kept in Res_TasbitDate (DateTasbit), the table FrmManageTable creates for it.
+    // VarPublic.StrDateTasbit, which the login sets to today; here the user fixes another day. The
+    // fixed day is kept in Res_TasbitDate (DateTasbit), the table FrmManageTable creates for it, and
+    // the login takes it back from there while it holds a date.
     public class FrmTasbitDate : Form
     {
         private readonly TextBox txtDateTasbit = new TextBox();
