@@ -64,7 +64,7 @@ namespace BrameZa
                 if (VarPublic.StrSoftName == "KARVASH")
                     StrSqlTasvieh = "Update KarvashFactor Set CurNaghad = @txtCurPardakhti, FactorCurMandeh = @txtCurMandeh, ChkTasvieh=@ChkTasvieh,  CurPoz=@CurPoz, CodePoz=@CodePoz, NamePoz=@NamePoz Where IdKarvashFactor = @IdFactor";
 
-                if (VarPublic.StrSoftName == "ARAYESH")
+                if (VarPublic.StrSoftName == "ARAYESH" || VarPublic.StrSoftName == "KHADAMAT")
                 {
                     StrSqlTasvieh = "Update Service_FactorMake_up Set CurNaghad = @txtCurPardakhti, FactorCurMandeh = @txtCurMandeh, ChkTasvieh=@ChkTasvieh,  CurPoz=@CurPoz, CodePoz=@CodePoz, NamePoz=@NamePoz Where FactorID = @IdFactor";
                 }
@@ -270,7 +270,7 @@ namespace BrameZa
                 {
                     try
                     {
-                        if (VarPublic.StrSoftName == "ARAYESH")
+                        if (VarPublic.StrSoftName == "ARAYESH" || VarPublic.StrSoftName == "KHADAMAT")
                         {
                             // In SQL Server every SET expression reads the row's values from
                             // before the update. FactorCurMandeh is therefore computed with
