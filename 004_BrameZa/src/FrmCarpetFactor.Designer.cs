@@ -221,6 +221,7 @@ namespace BrameZa
             this.GridFactor = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.pnlMenu = new DevComponents.DotNetBar.PanelEx();
             this.GridKhadamat = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.GridListKhadamat = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.btnHideMenu = new DevComponents.DotNetBar.ButtonX();
             this.btnRefresh = new DevComponents.DotNetBar.ButtonX();
             this.btnView = new DevComponents.DotNetBar.ButtonX();
@@ -525,12 +526,17 @@ namespace BrameZa
             this.superTabControl1.Tabs.AddRange(new DevComponents.DotNetBar.BaseItem[] { this.superTabItem1, this.superTabItem2 });
             this.btnHideMenu.Location = new System.Drawing.Point(390, 10);
             this.btnHideMenu.Size = new System.Drawing.Size(115, 26);
-            this.txtSearchKhadamat.Location = new System.Drawing.Point(265, 10);
+            this.txtSearchKhadamat.Location = new System.Drawing.Point(10, 230);
             this.txtSearchKhadamat.Size = new System.Drawing.Size(115, 26);
             this.GridKhadamat.Location = new System.Drawing.Point(10, 42);
             this.GridKhadamat.Size = new System.Drawing.Size(500, 180);
             this.GridKhadamat.Name = "GridKhadamat";
             this.pnlMenu.Controls.Add(this.GridKhadamat);
+            this.GridListKhadamat.Location = new System.Drawing.Point(10, 262);
+            this.GridListKhadamat.Size = new System.Drawing.Size(500, 150);
+            this.GridListKhadamat.Name = "GridListKhadamat";
+            this.GridListKhadamat.AllowUserToAddRows = false;
+            this.pnlMenu.Controls.Add(this.GridListKhadamat);
             this.btnHideMenu.Name = "btnHideMenu";
             this.btnHideMenu.Text = "بستن";
             this.pnlMenu.Controls.Add(this.btnHideMenu);
@@ -653,7 +659,7 @@ namespace BrameZa
             this.superTabControl1.Location = new System.Drawing.Point(10, 10);
             this.superTabControl1.Size = new System.Drawing.Size(980, 646);
             this.pnlMenu.Location = new System.Drawing.Point(20, 40);
-            this.pnlMenu.Size = new System.Drawing.Size(520, 240);
+            this.pnlMenu.Size = new System.Drawing.Size(520, 422);
             this.panelEx3.Location = new System.Drawing.Point(10, 664);
             this.panelEx3.Size = new System.Drawing.Size(980, 148);
             this.pnlTasviyeh.Location = new System.Drawing.Point(20, 40);
@@ -755,6 +761,7 @@ namespace BrameZa
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             this.Load += new System.EventHandler(this.FrmCarpetFactor_Load);
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            this.btnHideMenu.Click += new System.EventHandler(this.btnHideMenu_Click);
             this.GridView.AllowUserToAddRows = false;
             this.GridFactor.AllowUserToAddRows = false;
             this.GridKhadamat.AllowUserToAddRows = false;

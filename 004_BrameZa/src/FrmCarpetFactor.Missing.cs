@@ -9,11 +9,16 @@ namespace BrameZa
     {
         // The members below are called or wired by the pieces but written in none of them.
 
+        // The services list of txtSearchKhadamat; GridKhadamat keeps the driver list of FillKhadamat.
+        private DevComponents.DotNetBar.Controls.DataGridViewX GridListKhadamat;
+
         /// <summary>
-        /// Load: the SMS options (which nothing else reads), the invoice list, then a new invoice.
+        /// Load: the invoice settings, the SMS options (which nothing else reads), the invoice list,
+        /// then a new invoice.
         /// </summary>
         private void FrmCarpetFactor_Load(object sender, EventArgs e)
         {
+            CallSettingSoft();
             CallSettingSms();
             FillGrid();
             btnNew_Click(sender, e);
@@ -24,6 +29,63 @@ namespace BrameZa
         {
             FlagNewRec = true;
             ClearObject();
+        }
+
+        /// <summary>بستن: closes the driver panel that FillKhadamat opens.</summary>
+        private void btnHideMenu_Click(object sender, EventArgs e)
+        {
+            pnlMenu.Visible = false;
+        }
+
+        /// <summary>
+        /// The invoice settings, as FrmKarwashFactor.CallSettingSoft reads them from Res_SetSoft for
+        /// the fiscal year: the tax SumFactor adds (chkCalcMaliyat, txtDarsadMaliyat); then the
+        /// online link (chkLink of tblOnlineSet) that the save and print read. A NULL leaves the
+        /// setting off.
+        /// </summary>
+        private void CallSettingSoft()
+        {
+            try
+            {
+                using (SqlConnection cn = new SqlConnection(VarPublic.StrConnection))
+                {
+                    cn.Open();
+                    using (SqlCommand cmd = new SqlCommand("Select * From Res_SetSoft Where SaleMali = @SaleMali", cn))
+                    {
+                        cmd.Parameters.AddWithValue("@SaleMali", VarPublic.SaleMali);
+                        using (SqlDataReader rd = cmd.ExecuteReader())
+                        {
+                            if (!rd.HasRows)
+                            {
+                                FrmMessage frm = new FrmMessage();
+                                frm.lblMessage.Text = "تنظیمات بخش سفارش برای سال مالی جاری انجام نشده است, لطفاً پس از تنظیم فرم مربوطه نسبت به سفارش گیری اقدام نمایید";
+                                frm.picAlarm.Visible = true;
+                                frm.btnOk.Visible = true;
+                                frm.ShowDialog();
+                            }
+                            while (rd.Read())
+                            {
+                                FlagMaliyat = rd["chkCalcMaliyat"] != DBNull.Value && Convert.ToBoolean(rd["chkCalcMaliyat"]);
+                                DarsadMaliyat = rd["txtDarsadMaliyat"] != DBNull.Value ? Convert.ToDouble(rd["txtDarsadMaliyat"]) : 0;
+                            }
+                        }
+                    }
+                    using (SqlCommand cmd = new SqlCommand("Select chkLink From tblOnlineSet", cn))
+                    {
+                        object x = cmd.ExecuteScalar();
+                        OnlinechkLink = x != null && x != DBNull.Value && Convert.ToBoolean(x);
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                FrmMessage frm = new FrmMessage();
+                frm.lblMessage.Text = "اشکالی در یافتن تنظیمات نرم افزار بوجود آمده است";
+                frm.picAlarm.Visible = true;
+                frm.btnOk.Visible = true;
+                frm.ShowDialog();
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>An empty service line at the end of GridFactor, made current for typing.</summary>
@@ -61,7 +123,7 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// The services list in GridKhadamat, narrowed to the names holding txtSearchKhadamat's
+        /// The services list in GridListKhadamat, narrowed to the names holding txtSearchKhadamat's
         /// text, from the services table the laundry and carpet editions share.
         /// </summary>
         private void FillGridKhadamat()
@@ -77,7 +139,7 @@ namespace BrameZa
                     if (txtSearchKhadamat.Text != "") cmd.Parameters.AddWithValue("@SearchName", txtSearchKhadamat.Text);
                     var dt = new DataTable();
                     new SqlDataAdapter(cmd).Fill(dt);
-                    GridKhadamat.DataSource = dt;
+                    GridListKhadamat.DataSource = dt;
                 }
             }
             catch (SqlException ex)

@@ -838,6 +838,8 @@ namespace BrameZa
             this.GridViewFactor.Click += new System.EventHandler(this.GridViewFactor_Click);
             this.GridViewFactor.DoubleClick += new System.EventHandler(this.GridViewFactor_DoubleClick);
             this.timerCaller.Tick += new System.EventHandler(this.timerCaller_Tick);
+            this.btnTasviyehPoz.Click += new System.EventHandler(this.btnTasviyeh_Click);
+            this.btnSelectMoshtarak.Click += new System.EventHandler(this.btnSelectMoshtarak_Click);
             this.GridCaller.Click += new System.EventHandler(this.GridCaller_Click);
             this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
             this.btnPrev.Click += new System.EventHandler(this.btnPrev_Click);

@@ -10,16 +10,98 @@ namespace BrameZa
         // The members below are called or wired by the pieces but written in none of them.
 
         /// <summary>
-        /// Load: the settings and lists that nothing else in the pieces reads (SMS options,
-        /// company details, categories, colours), then a new invoice as btnNew starts it.
+        /// Load: the caller list's timer, the invoice settings, SMS options and company details,
+        /// the categories, colours and standard notes, then a new invoice as btnNew starts it
+        /// (it reads the delivery days, general discount and number lock set here).
         /// </summary>
         private void FrmLaundryFactor_Load(object sender, EventArgs e)
         {
+            if (VarPublic.FlagViewTableCaller)
+                timerCaller.Enabled = true;
+            CallSettingSoft();
             CallSettingSms();
             CallBaseInfo();
             FillGridDasteh();
             FillGridColor();
+            FillGridDesc();
             btnNew_Click(sender, e);
+        }
+
+        /// <summary>
+        /// The invoice settings, as FrmKarwashFactor.CallSettingSoft reads them from Res_SetSoft for
+        /// the fiscal year: tax, general discount and delivery days (txtTedadRoz); then the number
+        /// lock (chkNetLock of tbl_SetPeykTaxi, which FrmSetSoft saves) and the online link
+        /// (chkLink of tblOnlineSet). A NULL leaves the setting off.
+        /// </summary>
+        private void CallSettingSoft()
+        {
+            try
+            {
+                using (SqlConnection cn = new SqlConnection(VarPublic.StrConnection))
+                {
+                    cn.Open();
+                    using (SqlCommand cmd = new SqlCommand("Select * From Res_SetSoft Where SaleMali = @SaleMali", cn))
+                    {
+                        cmd.Parameters.AddWithValue("@SaleMali", VarPublic.SaleMali);
+                        using (SqlDataReader rd = cmd.ExecuteReader())
+                        {
+                            if (!rd.HasRows)
+                            {
+                                FrmMessage frm = new FrmMessage();
+                                frm.lblMessage.Text = "تنظیمات بخش سفارش برای سال مالی جاری انجام نشده است, لطفاً پس از تنظیم فرم مربوطه نسبت به سفارش گیری اقدام نمایید";
+                                frm.picAlarm.Visible = true;
+                                frm.btnOk.Visible = true;
+                                frm.ShowDialog();
+                            }
+                            while (rd.Read())
+                            {
+                                FlagMaliyat = rd["chkCalcMaliyat"] != DBNull.Value && Convert.ToBoolean(rd["chkCalcMaliyat"]);
+                                DarsadMaliyat = rd["txtDarsadMaliyat"] != DBNull.Value ? Convert.ToDouble(rd["txtDarsadMaliyat"]) : 0;
+                                FlagTakhfifKoli = rd["chkTakhfif"] != DBNull.Value && Convert.ToBoolean(rd["chkTakhfif"]);
+                                ValTakhfifKoli = rd["txtTakhfif"] != DBNull.Value ? Convert.ToDouble(rd["txtTakhfif"]) : 0;
+                                ValTedadRoz = rd["txtTedadRoz"] != DBNull.Value ? Convert.ToInt32(rd["txtTedadRoz"]) : 0;
+                            }
+                        }
+                    }
+                    using (SqlCommand cmd = new SqlCommand("Select chkNetLock From tbl_SetPeykTaxi", cn))
+                    {
+                        object x = cmd.ExecuteScalar();
+                        FlagchkNetLock = x != null && x != DBNull.Value && Convert.ToBoolean(x);
+                    }
+                    using (SqlCommand cmd = new SqlCommand("Select chkLink From tblOnlineSet", cn))
+                    {
+                        object x = cmd.ExecuteScalar();
+                        OnlinechkLink = x != null && x != DBNull.Value && Convert.ToBoolean(x);
+                    }
+                }
+            }
+            catch (SqlException ex)
+            {
+                FrmMessage frm = new FrmMessage();
+                frm.lblMessage.Text = "اشکالی در یافتن تنظیمات نرم افزار بوجود آمده است";
+                frm.picAlarm.Visible = true;
+                frm.btnOk.Visible = true;
+                frm.ShowDialog();
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// The customer chosen in FrmView (mode 3 leaves its code in StrSelect01), then looked up
+        /// by CodeMoshtari_Leave, as FrmKarwashFactor's button does.
+        /// </summary>
+        private void btnSelectMoshtarak_Click(object sender, EventArgs e)
+        {
+            VarPublic.StrSelect01 = "";
+            VarPublic.CallForView = 3;
+            FrmView frmView = new FrmView();
+            frmView.ShowDialog();
+            VarPublic.CallForView = 0;
+            if (VarPublic.StrSelect01 != "")
+            {
+                CodeMoshtari.Text = VarPublic.StrSelect01;
+                CodeMoshtari_Leave(CodeMoshtari, EventArgs.Empty);
+            }
         }
 
         /// <summary>Clears the invoice's fields before a new or loaded invoice.</summary>
@@ -86,6 +168,11 @@ namespace BrameZa
                                 txtDateTahvil.Text = rd["DateFactorTahvil"].ToString();
                                 CurBed.Text = rd["CurBed"].ToString();
                                 CurBes.Text = rd["CurBes"].ToString();
+                                // The invoice's own debit and credit, as FrmKarwashFactor.RsToText
+                                // keeps them for the print's amount and the save's Res_BedBes update.
+                                CurBedCalc = rd["CurBed"] != DBNull.Value ? Convert.ToDouble(rd["CurBed"]) : 0;
+                                CurBesCalc = rd["CurBes"] != DBNull.Value ? Convert.ToDouble(rd["CurBes"]) : 0;
+                                FlagBedBesCalc = CurBedCalc > 0 || CurBesCalc > 0;
                             }
                         }
                     }

@@ -244,6 +244,12 @@ namespace BrameZa
             this.cmbShamel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cmbShamel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbShamel.FormattingEnabled = true;
+            this.cmbShamel.Items.AddRange(new object[] {
+            "همه",
+            "فقط تحویل شده ها",
+            "فقط آماده شده ها",
+            "تحویل نشده ها",
+            "آماده نشده ها"});
             this.cmbShamel.Location = new System.Drawing.Point(405, 93);
             this.cmbShamel.Name = "cmbShamel";
             this.cmbShamel.Size = new System.Drawing.Size(135, 28);
