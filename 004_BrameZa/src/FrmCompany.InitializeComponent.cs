@@ -119,6 +119,7 @@ namespace BrameZa
             this.rIdMoshtarekDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             this.addressSendDataGridViewTextBoxColumn = new DataGridViewTextBoxColumn();
             this.SuspendLayout();
+            this.Controls.Add(this.pnlAddress);
             // 
             // label2
             // 
@@ -243,7 +244,7 @@ namespace BrameZa
             // panel2
             // 
             this.panel2.Name = "panel2";
-            this.panel2.Location = new Point(8, 8);
+            this.panel2.Location = new Point(8, 510);
             this.panel2.Size = new Size(804, 226);
             this.Controls.Add(this.panel2);
             // 
@@ -282,7 +283,7 @@ namespace BrameZa
             this.label10.Name = "label10";
             this.label10.Location = new Point(570, 182);
             this.label10.Size = new Size(110, 24);
-            this.label10.Text = "label10";
+            this.label10.Text = "";
             this.panel2.Controls.Add(this.label10);
             // 
             // btnDel
@@ -357,7 +358,7 @@ namespace BrameZa
             this.labelX1.Name = "labelX1";
             this.labelX1.Location = new Point(686, 184);
             this.labelX1.Size = new Size(110, 24);
-            this.labelX1.Text = "labelX1";
+            this.labelX1.Text = "توضیح برای کاربر";
             this.pnlMaster.Controls.Add(this.labelX1);
             // 
             // txtDescForUser
@@ -388,7 +389,7 @@ namespace BrameZa
             // panelEx1
             // 
             this.panelEx1.Name = "panelEx1";
-            this.panelEx1.Location = new Point(8, 240);
+            this.panelEx1.Location = new Point(8, 742);
             this.panelEx1.Size = new Size(804, 144);
             this.Controls.Add(this.panelEx1);
             // 
@@ -459,7 +460,7 @@ namespace BrameZa
             // pnlMaster
             // 
             this.pnlMaster.Name = "pnlMaster";
-            this.pnlMaster.Location = new Point(8, 390);
+            this.pnlMaster.Location = new Point(8, 8);
             this.pnlMaster.Size = new Size(804, 496);
             this.Controls.Add(this.pnlMaster);
             // 
@@ -475,14 +476,13 @@ namespace BrameZa
             // pnlAddress
             // 
             this.pnlAddress.Name = "pnlAddress";
-            this.pnlAddress.Location = new Point(8, 892);
-            this.pnlAddress.Size = new Size(804, 310);
-            this.Controls.Add(this.pnlAddress);
+            this.pnlAddress.Location = new Point(90, 254);
+            this.pnlAddress.Size = new Size(722, 300);
             // 
             // txtAddressSend
             // 
             this.txtAddressSend.Name = "txtAddressSend";
-            this.txtAddressSend.Location = new Point(296, 24);
+            this.txtAddressSend.Location = new Point(214, 24);
             this.txtAddressSend.Size = new Size(500, 26);
             this.txtAddressSend.KeyPress += new KeyPressEventHandler(this.txtAddressSend_KeyPress);
             this.pnlAddress.Controls.Add(this.txtAddressSend);
@@ -490,7 +490,7 @@ namespace BrameZa
             // btnDelAddress
             // 
             this.btnDelAddress.Name = "btnDelAddress";
-            this.btnDelAddress.Location = new Point(170, 24);
+            this.btnDelAddress.Location = new Point(468, 62);
             this.btnDelAddress.Size = new Size(120, 32);
             this.btnDelAddress.Text = "حذف آدرس";
             this.btnDelAddress.Click += new EventHandler(this.btnDelAddress_Click);
@@ -499,7 +499,7 @@ namespace BrameZa
             // btnSabtAddress
             // 
             this.btnSabtAddress.Name = "btnSabtAddress";
-            this.btnSabtAddress.Location = new Point(44, 24);
+            this.btnSabtAddress.Location = new Point(88, 22);
             this.btnSabtAddress.Size = new Size(120, 32);
             this.btnSabtAddress.Text = "ثبت آدرس";
             this.btnSabtAddress.Click += new EventHandler(this.btnSabtAddress_Click);
@@ -508,7 +508,7 @@ namespace BrameZa
             // btnNewAddress
             // 
             this.btnNewAddress.Name = "btnNewAddress";
-            this.btnNewAddress.Location = new Point(676, 62);
+            this.btnNewAddress.Location = new Point(594, 62);
             this.btnNewAddress.Size = new Size(120, 32);
             this.btnNewAddress.Text = "آدرس جدید";
             this.btnNewAddress.Click += new EventHandler(this.btnNewAddress_Click);
@@ -517,8 +517,8 @@ namespace BrameZa
             // GridAddress
             // 
             this.GridAddress.Name = "GridAddress";
-            this.GridAddress.Location = new Point(36, 100);
-            this.GridAddress.Size = new Size(760, 160);
+            this.GridAddress.Location = new Point(8, 100);
+            this.GridAddress.Size = new Size(706, 160);
             this.GridAddress.AllowUserToAddRows = false;
             this.GridAddress.MouseClick += new MouseEventHandler(this.GridAddress_MouseClick);
             this.pnlAddress.Controls.Add(this.GridAddress);
@@ -526,21 +526,21 @@ namespace BrameZa
             // txtIdSubMoshtarek
             // 
             this.txtIdSubMoshtarek.Name = "txtIdSubMoshtarek";
-            this.txtIdSubMoshtarek.Location = new Point(626, 266);
+            this.txtIdSubMoshtarek.Location = new Point(544, 266);
             this.txtIdSubMoshtarek.Size = new Size(170, 26);
             this.pnlAddress.Controls.Add(this.txtIdSubMoshtarek);
             // 
             // txtR_IdMoshtarek
             // 
             this.txtR_IdMoshtarek.Name = "txtR_IdMoshtarek";
-            this.txtR_IdMoshtarek.Location = new Point(450, 266);
+            this.txtR_IdMoshtarek.Location = new Point(368, 266);
             this.txtR_IdMoshtarek.Size = new Size(170, 26);
             this.pnlAddress.Controls.Add(this.txtR_IdMoshtarek);
             // 
             // btnBargasht
             // 
             this.btnBargasht.Name = "btnBargasht";
-            this.btnBargasht.Location = new Point(324, 266);
+            this.btnBargasht.Location = new Point(342, 62);
             this.btnBargasht.Size = new Size(120, 32);
             this.btnBargasht.Text = "بازگشت";
             this.btnBargasht.Click += new EventHandler(this.btnBargasht_Click);
@@ -634,7 +634,7 @@ namespace BrameZa
             // groupPanel1
             // 
             this.groupPanel1.Name = "groupPanel1";
-            this.groupPanel1.Location = new Point(8, 1208);
+            this.groupPanel1.Location = new Point(8, 892);
             this.groupPanel1.Size = new Size(804, 94);
             this.groupPanel1.Text = "جستجو";
             this.Controls.Add(this.groupPanel1);
@@ -672,7 +672,7 @@ namespace BrameZa
             // GridList
             // 
             this.GridList.Name = "GridList";
-            this.GridList.Location = new Point(12, 1308);
+            this.GridList.Location = new Point(12, 992);
             this.GridList.Size = new Size(800, 260);
             this.GridList.AllowUserToAddRows = false;
             this.GridList.KeyDown += new KeyEventHandler(this.GridList_KeyDown);
@@ -765,7 +765,7 @@ namespace BrameZa
             this.btnChange1.Name = "btnChange1";
             this.btnChange1.Location = new Point(132, 62);
             this.btnChange1.Size = new Size(120, 32);
-            this.btnChange1.Text = "btnChange1";
+            this.btnChange1.Text = "اصلاح ی و ک";
             this.btnChange1.Click += new EventHandler(this.btnChange1_Click);
             this.panelEx1.Controls.Add(this.btnChange1);
             // 
@@ -939,7 +939,7 @@ namespace BrameZa
             // 
             // FrmCompany
             // 
-            this.ClientSize = new Size(820, 1580);
+            this.ClientSize = new Size(820, 1260);
             this.AutoScroll = true;
             this.Font = new Font("Tahoma", 9F);
             this.Name = "FrmCompany";
