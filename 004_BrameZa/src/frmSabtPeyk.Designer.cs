@@ -1026,7 +1026,9 @@ namespace BrameZa
             this.GridAddress.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GridAddress.Name = "GridAddress";
             this.pnlAddress.Controls.Add(this.GridAddress);
-            this.pnlAddress.Height = 120;
+            // pnlAddress: the sent addresses, a popup that the address key lays beside pnlMaster (frmSabtPeyk.5.cs)
+            this.pnlAddress.Name = "pnlAddress";
+            this.pnlAddress.Size = new System.Drawing.Size(450, 150);
             // 
             // tabPage1
             // 
@@ -1035,8 +1037,8 @@ namespace BrameZa
             this.GridCaller.Name = "GridCaller";
             this.GridCaller.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.GridCaller.Height = 150;
-            this.tabPage1.Controls.Add(this.GridCaller);
             this.tabPage1.Controls.Add(this.GridService);
+            this.tabPage1.Controls.Add(this.GridCaller);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Text = "سفارش ها";
             // 
@@ -1044,10 +1046,6 @@ namespace BrameZa
             // 
             this.GridAshkhas.Name = "GridAshkhas";
             this.GridAshkhas.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlAddress.Name = "pnlAddress";
-            this.pnlAddress.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnlAddress.Height = 150;
-            this.tabPage2.Controls.Add(this.pnlAddress);
             this.tabPage2.Controls.Add(this.GridAshkhas);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Text = "مشترکین";
@@ -1075,8 +1073,8 @@ namespace BrameZa
             this.GridPaykTotal.Name = "GridPaykTotal";
             this.GridPaykTotal.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.GridPaykTotal.Height = 150;
-            this.tabPage5.Controls.Add(this.GridPaykTotal);
             this.tabPage5.Controls.Add(this.GridNobat);
+            this.tabPage5.Controls.Add(this.GridPaykTotal);
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Text = "نوبت پیک ها";
             this.tabControl.Controls.AddRange(new System.Windows.Forms.Control[] { this.tabPage1, this.tabPage2, this.tabPage3, this.tabPage4, this.tabPage5 });
@@ -1237,6 +1235,7 @@ namespace BrameZa
             // frmSabtPeyk
             // 
             this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.Controls.Add(this.pnlAddress);
             this.Controls.Add(this.tabControl);
             this.Controls.Add(this.pnlMaster);
             this.Controls.Add(this.toolStrip);
