@@ -128,7 +128,7 @@ namespace BrameZa
             // 
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Location = new Point(8, 8);
-            this.groupBox1.Size = new Size(804, 284);
+            this.groupBox1.Size = new Size(804, 316);
             this.Controls.Add(this.groupBox1);
             // 
             // lblBarcode
@@ -164,7 +164,7 @@ namespace BrameZa
             // label10
             // 
             this.label10.Name = "label10";
-            this.label10.Location = new Point(686, 56);
+            this.label10.Location = new Point(686, 88);
             this.label10.Size = new Size(110, 24);
             this.label10.Text = "label10";
             this.groupBox1.Controls.Add(this.label10);
@@ -172,56 +172,56 @@ namespace BrameZa
             // textBox15
             // 
             this.textBox15.Name = "textBox15";
-            this.textBox15.Location = new Point(510, 56);
+            this.textBox15.Location = new Point(510, 88);
             this.textBox15.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox15);
             // 
             // textBox14
             // 
             this.textBox14.Name = "textBox14";
-            this.textBox14.Location = new Point(334, 56);
+            this.textBox14.Location = new Point(334, 88);
             this.textBox14.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox14);
             // 
             // textBox13
             // 
             this.textBox13.Name = "textBox13";
-            this.textBox13.Location = new Point(158, 56);
+            this.textBox13.Location = new Point(158, 88);
             this.textBox13.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox13);
             // 
             // textBox12
             // 
             this.textBox12.Name = "textBox12";
-            this.textBox12.Location = new Point(626, 88);
-            this.textBox12.Size = new Size(170, 26);
+            this.textBox12.Location = new Point(426, 50);
+            this.textBox12.Size = new Size(45, 26);
             this.groupBox1.Controls.Add(this.textBox12);
             // 
             // textBox10
             // 
             this.textBox10.Name = "textBox10";
-            this.textBox10.Location = new Point(450, 88);
-            this.textBox10.Size = new Size(170, 26);
+            this.textBox10.Location = new Point(511, 50);
+            this.textBox10.Size = new Size(32, 26);
             this.groupBox1.Controls.Add(this.textBox10);
             // 
             // textBox11
             // 
             this.textBox11.Name = "textBox11";
-            this.textBox11.Location = new Point(274, 88);
-            this.textBox11.Size = new Size(170, 26);
+            this.textBox11.Location = new Point(475, 50);
+            this.textBox11.Size = new Size(32, 26);
             this.groupBox1.Controls.Add(this.textBox11);
             // 
             // textBox9
             // 
             this.textBox9.Name = "textBox9";
-            this.textBox9.Location = new Point(98, 88);
+            this.textBox9.Location = new Point(98, 120);
             this.textBox9.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox9);
             // 
             // label9
             // 
             this.label9.Name = "label9";
-            this.label9.Location = new Point(686, 120);
+            this.label9.Location = new Point(686, 152);
             this.label9.Size = new Size(110, 24);
             this.label9.Text = "label9";
             this.groupBox1.Controls.Add(this.label9);
@@ -229,7 +229,7 @@ namespace BrameZa
             // cmbKey
             // 
             this.cmbKey.Name = "cmbKey";
-            this.cmbKey.Location = new Point(510, 120);
+            this.cmbKey.Location = new Point(510, 152);
             this.cmbKey.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.cmbKey);
             // 
@@ -243,14 +243,14 @@ namespace BrameZa
             // textBox8
             // 
             this.textBox8.Name = "textBox8";
-            this.textBox8.Location = new Point(334, 120);
+            this.textBox8.Location = new Point(334, 152);
             this.textBox8.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox8);
             // 
             // label8
             // 
             this.label8.Name = "label8";
-            this.label8.Location = new Point(218, 120);
+            this.label8.Location = new Point(218, 152);
             this.label8.Size = new Size(110, 24);
             this.label8.Text = "label8";
             this.groupBox1.Controls.Add(this.label8);
@@ -258,14 +258,14 @@ namespace BrameZa
             // textBox7
             // 
             this.textBox7.Name = "textBox7";
-            this.textBox7.Location = new Point(42, 120);
+            this.textBox7.Location = new Point(42, 152);
             this.textBox7.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox7);
             // 
             // label7
             // 
             this.label7.Name = "label7";
-            this.label7.Location = new Point(686, 152);
+            this.label7.Location = new Point(686, 184);
             this.label7.Size = new Size(110, 24);
             this.label7.Text = "label7";
             this.groupBox1.Controls.Add(this.label7);
@@ -273,7 +273,7 @@ namespace BrameZa
             // checkBox7
             // 
             this.checkBox7.Name = "checkBox7";
-            this.checkBox7.Location = new Point(530, 152);
+            this.checkBox7.Location = new Point(530, 184);
             this.checkBox7.Size = new Size(150, 24);
             this.checkBox7.Text = "checkBox7";
             this.groupBox1.Controls.Add(this.checkBox7);
@@ -281,7 +281,7 @@ namespace BrameZa
             // chkLock
             // 
             this.chkLock.Name = "chkLock";
-            this.chkLock.Location = new Point(374, 152);
+            this.chkLock.Location = new Point(374, 184);
             this.chkLock.Size = new Size(150, 24);
             this.chkLock.Text = "chkLock";
             this.groupBox1.Controls.Add(this.chkLock);
@@ -289,14 +289,14 @@ namespace BrameZa
             // textBox6
             // 
             this.textBox6.Name = "textBox6";
-            this.textBox6.Location = new Point(198, 152);
+            this.textBox6.Location = new Point(198, 184);
             this.textBox6.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox6);
             // 
             // label6
             // 
             this.label6.Name = "label6";
-            this.label6.Location = new Point(82, 152);
+            this.label6.Location = new Point(82, 184);
             this.label6.Size = new Size(110, 24);
             this.label6.Text = "label6";
             this.groupBox1.Controls.Add(this.label6);
@@ -304,14 +304,14 @@ namespace BrameZa
             // textBox5
             // 
             this.textBox5.Name = "textBox5";
-            this.textBox5.Location = new Point(626, 184);
+            this.textBox5.Location = new Point(626, 216);
             this.textBox5.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox5);
             // 
             // label5
             // 
             this.label5.Name = "label5";
-            this.label5.Location = new Point(510, 184);
+            this.label5.Location = new Point(510, 216);
             this.label5.Size = new Size(110, 24);
             this.label5.Text = "label5";
             this.groupBox1.Controls.Add(this.label5);
@@ -319,14 +319,14 @@ namespace BrameZa
             // textBox4
             // 
             this.textBox4.Name = "textBox4";
-            this.textBox4.Location = new Point(334, 184);
+            this.textBox4.Location = new Point(334, 216);
             this.textBox4.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox4);
             // 
             // label4
             // 
             this.label4.Name = "label4";
-            this.label4.Location = new Point(218, 184);
+            this.label4.Location = new Point(218, 216);
             this.label4.Size = new Size(110, 24);
             this.label4.Text = "label4";
             this.groupBox1.Controls.Add(this.label4);
@@ -334,14 +334,14 @@ namespace BrameZa
             // textBox3
             // 
             this.textBox3.Name = "textBox3";
-            this.textBox3.Location = new Point(42, 184);
+            this.textBox3.Location = new Point(42, 216);
             this.textBox3.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox3);
             // 
             // label3
             // 
             this.label3.Name = "label3";
-            this.label3.Location = new Point(686, 216);
+            this.label3.Location = new Point(686, 248);
             this.label3.Size = new Size(110, 24);
             this.label3.Text = "label3";
             this.groupBox1.Controls.Add(this.label3);
@@ -349,14 +349,14 @@ namespace BrameZa
             // textBox2
             // 
             this.textBox2.Name = "textBox2";
-            this.textBox2.Location = new Point(510, 216);
+            this.textBox2.Location = new Point(510, 248);
             this.textBox2.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox2);
             // 
             // label2
             // 
             this.label2.Name = "label2";
-            this.label2.Location = new Point(394, 216);
+            this.label2.Location = new Point(394, 248);
             this.label2.Size = new Size(110, 24);
             this.label2.Text = "label2";
             this.groupBox1.Controls.Add(this.label2);
@@ -364,14 +364,14 @@ namespace BrameZa
             // textBox1
             // 
             this.textBox1.Name = "textBox1";
-            this.textBox1.Location = new Point(218, 216);
+            this.textBox1.Location = new Point(218, 248);
             this.textBox1.Size = new Size(170, 26);
             this.groupBox1.Controls.Add(this.textBox1);
             // 
             // label1
             // 
             this.label1.Name = "label1";
-            this.label1.Location = new Point(102, 216);
+            this.label1.Location = new Point(102, 248);
             this.label1.Size = new Size(110, 24);
             this.label1.Text = "label1";
             this.groupBox1.Controls.Add(this.label1);
@@ -379,7 +379,7 @@ namespace BrameZa
             // gbImportImage
             // 
             this.gbImportImage.Name = "gbImportImage";
-            this.gbImportImage.Location = new Point(8, 298);
+            this.gbImportImage.Location = new Point(8, 330);
             this.gbImportImage.Size = new Size(804, 136);
             this.Controls.Add(this.gbImportImage);
             // 
@@ -416,7 +416,7 @@ namespace BrameZa
             // chkID
             // 
             this.chkID.Name = "chkID";
-            this.chkID.Location = new Point(646, 248);
+            this.chkID.Location = new Point(646, 280);
             this.chkID.Size = new Size(150, 24);
             this.chkID.Text = "chkID";
             this.groupBox1.Controls.Add(this.chkID);
@@ -457,7 +457,7 @@ namespace BrameZa
             // panel1
             // 
             this.panel1.Name = "panel1";
-            this.panel1.Location = new Point(8, 440);
+            this.panel1.Location = new Point(8, 472);
             this.panel1.Size = new Size(804, 106);
             this.Controls.Add(this.panel1);
             // 
@@ -473,7 +473,7 @@ namespace BrameZa
             // chkMemory
             // 
             this.chkMemory.Name = "chkMemory";
-            this.chkMemory.Location = new Point(490, 248);
+            this.chkMemory.Location = new Point(490, 280);
             this.chkMemory.Size = new Size(150, 24);
             this.chkMemory.Text = "chkMemory";
             this.groupBox1.Controls.Add(this.chkMemory);
@@ -481,7 +481,7 @@ namespace BrameZa
             // groupBox7
             // 
             this.groupBox7.Name = "groupBox7";
-            this.groupBox7.Location = new Point(8, 552);
+            this.groupBox7.Location = new Point(8, 584);
             this.groupBox7.Size = new Size(804, 174);
             this.Controls.Add(this.groupBox7);
             // 
@@ -546,7 +546,7 @@ namespace BrameZa
             // chkDevision
             // 
             this.chkDevision.Name = "chkDevision";
-            this.chkDevision.Location = new Point(334, 248);
+            this.chkDevision.Location = new Point(334, 280);
             this.chkDevision.Size = new Size(150, 24);
             this.chkDevision.Text = "chkDevision";
             this.groupBox1.Controls.Add(this.chkDevision);
@@ -554,7 +554,7 @@ namespace BrameZa
             // chkDate
             // 
             this.chkDate.Name = "chkDate";
-            this.chkDate.Location = new Point(178, 248);
+            this.chkDate.Location = new Point(178, 280);
             this.chkDate.Size = new Size(150, 24);
             this.chkDate.Text = "chkDate";
             this.groupBox1.Controls.Add(this.chkDate);
@@ -562,7 +562,7 @@ namespace BrameZa
             // chkBaudrate
             // 
             this.chkBaudrate.Name = "chkBaudrate";
-            this.chkBaudrate.Location = new Point(22, 248);
+            this.chkBaudrate.Location = new Point(22, 280);
             this.chkBaudrate.Size = new Size(150, 24);
             this.chkBaudrate.Text = "chkBaudrate";
             this.groupBox1.Controls.Add(this.chkBaudrate);
@@ -570,7 +570,7 @@ namespace BrameZa
             // groupBox2
             // 
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Location = new Point(8, 732);
+            this.groupBox2.Location = new Point(8, 764);
             this.groupBox2.Size = new Size(804, 256);
             this.Controls.Add(this.groupBox2);
             // 
@@ -696,7 +696,7 @@ namespace BrameZa
             // panel2
             // 
             this.panel2.Name = "panel2";
-            this.panel2.Location = new Point(8, 994);
+            this.panel2.Location = new Point(8, 1026);
             this.panel2.Size = new Size(804, 196);
             this.Controls.Add(this.panel2);
             // 
@@ -709,7 +709,7 @@ namespace BrameZa
             // 
             // FrmMahak
             // 
-            this.ClientSize = new Size(820, 1202);
+            this.ClientSize = new Size(820, 1234);
             this.AutoScroll = true;
             this.Font = new Font("Tahoma", 9F);
             this.Name = "FrmMahak";
