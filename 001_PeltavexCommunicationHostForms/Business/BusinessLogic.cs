@@ -223,22 +223,86 @@ namespace Peltavex.Business.BusinessLogic.Communication
             return recipients;
         }
 
-        /// <summary>The SMS parts of a message once the pattern is filled with a number.</summary>
+        /// <summary>
+        /// The SMS parts of a message once its number placeholders ({PersonCode}, {InvoiceNumber})
+        /// are filled with <paramref name="replaceNumberPattern"/>, the number that stands in for them.
+        /// </summary>
         public int GetSmsSegments(string messageText, string replaceNumberPattern)
         {
-            return SmsLengthCalculator.Calculate(messageText).PartCount;
+            string text = (messageText ?? string.Empty).Replace("{PersonCode}", replaceNumberPattern).Replace("{InvoiceNumber}", replaceNumberPattern);
+            return SmsLengthCalculator.Calculate(text).PartCount;
         }
     }
 
     /// <summary>
-    /// Queues the messages whose time has come. This program defines no timed messages of its
-    /// own (events are queued by the programs that raise them), so there is nothing to add here.
+    /// Queues the laundry SMS whose time has come, as the SMS settings tab (ResSmsSet) turns them on:
+    /// order-ready (chkSmsPeyk) once every item of an undelivered invoice is ready, and the reminder
+    /// (chkYadavari) every txtDayYadavari days while a ready invoice stays uncollected. Laundry_Factor's
+    /// FlagSendSMS and DateLastSms record what was queued. Text, provider and template come from the
+    /// active rule of the event. The thanks SMS (chkThanks) is not queued here: 004 sends it itself
+    /// when an invoice is saved (InsertSms kinds 2 and 6) and keeps no record of who is due one.
     /// </summary>
     public class ActiveMessageBackgroundService
     {
+        private const string DueInvoices = "SELECT f.FactorID, f.CustomerMobile FROM Laundry_Factor f WHERE ISNULL(f.FlagDel, 0) = 0 AND ISNULL(f.chkTahvil, 0) = 0 " +
+            "AND ISNULL(f.CustomerMobile, '') <> '' AND ";
+
         public int EnqueueDueActiveMessages()
         {
-            return 0;
+            SmsSettingInfo setting = new SmsSettingBLL().GetSmsSetting(HostContext.ConnectionString);
+            if (setting == null || setting.ChkSmsOn != true)
+                return 0;
+            int queued = 0;
+            if (setting.ChkSmsPeyk == true)
+                queued += Enqueue("Laundry.Order.Ready", DueInvoices + "ISNULL(f.FlagSendSMS, 0) = 0 " +
+                    "AND EXISTS (SELECT 1 FROM Laundry_FactorSub s WHERE s.R_IdFactor = f.FactorID) " +
+                    "AND NOT EXISTS (SELECT 1 FROM Laundry_FactorSub s WHERE s.R_IdFactor = f.FactorID AND ISNULL(s.FlagAmadeh, 0) = 0)", null);
+            if (setting.ChkYadavari == true && setting.DayYadavari > 0)
+            {
+                DateTime lastSms = DateTime.Now.AddDays(-setting.DayYadavari.Value);
+                queued += Enqueue("Laundry.Order.UncollectedReminder", DueInvoices + "f.FlagSendSMS = 1 AND f.DateLastSms <= @LastSms",
+                    BrameZa.DatePersianToday.MiladiToSamsi(lastSms.Year, lastSms.Month, lastSms.Day, 1));
+            }
+            return queued;
+        }
+
+        private static int Enqueue(string eventKey, string dueInvoicesSql, string lastSms)
+        {
+            string cs = HostContext.ConnectionString;
+            DataTable rule = Table(cs,
+                "SELECT TOP 1 r.IdCommunicationRule, r.ProviderKey, r.Priority, t.IdCommunicationTemplate, t.BodyTemplate FROM CommunicationRule r " +
+                "INNER JOIN CommunicationTemplate t ON t.IdCommunicationTemplate = r.IdCommunicationTemplate " +
+                "INNER JOIN CommunicationEvent e ON e.IdCommunicationEvent = r.IdCommunicationEvent " +
+                "WHERE e.EventKey = @EventKey AND r.IsActive = 1 AND t.IsActive = 1 ORDER BY r.Priority, r.IdCommunicationRule", "@EventKey", eventKey);
+            if (rule.Rows.Count == 0)
+                return 0;
+            var queue = new CommunicationQueueBLL();
+            int queued = 0;
+            foreach (DataRow due in Table(cs, dueInvoicesSql, "@LastSms", lastSms).Rows)
+            {
+                string factorId = Text(due, "FactorID");
+                Dictionary<string, string> values = CommunicationVariableResolver.GetValues("Laundry_Factor", factorId, cs);
+                queue.Insert(new CommunicationQueueInfo
+                {
+                    CorrelationId = Guid.NewGuid().ToString(),
+                    RuleId = Number(rule.Rows[0], "IdCommunicationRule"),
+                    TemplateId = Number(rule.Rows[0], "IdCommunicationTemplate"),
+                    ReferenceTypeKey = "Laundry_Factor",
+                    ReferenceId = factorId,
+                    EventKey = eventKey,
+                    ChannelKey = CommunicationChannels.ToKey(CommunicationChannelEnum.Sms),
+                    ProviderKey = Text(rule.Rows[0], "ProviderKey"),
+                    RecipientName = values.TryGetValue("PersonName", out string name) ? name : null,
+                    RecipientAddress = Text(due, "CustomerMobile"),
+                    Body = CommunicationVariableResolver.Render(Text(rule.Rows[0], "BodyTemplate"), values),
+                    Priority = (short)Number(rule.Rows[0], "Priority"),
+                    ScheduledAt = DateTime.Now
+                }, cs);
+                Execute(cs, "UPDATE Laundry_Factor SET FlagSendSMS = 1, DateLastSms = @Today WHERE FactorID = @Id",
+                    "@Today", BrameZa.DatePersianToday.DateSabtData(), "@Id", factorId);
+                queued++;
+            }
+            return queued;
         }
     }
 
@@ -305,6 +369,17 @@ namespace Peltavex.Business.BusinessLogic.Communication
                     ? null
                     : templates.GetTemplate(Number(row, "IdCommunicationTemplate"), HostContext.ConnectionString)
             }, "SELECT TOP (@Top) * FROM ToastMessage WHERE StatusID = @StatusID ORDER BY ToastMessageID", "@Top", top, "@StatusID", statusID);
+        }
+
+        /// <summary>The template with the variables of the message's reference (ToastMessage.ReferenceTypeKey/ReferenceId) filled.</summary>
+        public string RenderTemplate(int toastMessageID, string templateBody)
+        {
+            DataTable table = Table(HostContext.ConnectionString,
+                "SELECT ReferenceTypeKey, ReferenceId FROM ToastMessage WHERE ToastMessageID = @Id", "@Id", toastMessageID);
+            if (table.Rows.Count == 0)
+                return templateBody ?? string.Empty;
+            return CommunicationVariableResolver.Render(templateBody, CommunicationVariableResolver.GetValues(
+                Text(table.Rows[0], "ReferenceTypeKey"), Text(table.Rows[0], "ReferenceId"), HostContext.ConnectionString));
         }
 
         public bool IsReferenceObjectCanceled(int toastMessageID)
@@ -407,11 +482,15 @@ namespace Peltavex.Business.BusinessLogic.Queue
     public class QueuedSmsService
     {
         /// <summary>
-        /// Queue rows carry their numbers when they are queued; this program keeps no separate
-        /// SMS log to take missing numbers from.
+        /// Gives a queue row without a number the recipient of its newest SMS line in the
+        /// communication log (CommunicationLog, ChannelKey SMS, ReferenceId = the queue row).
         /// </summary>
         public void BackfillPhoneNumbersFromSmsLog()
         {
+            Execute(HostContext.ConnectionString,
+                "UPDATE q SET q.RecipientAddress = l.Recipient FROM CommunicationQueue q CROSS APPLY (SELECT TOP 1 Recipient FROM CommunicationLog " +
+                "WHERE ChannelKey = @ChannelKey AND ReferenceId = q.IdCommunicationQueue AND ISNULL(Recipient, '') <> '' ORDER BY IdCommunicationLog DESC) l " +
+                "WHERE ISNULL(q.RecipientAddress, '') = ''", "@ChannelKey", CommunicationChannels.ToKey(CommunicationChannelEnum.Sms));
         }
 
         /// <summary>The newest 500 items; None lists every status.</summary>

@@ -175,5 +175,37 @@ namespace Peltavex.Business.Communication
                 list.Add(new CommunicationVariableDefinition { Key = "InvoiceNumber", DisplayText = "شماره فاکتور" });
             return list;
         }
+
+        /// <summary>
+        /// The values of those placeholders for the record a message refers to: a laundry invoice
+        /// (Laundry_Factor, by FactorID) or a person (tbl_Moshtarek, by IdMoshtarek). Empty for
+        /// any other reference.
+        /// </summary>
+        public static Dictionary<string, string> GetValues(string referenceTypeKey, string referenceId, string connectionString)
+        {
+            var values = new Dictionary<string, string>();
+            System.Data.DataTable table;
+            if (referenceTypeKey == "Laundry_Factor")
+                table = CommunicationDb.Table(connectionString, "SELECT FactorNumber AS InvoiceNumber, CustomerCode AS PersonCode, CustomerName AS PersonName " +
+                    "FROM Laundry_Factor WHERE FactorID = @Id", "@Id", referenceId);
+            else if (referenceTypeKey == "tbl_Moshtarek")
+                table = CommunicationDb.Table(connectionString, "SELECT CodeMoshtarek AS PersonCode, NameMoshtarek AS PersonName FROM tbl_Moshtarek " +
+                    "WHERE IdMoshtarek = @Id", "@Id", referenceId);
+            else
+                return values;
+            if (table.Rows.Count > 0)
+                foreach (System.Data.DataColumn column in table.Columns)
+                    values[column.ColumnName] = Convert.ToString(table.Rows[0][column]);
+            return values;
+        }
+
+        /// <summary>Fills each {Key} of the text with its value; placeholders without a value stay.</summary>
+        public static string Render(string text, Dictionary<string, string> values)
+        {
+            text = text ?? string.Empty;
+            foreach (KeyValuePair<string, string> value in values)
+                text = text.Replace("{" + value.Key + "}", value.Value);
+            return text;
+        }
     }
 }

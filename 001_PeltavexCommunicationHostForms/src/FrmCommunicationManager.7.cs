@@ -43,6 +43,7 @@ namespace Peltavex.Communication.Host.Forms
         /// </summary>
         private List<QueuedSmsInfo> _queueItems = new List<QueuedSmsInfo>();
         private List<PersonInfo> _advertisingPersons = new List<PersonInfo>();
+        // Nothing fills this list: the bulk-SMS code fills advertisingRecipients, which .7's readers use.
         private List<AdvertisingRecipientInfo> _advertisingRecipients = new List<AdvertisingRecipientInfo>();
         private List<SettingInfo> _smsSettings = new List<SettingInfo>();
         private List<ProviderInfo> _providers = new List<ProviderInfo>();
@@ -908,16 +909,16 @@ namespace Peltavex.Communication.Host.Forms
 
         #region SMS & New Communication Methods
         /// <summary>
-        /// Load order matters here. Phone numbers are backfilled before the explicit LoadQueueData,
-        /// so that load already sees them. The toast timer starts last, so its ticks begin only
-        /// after the queue, panels and skin list are loaded.
+        /// Load order matters here. The form's Load runs the older FrmCommunicationManager_Load
+        /// first and this handler right after it. Phone numbers are backfilled before the explicit
+        /// LoadQueueData, so that load already sees them. The toast timer starts last, so its ticks
+        /// begin only after the queue is loaded.
         /// </summary>
         private void CommunicationManager_Load(object sender, EventArgs e)
         {
             tabCommoncation.SelectedTabPage = tabQueue;
-            // Changing the index from -1 to 0 raises cmbQueueStatusFilter_SelectedIndexChanged.
-            // That handler sets the filter to None and runs a queue load before the backfill
-            // below.
+            // The older Load's FillQueueStatusFilter has already set index 0 and loaded the queue,
+            // so this assignment raises no change event.
             cmbQueueStatusFilter.SelectedIndex = 0;
             // These display-text handlers are attached here, not in the designer.
             viewCommunicationTemplate.CustomColumnDisplayText += dgvTemplate_CustomColumnDisplayText;
@@ -927,11 +928,14 @@ namespace Peltavex.Communication.Host.Forms
             LoadQueueData();
             // The lock is cleared only after the first queue load has finished.
             _queueRefreshLocked = false;
-            LoadSmsSendChannelPanels();
+            // The lookups of LoadSmsSendChannelPanels and the skin list of LoadApplicationSkinSettings
+            // are loaded by the older Load (FillChannels, FillEvents, LoadProviders, FillTemplateVariables,
+            // LoadRuleEvents, LoadRuleTemplates, the constructor's SetupRuleControls; LoadApplicationSkins).
+            // Run again here they would bind the rule tab's lists to models its code cannot read and
+            // apply the first skin instead of the saved one.
             CommunicationPermissionService.ApplyFeatureButtonAccess(this, tabCommoncation, VisualCommunicationFeatureEnum.SmsAndCommunication);
             // Due active messages are queued once per form load, not on every tick.
             _activeMessageService.EnqueueDueActiveMessages();
-            LoadApplicationSkinSettings();
             InitializeToastMessageTimer();
         }
 
@@ -1516,7 +1520,7 @@ namespace Peltavex.Communication.Host.Forms
         /// </summary>
         private void btnDeselectAllAdvertisingRecipients_Click(object sender, EventArgs e)
         {
-            foreach (AdvertisingRecipientInfo _objAdvertisingRecipientInfo in _advertisingRecipients ?? new List<AdvertisingRecipientInfo>())
+            foreach (AdvertisingRecipientInfo _objAdvertisingRecipientInfo in advertisingRecipients ?? new List<AdvertisingRecipientInfo>())
             {
                 _objAdvertisingRecipientInfo.IsSelected = false;
             }
@@ -1536,14 +1540,14 @@ namespace Peltavex.Communication.Host.Forms
             }
             foreach (AdvertisingRecipientInfo _objAdvertisingRecipientInfo in _selectedAdvertisingRecipients)
             {
-                _advertisingRecipients.Remove(_objAdvertisingRecipientInfo);
+                advertisingRecipients.Remove(_objAdvertisingRecipientInfo);
             }
             BindAdvertisingRecipients();
         }
 
         private void btnClearAdvertisingRecipients_Click(object sender, EventArgs e)
         {
-            _advertisingRecipients.Clear();
+            advertisingRecipients.Clear();
             BindAdvertisingRecipients();
         }
 #endif
@@ -1552,7 +1556,7 @@ namespace Peltavex.Communication.Host.Forms
         #region Advertising Sms
         private List<AdvertisingRecipientInfo> GetSelectedAdvertisingRecipients()
         {
-            return (_advertisingRecipients ?? new List<AdvertisingRecipientInfo>())
+            return (advertisingRecipients ?? new List<AdvertisingRecipientInfo>())
                 .Where(x => x.IsSelected && GetIsValidAdvertisingRecipient(x))
                 .ToList();
         }

@@ -99,9 +99,10 @@ namespace Peltavex.Communication.Host.Forms
             return new SettingInfo { SettingKey = key, Value = value ?? string.Empty };
         }
 
+        /// <summary>The template body with the variables the template tab lists filled from the message's reference.</summary>
         private string RenderToastMessageTemplate(ToastMessageRenderJob toastMessage)
         {
-            return toastMessage?.TemplateBody ?? string.Empty;
+            return _toastMessageService.RenderTemplate(toastMessage.ToastMessageID, toastMessage.TemplateBody);
         }
 
         private void SetTemplateState(CommunicationEditMode editMode)

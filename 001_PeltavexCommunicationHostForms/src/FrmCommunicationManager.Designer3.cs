@@ -1217,9 +1217,8 @@ namespace Peltavex.Communication.Host.Forms
         /// <summary>
         /// The queue timer, the form itself (its controls, size and title) and its Load and
         /// closing hookups; then the layouts suspended in InitializeComponent are resumed. Load
-        /// runs the older pieces' FrmCommunicationManager_Load: CommunicationManager_Load of
-        /// FrmCommunicationManager.7.cs binds the rule tab's channel and provider lists to its own
-        /// models, which the older pieces' rule code cannot read.
+        /// runs the older pieces' FrmCommunicationManager_Load, then CommunicationManager_Load of
+        /// FrmCommunicationManager.7.cs for the steps the older one does not do.
         /// </summary>
         private void InitializeComponentPart4()
         {
@@ -1247,6 +1246,7 @@ namespace Peltavex.Communication.Host.Forms
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmCommunicationManager_FormClosing);
 			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmCommunicationManager_FormClosed);
 			this.Load += new System.EventHandler(this.FrmCommunicationManager_Load);
+			this.Load += new System.EventHandler(this.CommunicationManager_Load);
 			((System.ComponentModel.ISupportInitialize)(this.toolbarFormControl1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.toolbarFormManager1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.tabCommoncation)).EndInit();
