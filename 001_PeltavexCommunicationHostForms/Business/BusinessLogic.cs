@@ -255,8 +255,8 @@ namespace Peltavex.Business.BusinessLogic.Communication
             int queued = 0;
             if (setting.ChkSmsPeyk == true)
                 queued += Enqueue("Laundry.Order.Ready", DueInvoices + "ISNULL(f.FlagSendSMS, 0) = 0 " +
-                    "AND EXISTS (SELECT 1 FROM Laundry_FactorSub s WHERE s.R_IdFactor = f.FactorID) " +
-                    "AND NOT EXISTS (SELECT 1 FROM Laundry_FactorSub s WHERE s.R_IdFactor = f.FactorID AND ISNULL(s.FlagAmadeh, 0) = 0)", null);
+                    "AND EXISTS (SELECT 1 FROM Laundry_FactorSub s WHERE s.R_IdFactor = f.FactorID AND ISNULL(s.FlagDel, 0) = 0) " +
+                    "AND NOT EXISTS (SELECT 1 FROM Laundry_FactorSub s WHERE s.R_IdFactor = f.FactorID AND ISNULL(s.FlagDel, 0) = 0 AND ISNULL(s.FlagAmadeh, 0) = 0)", null);
             if (setting.ChkYadavari == true && setting.DayYadavari > 0)
             {
                 DateTime lastSms = DateTime.Now.AddDays(-setting.DayYadavari.Value);
