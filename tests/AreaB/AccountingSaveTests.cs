@@ -147,6 +147,7 @@ namespace Tests.AreaB
                     Call(frm, "GridSanad_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0));
                     Assert.Equal(42, VarAcc.IdSanadAcc);
                     Assert.True(frm.IsDisposed || !frm.Visible);
+                    frm.Dispose();
                 }
                 finally { VarAcc.CallViewAsFormSanad = false; }
             }

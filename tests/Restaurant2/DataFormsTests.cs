@@ -136,9 +136,10 @@ namespace Tests.Restaurant2
                 var boxes = (Dictionary<DataColumn, Control>)typeof(FrmTableRowSet).GetField("Boxes", own).GetValue(frm);
                 boxes.Add(new DataColumn("txtRound", typeof(int)), new TextBox { Text = "2" });
                 MethodInfo save = typeof(FrmTableRowSet).GetMethod("btnSave_Click", own);
+                Form[] before = Application.OpenForms.Cast<Form>().ToArray();
                 List<string> shown = R2.Run(() => save.Invoke(frm, new object[] { null, EventArgs.Empty }));
                 Assert.NotEmpty(shown);
-                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmPayam);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmPayam && !before.Contains(f));
             }
             finally
             {

@@ -32,6 +32,7 @@ namespace Tests.Start
                 Assert.Equal("نرم افزار در فایل SoftSetting.txt مشخص نشده است", LoginTests.ClickAndReadMessage(frm.btnLogin));
                 Assert.Equal(expected ?? DatePersianToday.DateSabtData(), VarPublic.StrDateTasbit);
                 VarPublic.conPublic.Close();
+                VarPublic.IdUser = 0;
                 frm.Close();
             }
         }
