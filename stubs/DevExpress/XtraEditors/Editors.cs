@@ -108,6 +108,13 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        // An index past the items selects none: the callers set the first item of a list that may be empty.
+        public new int SelectedIndex
+        {
+            get => base.SelectedIndex;
+            set => base.SelectedIndex = value < Items.Count ? value : -1;
+        }
+
         public event EventHandler EditValueChanged;
 
         protected override void OnSelectedIndexChanged(EventArgs e)
@@ -184,17 +191,22 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler EditValueChanged;
+        // While the list is bound anew the ComboBox moves its selection; the value changes only once, after.
+        private bool rebinding;
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            if (!rebinding)
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         // A display or value member the bound items lack is left empty (the lookup then shows
         // the items themselves) rather than refused, as the library does.
         internal void Rebind()
         {
+            object before = EditValue;
+            rebinding = true;
             object source = Properties.DataSource;
             DisplayMember = "";
             ValueMember = "";
@@ -210,6 +222,9 @@ namespace DevExpress.XtraEditors
             SelectedIndex = -1;
             if (pendingValue != null)
                 EditValue = pendingValue;
+            rebinding = false;
+            if (!Equals(before, EditValue))
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 
