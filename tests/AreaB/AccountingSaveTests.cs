@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -10,23 +9,21 @@ using static Tests.FormAccess;
 
 namespace Tests.AreaB
 {
-    // Voucher posting, the general codes and the voucher list, run against SqlStandIn: each INSERT is read against the
+    // Voucher posting, the general codes and the voucher list, run against SqlServerStandIn: each INSERT is read against the
     // CREATE TABLE that FrmManageTable itself sends for that table.
     public class AccountingSaveTests
     {
-        private static KeyValuePair<string, object> C(string name, object value) { return new KeyValuePair<string, object>(name, value); }
-
         // The NOT NULL columns without identity or default, from FrmManageTable.AccountTable's CREATE TABLE.
         private static string[] Required(string table)
         {
-            using (var sql = new SqlStandIn())
+            using (var sql = new SqlServerStandIn())
             {
-                VarPublic.StrConnection = sql.Connection;
+                VarPublic.StrConnection = sql.ConnectionString;
                 // a seeded AccCodeMahiyat: AccountTable seeds an empty one while its reader is still open
-                sql.Rows["Select * From AccCodeMahiyat"] = new[] { C("Codemahiyat", 1) };
+                sql.Answer("Select * From AccCodeMahiyat", new object[] { "Codemahiyat", typeof(int) }, new object[] { 1 });
                 Call(new FrmManageTable(), "AccountTable");
                 string head = "CREATE TABLE [dbo].[" + table + "]";
-                string create = sql.Sent.First(t => t.Contains(head));
+                string create = sql.Statements.First(t => t.Contains(head));
                 int start = create.IndexOf(head);
                 create = create.Substring(start, create.IndexOf('\n', start) - start);
                 return Regex.Matches(create, @"\[(\w+)\]\s*\[\w+\]\s*(\(\d+\))?\s*NOT NULL").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
@@ -34,10 +31,18 @@ namespace Tests.AreaB
         }
 
         // The column list of the INSERT into the table among the requests sent.
-        private static string[] Inserted(SqlStandIn sql, string table)
+        private static string[] Inserted(SqlServerStandIn sql, string table)
         {
-            Match m = sql.Sent.Select(t => Regex.Match(t, "Insert Into " + table + @"\(([^)]*)\)")).Last(x => x.Success);
+            Match m = sql.Statements.Select(t => Regex.Match(t, "Insert Into " + table + @"\(([^)]*)\)")).Last(x => x.Success);
             return m.Groups[1].Value.Split(',').Select(c => c.Trim()).ToArray();
+        }
+
+        // The value of a bit parameter in the last request that sends it: after its name come the status and BITN (U+6800),
+        // the lengths 1 and 1 (U+0101), then the value byte.
+        private static bool? Bit(SqlServerStandIn sql, string name)
+        {
+            string key = name + "\u6800\u0101", text = sql.Statements.LastOrDefault(t => t.Contains(key));
+            return text == null ? (bool?)null : (text[text.IndexOf(key) + key.Length] & 0xFF) != 0;
         }
 
         [Fact]
@@ -45,9 +50,9 @@ namespace Tests.AreaB
         {
             string[] required = Required("AccMaster");
             Assert.Contains("IdCompany", required);
-            using (var sql = new SqlStandIn())
+            using (var sql = new SqlServerStandIn())
             {
-                VarPublic.StrConnection = sql.Connection;
+                VarPublic.StrConnection = sql.ConnectionString;
                 ReadMessage(() => VarSodorSanadAcc.AccSanadTitr("1403/05/01", 7, "شرح", "عمومی", 1, 0, "", false));
                 Assert.True(VarSodorSanadAcc.FlagSodorSandOk);
                 string[] cols = Inserted(sql, "AccMaster");
@@ -64,15 +69,15 @@ namespace Tests.AreaB
         {
             string[] required = Required("AccSubMaster");
             Assert.Contains("TypeData", required);
-            using (var sql = new SqlStandIn())
+            using (var sql = new SqlServerStandIn())
             {
-                VarPublic.StrConnection = sql.Connection;
+                VarPublic.StrConnection = sql.ConnectionString;
                 string[] code = { "101", "0001" }, sh = { "", "", "", "", "", "", "", "" };
                 ReadMessage(() => VarSodorSanadAcc.AccSanadArticl(7, code, sh, "شرح ردیف", 500, isBed, "1403/05/01", 1, 1, "", "عمومی", 3, 9, isNew));
                 Assert.True(VarSodorSanadAcc.FlagSodorSandOk);
                 if (isNew) Assert.Empty(required.Except(Inserted(sql, "AccSubMaster")));
-                else Assert.Contains(sql.Sent, t => t.Contains("Update AccSubMaster") && t.Contains("TypeData=@TypeData"));
-                Assert.Equal(isBed, sql.BitParameter("@TypeData"));
+                else Assert.Contains(sql.Statements, t => t.Contains("Update AccSubMaster") && t.Contains("TypeData=@TypeData"));
+                Assert.Equal(isBed, Bit(sql, "@TypeData"));
             }
         }
 
@@ -80,10 +85,11 @@ namespace Tests.AreaB
         public void GeneralCodesAreAddedEditedAndDeleted()
         {
             Assert.Equal(new[] { "Col" }, Required("AccCodeCol"));
-            using (var sql = new SqlStandIn())
+            using (var sql = new SqlServerStandIn())
             {
-                VarPublic.StrConnection = sql.Connection;
-                sql.Rows["From AccCodeCol Order By Col"] = new[] { C("Col", "005"), C("DescriptionCol", "دارایی"), C("Mahiyat", "ترازنامه ای") };
+                VarPublic.StrConnection = sql.ConnectionString;
+                sql.Answer("From AccCodeCol Order By Col", new object[] { "Col", typeof(string), "DescriptionCol", typeof(string), "Mahiyat", typeof(string) },
+                    new object[] { "005", "دارایی", "ترازنامه ای" });
                 var frm = new FrmCodeCol();
                 ReadMessage(() => frm.Show());
                 // add: the code is padded to three digits as FrmSanad looks it up
@@ -91,18 +97,18 @@ namespace Tests.AreaB
                 Ctl<TextBox>(frm, "DescriptionCol").Text = "دارایی";
                 Assert.Null(ReadMessage(() => Raise(frm, "btnSave_Click")));
                 Assert.Equal(new[] { "Col", "DescriptionCol", "Mahiyat", "R_IS_OLD", "YearWork" }, Inserted(sql, "AccCodeCol"));
-                string insert = sql.Sent.Last(t => t.Contains("Insert Into AccCodeCol"));
+                string insert = sql.Statements.Last(t => t.Contains("Insert Into AccCodeCol"));
                 Assert.Contains("005", insert);
                 Assert.Contains("ترازنامه ای", insert);
                 // edit the listed row, keyed on its code
                 Raise(frm, "GridCol_Click");
                 Ctl<ComboBox>(frm, "Mahiyat").Text = "سود و زیانی";
                 Assert.Null(ReadMessage(() => Raise(frm, "btnSave_Click")));
-                Assert.Contains(sql.Sent, t => t.Contains("Update AccCodeCol Set") && t.Contains("سود و زیانی"));
+                Assert.Contains(sql.Statements, t => t.Contains("Update AccCodeCol Set") && t.Contains("سود و زیانی"));
                 // delete it with its moeen codes
                 Raise(frm, "GridCol_Click");
                 ReadMessage(() => Raise(frm, "btnDel_Click"), yes: true);
-                Assert.Contains(sql.Sent, t => t.Contains("Delete From AccCodeMoeen Where R_Col = @Col") && t.Contains("Delete From AccCodeCol Where Col = @Col"));
+                Assert.Contains(sql.Statements, t => t.Contains("Delete From AccCodeMoeen Where R_Col = @Col") && t.Contains("Delete From AccCodeCol Where Col = @Col"));
                 frm.Close();
             }
         }
@@ -110,12 +116,13 @@ namespace Tests.AreaB
         [Fact]
         public void GeneralCodeTakenOrInUseIsRefused()
         {
-            using (var sql = new SqlStandIn())
+            using (var sql = new SqlServerStandIn())
             {
-                VarPublic.StrConnection = sql.Connection;
-                sql.Rows["From AccCodeCol Order By Col"] = new[] { C("Col", "005"), C("DescriptionCol", "دارایی"), C("Mahiyat", "ترازنامه ای") };
-                sql.Rows["Count(*) From AccCodeCol"] = new[] { C("", 1) };
-                sql.Rows["Count(*) From AccSubMaster"] = new[] { C("", 1) };
+                VarPublic.StrConnection = sql.ConnectionString;
+                sql.Answer("From AccCodeCol Order By Col", new object[] { "Col", typeof(string), "DescriptionCol", typeof(string), "Mahiyat", typeof(string) },
+                    new object[] { "005", "دارایی", "ترازنامه ای" });
+                sql.Answer("Count(*) From AccCodeCol", new object[] { "", typeof(int) }, new object[] { 1 });
+                sql.Answer("Count(*) From AccSubMaster", new object[] { "", typeof(int) }, new object[] { 1 });
                 var frm = new FrmCodeCol();
                 ReadMessage(() => frm.Show());
                 Assert.Equal("کد کل را وارد نمایید", ReadMessage(() => Raise(frm, "btnSave_Click")));
@@ -124,7 +131,7 @@ namespace Tests.AreaB
                 Assert.Equal("کد وارد شده تکراری می باشد", ReadMessage(() => Raise(frm, "btnSave_Click")));
                 Raise(frm, "GridCol_Click");
                 Assert.Equal("کد انتخابی در اسناد استفاده شده و قابل حذف نمی باشد", ReadMessage(() => Raise(frm, "btnDel_Click"), yes: true));
-                Assert.DoesNotContain(sql.Sent, t => t.Contains("Insert Into AccCodeCol") || t.Contains("Delete From"));
+                Assert.DoesNotContain(sql.Statements, t => t.Contains("Insert Into AccCodeCol") || t.Contains("Delete From"));
                 frm.Close();
             }
         }
@@ -132,12 +139,13 @@ namespace Tests.AreaB
         [Fact]
         public void VoucherListSetsTheChosenVoucherAndCloses()
         {
-            using (var sql = new SqlStandIn())
+            using (var sql = new SqlServerStandIn())
             {
-                VarPublic.StrConnection = sql.Connection;
+                VarPublic.StrConnection = sql.ConnectionString;
                 VarPublic.SaleMali = 1403;
-                sql.Rows["From AccMaster Where YearWork"] = new[] { C("IdSanad", 42), C("NumberSanad", 7), C("DateSanad", "1403/05/01"),
-                    C("NameSanad", "عمومی"), C("DescriptionSanad", "شرح"), C("NoeSabt", "موقت") };
+                sql.Answer("From AccMaster Where YearWork", new object[] { "IdSanad", typeof(int), "NumberSanad", typeof(int), "DateSanad", typeof(string),
+                    "NameSanad", typeof(string), "DescriptionSanad", typeof(string), "NoeSabt", typeof(string) },
+                    new object[] { 42, 7, "1403/05/01", "عمومی", "شرح", "موقت" });
                 VarAcc.IdSanadAcc = 0;
                 VarAcc.CallViewAsFormSanad = true;
                 try

@@ -1,25 +1,23 @@
-using System.Collections.Generic;
 using BrameZa;
-using Tests.AreaB;
 using Xunit;
 
 namespace Tests.Start
 {
-    // The login against SqlStandIn: the working date FrmTasbitDate fixed in Res_TasbitDate survives the next start.
+    // The login against SqlServerStandIn: the working date FrmTasbitDate fixed in Res_TasbitDate survives the next start.
     public class LoginWorkingDateTests
     {
-        private static KeyValuePair<string, object> C(string name, object value) { return new KeyValuePair<string, object>(name, value); }
-
         [Theory]
         [InlineData("1403/05/20", "1403/05/20")]
         [InlineData("", null)]   // nothing fixed: today
         public void LoginTakesTheFixedWorkingDate(string stored, string expected)
         {
-            using (var sql = new SqlStandIn())
+            using (var sql = new SqlServerStandIn())
             {
-                sql.Rows["From SecUserMaster"] = new[] { C("MasterID", 3), C("PasswordSecu", "1"), C("UserOff", false) };
-                sql.Rows["From SecYearTotal"] = new[] { C("YearAccount", 1403), C("StartDate", "1403/01/01"), C("EndDate", "1403/12/29") };
-                sql.Rows["From Res_TasbitDate"] = new[] { C("DateTasbit", stored) };
+                sql.Answer("From SecUserMaster", new object[] { "MasterID", typeof(int), "PasswordSecu", typeof(string), "UserOff", typeof(bool) },
+                    new object[] { 3, "1", false });
+                sql.Answer("From SecYearTotal", new object[] { "YearAccount", typeof(int), "StartDate", typeof(string), "EndDate", typeof(string) },
+                    new object[] { 1403, "1403/01/01", "1403/12/29" });
+                sql.Answer("From Res_TasbitDate", new object[] { "DateTasbit", typeof(string) }, new object[] { stored });
                 VarPublic.StrSoftName = "NO";   // no main window opens
                 var frm = new FrmLogin();
                 frm.Show();

@@ -7,9 +7,9 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
-namespace Tests.CommunicationHost
+namespace Tests
 {
-    // A SQL Server stand-in on 127.0.0.1 for the host's tests: it speaks just enough TDS for Mono's SqlClient
+    // A SQL Server stand-in on 127.0.0.1 for the tests: it speaks just enough TDS for Mono's SqlClient
     // (pre-login without encryption, login, batches and sp_executesql calls). Each statement is answered with
     // the table of the first answer whose key its text holds; any other statement gets an empty answer
     // (no rows, one row changed). Statements keeps the text of each request, its string parameters included.
@@ -37,8 +37,9 @@ namespace Tests.CommunicationHost
             }) { IsBackground = true }.Start();
         }
 
-        internal string ConnectionString =>
-            "Data Source=127.0.0.1," + ((IPEndPoint)listener.LocalEndpoint).Port + ";Initial Catalog=BrameZa;User ID=sa;Password=x;Pooling=false";
+        internal string Server => "127.0.0.1," + ((IPEndPoint)listener.LocalEndpoint).Port;
+
+        internal string ConnectionString => "Data Source=" + Server + ";Initial Catalog=BrameZa;User ID=sa;Password=x;Pooling=false";
 
         // Answers statements whose text holds key with these columns (name, type pairs) and rows.
         internal void Answer(string key, object[] columns, params object[][] rows)
