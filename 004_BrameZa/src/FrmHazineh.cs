@@ -11,7 +11,7 @@ namespace BrameZa
     /// </summary>
     public partial class FrmHazineh : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public FrmHazineh()
         {
@@ -21,13 +21,13 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("tbl_Hazineh", "IdHazineh", false);
-            this.rowsEdit.Column("CurHazineh", "مبلغ");
-            this.rowsEdit.Column("DateHazineh", "تاریخ");
-            this.rowsEdit.List("CodePardakht", "پرداخت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
-            this.rowsEdit.List("CodeAmelHazineh", "دریافت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("tbl_Hazineh", "IdHazineh", false);
+            this.Rows.Column("CurHazineh", "مبلغ");
+            this.Rows.Column("DateHazineh", "تاریخ");
+            this.Rows.List("CodePardakht", "پرداخت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.Rows.List("CodeAmelHazineh", "دریافت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "FrmHazineh";

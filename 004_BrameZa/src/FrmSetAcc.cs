@@ -14,7 +14,7 @@ namespace BrameZa
     /// </summary>
     public partial class FrmSetAcc : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public FrmSetAcc()
         {
@@ -24,18 +24,18 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("AccSettingAcc", "IdSet", false);
-            this.rowsEdit.Check("SandNaghes", "ثبت سند ناقص");
-            this.rowsEdit.Check("SanadNumber", "شماره سند خودکار");
-            this.rowsEdit.Check("SanadDate", "تاریخ سند خودکار");
-            this.rowsEdit.Check("NumMovDaily", "شماره روزانه");
-            this.rowsEdit.Check("DescSanad", "شرح سند");
-            this.rowsEdit.Check("DescRadifSanad", "شرح ردیف سند");
-            this.rowsEdit.Check("chkMorakab", "سند مرکب");
-            this.rowsEdit.Filter["YearWork"] = VarPublic.SaleMali;
-            this.rowsEdit.RowChosen += new System.EventHandler(this.rowsEdit_RowChosen);
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("AccSettingAcc", "IdSet", false);
+            this.Rows.Check("SandNaghes", "ثبت سند ناقص");
+            this.Rows.Check("SanadNumber", "شماره سند خودکار");
+            this.Rows.Check("SanadDate", "تاریخ سند خودکار");
+            this.Rows.Check("NumMovDaily", "شماره روزانه");
+            this.Rows.Check("DescSanad", "شرح سند");
+            this.Rows.Check("DescRadifSanad", "شرح ردیف سند");
+            this.Rows.Check("chkMorakab", "سند مرکب");
+            this.Rows.Filter["YearWork"] = VarPublic.SaleMali;
+            this.Rows.RowChosen += new System.EventHandler(this.Rows_RowChosen);
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "FrmSetAcc";
@@ -47,13 +47,13 @@ namespace BrameZa
         }
 
         // One row per working year: a new row is entered only while the year has none (FrmSanad reads the last one).
-        private void rowsEdit_RowChosen(object sender, EventArgs e)
+        private void Rows_RowChosen(object sender, EventArgs e)
         {
-            DataTable tbl = rowsEdit.GridList.DataSource as DataTable;
-            if (rowsEdit.IdRow != null || tbl == null || tbl.Rows.Count == 0) return;
+            DataTable tbl = Rows.GridList.DataSource as DataTable;
+            if (Rows.IdRow != null || tbl == null || tbl.Rows.Count == 0) return;
             DataRow row = tbl.Rows[tbl.Rows.Count - 1];
-            rowsEdit.IdRow = row["IdSet"];
-            foreach (KeyValuePair<string, Control> item in rowsEdit.Boxes)
+            Rows.IdRow = row["IdSet"];
+            foreach (KeyValuePair<string, Control> item in Rows.Boxes)
                 ((CheckBox)item.Value).Checked = row[item.Key] != DBNull.Value && Convert.ToBoolean(row[item.Key]);
         }
     }

@@ -10,7 +10,7 @@ namespace BrameZa
     /// </summary>
     public partial class KhaFrmBank : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public KhaFrmBank()
         {
@@ -20,12 +20,12 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("KhaBank", "IdBank", false);
-            this.rowsEdit.Column("NameShobeh", "نام شعبه");
-            this.rowsEdit.List("BankName", "نام بانک", "Select BankName From KhaNameBanks Order By BankName");
-            this.rowsEdit.Column("CodeShobeh", "کد شعبه");
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("KhaBank", "IdBank", false);
+            this.Rows.Column("NameShobeh", "نام شعبه");
+            this.Rows.List("BankName", "نام بانک", "Select BankName From KhaNameBanks Order By BankName");
+            this.Rows.Column("CodeShobeh", "کد شعبه");
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmBank";

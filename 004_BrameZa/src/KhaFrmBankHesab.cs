@@ -12,7 +12,7 @@ namespace BrameZa
     /// </summary>
     public partial class KhaFrmBankHesab : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public KhaFrmBankHesab()
         {
@@ -22,26 +22,26 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("KhaHesab", "CodeHesab", true);
-            this.rowsEdit.Column("NamePozH", "نام حساب / پوز");
-            this.rowsEdit.List("R_CodeBank", "بانک", "Select IdBank, BankName + N' ' + IsNull(NameShobeh, N'') As NameBank From KhaBank Order By BankName");
-            this.rowsEdit.Column("cmbNameCompany", "خدمات دهنده");
-            this.rowsEdit.List("DefaultBank", "بانک پوز", "Select DefaultBank From (Values (N'سامان کیش'), (N'تجارت الکترونیک پارسیان'), (N'بانک ملی'), (N'ایران کیش'), (N'آسان پرداخت'), (N'ملت'), (N'به پرداخت')) As T(DefaultBank)");
-            this.rowsEdit.List("cmbNoeSend", "نوع ارسال", "Select cmbNoeSend From (Values (N'مستقیم به بانک'), (N'پوزبان'), (N'منشور کالر'), (N'منشور صندوق')) As T(cmbNoeSend)");
-            this.rowsEdit.Check("chkPoz", "پوز دارد");
-            this.rowsEdit.Check("HesabMasdod", "حساب مسدود");
-            this.rowsEdit.Column("IP", "IP");
-            this.rowsEdit.Column("PortNumber", "پورت");
-            this.rowsEdit.Column("TerminalId", "شماره ترمینال");
-            this.rowsEdit.Column("AcceptorId", "شماره پذیرنده");
-            this.rowsEdit.Column("PosId", "شناسه پوز");
-            this.rowsEdit.Column("TimeOut", "زمان انتظار");
-            this.rowsEdit.Column("TextOnBill", "متن رسید");
-            this.rowsEdit.Column("txtIndex", "نوع اتصال");
-            this.rowsEdit.Column("cmbPortSpeed", "سرعت پورت");
-            this.rowsEdit.Column("ComNumber", "شماره COM");
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("KhaHesab", "CodeHesab", true);
+            this.Rows.Column("NamePozH", "نام حساب / پوز");
+            this.Rows.List("R_CodeBank", "بانک", "Select IdBank, BankName + N' ' + IsNull(NameShobeh, N'') As NameBank From KhaBank Order By BankName");
+            this.Rows.Column("cmbNameCompany", "خدمات دهنده");
+            this.Rows.List("DefaultBank", "بانک پوز", "Select DefaultBank From (Values (N'سامان کیش'), (N'تجارت الکترونیک پارسیان'), (N'بانک ملی'), (N'ایران کیش'), (N'آسان پرداخت'), (N'ملت'), (N'به پرداخت')) As T(DefaultBank)");
+            this.Rows.List("cmbNoeSend", "نوع ارسال", "Select cmbNoeSend From (Values (N'مستقیم به بانک'), (N'پوزبان'), (N'منشور کالر'), (N'منشور صندوق')) As T(cmbNoeSend)");
+            this.Rows.Check("chkPoz", "پوز دارد");
+            this.Rows.Check("HesabMasdod", "حساب مسدود");
+            this.Rows.Column("IP", "IP");
+            this.Rows.Column("PortNumber", "پورت");
+            this.Rows.Column("TerminalId", "شماره ترمینال");
+            this.Rows.Column("AcceptorId", "شماره پذیرنده");
+            this.Rows.Column("PosId", "شناسه پوز");
+            this.Rows.Column("TimeOut", "زمان انتظار");
+            this.Rows.Column("TextOnBill", "متن رسید");
+            this.Rows.Column("txtIndex", "نوع اتصال");
+            this.Rows.Column("cmbPortSpeed", "سرعت پورت");
+            this.Rows.Column("ComNumber", "شماره COM");
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(800, 560);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmBankHesab";

@@ -12,7 +12,7 @@ namespace BrameZa
     /// </summary>
     public partial class KhaFrmDaryaftani : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public KhaFrmDaryaftani()
         {
@@ -22,15 +22,15 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("KhaDaryaftany", "IdDaryaftany", false);
-            this.rowsEdit.Column("MablaghDaryaftany", "مبلغ");
-            this.rowsEdit.Column("DateSanadDaryaftany", "تاریخ");
-            this.rowsEdit.List("IdCompany", "پرداخت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
-            this.rowsEdit.Check("chkVagozar", "واگذار شده");
-            this.rowsEdit.List("IdNameVagozar", "واگذار به", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
-            this.rowsEdit.Column("DateVagozari", "تاریخ واگذاری");
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("KhaDaryaftany", "IdDaryaftany", false);
+            this.Rows.Column("MablaghDaryaftany", "مبلغ");
+            this.Rows.Column("DateSanadDaryaftany", "تاریخ");
+            this.Rows.List("IdCompany", "پرداخت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.Rows.Check("chkVagozar", "واگذار شده");
+            this.Rows.List("IdNameVagozar", "واگذار به", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.Rows.Column("DateVagozari", "تاریخ واگذاری");
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmDaryaftani";

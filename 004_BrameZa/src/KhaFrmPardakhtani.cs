@@ -10,7 +10,7 @@ namespace BrameZa
     /// </summary>
     public partial class KhaFrmPardakhtani : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public KhaFrmPardakhtani()
         {
@@ -20,14 +20,14 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("KhaPardakhtani", "IdPardakhtani", false);
-            this.rowsEdit.Column("CurPardakhtani", "مبلغ");
-            this.rowsEdit.Column("DatePardakhtani", "تاریخ");
-            this.rowsEdit.List("CodeAmelPardakhtani", "طرف حساب", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
-            this.rowsEdit.Column("DescPardakhtani", "شرح");
-            this.rowsEdit.Filter["IsSystemSanad"] = false;
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("KhaPardakhtani", "IdPardakhtani", false);
+            this.Rows.Column("CurPardakhtani", "مبلغ");
+            this.Rows.Column("DatePardakhtani", "تاریخ");
+            this.Rows.List("CodeAmelPardakhtani", "طرف حساب", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.Rows.Column("DescPardakhtani", "شرح");
+            this.Rows.Filter["IsSystemSanad"] = false;
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmPardakhtani";

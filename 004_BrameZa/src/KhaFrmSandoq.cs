@@ -12,7 +12,7 @@ namespace BrameZa
     /// </summary>
     public partial class KhaFrmSandoq : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public KhaFrmSandoq()
         {
@@ -22,17 +22,17 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("tbl_Sandoq", "idSandoq", false);
-            this.rowsEdit.Column("txtCurHazineh", "مبلغ");
-            this.rowsEdit.Column("txtDateHazineh", "تاریخ");
-            this.rowsEdit.List("cmbNoe", "نوع", "Select cmbNoe From (Values (N'برداشت'), (N'واریز')) As T(cmbNoe)");
-            this.rowsEdit.Column("cmbVajeh", "وجه");
-            this.rowsEdit.List("txtCodeAmelHazineh", "طرف حساب", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
-            this.rowsEdit.Column("txtDescHazineh", "شرح");
-            this.rowsEdit.Check("FlagClose", "بسته شده");
-            this.rowsEdit.Filter["R_Id"] = 0;
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("tbl_Sandoq", "idSandoq", false);
+            this.Rows.Column("txtCurHazineh", "مبلغ");
+            this.Rows.Column("txtDateHazineh", "تاریخ");
+            this.Rows.List("cmbNoe", "نوع", "Select cmbNoe From (Values (N'برداشت'), (N'واریز')) As T(cmbNoe)");
+            this.Rows.Column("cmbVajeh", "وجه");
+            this.Rows.List("txtCodeAmelHazineh", "طرف حساب", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.Rows.Column("txtDescHazineh", "شرح");
+            this.Rows.Check("FlagClose", "بسته شده");
+            this.Rows.Filter["R_Id"] = 0;
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmSandoq";

@@ -13,7 +13,7 @@ namespace BrameZa
     /// </summary>
     public partial class KhaFrmSodorCheck : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public KhaFrmSodorCheck()
         {
@@ -23,23 +23,23 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("KhaRizecheck", "IdRizecheck", false);
-            this.rowsEdit.Column("CheckNumber", "شماره چک");
-            this.rowsEdit.Column("R_PishCheckNumber", "سری چک");
-            this.rowsEdit.Column("Mablagh", "مبلغ");
-            this.rowsEdit.Column("DatePardakht", "تاریخ");
-            this.rowsEdit.List("R_CodeHesab", "حساب", "Select CodeHesab, IsNull(DefaultBank, N'') + N' ' + IsNull(NamePozH, N'') As NameHesab From KhaHesab Order By CodeHesab");
-            this.rowsEdit.List("IdDaryaftKonandeh", "دریافت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
-            this.rowsEdit.Column("DarVajhe", "در وجه");
-            this.rowsEdit.Column("Babat", "بابت");
-            this.rowsEdit.Check("TahvilShod", "تحویل شده");
-            this.rowsEdit.Check("PardakhtShod", "پاس شده");
-            this.rowsEdit.Check("BatelShod", "باطل شده");
-            this.rowsEdit.Check("Tazmini", "تضمینی");
-            this.rowsEdit.btnSave.Click -= this.rowsEdit.btnSave_Click;
-            this.rowsEdit.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("KhaRizecheck", "IdRizecheck", false);
+            this.Rows.Column("CheckNumber", "شماره چک");
+            this.Rows.Column("R_PishCheckNumber", "سری چک");
+            this.Rows.Column("Mablagh", "مبلغ");
+            this.Rows.Column("DatePardakht", "تاریخ");
+            this.Rows.List("R_CodeHesab", "حساب", "Select CodeHesab, IsNull(DefaultBank, N'') + N' ' + IsNull(NamePozH, N'') As NameHesab From KhaHesab Order By CodeHesab");
+            this.Rows.List("IdDaryaftKonandeh", "دریافت کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.Rows.Column("DarVajhe", "در وجه");
+            this.Rows.Column("Babat", "بابت");
+            this.Rows.Check("TahvilShod", "تحویل شده");
+            this.Rows.Check("PardakhtShod", "پاس شده");
+            this.Rows.Check("BatelShod", "باطل شده");
+            this.Rows.Check("Tazmini", "تضمینی");
+            this.Rows.btnSave.Click -= this.Rows.btnSave_Click;
+            this.Rows.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmSodorCheck";
@@ -54,8 +54,8 @@ namespace BrameZa
         // without an amount would be left out of, or break, HesabAshkhas's sum.
         private void btnSave_Click(object sender, EventArgs e)
         {
-            string pish = rowsEdit.Boxes["R_PishCheckNumber"].Text.Trim();
-            if (pish == "" || pish.ToUpper() == "MN" || rowsEdit.Boxes["Mablagh"].Text == "")
+            string pish = Rows.Boxes["R_PishCheckNumber"].Text.Trim();
+            if (pish == "" || pish.ToUpper() == "MN" || Rows.Boxes["Mablagh"].Text == "")
             {
                 FrmMessage Fm = new FrmMessage();
                 Fm.lblMessage.Text = "سری چک و مبلغ را وارد نمایید";
@@ -64,7 +64,7 @@ namespace BrameZa
                 Fm.ShowDialog();
                 return;
             }
-            rowsEdit.btnSave_Click(sender, e);
+            Rows.btnSave_Click(sender, e);
         }
     }
 }

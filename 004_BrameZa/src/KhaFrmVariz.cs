@@ -11,7 +11,7 @@ namespace BrameZa
     /// </summary>
     public partial class KhaFrmVariz : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public KhaFrmVariz()
         {
@@ -21,17 +21,17 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("KhaVarizHesab", "IdVariz", false);
-            this.rowsEdit.Column("MablaghVariz", "مبلغ");
-            this.rowsEdit.Column("DateVariz", "تاریخ");
-            this.rowsEdit.List("R_Hesab", "حساب", "Select CodeHesab, IsNull(DefaultBank, N'') + N' ' + IsNull(NamePozH, N'') As NameHesab From KhaHesab Order By CodeHesab");
-            this.rowsEdit.List("R_CodeVariz", "واریز کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
-            this.rowsEdit.List("NoeVariz", "نوع واریز", "Select NoeVariz From KhaNoeVariz Order By NoeVariz");
-            this.rowsEdit.Column("ShomarehSanadVariz", "شماره سند");
-            this.rowsEdit.Column("Babat", "بابت");
-            this.rowsEdit.Filter["IsAutoSanad"] = false;
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("KhaVarizHesab", "IdVariz", false);
+            this.Rows.Column("MablaghVariz", "مبلغ");
+            this.Rows.Column("DateVariz", "تاریخ");
+            this.Rows.List("R_Hesab", "حساب", "Select CodeHesab, IsNull(DefaultBank, N'') + N' ' + IsNull(NamePozH, N'') As NameHesab From KhaHesab Order By CodeHesab");
+            this.Rows.List("R_CodeVariz", "واریز کننده", "Select CodeMoshtarek, NameMoshtarek From tbl_Moshtarek Order By NameMoshtarek");
+            this.Rows.List("NoeVariz", "نوع واریز", "Select NoeVariz From KhaNoeVariz Order By NoeVariz");
+            this.Rows.Column("ShomarehSanadVariz", "شماره سند");
+            this.Rows.Column("Babat", "بابت");
+            this.Rows.Filter["IsAutoSanad"] = false;
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "KhaFrmVariz";

@@ -9,7 +9,7 @@ namespace BrameZa
     /// </summary>
     public partial class OpticFrmDr : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public OpticFrmDr()
         {
@@ -19,11 +19,11 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("Opt_tbl_Dr", "txtIdDr", false);
-            this.rowsEdit.Column("txtNameDr", "نام پزشک");
-            this.rowsEdit.Column("txtCodeOlaviyat", "اولویت");
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("Opt_tbl_Dr", "txtIdDr", false);
+            this.Rows.Column("txtNameDr", "نام پزشک");
+            this.Rows.Column("txtCodeOlaviyat", "اولویت");
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "OpticFrmDr";

@@ -11,7 +11,7 @@ namespace BrameZa
     /// </summary>
     public partial class OpticFrmMoshtari : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public OpticFrmMoshtari()
         {
@@ -21,19 +21,19 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("tbl_Moshtarek", "CodeMoshtarek", true);
-            this.rowsEdit.Column("NameMoshtarek", "نام مشتری");
-            this.rowsEdit.List("cmbGender", "جنسیت", "Select cmbGender From (Values (N'زن'), (N'مرد')) As T(cmbGender)");
-            this.rowsEdit.Column("txtAge", "سن");
-            this.rowsEdit.Column("Telphone", "تلفن");
-            this.rowsEdit.Column("Mobile", "موبایل");
-            this.rowsEdit.Column("Address", "آدرس");
-            this.rowsEdit.Check("IsRaked", "راکد");
-            this.rowsEdit.Column("UserNew", "کاربر ثبت").ReadOnly = true;
-            this.rowsEdit.Column("DateNew", "تاریخ ثبت").ReadOnly = true;
-            this.rowsEdit.RowChosen += new System.EventHandler(this.rowsEdit_RowChosen);
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("tbl_Moshtarek", "CodeMoshtarek", true);
+            this.Rows.Column("NameMoshtarek", "نام مشتری");
+            this.Rows.List("cmbGender", "جنسیت", "Select cmbGender From (Values (N'زن'), (N'مرد')) As T(cmbGender)");
+            this.Rows.Column("txtAge", "سن");
+            this.Rows.Column("Telphone", "تلفن");
+            this.Rows.Column("Mobile", "موبایل");
+            this.Rows.Column("Address", "آدرس");
+            this.Rows.Check("IsRaked", "راکد");
+            this.Rows.Column("UserNew", "کاربر ثبت").ReadOnly = true;
+            this.Rows.Column("DateNew", "تاریخ ثبت").ReadOnly = true;
+            this.Rows.RowChosen += new System.EventHandler(this.Rows_RowChosen);
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "OpticFrmMoshtari";
@@ -45,11 +45,11 @@ namespace BrameZa
         }
 
         // A new customer is entered by the user of the session today, as OpticFrmFish records it.
-        private void rowsEdit_RowChosen(object sender, EventArgs e)
+        private void Rows_RowChosen(object sender, EventArgs e)
         {
-            if (rowsEdit.IdRow != null) return;
-            rowsEdit.Boxes["UserNew"].Text = VarPublic.StrUserName;
-            rowsEdit.Boxes["DateNew"].Text = DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1);
+            if (Rows.IdRow != null) return;
+            Rows.Boxes["UserNew"].Text = VarPublic.StrUserName;
+            Rows.Boxes["DateNew"].Text = DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1);
         }
     }
 }

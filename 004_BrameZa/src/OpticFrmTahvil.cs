@@ -12,7 +12,7 @@ namespace BrameZa
     /// </summary>
     public partial class OpticFrmTahvil : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
         private Button btnTahvil;
 
         public OpticFrmTahvil()
@@ -23,20 +23,20 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("Opt_tbl_Fish", "txtIdS", false);
-            this.rowsEdit.Column("txtNumberS", "شماره قبض").ReadOnly = true;
-            this.rowsEdit.Column("txtNameM", "نام").ReadOnly = true;
-            this.rowsEdit.Column("txtMobile", "موبایل").ReadOnly = true;
-            this.rowsEdit.Filter["FlagTahvil"] = false;
-            this.rowsEdit.btnNew.Visible = false;
-            this.rowsEdit.btnSave.Visible = false;
-            this.rowsEdit.btnDel.Visible = false;
+            this.Rows = new TableRowsEdit("Opt_tbl_Fish", "txtIdS", false);
+            this.Rows.Column("txtNumberS", "شماره قبض").ReadOnly = true;
+            this.Rows.Column("txtNameM", "نام").ReadOnly = true;
+            this.Rows.Column("txtMobile", "موبایل").ReadOnly = true;
+            this.Rows.Filter["FlagTahvil"] = false;
+            this.Rows.btnNew.Visible = false;
+            this.Rows.btnSave.Visible = false;
+            this.Rows.btnDel.Visible = false;
             this.btnTahvil = new Button();
             this.btnTahvil.Text = "تحویل";
             this.btnTahvil.Click += new System.EventHandler(this.btnTahvil_Click);
-            this.rowsEdit.pnlButtons.Controls.Add(this.btnTahvil);
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows.pnlButtons.Controls.Add(this.btnTahvil);
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "OpticFrmTahvil";
@@ -50,7 +50,7 @@ namespace BrameZa
         // The order chosen in the list is marked delivered; without a chosen order nothing is written.
         private void btnTahvil_Click(object sender, EventArgs e)
         {
-            if (rowsEdit.IdRow == null)
+            if (Rows.IdRow == null)
             {
                 FrmMessage Fm = new FrmMessage();
                 Fm.lblMessage.Text = "هیچ سفارشی انتخاب نشده است";
@@ -59,7 +59,7 @@ namespace BrameZa
                 Fm.ShowDialog();
                 return;
             }
-            using (SqlCommand cmd = CmdTahvil(rowsEdit.IdRow))
+            using (SqlCommand cmd = CmdTahvil(Rows.IdRow))
             {
                 try
                 {
@@ -82,8 +82,8 @@ namespace BrameZa
             }
             FrmPayam objFrmPayam = new FrmPayam();
             objFrmPayam.Show();
-            rowsEdit.DataForm();
-            rowsEdit.btnNew_Click(sender, e);
+            Rows.DataForm();
+            Rows.btnNew_Click(sender, e);
         }
 
         private SqlCommand CmdTahvil(object idS)

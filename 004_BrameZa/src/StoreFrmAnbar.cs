@@ -10,7 +10,7 @@ namespace BrameZa
     /// </summary>
     public partial class StoreFrmAnbar : Form
     {
-        private TableRowsEdit rowsEdit;
+        private TableRowsEdit Rows;
 
         public StoreFrmAnbar()
         {
@@ -20,10 +20,10 @@ namespace BrameZa
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.rowsEdit = new TableRowsEdit("Store_AnbarName", "IdAnbarName", false);
-            this.rowsEdit.Column("AnbarName", "نام انبار");
-            this.rowsEdit.Dock = DockStyle.Fill;
-            this.Controls.Add(this.rowsEdit);
+            this.Rows = new TableRowsEdit("Store_AnbarName", "IdAnbarName", false);
+            this.Rows.Column("AnbarName", "نام انبار");
+            this.Rows.Dock = DockStyle.Fill;
+            this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(600, 400);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "StoreFrmAnbar";

@@ -42,7 +42,7 @@ namespace Tests.AreaB
             Form frm = Show(form);
             try
             {
-                var edit = Ctl<TableRowsEdit>(frm, "rowsEdit");
+                var edit = Ctl<TableRowsEdit>(frm, "Rows");
                 Assert.Equal(table, edit.TableName);
                 Assert.Equal(key, edit.KeyName);
                 Assert.Equal(filter, string.Join(",", edit.Filter.Select(f => f.Key + "=" + f.Value)));
@@ -67,7 +67,7 @@ namespace Tests.AreaB
             Form frm = Show(typeof(KhaFrmSodorCheck));
             try
             {
-                var edit = Ctl<TableRowsEdit>(frm, "rowsEdit");
+                var edit = Ctl<TableRowsEdit>(frm, "Rows");
                 foreach (TextBox box in edit.Boxes.Values.OfType<TextBox>()) box.Text = "1";
                 edit.Boxes["R_PishCheckNumber"].Text = series;
                 Assert.Equal("سری چک و مبلغ را وارد نمایید", ReadMessage(() => edit.btnSave.PerformClick()));
@@ -82,7 +82,7 @@ namespace Tests.AreaB
             Form frm = Show(typeof(FrmSetAcc));
             try
             {
-                var edit = Ctl<TableRowsEdit>(frm, "rowsEdit");
+                var edit = Ctl<TableRowsEdit>(frm, "Rows");
                 var tbl = new System.Data.DataTable();
                 tbl.Columns.Add("IdSet", typeof(int));
                 foreach (string name in edit.Boxes.Keys) tbl.Columns.Add(name, typeof(bool));
@@ -105,7 +105,7 @@ namespace Tests.AreaB
             Form frm = Show(typeof(OpticFrmMoshtari));
             try
             {
-                var edit = Ctl<TableRowsEdit>(frm, "rowsEdit");
+                var edit = Ctl<TableRowsEdit>(frm, "Rows");
                 edit.btnNew.PerformClick();
                 Assert.Equal("مدیر", edit.Boxes["UserNew"].Text);
                 Assert.Equal(DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1), edit.Boxes["DateNew"].Text);
@@ -123,7 +123,7 @@ namespace Tests.AreaB
             Form frm = Show(typeof(OpticFrmTahvil));
             try
             {
-                var edit = Ctl<TableRowsEdit>(frm, "rowsEdit");
+                var edit = Ctl<TableRowsEdit>(frm, "Rows");
                 Button btnTahvil = Ctl<Button>(frm, "btnTahvil");
                 Assert.Equal("هیچ سفارشی انتخاب نشده است", ReadMessage(() => btnTahvil.PerformClick()));
                 edit.IdRow = 42;
