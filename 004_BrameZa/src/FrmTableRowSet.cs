@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace BrameZa
@@ -9,7 +10,9 @@ namespace BrameZa
     // Edits a one-row settings table (CompanyBaseInfo, ResSmsSet): one box per column of the table
     // as FrmManageTable creates it. The readers of these tables take the last row they read; saving
     // leaves the one row shown. With yearColumn the table keeps a row per fiscal year (Res_SetSoft's SaleMali):
-    // the row of VarPublic.SaleMali is shown and saved, the other years' rows stay.
+    // the row of VarPublic.SaleMali is shown and saved, the other years' rows stay. A derived form may give
+    // its fields in groups (AddGroup): then only those columns show, under their captions, and the others keep
+    // their values unseen, so that saving the row wipes none of them.
     public class FrmTableRowSet : Form
     {
         private readonly string TableName;
@@ -17,6 +20,7 @@ namespace BrameZa
         private readonly TableLayoutPanel tblFields = new TableLayoutPanel();
         private readonly Button btnSave = new Button();
         private readonly Dictionary<DataColumn, Control> Boxes = new Dictionary<DataColumn, Control>();
+        private readonly Dictionary<string, Control> Fields = new Dictionary<string, Control>();
 
         public FrmTableRowSet(string tableName, string title, string yearColumn = null)
         {
@@ -35,6 +39,32 @@ namespace BrameZa
             StartPosition = FormStartPosition.CenterScreen;
             Text = title;
             Load += FrmTableRowSet_Load;
+        }
+
+        // A caption row, then per field "column|caption", or "column|caption|value|value..." for a choice among
+        // the values its readers compare. chk columns are bits (a check box), the others a text box.
+        protected void AddGroup(string caption, params string[] fields)
+        {
+            Label head = new Label { Text = caption, AutoSize = true, Font = new System.Drawing.Font(Font, System.Drawing.FontStyle.Bold) };
+            tblFields.Controls.Add(head);
+            tblFields.SetColumnSpan(head, 2);
+            foreach (string field in fields)
+            {
+                string[] part = field.Split('|');
+                Control box;
+                if (part.Length > 2)
+                {
+                    ComboBox cmb = new ComboBox { Width = 300 };
+                    cmb.Items.AddRange(part.Skip(2).ToArray());
+                    box = cmb;
+                }
+                else if (part[0].StartsWith("chk")) box = new CheckBox();
+                else box = new TextBox { Width = 300 };
+                box.Name = part[0];
+                tblFields.Controls.Add(new Label { Text = part[1], AutoSize = true });
+                tblFields.Controls.Add(box);
+                Fields.Add(part[0], box);
+            }
         }
 
         private void FrmTableRowSet_Load(object sender, EventArgs e)
@@ -59,17 +89,22 @@ namespace BrameZa
             foreach (DataColumn col in tbl.Columns)
             {
                 if (col.AutoIncrement || col.ColumnName == YearColumn) continue;
-                Control box = col.DataType == typeof(bool) ? (Control)new CheckBox() : new TextBox { Width = 300 };
+                Control box;
+                if (!Fields.TryGetValue(col.ColumnName, out box))
+                    box = col.DataType == typeof(bool) ? (Control)new CheckBox() : new TextBox { Width = 300 };
                 if (row != null && row[col] != DBNull.Value)
                 {
-                    if (box is CheckBox) ((CheckBox)box).Checked = (bool)row[col];
+                    if (box is CheckBox) ((CheckBox)box).Checked = Convert.ToBoolean(row[col]);
                     else box.Text = row[col].ToString();
                 }
                 // A new year's numbers start at 0: FrmStandMenu and the invoices convert them without a null check.
                 else if (row == null && YearColumn != null && box is TextBox && col.DataType != typeof(string))
                     box.Text = "0";
-                tblFields.Controls.Add(new Label { Text = col.ColumnName, AutoSize = true });
-                tblFields.Controls.Add(box);
+                if (Fields.Count == 0)
+                {
+                    tblFields.Controls.Add(new Label { Text = col.ColumnName, AutoSize = true });
+                    tblFields.Controls.Add(box);
+                }
                 Boxes.Add(col, box);
             }
         }

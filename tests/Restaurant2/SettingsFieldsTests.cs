@@ -1,0 +1,34 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+
+namespace Tests.Restaurant2
+{
+    // The year's settings forms offer, before any row is read, the column a reader reads: FrmTablet.CallSetting's
+    // service charge in FrmSetRes, FrmKhadamatFactor.CallSetting's commission basis (its two values) in FrmKhadamatSet.
+    public class SettingsFieldsTests
+    {
+        [Theory]
+        [InlineData(typeof(FrmSetRes), "txtDarsadService", 0)]
+        [InlineData(typeof(FrmKhadamatSet), "NoeSodorHavaleh", 2)]
+        public void SettingsOfferTheColumnsTheirReadersRead(Type form, string column, int choices)
+        {
+            NoServer();
+            var frm = (Form)Activator.CreateInstance(form);
+            try
+            {
+                ReadMessage(() => frm.Show());
+                Control box = frm.Controls.Find(column, true).Single();
+                Assert.True(box.Visible);
+                Assert.Equal(choices, (box as ComboBox)?.Items.Count ?? 0);
+            }
+            finally
+            {
+                frm.Close();
+            }
+        }
+    }
+}
