@@ -17,6 +17,15 @@ namespace Tests.AreaB
             VarPublic.StrConnection = "Data Source=localhost;Initial Catalog=BrameZa;User ID=sa;Password=;Connect Timeout=1";
         }
 
+        // Opens a form as its caller does (new, Show) with no server: its Load's SQL error is shown and closed.
+        internal static Form ShowForm(Type form)
+        {
+            NoServer();
+            var frm = (Form)Activator.CreateInstance(form);
+            ReadMessage(() => frm.Show());
+            return frm;
+        }
+
         // Runs the action; every FrmMessage it opens (and any dialog from outside the program, such as the MessageBox
         // of a SqlException) is closed as soon as it shows. Returns the last FrmMessage text.
         internal static string ReadMessage(Action action, bool yes = false)

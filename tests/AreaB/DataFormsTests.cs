@@ -13,15 +13,6 @@ namespace Tests.AreaB
     // opened as their main-window items open them (new, Show).
     public class DataFormsTests
     {
-        private static Form Show(Type form)
-        {
-            NoServer();
-            var frm = (Form)Activator.CreateInstance(form);
-            // Load lists the table: without a server its SqlException message is shown and closed.
-            ReadMessage(() => frm.Show());
-            return frm;
-        }
-
         [Theory]
         [InlineData(typeof(StoreFrmAnbar), "Store_AnbarName", "IdAnbarName", "")]
         [InlineData(typeof(KhaFrmBank), "KhaBank", "IdBank", "")]
@@ -39,7 +30,7 @@ namespace Tests.AreaB
         {
             int saleMali = VarPublic.SaleMali;
             VarPublic.SaleMali = 1403;
-            Form frm = Show(form);
+            Form frm = ShowForm(form);
             try
             {
                 var edit = Ctl<TableRowsEdit>(frm, "Rows");
@@ -64,7 +55,7 @@ namespace Tests.AreaB
         [InlineData("MN")]
         public void SodorCheckRefusesAChequeWithoutSeries(string series)
         {
-            Form frm = Show(typeof(KhaFrmSodorCheck));
+            Form frm = ShowForm(typeof(KhaFrmSodorCheck));
             try
             {
                 var edit = Ctl<TableRowsEdit>(frm, "Rows");
@@ -79,7 +70,7 @@ namespace Tests.AreaB
         [Fact]
         public void SetAccKeepsOneRowPerYear()
         {
-            Form frm = Show(typeof(FrmSetAcc));
+            Form frm = ShowForm(typeof(FrmSetAcc));
             try
             {
                 var edit = Ctl<TableRowsEdit>(frm, "Rows");
@@ -102,7 +93,7 @@ namespace Tests.AreaB
         {
             string user = VarPublic.StrUserName;
             VarPublic.StrUserName = "مدیر";
-            Form frm = Show(typeof(OpticFrmMoshtari));
+            Form frm = ShowForm(typeof(OpticFrmMoshtari));
             try
             {
                 var edit = Ctl<TableRowsEdit>(frm, "Rows");
@@ -120,7 +111,7 @@ namespace Tests.AreaB
         [Fact]
         public void TahvilMarksTheChosenOrderDelivered()
         {
-            Form frm = Show(typeof(OpticFrmTahvil));
+            Form frm = ShowForm(typeof(OpticFrmTahvil));
             try
             {
                 var edit = Ctl<TableRowsEdit>(frm, "Rows");

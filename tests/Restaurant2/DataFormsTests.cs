@@ -16,14 +16,6 @@ namespace Tests.Restaurant2
     // their own error.
     public class DataFormsTests
     {
-        private static Form Open(Type form)
-        {
-            NoServer();
-            var frm = (Form)Activator.CreateInstance(form);
-            ReadMessage(() => frm.Show());
-            return frm;
-        }
-
         private static void Reset()
         {
             VarPublic.CallFormItem = 0;
@@ -53,7 +45,7 @@ namespace Tests.Restaurant2
             VarPublic.CallFormItem = mode;
             VarPublic.FlagSazman = mode == 1;
             VarPublic.StrSelect01 = VarPublic.StrSelect02 = VarPublic.StrSelect03 = "0";
-            Form frm = Open(form);
+            Form frm = ShowForm(form);
             try
             {
                 var rows = Ctl<TableRowsEdit>(frm, "Rows");
@@ -78,7 +70,7 @@ namespace Tests.Restaurant2
             VarPublic.StrSelect01 = cur;
             VarPublic.StrSelect02 = "12";
             VarPublic.StrSelect03 = "5";
-            Form frm = Open(typeof(FrmBedBes));
+            Form frm = ShowForm(typeof(FrmBedBes));
             try
             {
                 var rows = Ctl<TableRowsEdit>(frm, "Rows");
@@ -102,7 +94,7 @@ namespace Tests.Restaurant2
         public void DetailRowsFollowTheChosenMasterRow(Type form, bool sazman, string subTable, string subKey)
         {
             VarPublic.FlagSazman = sazman;
-            Form frm = Open(form);
+            Form frm = ShowForm(form);
             try
             {
                 var rows = Ctl<TableRowsEdit>(frm, "Rows");
@@ -128,7 +120,7 @@ namespace Tests.Restaurant2
         [InlineData(typeof(FrmKhadamatSet))]
         public void SettingsSaveTheYearsRow(Type form)
         {
-            Form frm = Open(form);
+            Form frm = ShowForm(form);
             try
             {
                 // FrmTableRowSet's own members: reflection on the derived form does not see them.

@@ -16,11 +16,9 @@ namespace Tests.Restaurant2
         [InlineData(typeof(FrmKhadamatSet), "NoeSodorHavaleh", 2)]
         public void SettingsOfferTheColumnsTheirReadersRead(Type form, string column, int choices)
         {
-            NoServer();
-            var frm = (Form)Activator.CreateInstance(form);
+            Form frm = ShowForm(form);
             try
             {
-                ReadMessage(() => frm.Show());
                 Control box = frm.Controls.Find(column, true).Single();
                 Assert.True(box.Visible);
                 Assert.Equal(choices, (box as ComboBox)?.Items.Count ?? 0);
