@@ -111,34 +111,7 @@ namespace BrameZa
                             txtHesabName1 = reader["NamePozH"].ToString();
                             cmbBank = reader["DefaultBank"].ToString();
 
-                            // DefaultBank must match one of these names exactly. Otherwise _bank
-                            // keeps its previous value, which is the enum default on the first
-                            // load.
-                            switch (cmbBank)
-                            {
-                                case "سامان کیش":
-                                    _bank = CommonType.BankType.Saman;
-                                    break;
-                                case "تجارت الکترونیک پارسیان":
-                                    _bank = CommonType.BankType.FanavaEasypay;
-                                    break;
-                                case "بانک ملی":
-                                    _bank = CommonType.BankType.BankMeli;
-                                    break;
-                                case "ایران کیش":
-                                    _bank = CommonType.BankType.IranKish;
-                                    break;
-                                case "آسان پرداخت":
-                                    _bank = CommonType.BankType.Asanpardakht;
-                                    break;
-                                case "ملت":
-                                    _bank = CommonType.BankType.BMI;
-                                    break;
-                                case "به پرداخت":
-                                    _bank = CommonType.BankType.Behpardakht;
-                                    break;
-
-                            }
+                            _bank = BankOf(cmbBank, _bank);
                             PSettingIP = reader["IP"].ToString(); ;
                             PSettingTerminalId = reader["TerminalId"].ToString();
                             // A NULL TimeOut throws InvalidCastException, which the SqlException
@@ -223,6 +196,40 @@ namespace BrameZa
                     Close();
                 }));
             }
+        }
+
+        // The terminal's bank by the account's DefaultBank name (KhaHesab); the stand's payment dialog asks it too.
+        internal static CommonType.BankType BankOf(string cmbBank, CommonType.BankType bank)
+        {
+            // DefaultBank must match one of these names exactly. Otherwise the bank
+            // keeps its previous value, which is the enum default on the first
+            // load.
+            switch (cmbBank)
+            {
+                case "سامان کیش":
+                    bank = CommonType.BankType.Saman;
+                    break;
+                case "تجارت الکترونیک پارسیان":
+                    bank = CommonType.BankType.FanavaEasypay;
+                    break;
+                case "بانک ملی":
+                    bank = CommonType.BankType.BankMeli;
+                    break;
+                case "ایران کیش":
+                    bank = CommonType.BankType.IranKish;
+                    break;
+                case "آسان پرداخت":
+                    bank = CommonType.BankType.Asanpardakht;
+                    break;
+                case "ملت":
+                    bank = CommonType.BankType.BMI;
+                    break;
+                case "به پرداخت":
+                    bank = CommonType.BankType.Behpardakht;
+                    break;
+
+            }
+            return bank;
         }
 
         private void timer1_Tick(object sender, EventArgs e)

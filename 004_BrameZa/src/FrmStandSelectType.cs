@@ -1,6 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
+using PosBankLib.BLL;
+using PosBankLib.Class;
 
 namespace BrameZa
 {
@@ -24,7 +26,7 @@ namespace BrameZa
         }
 
         // The first open POS account, as frmSendAmountToPos.FindHesab reads it (CodeHesab is both
-        // the terminal code and the account). No account: the message, and the save stays cancelled.
+        // the terminal code and the account). No account or no approval: the message, and the save stays cancelled.
         private void btnPoz_Click(object sender, EventArgs e)
         {
             try
@@ -37,10 +39,27 @@ namespace BrameZa
                     {
                         if (dr.Read())
                         {
-                            VarPublic.IdBankForPoz = Convert.ToInt32(dr["CodeHesab"]);
-                            VarPublic.ValCodePoz = VarPublic.IdBankForPoz;
-                            VarPublic.StrNamePoz = dr["NamePozH"].ToString();
-                            VarPublic.FlagCancelDaryaft = false;
+                            // The amount goes to the account's reader as FrmSendToPoz sends it (USB); only an
+                            // approved payment is handed back.
+                            PosConfig Pos = new PosConfig();
+                            Pos.IpAddress = dr["IP"].ToString();
+                            Pos.TerminalId = dr["TerminalId"].ToString();
+                            string Result = "";
+                            if (Pos.SendToPos(FrmSendToPoz.BankOf(dr["DefaultBank"].ToString(), default(CommonType.BankType)), CommonType.MediaType.Usb,
+                                    (long)VarPublic.ValCurFactor, Convert.ToInt32(dr["TimeOut"]), dr["TextOnBill"].ToString(), Pos.IpAddress,
+                                    Pos.TerminalId, dr["PosId"].ToString(), dr["PortNumber"].ToString(), dr["AcceptorId"].ToString(), ref Result))
+                            {
+                                VarPublic.IdBankForPoz = Convert.ToInt32(dr["CodeHesab"]);
+                                VarPublic.ValCodePoz = VarPublic.IdBankForPoz;
+                                VarPublic.StrNamePoz = dr["NamePozH"].ToString();
+                                VarPublic.FlagCancelDaryaft = false;
+                            }
+                            else
+                            {
+                                FrmMessage Fm = new FrmMessage();
+                                Fm.lblMessage.Text = "پرداخت با شکست مواجه شد" + Environment.NewLine + Result;
+                                Fm.picAlarm.Visible = true; Fm.btnOk.Visible = true; Fm.ShowDialog();
+                            }
                         }
                         else
                         {

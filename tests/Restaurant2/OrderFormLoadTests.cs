@@ -98,20 +98,29 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => { scale.Close(); order.Close(); }); }
         }
 
-        // The stand's card dialog (FrmStandMenu.btnPardakht) only reads the POS account: it opens no POS sender,
-        // books nothing and leaves the total for the stand's own InsertRecInBank; with no account read, the save
-        // stays cancelled.
+        // The stand's card dialog (FrmStandMenu.btnPardakht) sends the total to the POS account's reader and books
+        // nothing: it opens no POS sender and leaves the total for the stand's own InsertRecInBank. The reader
+        // (stand-in) approves nothing, so the save stays cancelled with the reader's answer shown.
         [Fact]
-        public void StandCardDialogLeavesTheBookingToTheStand()
+        public void StandCardDialogAsksTheReaderAndLeavesTheBookingToTheStand()
         {
-            VarPublic.ValCurFactor = 120000;
-            VarPublic.FlagCancelDaryaft = false;
-            var dlg = new FrmStandSelectType();
-            var shown = R2.Run(() => FormAccess.Raise(dlg, "btnPoz_Click"));
-            Assert.DoesNotContain("frmSendAmountToPos", shown);
-            Assert.NotEmpty(shown);
-            Assert.Equal(120000d, VarPublic.ValCurFactor);
-            Assert.True(VarPublic.FlagCancelDaryaft);
+            using (var sql = new SqlServerStandIn())
+            {
+                sql.Answer("From KhaHesab", new object[] { "CodeHesab", typeof(int), "NamePozH", typeof(string), "DefaultBank", typeof(string),
+                    "IP", typeof(string), "TerminalId", typeof(string), "TimeOut", typeof(int), "TextOnBill", typeof(string),
+                    "PosId", typeof(string), "PortNumber", typeof(string), "AcceptorId", typeof(string) },
+                    new object[] { 4, "پوز ۱", "ملت", "", "T1", 60, "", "", "", "" });
+                VarPublic.StrConnection = sql.ConnectionString;
+                VarPublic.ValCurFactor = 120000;
+                VarPublic.FlagCancelDaryaft = false;
+                var dlg = new FrmStandSelectType();
+                string text = AreaBHelpers.ReadMessage(() => FormAccess.Raise(dlg, "btnPoz_Click"));
+                Assert.StartsWith("پرداخت با شکست مواجه شد", text);
+                Assert.Equal(120000d, VarPublic.ValCurFactor);
+                Assert.True(VarPublic.FlagCancelDaryaft);
+                Assert.DoesNotContain(sql.Statements, t => t.Contains("INSERT"));
+                dlg.Dispose();
+            }
         }
 
         // The tablet refuses a save with no table chosen, then one with no lines, before it reads the server.
