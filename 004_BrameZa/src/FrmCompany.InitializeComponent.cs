@@ -126,7 +126,7 @@ namespace BrameZa
             this.label2.Name = "label2";
             this.label2.Location = new Point(686, 24);
             this.label2.Size = new Size(110, 24);
-            this.label2.Text = "label2";
+            this.label2.Text = "";
             this.pnlMaster.Controls.Add(this.label2);
             // 
             // label1
@@ -134,7 +134,7 @@ namespace BrameZa
             this.label1.Name = "label1";
             this.label1.Location = new Point(570, 24);
             this.label1.Size = new Size(110, 24);
-            this.label1.Text = "label1";
+            this.label1.Text = "";
             this.pnlMaster.Controls.Add(this.label1);
             // 
             // label5
@@ -142,7 +142,7 @@ namespace BrameZa
             this.label5.Name = "label5";
             this.label5.Location = new Point(454, 24);
             this.label5.Size = new Size(110, 24);
-            this.label5.Text = "label5";
+            this.label5.Text = "ناحیه";
             this.pnlMaster.Controls.Add(this.label5);
             // 
             // txtNahiyeh
@@ -158,7 +158,7 @@ namespace BrameZa
             this.label6.Name = "label6";
             this.label6.Location = new Point(162, 24);
             this.label6.Size = new Size(110, 24);
-            this.label6.Text = "label6";
+            this.label6.Text = "";
             this.pnlMaster.Controls.Add(this.label6);
             // 
             // txtMantagheh
@@ -174,7 +174,7 @@ namespace BrameZa
             this.label4.Name = "label4";
             this.label4.Location = new Point(510, 56);
             this.label4.Size = new Size(110, 24);
-            this.label4.Text = "label4";
+            this.label4.Text = "منطقه";
             this.pnlMaster.Controls.Add(this.label4);
             // 
             // txtAddress
@@ -190,7 +190,7 @@ namespace BrameZa
             this.label3.Name = "label3";
             this.label3.Location = new Point(180, 88);
             this.label3.Size = new Size(110, 24);
-            this.label3.Text = "label3";
+            this.label3.Text = "آدرس";
             this.pnlMaster.Controls.Add(this.label3);
             // 
             // chkVizheh
@@ -198,7 +198,7 @@ namespace BrameZa
             this.chkVizheh.Name = "chkVizheh";
             this.chkVizheh.Location = new Point(24, 88);
             this.chkVizheh.Size = new Size(150, 24);
-            this.chkVizheh.Text = "chkVizheh";
+            this.chkVizheh.Text = "مشتری ویژه";
             this.pnlMaster.Controls.Add(this.chkVizheh);
             // 
             // chkBlackList
@@ -206,7 +206,7 @@ namespace BrameZa
             this.chkBlackList.Name = "chkBlackList";
             this.chkBlackList.Location = new Point(646, 120);
             this.chkBlackList.Size = new Size(150, 24);
-            this.chkBlackList.Text = "chkBlackList";
+            this.chkBlackList.Text = "بلک لیست";
             this.pnlMaster.Controls.Add(this.chkBlackList);
             // 
             // label9
@@ -214,7 +214,7 @@ namespace BrameZa
             this.label9.Name = "label9";
             this.label9.Location = new Point(530, 120);
             this.label9.Size = new Size(110, 24);
-            this.label9.Text = "label9";
+            this.label9.Text = "توضیحات";
             this.pnlMaster.Controls.Add(this.label9);
             // 
             // txtDesc
@@ -230,7 +230,7 @@ namespace BrameZa
             this.label8.Name = "label8";
             this.label8.Location = new Point(686, 152);
             this.label8.Size = new Size(110, 24);
-            this.label8.Text = "label8";
+            this.label8.Text = "";
             this.pnlMaster.Controls.Add(this.label8);
             // 
             // label7
@@ -238,7 +238,7 @@ namespace BrameZa
             this.label7.Name = "label7";
             this.label7.Location = new Point(570, 152);
             this.label7.Size = new Size(110, 24);
-            this.label7.Text = "label7";
+            this.label7.Text = "کد و نام مشترک";
             this.pnlMaster.Controls.Add(this.label7);
             // 
             // panel2
@@ -275,7 +275,7 @@ namespace BrameZa
             this.label11.Name = "label11";
             this.label11.Location = new Point(686, 182);
             this.label11.Size = new Size(110, 24);
-            this.label11.Text = "label11";
+            this.label11.Text = "";
             this.panel2.Controls.Add(this.label11);
             // 
             // label10
@@ -374,7 +374,7 @@ namespace BrameZa
             this.label12.Name = "label12";
             this.label12.Location = new Point(394, 184);
             this.label12.Size = new Size(110, 24);
-            this.label12.Text = "label12";
+            this.label12.Text = "درصد تخفیف";
             this.pnlMaster.Controls.Add(this.label12);
             // 
             // txtTakhfifDarsad
@@ -427,7 +427,7 @@ namespace BrameZa
             this.btnRaked.Name = "btnRaked";
             this.btnRaked.Location = new Point(298, 24);
             this.btnRaked.Size = new Size(120, 32);
-            this.btnRaked.Text = "btnRaked";
+            this.btnRaked.Text = "انتقال به غیرفعال";
             this.btnRaked.Click += new EventHandler(this.btnRaked_Click);
             this.panelEx1.Controls.Add(this.btnRaked);
             // 
@@ -436,7 +436,7 @@ namespace BrameZa
             this.chkRaked.Name = "chkRaked";
             this.chkRaked.Location = new Point(62, 184);
             this.chkRaked.Size = new Size(150, 24);
-            this.chkRaked.Text = "chkRaked";
+            this.chkRaked.Text = "نمایش افراد غیرفعال";
             this.chkRaked.CheckedChanged += new EventHandler(this.chkRaked_CheckedChanged);
             this.pnlMaster.Controls.Add(this.chkRaked);
             // 
@@ -445,7 +445,7 @@ namespace BrameZa
             this.chkRakedM.Name = "chkRakedM";
             this.chkRakedM.Location = new Point(646, 216);
             this.chkRakedM.Size = new Size(150, 24);
-            this.chkRakedM.Text = "chkRakedM";
+            this.chkRakedM.Text = "غیرفعال";
             this.pnlMaster.Controls.Add(this.chkRakedM);
             // 
             // btnNewCode
@@ -551,7 +551,7 @@ namespace BrameZa
             this.labelX2.Name = "labelX2";
             this.labelX2.Location = new Point(404, 216);
             this.labelX2.Size = new Size(110, 24);
-            this.labelX2.Text = "labelX2";
+            this.labelX2.Text = "درصد افزایش";
             this.pnlMaster.Controls.Add(this.labelX2);
             // 
             // txtAddDarsad
@@ -576,7 +576,7 @@ namespace BrameZa
             this.lblCount.Name = "lblCount";
             this.lblCount.Location = new Point(686, 62);
             this.lblCount.Size = new Size(110, 24);
-            this.lblCount.Text = "lblCount";
+            this.lblCount.Text = "";
             this.panelEx1.Controls.Add(this.lblCount);
             // 
             // btnMoveCode
@@ -609,7 +609,7 @@ namespace BrameZa
             this.chkCurVizheh.Name = "chkCurVizheh";
             this.chkCurVizheh.Location = new Point(72, 216);
             this.chkCurVizheh.Size = new Size(150, 24);
-            this.chkCurVizheh.Text = "chkCurVizheh";
+            this.chkCurVizheh.Text = "قیمت ویژه";
             this.chkCurVizheh.CheckedChanged += new EventHandler(this.chkCurVizheh_CheckedChanged);
             this.pnlMaster.Controls.Add(this.chkCurVizheh);
             // 
@@ -651,7 +651,7 @@ namespace BrameZa
             this.labelX3.Name = "labelX3";
             this.labelX3.Location = new Point(158, 254);
             this.labelX3.Size = new Size(110, 24);
-            this.labelX3.Text = "labelX3";
+            this.labelX3.Text = "جنسیت";
             this.pnlMaster.Controls.Add(this.labelX3);
             // 
             // label13
@@ -659,7 +659,7 @@ namespace BrameZa
             this.label13.Name = "label13";
             this.label13.Location = new Point(42, 254);
             this.label13.Size = new Size(110, 24);
-            this.label13.Text = "label13";
+            this.label13.Text = "";
             this.pnlMaster.Controls.Add(this.label13);
             // 
             // txtAge
@@ -692,7 +692,7 @@ namespace BrameZa
             this.label14.Name = "label14";
             this.label14.Location = new Point(334, 286);
             this.label14.Size = new Size(110, 24);
-            this.label14.Text = "label14";
+            this.label14.Text = "کد ملی";
             this.pnlMaster.Controls.Add(this.label14);
             // 
             // txtCodeEghtesadi
@@ -707,7 +707,7 @@ namespace BrameZa
             this.lblCodeEghtesadi.Name = "lblCodeEghtesadi";
             this.lblCodeEghtesadi.Location = new Point(42, 286);
             this.lblCodeEghtesadi.Size = new Size(110, 24);
-            this.lblCodeEghtesadi.Text = "lblCodeEghtesadi";
+            this.lblCodeEghtesadi.Text = "کد اقتصادی";
             this.pnlMaster.Controls.Add(this.lblCodeEghtesadi);
             // 
             // CurHamle
@@ -724,7 +724,7 @@ namespace BrameZa
             this.label15.Name = "label15";
             this.label15.Location = new Point(510, 318);
             this.label15.Size = new Size(110, 24);
-            this.label15.Text = "label15";
+            this.label15.Text = "حمل";
             this.pnlMaster.Controls.Add(this.label15);
             // 
             // txtKartNumber
@@ -739,7 +739,7 @@ namespace BrameZa
             this.labelX4.Name = "labelX4";
             this.labelX4.Location = new Point(218, 318);
             this.labelX4.Size = new Size(110, 24);
-            this.labelX4.Text = "labelX4";
+            this.labelX4.Text = "شماره کارت";
             this.pnlMaster.Controls.Add(this.labelX4);
             // 
             // txtMobile
@@ -774,7 +774,7 @@ namespace BrameZa
             this.chkCurArzan.Name = "chkCurArzan";
             this.chkCurArzan.Location = new Point(470, 350);
             this.chkCurArzan.Size = new Size(150, 24);
-            this.chkCurArzan.Text = "chkCurArzan";
+            this.chkCurArzan.Text = "قیمت ارزان";
             this.chkCurArzan.CheckedChanged += new EventHandler(this.chkCurArzan_CheckedChanged);
             this.pnlMaster.Controls.Add(this.chkCurArzan);
             // 
@@ -790,7 +790,7 @@ namespace BrameZa
             this.label16.Name = "label16";
             this.label16.Location = new Point(178, 350);
             this.label16.Size = new Size(110, 24);
-            this.label16.Text = "label16";
+            this.label16.Text = "درجه";
             this.pnlMaster.Controls.Add(this.label16);
             // 
             // txtSearchNahiyeh
@@ -813,7 +813,7 @@ namespace BrameZa
             this.lblDataInLength.Name = "lblDataInLength";
             this.lblDataInLength.Location = new Point(16, 62);
             this.lblDataInLength.Size = new Size(110, 24);
-            this.lblDataInLength.Text = "lblDataInLength";
+            this.lblDataInLength.Text = "";
             this.panelEx1.Controls.Add(this.lblDataInLength);
             // 
             // lblStatusCom
@@ -821,7 +821,7 @@ namespace BrameZa
             this.lblStatusCom.Name = "lblStatusCom";
             this.lblStatusCom.Location = new Point(686, 100);
             this.lblStatusCom.Size = new Size(110, 24);
-            this.lblStatusCom.Text = "lblStatusCom";
+            this.lblStatusCom.Text = "";
             this.panelEx1.Controls.Add(this.lblStatusCom);
             // 
             // labelX5
@@ -829,7 +829,7 @@ namespace BrameZa
             this.labelX5.Name = "labelX5";
             this.labelX5.Location = new Point(62, 350);
             this.labelX5.Size = new Size(110, 24);
-            this.labelX5.Text = "labelX5";
+            this.labelX5.Text = "";
             this.pnlMaster.Controls.Add(this.labelX5);
             // 
             // labelX6
@@ -837,7 +837,7 @@ namespace BrameZa
             this.labelX6.Name = "labelX6";
             this.labelX6.Location = new Point(686, 382);
             this.labelX6.Size = new Size(110, 24);
-            this.labelX6.Text = "labelX6";
+            this.labelX6.Text = "دسته بندی";
             this.pnlMaster.Controls.Add(this.labelX6);
             // 
             // cmbDasteh2
@@ -908,7 +908,7 @@ namespace BrameZa
             this.labelX30.Name = "labelX30";
             this.labelX30.Location = new Point(32, 420);
             this.labelX30.Size = new Size(110, 24);
-            this.labelX30.Text = "labelX30";
+            this.labelX30.Text = "کد تفصیلی";
             this.pnlMaster.Controls.Add(this.labelX30);
             // 
             // DescCodeHesabdari
@@ -916,7 +916,7 @@ namespace BrameZa
             this.DescCodeHesabdari.Name = "DescCodeHesabdari";
             this.DescCodeHesabdari.Location = new Point(686, 458);
             this.DescCodeHesabdari.Size = new Size(110, 24);
-            this.DescCodeHesabdari.Text = "DescCodeHesabdari";
+            this.DescCodeHesabdari.Text = "";
             this.pnlMaster.Controls.Add(this.DescCodeHesabdari);
             // 
             // txtDesteh

@@ -106,7 +106,7 @@ namespace BrameZa
             this.chkStore.Name = "chkStore";
             this.chkStore.Location = new Point(646, 24);
             this.chkStore.Size = new Size(150, 24);
-            this.chkStore.Text = "chkStore";
+            this.chkStore.Text = "فروشگاه";
             this.groupBox1.Controls.Add(this.chkStore);
             // 
             // button4
@@ -114,7 +114,7 @@ namespace BrameZa
             this.button4.Name = "button4";
             this.button4.Location = new Point(676, 24);
             this.button4.Size = new Size(120, 32);
-            this.button4.Text = "button4";
+            this.button4.Text = "";
             this.panel1.Controls.Add(this.button4);
             // 
             // pictureBox1
@@ -136,7 +136,7 @@ namespace BrameZa
             this.lblBarcode.Name = "lblBarcode";
             this.lblBarcode.Location = new Point(530, 24);
             this.lblBarcode.Size = new Size(110, 24);
-            this.lblBarcode.Text = "lblBarcode";
+            this.lblBarcode.Text = "نوع بارکد";
             this.groupBox1.Controls.Add(this.lblBarcode);
             // 
             // chbPlaneAddress
@@ -144,7 +144,7 @@ namespace BrameZa
             this.chbPlaneAddress.Name = "chbPlaneAddress";
             this.chbPlaneAddress.Location = new Point(374, 24);
             this.chbPlaneAddress.Size = new Size(150, 24);
-            this.chbPlaneAddress.Text = "chbPlaneAddress";
+            this.chbPlaneAddress.Text = "";
             this.groupBox1.Controls.Add(this.chbPlaneAddress);
             // 
             // cmbBarcode
@@ -166,7 +166,7 @@ namespace BrameZa
             this.label10.Name = "label10";
             this.label10.Location = new Point(686, 88);
             this.label10.Size = new Size(110, 24);
-            this.label10.Text = "label10";
+            this.label10.Text = "";
             this.groupBox1.Controls.Add(this.label10);
             // 
             // textBox15
@@ -223,7 +223,7 @@ namespace BrameZa
             this.label9.Name = "label9";
             this.label9.Location = new Point(686, 152);
             this.label9.Size = new Size(110, 24);
-            this.label9.Text = "label9";
+            this.label9.Text = "";
             this.groupBox1.Controls.Add(this.label9);
             // 
             // cmbKey
@@ -252,7 +252,7 @@ namespace BrameZa
             this.label8.Name = "label8";
             this.label8.Location = new Point(218, 152);
             this.label8.Size = new Size(110, 24);
-            this.label8.Text = "label8";
+            this.label8.Text = "";
             this.groupBox1.Controls.Add(this.label8);
             // 
             // textBox7
@@ -267,7 +267,7 @@ namespace BrameZa
             this.label7.Name = "label7";
             this.label7.Location = new Point(686, 184);
             this.label7.Size = new Size(110, 24);
-            this.label7.Text = "label7";
+            this.label7.Text = "";
             this.groupBox1.Controls.Add(this.label7);
             // 
             // checkBox7
@@ -275,7 +275,7 @@ namespace BrameZa
             this.checkBox7.Name = "checkBox7";
             this.checkBox7.Location = new Point(530, 184);
             this.checkBox7.Size = new Size(150, 24);
-            this.checkBox7.Text = "checkBox7";
+            this.checkBox7.Text = "بارکد فعال";
             this.groupBox1.Controls.Add(this.checkBox7);
             // 
             // chkLock
@@ -283,7 +283,7 @@ namespace BrameZa
             this.chkLock.Name = "chkLock";
             this.chkLock.Location = new Point(374, 184);
             this.chkLock.Size = new Size(150, 24);
-            this.chkLock.Text = "chkLock";
+            this.chkLock.Text = "";
             this.groupBox1.Controls.Add(this.chkLock);
             // 
             // textBox6
@@ -298,7 +298,7 @@ namespace BrameZa
             this.label6.Name = "label6";
             this.label6.Location = new Point(82, 184);
             this.label6.Size = new Size(110, 24);
-            this.label6.Text = "label6";
+            this.label6.Text = "";
             this.groupBox1.Controls.Add(this.label6);
             // 
             // textBox5
@@ -313,7 +313,7 @@ namespace BrameZa
             this.label5.Name = "label5";
             this.label5.Location = new Point(510, 216);
             this.label5.Size = new Size(110, 24);
-            this.label5.Text = "label5";
+            this.label5.Text = "";
             this.groupBox1.Controls.Add(this.label5);
             // 
             // textBox4
@@ -328,7 +328,7 @@ namespace BrameZa
             this.label4.Name = "label4";
             this.label4.Location = new Point(218, 216);
             this.label4.Size = new Size(110, 24);
-            this.label4.Text = "label4";
+            this.label4.Text = "";
             this.groupBox1.Controls.Add(this.label4);
             // 
             // textBox3
@@ -343,7 +343,7 @@ namespace BrameZa
             this.label3.Name = "label3";
             this.label3.Location = new Point(686, 248);
             this.label3.Size = new Size(110, 24);
-            this.label3.Text = "label3";
+            this.label3.Text = "";
             this.groupBox1.Controls.Add(this.label3);
             // 
             // textBox2
@@ -358,7 +358,7 @@ namespace BrameZa
             this.label2.Name = "label2";
             this.label2.Location = new Point(394, 248);
             this.label2.Size = new Size(110, 24);
-            this.label2.Text = "label2";
+            this.label2.Text = "";
             this.groupBox1.Controls.Add(this.label2);
             // 
             // textBox1
@@ -373,7 +373,7 @@ namespace BrameZa
             this.label1.Name = "label1";
             this.label1.Location = new Point(102, 248);
             this.label1.Size = new Size(110, 24);
-            this.label1.Text = "label1";
+            this.label1.Text = "";
             this.groupBox1.Controls.Add(this.label1);
             // 
             // gbImportImage
@@ -402,7 +402,7 @@ namespace BrameZa
             this.labelVersion.Name = "labelVersion";
             this.labelVersion.Location = new Point(686, 24);
             this.labelVersion.Size = new Size(110, 24);
-            this.labelVersion.Text = "labelVersion";
+            this.labelVersion.Text = "نسخه کتابخانه";
             this.groupBox7.Controls.Add(this.labelVersion);
             // 
             // cmbCommands
@@ -418,7 +418,7 @@ namespace BrameZa
             this.chkID.Name = "chkID";
             this.chkID.Location = new Point(646, 280);
             this.chkID.Size = new Size(150, 24);
-            this.chkID.Text = "chkID";
+            this.chkID.Text = "شناسه";
             this.groupBox1.Controls.Add(this.chkID);
             // 
             // label12
@@ -426,7 +426,7 @@ namespace BrameZa
             this.label12.Name = "label12";
             this.label12.Location = new Point(570, 24);
             this.label12.Size = new Size(110, 24);
-            this.label12.Text = "label12";
+            this.label12.Text = "";
             this.groupBox7.Controls.Add(this.label12);
             // 
             // label14
@@ -434,7 +434,7 @@ namespace BrameZa
             this.label14.Name = "label14";
             this.label14.Location = new Point(454, 24);
             this.label14.Size = new Size(110, 24);
-            this.label14.Text = "label14";
+            this.label14.Text = "";
             this.groupBox7.Controls.Add(this.label14);
             // 
             // rbNewVersion
@@ -442,7 +442,7 @@ namespace BrameZa
             this.rbNewVersion.Name = "rbNewVersion";
             this.rbNewVersion.Location = new Point(298, 24);
             this.rbNewVersion.Size = new Size(150, 24);
-            this.rbNewVersion.Text = "rbNewVersion";
+            this.rbNewVersion.Text = "پروتکل جدید";
             this.groupBox7.Controls.Add(this.rbNewVersion);
             // 
             // btnDisconect
@@ -475,7 +475,7 @@ namespace BrameZa
             this.chkMemory.Name = "chkMemory";
             this.chkMemory.Location = new Point(490, 280);
             this.chkMemory.Size = new Size(150, 24);
-            this.chkMemory.Text = "chkMemory";
+            this.chkMemory.Text = "حافظه";
             this.groupBox1.Controls.Add(this.chkMemory);
             // 
             // groupBox7
@@ -548,7 +548,7 @@ namespace BrameZa
             this.chkDevision.Name = "chkDevision";
             this.chkDevision.Location = new Point(334, 280);
             this.chkDevision.Size = new Size(150, 24);
-            this.chkDevision.Text = "chkDevision";
+            this.chkDevision.Text = "تقسیم بندی";
             this.groupBox1.Controls.Add(this.chkDevision);
             // 
             // chkDate
@@ -556,7 +556,7 @@ namespace BrameZa
             this.chkDate.Name = "chkDate";
             this.chkDate.Location = new Point(178, 280);
             this.chkDate.Size = new Size(150, 24);
-            this.chkDate.Text = "chkDate";
+            this.chkDate.Text = "تاریخ";
             this.groupBox1.Controls.Add(this.chkDate);
             // 
             // chkBaudrate
@@ -564,7 +564,7 @@ namespace BrameZa
             this.chkBaudrate.Name = "chkBaudrate";
             this.chkBaudrate.Location = new Point(22, 280);
             this.chkBaudrate.Size = new Size(150, 24);
-            this.chkBaudrate.Text = "chkBaudrate";
+            this.chkBaudrate.Text = "سرعت ارتباط";
             this.groupBox1.Controls.Add(this.chkBaudrate);
             // 
             // groupBox2
@@ -632,7 +632,7 @@ namespace BrameZa
             this.label13.Name = "label13";
             this.label13.Location = new Point(374, 100);
             this.label13.Size = new Size(110, 24);
-            this.label13.Text = "label13";
+            this.label13.Text = "IP ترازوها";
             this.groupBox7.Controls.Add(this.label13);
             // 
             // cmbIPs
@@ -647,7 +647,7 @@ namespace BrameZa
             this.cbIsDllWithSale.Name = "cbIsDllWithSale";
             this.cbIsDllWithSale.Location = new Point(42, 100);
             this.cbIsDllWithSale.Size = new Size(150, 24);
-            this.cbIsDllWithSale.Text = "cbIsDllWithSale";
+            this.cbIsDllWithSale.Text = "کتابخانه با فروش";
             this.groupBox7.Controls.Add(this.cbIsDllWithSale);
             // 
             // button1
@@ -655,7 +655,7 @@ namespace BrameZa
             this.button1.Name = "button1";
             this.button1.Location = new Point(122, 24);
             this.button1.Size = new Size(120, 32);
-            this.button1.Text = "button1";
+            this.button1.Text = "ذخیره لاگ";
             this.button1.Click += new EventHandler(this.Button1_Click_1);
             this.panel1.Controls.Add(this.button1);
             // 
@@ -664,7 +664,7 @@ namespace BrameZa
             this.button2.Name = "button2";
             this.button2.Location = new Point(676, 62);
             this.button2.Size = new Size(120, 32);
-            this.button2.Text = "button2";
+            this.button2.Text = "به روز رسانی ترازو";
             this.button2.Click += new EventHandler(this.Button2_Click);
             this.panel1.Controls.Add(this.button2);
             // 
@@ -673,7 +673,7 @@ namespace BrameZa
             this.button3.Name = "button3";
             this.button3.Location = new Point(550, 62);
             this.button3.Size = new Size(120, 32);
-            this.button3.Text = "button3";
+            this.button3.Text = "فروش پردازش شد";
             this.button3.Click += new EventHandler(this.Button3_Click);
             this.panel1.Controls.Add(this.button3);
             // 
@@ -682,7 +682,7 @@ namespace BrameZa
             this.button5.Name = "button5";
             this.button5.Location = new Point(424, 62);
             this.button5.Size = new Size(120, 32);
-            this.button5.Text = "button5";
+            this.button5.Text = "فروش پردازش نشد";
             this.button5.Click += new EventHandler(this.Button5_Click);
             this.panel1.Controls.Add(this.button5);
             // 
