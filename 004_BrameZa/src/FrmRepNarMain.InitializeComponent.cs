@@ -222,10 +222,12 @@ namespace BrameZa
             this.labelX2.Location = new System.Drawing.Point(588, 8);
             this.labelX2.Name = "labelX2";
             this.labelX2.Size = new System.Drawing.Size(110, 24);
+            this.labelX2.Text = "تا تاریخ";
             this.tabControlPanel2.Controls.Add(this.labelX2);
             this.labelX1.Location = new System.Drawing.Point(860, 8);
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(110, 24);
+            this.labelX1.Text = "از تاریخ";
             this.tabControlPanel2.Controls.Add(this.labelX1);
             this.cmbDateTa.Location = new System.Drawing.Point(432, 8);
             this.cmbDateTa.Name = "cmbDateTa";
@@ -250,6 +252,7 @@ namespace BrameZa
             this.labelX5.Location = new System.Drawing.Point(472, 8);
             this.labelX5.Name = "labelX5";
             this.labelX5.Size = new System.Drawing.Size(110, 24);
+            this.labelX5.Text = "وضعیت";
             this.tabControlPanel11.Controls.Add(this.labelX5);
             this.txtGroupHesab.Location = new System.Drawing.Point(704, 8);
             this.txtGroupHesab.Name = "txtGroupHesab";
@@ -258,6 +261,7 @@ namespace BrameZa
             this.labelX3.Location = new System.Drawing.Point(860, 8);
             this.labelX3.Name = "labelX3";
             this.labelX3.Size = new System.Drawing.Size(110, 24);
+            this.labelX3.Text = "گروه حساب";
             this.tabControlPanel11.Controls.Add(this.labelX3);
             this.txtCodeMarkaz.Location = new System.Drawing.Point(820, 144);
             this.txtCodeMarkaz.Name = "txtCodeMarkaz";
@@ -274,10 +278,12 @@ namespace BrameZa
             this.labelX7.Location = new System.Drawing.Point(588, 42);
             this.labelX7.Name = "labelX7";
             this.labelX7.Size = new System.Drawing.Size(110, 24);
+            this.labelX7.Text = "کد کل";
             this.tabControlPanel11.Controls.Add(this.labelX7);
             this.labelX8.Location = new System.Drawing.Point(200, 42);
             this.labelX8.Name = "labelX8";
             this.labelX8.Size = new System.Drawing.Size(110, 24);
+            this.labelX8.Text = "کد معین";
             this.tabControlPanel11.Controls.Add(this.labelX8);
             this.txtCodeCol.Location = new System.Drawing.Point(432, 42);
             this.txtCodeCol.Name = "txtCodeCol";
@@ -286,6 +292,7 @@ namespace BrameZa
             this.labelX9.Location = new System.Drawing.Point(356, 76);
             this.labelX9.Name = "labelX9";
             this.labelX9.Size = new System.Drawing.Size(110, 24);
+            this.labelX9.Text = "شناور";
             this.tabControlPanel11.Controls.Add(this.labelX9);
             this.labelX10.Location = new System.Drawing.Point(84, 110);
             this.labelX10.Name = "labelX10";
@@ -302,6 +309,7 @@ namespace BrameZa
             this.labelX4.Location = new System.Drawing.Point(744, 76);
             this.labelX4.Name = "labelX4";
             this.labelX4.Size = new System.Drawing.Size(110, 24);
+            this.labelX4.Text = "طبقه";
             this.tabControlPanel11.Controls.Add(this.labelX4);
             this.chkSanadEnd.Location = new System.Drawing.Point(392, 38);
             this.chkSanadEnd.Name = "chkSanadEnd";
@@ -325,6 +333,7 @@ namespace BrameZa
             this.labelX13.Location = new System.Drawing.Point(860, 38);
             this.labelX13.Name = "labelX13";
             this.labelX13.Size = new System.Drawing.Size(110, 24);
+            this.labelX13.Text = "ماه";
             this.tabControlPanel2.Controls.Add(this.labelX13);
             this.pnl7.Location = new System.Drawing.Point(4, 342);
             this.pnl7.Name = "pnl7";
@@ -621,6 +630,7 @@ namespace BrameZa
             this.labelX11.Location = new System.Drawing.Point(860, 68);
             this.labelX11.Name = "labelX11";
             this.labelX11.Size = new System.Drawing.Size(110, 24);
+            this.labelX11.Text = "تاریخ چاپ";
             this.tabControlPanel2.Controls.Add(this.labelX11);
             this.chkMande.Location = new System.Drawing.Point(356, 8);
             this.chkMande.Name = "chkMande";
@@ -715,10 +725,12 @@ namespace BrameZa
             this.labelX14.Location = new System.Drawing.Point(472, 110);
             this.labelX14.Name = "labelX14";
             this.labelX14.Size = new System.Drawing.Size(110, 24);
+            this.labelX14.Text = "شناور ۳";
             this.tabControlPanel11.Controls.Add(this.labelX14);
             this.labelX12.Location = new System.Drawing.Point(860, 110);
             this.labelX12.Name = "labelX12";
             this.labelX12.Size = new System.Drawing.Size(110, 24);
+            this.labelX12.Text = "شناور ۲";
             this.tabControlPanel11.Controls.Add(this.labelX12);
             this.Load += new System.EventHandler(this.FrmRepNarMain_Load);
             this.GridExpName.Click += new System.EventHandler(this.GridExpName_Click);

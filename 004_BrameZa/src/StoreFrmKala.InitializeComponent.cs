@@ -154,7 +154,7 @@ namespace BrameZa
             this.DarsadTakhfif.DataPropertyName = "DarsadTakhfif";
             this.GridEshan.Columns.Add(this.DarsadTakhfif);
             this.btnDelEshan.Name = "btnDelEshan";
-            this.btnDelEshan.HeaderText = "btnDelEshan";
+            this.btnDelEshan.HeaderText = "حذف";
             this.btnDelEshan.DataPropertyName = "btnDelEshan";
             this.GridEshan.Columns.Add(this.btnDelEshan);
             this.DeleteRow.Name = "DeleteRow";
@@ -181,6 +181,7 @@ namespace BrameZa
             this.labelX1.Location = new System.Drawing.Point(874, 8);
             this.labelX1.Name = "labelX1";
             this.labelX1.Size = new System.Drawing.Size(110, 24);
+            this.labelX1.Text = "کد کالا";
             this.grpTotal.Controls.Add(this.labelX1);
             this.cmbNoe.Location = new System.Drawing.Point(330, 42);
             this.cmbNoe.Name = "cmbNoe";
@@ -197,10 +198,12 @@ namespace BrameZa
             this.labelX5.Location = new System.Drawing.Point(874, 42);
             this.labelX5.Name = "labelX5";
             this.labelX5.Size = new System.Drawing.Size(110, 24);
+            this.labelX5.Text = "نوع";
             this.grpTotal.Controls.Add(this.labelX5);
             this.labelX6.Location = new System.Drawing.Point(486, 42);
             this.labelX6.Name = "labelX6";
             this.labelX6.Size = new System.Drawing.Size(110, 24);
+            this.labelX6.Text = "دسته بندی";
             this.grpTotal.Controls.Add(this.labelX6);
             this.txtDescKala.Location = new System.Drawing.Point(170, 8);
             this.txtDescKala.Name = "txtDescKala";
@@ -209,10 +212,12 @@ namespace BrameZa
             this.labelX3.Location = new System.Drawing.Point(486, 8);
             this.labelX3.Name = "labelX3";
             this.labelX3.Size = new System.Drawing.Size(110, 24);
+            this.labelX3.Text = "شرح";
             this.grpTotal.Controls.Add(this.labelX3);
             this.labelX2.Location = new System.Drawing.Point(214, 110);
             this.labelX2.Name = "labelX2";
             this.labelX2.Size = new System.Drawing.Size(110, 24);
+            this.labelX2.Text = "بارکد";
             this.grpTotal.Controls.Add(this.labelX2);
             this.txtBarCode.Location = new System.Drawing.Point(58, 110);
             this.txtBarCode.Name = "txtBarCode";
@@ -221,6 +226,7 @@ namespace BrameZa
             this.labelX4.Location = new System.Drawing.Point(214, 42);
             this.labelX4.Name = "labelX4";
             this.labelX4.Size = new System.Drawing.Size(110, 24);
+            this.labelX4.Text = "واحد اصلی";
             this.grpTotal.Controls.Add(this.labelX4);
             this.chkRaked.Location = new System.Drawing.Point(834, 306);
             this.chkRaked.Name = "chkRaked";
@@ -249,6 +255,7 @@ namespace BrameZa
             this.labelX11.Location = new System.Drawing.Point(602, 178);
             this.labelX11.Name = "labelX11";
             this.labelX11.Size = new System.Drawing.Size(110, 24);
+            this.labelX11.Text = "قیمت فروش";
             this.grpTotal.Controls.Add(this.labelX11);
             this.txtCurKharid.Location = new System.Drawing.Point(718, 178);
             this.txtCurKharid.Name = "txtCurKharid";
@@ -257,6 +264,7 @@ namespace BrameZa
             this.labelX10.Location = new System.Drawing.Point(874, 178);
             this.labelX10.Name = "labelX10";
             this.labelX10.Size = new System.Drawing.Size(110, 24);
+            this.labelX10.Text = "قیمت خرید";
             this.grpTotal.Controls.Add(this.labelX10);
             this.txtTakhfifEnd.Location = new System.Drawing.Point(718, 238);
             this.txtTakhfifEnd.Name = "txtTakhfifEnd";
@@ -265,10 +273,12 @@ namespace BrameZa
             this.labelX9.Location = new System.Drawing.Point(874, 238);
             this.labelX9.Name = "labelX9";
             this.labelX9.Size = new System.Drawing.Size(110, 24);
+            this.labelX9.Text = "تخفیف";
             this.grpTotal.Controls.Add(this.labelX9);
             this.labelX8.Location = new System.Drawing.Point(486, 238);
             this.labelX8.Name = "labelX8";
             this.labelX8.Size = new System.Drawing.Size(110, 24);
+            this.labelX8.Text = "اعشار";
             this.grpTotal.Controls.Add(this.labelX8);
             this.txtAshar.Location = new System.Drawing.Point(330, 238);
             this.txtAshar.Name = "txtAshar";
@@ -277,6 +287,7 @@ namespace BrameZa
             this.labelX7.Location = new System.Drawing.Point(214, 238);
             this.labelX7.Name = "labelX7";
             this.labelX7.Size = new System.Drawing.Size(110, 24);
+            this.labelX7.Text = "روش محاسبه";
             this.grpTotal.Controls.Add(this.labelX7);
             this.cmbCalc.Location = new System.Drawing.Point(58, 238);
             this.cmbCalc.Name = "cmbCalc";
@@ -293,6 +304,7 @@ namespace BrameZa
             this.labelX13.Location = new System.Drawing.Point(330, 178);
             this.labelX13.Name = "labelX13";
             this.labelX13.Size = new System.Drawing.Size(110, 24);
+            this.labelX13.Text = "قیمت مصرف کننده";
             this.grpTotal.Controls.Add(this.labelX13);
             this.panelEx2.Location = new System.Drawing.Point(4, 350);
             this.panelEx2.Name = "panelEx2";
@@ -329,6 +341,7 @@ namespace BrameZa
             this.labelX14.Location = new System.Drawing.Point(874, 110);
             this.labelX14.Name = "labelX14";
             this.labelX14.Size = new System.Drawing.Size(110, 24);
+            this.labelX14.Text = "گروه نمایش";
             this.grpTotal.Controls.Add(this.labelX14);
             this.txtOlaviyat.Location = new System.Drawing.Point(330, 110);
             this.txtOlaviyat.Name = "txtOlaviyat";
@@ -337,6 +350,7 @@ namespace BrameZa
             this.labelX15.Location = new System.Drawing.Point(486, 110);
             this.labelX15.Name = "labelX15";
             this.labelX15.Size = new System.Drawing.Size(110, 24);
+            this.labelX15.Text = "اولویت";
             this.grpTotal.Controls.Add(this.labelX15);
             this.btnGroupView.Location = new System.Drawing.Point(602, 110);
             this.btnGroupView.Name = "btnGroupView";
@@ -448,6 +462,7 @@ namespace BrameZa
             this.labelX17.Location = new System.Drawing.Point(114, 8);
             this.labelX17.Name = "labelX17";
             this.labelX17.Size = new System.Drawing.Size(80, 24);
+            this.labelX17.Text = "درصد افزایش";
             this.pnlCurAfzayesh.Controls.Add(this.labelX17);
             this.btnAddBarcode.Location = new System.Drawing.Point(874, 144);
             this.btnAddBarcode.Name = "btnAddBarcode";
@@ -541,6 +556,7 @@ namespace BrameZa
             this.labelX18.Location = new System.Drawing.Point(106, 38);
             this.labelX18.Name = "labelX18";
             this.labelX18.Size = new System.Drawing.Size(70, 24);
+            this.labelX18.Text = "درصد";
             this.pnlViewKharid.Controls.Add(this.labelX18);
             this.btnDel.Click += new System.EventHandler(this.btnDel_Click);
             this.cmbGroupView.SelectedIndexChanged += new System.EventHandler(this.cmbGroupView_SelectedIndexChanged);
