@@ -692,7 +692,7 @@ namespace BrameZa
             this.label14.Name = "label14";
             this.label14.Location = new Point(334, 286);
             this.label14.Size = new Size(110, 24);
-            this.label14.Text = "کد ملی";
+            this.label14.Text = "";
             this.pnlMaster.Controls.Add(this.label14);
             // 
             // txtCodeEghtesadi
@@ -724,7 +724,7 @@ namespace BrameZa
             this.label15.Name = "label15";
             this.label15.Location = new Point(510, 318);
             this.label15.Size = new Size(110, 24);
-            this.label15.Text = "حمل";
+            this.label15.Text = "شماره کارت";
             this.pnlMaster.Controls.Add(this.label15);
             // 
             // txtKartNumber
@@ -739,7 +739,7 @@ namespace BrameZa
             this.labelX4.Name = "labelX4";
             this.labelX4.Location = new Point(218, 318);
             this.labelX4.Size = new Size(110, 24);
-            this.labelX4.Text = "شماره کارت";
+            this.labelX4.Text = "شماره همراه";
             this.pnlMaster.Controls.Add(this.labelX4);
             // 
             // txtMobile
