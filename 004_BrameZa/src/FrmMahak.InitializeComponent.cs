@@ -632,7 +632,7 @@ namespace BrameZa
             this.label13.Name = "label13";
             this.label13.Location = new Point(374, 100);
             this.label13.Size = new Size(110, 24);
-            this.label13.Text = "IP ترازوها";
+            this.label13.Text = "آدرس ترازوها";
             this.groupBox7.Controls.Add(this.label13);
             // 
             // cmbIPs
