@@ -6,7 +6,8 @@ namespace BrameZa
 {
     // The sentence picker of the voucher and SMS forms (F12): the callers clear
     // VarPublic.StrSelect06, open it modally and then read the chosen text from there. The
-    // sentences are the rows of AccWord (FrmManageTable creates it, FrmDeleteData empties it).
+    // sentences are the rows of AccWord (FrmManageTable creates it, FrmDeleteData empties it);
+    // a sentence typed here that the list lacks is kept there (Word, UserCode, SoftWareCode).
     public class FrmSentences : Form
     {
         private readonly ListBox lstWord = new ListBox();
@@ -56,6 +57,25 @@ namespace BrameZa
 
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (txtSentence.Text != "" && !lstWord.Items.Contains(txtSentence.Text))
+            {
+                try
+                {
+                    using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
+                    using (SqlCommand cmd = new SqlCommand("Insert Into AccWord(Word, UserCode, SoftWareCode) Values(@Word, @UserCode, @SoftWareCode)", con))
+                    {
+                        cmd.Parameters.AddWithValue("@Word", txtSentence.Text);
+                        cmd.Parameters.AddWithValue("@UserCode", VarPublic.IdUser);
+                        cmd.Parameters.AddWithValue("@SoftWareCode", VarPublic.ValCodeSoft);
+                        con.Open();
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                catch (SqlException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+            }
             VarPublic.StrSelect06 = txtSentence.Text;
             VarPublic.CallFormWord = false;
             Close();
