@@ -244,9 +244,9 @@ namespace BrameZa
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
                 using (SqlCommand cmd = new SqlCommand("Insert Into Store_SanadResidSub(R_Id_Resid,NumberSanad,Radif,CodeKala,DescKala,VahedAsli,Vahedfaree," +
-                    "TedadEnter,TedadAsli,TedadFaree,TedadEshantion,CurVahed,CurTotal,CurMaliyat,cmbVazeyat,NumberNameSanad,SaleMaliSub) " +
+                    "TedadEnter,TedadAsli,TedadFaree,TedadEshantion,CurVahed,CurTotal,CurMaliyat,cmbVazeyat,NumberNameSanad,SaleMaliSub,FlagKalaBargasht) " +
                     "Values(@R_Id_Resid,@NumberSanad,@Radif,@CodeKala,@DescKala,@VahedAsli,@Vahedfaree,@TedadEnter,@TedadAsli,@TedadFaree," +
-                    "@TedadEshantion,@CurVahed,@CurTotal,@CurMaliyat,@cmbVazeyat,@NumberNameSanad,@SaleMaliSub)", cnn))
+                    "@TedadEshantion,@CurVahed,@CurTotal,@CurMaliyat,@cmbVazeyat,@NumberNameSanad,@SaleMaliSub,@FlagKalaBargasht)", cnn))
                 {
                     cmd.Parameters.AddWithValue("@R_Id_Resid", R_Id_Resid);
                     cmd.Parameters.AddWithValue("@NumberSanad", NumberSanad);
@@ -265,6 +265,9 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@cmbVazeyat", cmbVazeyat);
                     cmd.Parameters.AddWithValue("@NumberNameSanad", NumberNameSanad);
                     cmd.Parameters.AddWithValue("@SaleMaliSub", VarPublic.SaleMali);
+                    // Lines of a return to the supplier (3) are marked as its header is: the stock rebuild
+                    // (StoreFrmAnbarMojodi.cs:447/482) splits receipt lines on this flag.
+                    cmd.Parameters.AddWithValue("@FlagKalaBargasht", NumberNameSanad == 3);
                     cnn.Open();
                     cmd.ExecuteNonQuery();
                 }
@@ -322,9 +325,9 @@ namespace BrameZa
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
                 using (SqlCommand cmd = new SqlCommand("Insert Into Store_SanadMasraf(ShomarehSanadMS,DateTeadadMS,VazaiatSabtMS,RialiShodanMS,AnbarTahvilMS,CodeAnbarMS," +
-                    "idFroshandehMS,FroshandehMS,TozihSanadMS,SumMablaghKolMS,CodeSanadTypeMS,NameSanadTypeMS,CodeMarkazMasrafMS,MarkazMasrafMS,chkIsSystem,BargashtMS,SaleMaliMS) " +
+                    "idFroshandehMS,FroshandehMS,TozihSanadMS,SumMablaghKolMS,CodeSanadTypeMS,NameSanadTypeMS,CodeMarkazMasrafMS,MarkazMasrafMS,chkIsSystem,BargashtMS,SaleMaliMS,R_is_oldMS) " +
                     "Values(@ShomarehSanadMS,@DateTeadadMS,@VazaiatSabtMS,0,@AnbarTahvilMS,@CodeAnbarMS,@idFroshandehMS,@FroshandehMS,@TozihSanadMS," +
-                    "@SumMablaghKolMS,@CodeSanadTypeMS,@NameSanadTypeMS,@CodeMarkazMasrafMS,@MarkazMasrafMS,@chkIsSystem,@BargashtMS,@SaleMaliMS) SELECT SCOPE_IDENTITY()", cnn))
+                    "@SumMablaghKolMS,@CodeSanadTypeMS,@NameSanadTypeMS,@CodeMarkazMasrafMS,@MarkazMasrafMS,@chkIsSystem,@BargashtMS,@SaleMaliMS,0) SELECT SCOPE_IDENTITY()", cnn))
                 {
                     cmd.Parameters.AddWithValue("@ShomarehSanadMS", ShomarehSanadMS);
                     cmd.Parameters.AddWithValue("@DateTeadadMS", DateTeadadMS);
@@ -336,7 +339,7 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@TozihSanadMS", TozihSanadMS);
                     cmd.Parameters.AddWithValue("@SumMablaghKolMS", SumMablaghKolMS);
                     cmd.Parameters.AddWithValue("@CodeSanadTypeMS", CodeSanadTypeMS);
-                    cmd.Parameters.AddWithValue("@NameSanadTypeMS", NameSanadTypeMS);
+                    cmd.Parameters.AddWithValue("@NameSanadTypeMS", (object)NameSanadTypeMS ?? DBNull.Value);
                     cmd.Parameters.AddWithValue("@CodeMarkazMasrafMS", CodeMarkazMasrafMS);
                     cmd.Parameters.AddWithValue("@MarkazMasrafMS", MarkazMasrafMS);
                     cmd.Parameters.AddWithValue("@chkIsSystem", chkIsSystem);
@@ -377,8 +380,19 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// Inserts an issue line and takes its quantity off the stock. Every caller passes the same
-        /// quantity three times and "" for the second unit.
+        /// Stock change of an issue line: an issue takes its quantity off, a return (BarGhashtMS) adds
+        /// it back, as the stock rebuild does (StoreFrmAnbarMojodi.cs:541-547, - TedadMS + TedadMSBargasht).
+        /// </summary>
+        public static double MojodiMasraf(double TeadadMS, bool BarGhashtMS)
+        {
+            return BarGhashtMS ? TeadadMS : -TeadadMS;
+        }
+
+        /// <summary>
+        /// Inserts an issue line and moves the stock by it (MojodiMasraf). Every caller passes the same
+        /// quantity three times and "" for the second unit. The real rate and amount start at 0, as the
+        /// rial reset leaves them (FrmMasterRes.3.cs:79); R_is_oldMS and FlagSanadMS are 0, which the item
+        /// card, the item report and the stock rebuild join and count on.
         /// </summary>
         public static void SabtNewItemMasraf(int R_idSanadMS, int NumberSanad, int RadifMS, double CodeKalaMS, string SharhKalaMS, string VahedSangeshMS,
             string VahedFaree, double TeadadMS, double TedadAsli, double TedadFaree, string Vazeyat, int CodeSanadTypeSubMS, int CodeAnbar,
@@ -389,9 +403,10 @@ namespace BrameZa
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
                 using (SqlCommand cmd = new SqlCommand("Insert Into Store_SanadMasrafSub(R_idSanadMS,RadifMS,CodeKalaMS,SharhKalaMS,VahedSangeshMS,TeadadMS,ShomarehAtfMS," +
-                    "TozihatMS,DateSanadSubMS,CodeSanadTypeSubMS,NameSanadTypeSubMS,SubCodeMarkazMasrafMS,SubMarkazMasrafMS,BarGhashtMS,SaleMaliSubMasraf) " +
+                    "TozihatMS,DateSanadSubMS,CodeSanadTypeSubMS,NameSanadTypeSubMS,SubCodeMarkazMasrafMS,SubMarkazMasrafMS,BarGhashtMS,SaleMaliSubMasraf," +
+                    "NerkhRealMS,MablaghRealMS,FlagSanadMS,R_is_oldMS) " +
                     "Values(@R_idSanadMS,@RadifMS,@CodeKalaMS,@SharhKalaMS,@VahedSangeshMS,@TeadadMS,@ShomarehAtfMS,@TozihatMS,@DateSanadSubMS," +
-                    "@CodeSanadTypeSubMS,@NameSanadTypeSubMS,@SubCodeMarkazMasrafMS,@SubMarkazMasrafMS,@BarGhashtMS,@SaleMaliSubMasraf)", cnn))
+                    "@CodeSanadTypeSubMS,@NameSanadTypeSubMS,@SubCodeMarkazMasrafMS,@SubMarkazMasrafMS,@BarGhashtMS,@SaleMaliSubMasraf,0,0,0,0)", cnn))
                 {
                     cmd.Parameters.AddWithValue("@R_idSanadMS", R_idSanadMS);
                     cmd.Parameters.AddWithValue("@RadifMS", RadifMS);
@@ -403,7 +418,7 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@TozihatMS", TozihatMS);
                     cmd.Parameters.AddWithValue("@DateSanadSubMS", DateSanadSubMS);
                     cmd.Parameters.AddWithValue("@CodeSanadTypeSubMS", CodeSanadTypeSubMS);
-                    cmd.Parameters.AddWithValue("@NameSanadTypeSubMS", NameSanadTypeSubMS);
+                    cmd.Parameters.AddWithValue("@NameSanadTypeSubMS", (object)NameSanadTypeSubMS ?? DBNull.Value);
                     cmd.Parameters.AddWithValue("@SubCodeMarkazMasrafMS", SubCodeMarkazMasrafMS);
                     cmd.Parameters.AddWithValue("@SubMarkazMasrafMS", SubMarkazMasrafMS);
                     cmd.Parameters.AddWithValue("@BarGhashtMS", BarGhashtMS);
@@ -411,7 +426,7 @@ namespace BrameZa
                     cnn.Open();
                     cmd.ExecuteNonQuery();
                 }
-                MojodiUpdate(CodeKalaMS, -TeadadMS, CodeAnbar, 0);
+                MojodiUpdate(CodeKalaMS, MojodiMasraf(TeadadMS, BarGhashtMS), CodeAnbar, 0);
             }
             catch (SqlException exc)
             {
@@ -421,7 +436,8 @@ namespace BrameZa
 
         /// <summary>
         /// Rewrites an issue line and moves the stock by the change from the quantity saved before
-        /// (MeghdarSabtEdit). The caller passes the four amounts as zeros; they are not stored.
+        /// (MeghdarSabtEdit), the other way for a return line. The four amounts go to the line's real
+        /// and corrected rate and amount, in the table's column order (FrmSanadPrint.cs:309-312).
         /// </summary>
         public static void SabtEditItemMasraf(int RadifMS, double TeadadMS, double TedadAsli, double TedadFaree, double Cur1, double Cur2, double Cur3,
             double Cur4, int idSharhSanadMS, int CodeAnbar, double CodeKalaMS, double MeghdarSabtEdit, string TozihatMS)
@@ -429,16 +445,21 @@ namespace BrameZa
             try
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
-                using (SqlCommand cmd = new SqlCommand("Update Store_SanadMasrafSub Set RadifMS=@RadifMS, TeadadMS=@TeadadMS, TozihatMS=@TozihatMS Where idSharhSanadMS=@idSharhSanadMS", cnn))
+                using (SqlCommand cmd = new SqlCommand("Update Store_SanadMasrafSub Set RadifMS=@RadifMS, TeadadMS=@TeadadMS, TozihatMS=@TozihatMS, NerkhRealMS=@Cur1, MablaghRealMS=@Cur2, " +
+                    "NerkhEslahMS=@Cur3, MablaghEslahiMS=@Cur4 Where idSharhSanadMS=@idSharhSanadMS Select BarGhashtMS From Store_SanadMasrafSub Where idSharhSanadMS=@idSharhSanadMS", cnn))
                 {
+                    cmd.Parameters.AddWithValue("@Cur1", Cur1);
+                    cmd.Parameters.AddWithValue("@Cur2", Cur2);
+                    cmd.Parameters.AddWithValue("@Cur3", Cur3);
+                    cmd.Parameters.AddWithValue("@Cur4", Cur4);
                     cmd.Parameters.AddWithValue("@RadifMS", RadifMS);
                     cmd.Parameters.AddWithValue("@TeadadMS", TeadadMS);
                     cmd.Parameters.AddWithValue("@TozihatMS", TozihatMS);
                     cmd.Parameters.AddWithValue("@idSharhSanadMS", idSharhSanadMS);
                     cnn.Open();
-                    cmd.ExecuteNonQuery();
+                    object bargasht = cmd.ExecuteScalar();
+                    MojodiUpdate(CodeKalaMS, MojodiMasraf(TeadadMS - MeghdarSabtEdit, bargasht != null && bargasht != DBNull.Value && Convert.ToBoolean(bargasht)), CodeAnbar, 0);
                 }
-                MojodiUpdate(CodeKalaMS, MeghdarSabtEdit - TeadadMS, CodeAnbar, 0);
             }
             catch (SqlException exc)
             {
@@ -447,15 +468,15 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// Deletes an issue document: its lines go back to the stock, then the lines and the header
-        /// are removed.
+        /// Deletes an issue document: its lines' stock change is undone (an issue goes back to the stock,
+        /// a return comes off it), then the lines and the header are removed.
         /// </summary>
         public static void DelSanadMasraf(int idSanadMS, int ShomarehSanadMS)
         {
             try
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
-                using (SqlCommand cmd = new SqlCommand("Select Store_SanadMasrafSub.CodeKalaMS, Store_SanadMasrafSub.TeadadMS, Store_SanadMasraf.CodeAnbarMS " +
+                using (SqlCommand cmd = new SqlCommand("Select Store_SanadMasrafSub.CodeKalaMS, Store_SanadMasrafSub.TeadadMS, Store_SanadMasrafSub.BarGhashtMS, Store_SanadMasraf.CodeAnbarMS " +
                     "From Store_SanadMasraf Inner Join Store_SanadMasrafSub On Store_SanadMasraf.idSanadMS = Store_SanadMasrafSub.R_idSanadMS " +
                     "Where Store_SanadMasraf.idSanadMS = @idSanadMS", cnn))
                 {
@@ -464,7 +485,7 @@ namespace BrameZa
                     using (SqlDataReader dr = cmd.ExecuteReader())
                     {
                         while (dr.Read())
-                            MojodiUpdate(Convert.ToDouble(dr["CodeKalaMS"]), Convert.ToDouble(dr["TeadadMS"]), Convert.ToInt32(dr["CodeAnbarMS"]), 0);
+                            MojodiUpdate(Convert.ToDouble(dr["CodeKalaMS"]), -MojodiMasraf(Convert.ToDouble(dr["TeadadMS"]), dr["BarGhashtMS"] != DBNull.Value && Convert.ToBoolean(dr["BarGhashtMS"])), Convert.ToInt32(dr["CodeAnbarMS"]), 0);
                     }
                 }
                 VarPublic.deleteRow("Store_SanadMasrafSub", "R_idSanadMS", idSanadMS.ToString());
@@ -478,20 +499,16 @@ namespace BrameZa
 
         /// <summary>
         /// Issues the store document of one sale invoice, the steps FrmSodorSanadAnbar.cs:410-525 take
-        /// for each invoice: a number, the header, one line per goods line of the invoice, then the
-        /// invoice marked with the document.
+        /// for each invoice: a number, the header (its amount CurSanad, the purchase price the caller's
+        /// check found), one line per goods line of the invoice, then the invoice marked with the
+        /// document. An invoice of services only gets no document and is marked 0/0, as the batch
+        /// path does (FrmSodorSanadAnbar.cs:549-555).
         /// </summary>
         public static void SabtHavalehForFactorSale(int IdFactor, bool flagBargasht, int IdAnbar, int NumFactor, string DateFactor,
-            string NameAnbar, double CodeKh, string NameKh)
+            string NameAnbar, double CodeKh, string NameKh, double CurSanad = 0)
         {
             VarPublic.FlagErrAction = false;
-            int numberSanad = FindMaxNumberSanadStore(flagBargasht ? 4 : 3, IdAnbar);
-            if (VarPublic.FlagErrAction) return;
-            string b1 = flagBargasht ? "برگشت از مصرف" : "حواله انبار";
-            int noe = flagBargasht ? 5 : 4;
-            string desc = (flagBargasht ? "صدور سند اتوماتیک انبار از بخش صدور فاکتور برگشت از مصرف به شماره " : "صدور سند اتوماتیک انبار از بخش صدور فاکتور به شماره ") + NumFactor;
-            SabtNewTitrMasraf(DateFactor, numberSanad, "ثبت موقت", NameAnbar, IdAnbar, CodeKh, NameKh, desc, 0, b1, noe, 0, "", true, flagBargasht);
-            if (VarPublic.FlagErrAction) return;
+            var kala = new System.Collections.Generic.List<object[]>();
             try
             {
                 using (SqlConnection cn = new SqlConnection(VarPublic.StrConnection))
@@ -501,23 +518,40 @@ namespace BrameZa
                     cn.Open();
                     using (SqlDataReader rd = cmd.ExecuteReader())
                     {
-                        int i = 0;
                         while (rd.Read())
                         {
                             double kc = Convert.ToDouble(rd["CodeKala"]);
-                            if (KalaORKhadamat(kc)) continue;
-                            i = i + 1;
-                            double moj = Convert.ToDouble(rd["Tedad"]);
-                            SabtNewItemMasraf(IdSabtSanad, numberSanad, i, kc, rd["DescKala"].ToString(), "", "", moj, moj, moj, "ثبت موقت", noe, IdAnbar, "", "", DateFactor, b1, 0, "", flagBargasht);
+                            if (!KalaORKhadamat(kc)) kala.Add(new object[] { kc, rd["DescKala"].ToString(), Convert.ToDouble(rd["Tedad"]) });
                         }
                     }
                 }
-                ClassSabtFactor.SabtNumberSanadAnbarInFactor(numberSanad, IdSabtSanad, IdFactor);
             }
             catch (SqlException exc)
             {
                 ShowErr(exc);
+                return;
             }
+            if (kala.Count == 0)
+            {
+                ClassSabtFactor.SabtNumberSanadAnbarInFactor(0, 0, IdFactor);
+                VarPublic.FlagErrAction = VarPublic.FlagErrorResult;
+                return;
+            }
+            int numberSanad = FindMaxNumberSanadStore(flagBargasht ? 4 : 3, IdAnbar);
+            if (VarPublic.FlagErrAction) return;
+            string b1 = flagBargasht ? "برگشت از مصرف" : "حواله انبار";
+            int noe = flagBargasht ? 5 : 4;
+            string desc = (flagBargasht ? "صدور سند اتوماتیک انبار از بخش صدور فاکتور برگشت از مصرف به شماره " : "صدور سند اتوماتیک انبار از بخش صدور فاکتور به شماره ") + NumFactor;
+            SabtNewTitrMasraf(DateFactor, numberSanad, "ثبت موقت", NameAnbar, IdAnbar, CodeKh, NameKh, desc, CurSanad, b1, noe, 0, "", true, flagBargasht);
+            if (VarPublic.FlagErrAction) return;
+            int i = 0;
+            foreach (object[] k in kala)
+            {
+                i = i + 1;
+                double moj = (double)k[2];
+                SabtNewItemMasraf(IdSabtSanad, numberSanad, i, (double)k[0], (string)k[1], "", "", moj, moj, moj, "ثبت موقت", noe, IdAnbar, "", "", DateFactor, b1, 0, "", flagBargasht);
+            }
+            ClassSabtFactor.SabtNumberSanadAnbarInFactor(numberSanad, IdSabtSanad, IdFactor);
         }
     }
 }

@@ -331,8 +331,9 @@ namespace BrameZa
         private void btnSodorSanad_Click(object sender, EventArgs e)
         {
             
-            // Single mode issues the document for Rows[0], the earliest listed invoice, and leaves
-            // the checks to SabtHavalehForFactorSale.
+            // Single mode issues the document for Rows[0], the earliest listed invoice, after the
+            // checks the batch mode makes (CheckMojodiKala): a services-only invoice is marked 0/0
+            // with no document, and the document takes the purchase price CurSandMasraf.
             if (!chkAll.Checked)
             {
                 if (GridRep.RowCount < 1)
@@ -357,7 +358,10 @@ namespace BrameZa
                     {
                         //فاکتور برگشت از فروش
                         bool flagBargasht = Convert.ToBoolean(cmbTypeFactor.SelectedIndex);
-                        ClassSabtStore.SabtHavalehForFactorSale(Convert.ToInt32(GridRep.Rows[0].Cells["IdFactor"].Value), flagBargasht, Convert.ToInt32(GridRep.Rows[0].Cells["IdAnbar"].Value), Convert.ToInt32(GridRep.Rows[0].Cells["txtNumFactor"].Value), GridRep.Rows[0].Cells["txtDateFactor"].Value.ToString(), GridRep.Rows[0].Cells["NameAnabr"].Value.ToString(), Convert.ToDouble(GridRep.Rows[0].Cells["txtCodeKh"].Value), GridRep.Rows[0].Cells["txtNameKh"].Value.ToString());
+                        VarPublic.FlagErrAction = false;
+                        CheckMojodiKala(Convert.ToInt32(GridRep.Rows[0].Cells["IdFactor"].Value));
+                        if (!VarPublic.FlagErrAction)
+                            ClassSabtStore.SabtHavalehForFactorSale(Convert.ToInt32(GridRep.Rows[0].Cells["IdFactor"].Value), flagBargasht, Convert.ToInt32(GridRep.Rows[0].Cells["IdAnbar"].Value), Convert.ToInt32(GridRep.Rows[0].Cells["txtNumFactor"].Value), GridRep.Rows[0].Cells["txtDateFactor"].Value.ToString(), GridRep.Rows[0].Cells["NameAnabr"].Value.ToString(), Convert.ToDouble(GridRep.Rows[0].Cells["txtCodeKh"].Value), GridRep.Rows[0].Cells["txtNameKh"].Value.ToString(), CurSandMasraf);
                         if (!VarPublic.FlagErrAction)
                         {
                             btnRefresh.PerformClick();

@@ -1402,10 +1402,11 @@ namespace BrameZa
                 {
                     // Hidden rows are saved rows the user deleted in the grid. Unsaved rows are
                     // removed outright instead, so every hidden row has a real idSharhSanadMS.
-                    // Stock is updated with the row's quantity before the row itself is deleted.
+                    // The row's stock change is undone (a return line comes off again) before the row
+                    // itself is deleted.
                     if (!row.Visible)
                     {
-                        ClassSabtStore.MojodiUpdate(Convert.ToDouble(row.Cells["CodeKalaMS"].Value), Convert.ToDouble(row.Cells["TeadadMS"].Value), Convert.ToInt32(txtCodeAnbar.Text), 0);
+                        ClassSabtStore.MojodiUpdate(Convert.ToDouble(row.Cells["CodeKalaMS"].Value), -ClassSabtStore.MojodiMasraf(Convert.ToDouble(row.Cells["TeadadMS"].Value), FlagSanadbargasht), Convert.ToInt32(txtCodeAnbar.Text), 0);
                         // This deletes the stored line by its id in cell 0.
                         VarPublic.deleteRow("Store_SanadMasrafSub", "idSharhSanadMS",
                                     row.Cells[0].Value.ToString());
