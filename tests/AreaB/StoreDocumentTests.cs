@@ -1,0 +1,104 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using BrameZa;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+
+namespace Tests.AreaB
+{
+    // StoreFrmSanadResid's print and sale-price buttons and its locked voucher, the stock direction of issue and return
+    // lines, and FrmSodorSanadAnbar's single-invoice store document.
+    public class StoreDocumentTests
+    {
+        // Shows the form; a Load that stops at the absent server is let pass (its messages are closed).
+        internal static T Shown<T>(T frm) where T : Form
+        {
+            ThreadExceptionEventHandler onError = (s, e) => { };
+            Application.ThreadException += onError;
+            try { ReadMessage(() => frm.Show()); }
+            finally { Application.ThreadException -= onError; }
+            return frm;
+        }
+
+        internal static void Click(object form, string button)
+        {
+            Call(Ctl<ButtonX>(form, button), "OnClick", EventArgs.Empty);
+        }
+
+        [Fact]
+        public void PrintButtonWithNoVoucherSaysThereIsNoneToPrint()
+        {
+            NoServer();
+            using (var frm = new StoreFrmSanadResid())
+                Assert.Equal("سندی برای ارسال به چاپگر انتخاب نشده است و یا سند جاری ثبت نشده است", ReadMessage(() => Click(frm, "btnPrint")));
+        }
+
+        [Fact]
+        public void SalePriceButtonShowsThePriceFieldsOverTheGridAndClosesThem()
+        {
+            NoServer();
+            VarPublic.CallFormAnbar = 2;
+            using (var frm = Shown(new StoreFrmSanadResid()))
+            {
+                var grpCur = Ctl<GroupPanel>(frm, "grpCur");
+                Assert.False(grpCur.Visible);
+                Ctl<TextBoxX>(frm, "txtCodeKala").Text = "101";
+                Click(frm, "btnCurForosh");
+                Assert.True(grpCur.Visible);
+                Assert.Same(grpCur, Ctl<TextBoxX>(frm, "txtCurForosh").Parent);
+                Assert.Same(grpCur, Ctl<TextBoxX>(frm, "txtCurMasraf").Parent);
+                Assert.Equal(Ctl<DataGridViewX>(frm, "GridFactor").Top, grpCur.Top);
+                Assert.True(frm.Controls.GetChildIndex(grpCur) < frm.Controls.GetChildIndex(Ctl<DataGridViewX>(frm, "GridFactor")));
+                Click(frm, "btnHidegrp");
+                Assert.False(grpCur.Visible);
+            }
+        }
+
+        [Fact]
+        public void LockedVoucherLocksItsLineButNotItsButtons()
+        {
+            NoServer();
+            VarPublic.CallFormAnbar = 2;
+            using (var frm = Shown(new StoreFrmSanadResid()))
+            {
+                Call(frm, "EnabledForSanad", false);
+                foreach (string name in new[] { "txtCodeKala", "txtTedad", "txtCurVahedkala", "txtTedadEshan", "btnSaveRow", "btnSelectCodeKala", "btnCurForosh" })
+                    Assert.False(Ctl<Control>(frm, name).CanFocus, name);
+                Assert.False(Ctl<ButtonX>(frm, "btnSave").Enabled);
+                Assert.True(Ctl<ButtonX>(frm, "btnPrint").CanFocus);
+                Assert.True(Ctl<ButtonX>(frm, "btnNew").CanFocus);
+            }
+        }
+
+        // The rule every issue-line path moves Store_Mojodi by (new line, edited line, deleted line or voucher).
+        [Theory]
+        [InlineData(false, -5)]
+        [InlineData(true, 5)]
+        public void ReturnLineAddsToStockAndIssueLineTakesFromIt(bool bargasht, double change)
+        {
+            Assert.Equal(change, ClassSabtStore.MojodiMasraf(5, bargasht));
+        }
+
+        [Fact]
+        public void SingleInvoiceDocumentChecksTheInvoiceLinesFirst()
+        {
+            NoServer();
+            using (var frm = new FrmSodorSanadAnbar())
+            {
+                var t = new DataTable();
+                foreach (string c in new[] { "IdFactor", "IdAnbar", "txtNumFactor", "txtDateFactor", "NameAnabr", "txtCodeKh", "txtNameKh" }) t.Columns.Add(c);
+                t.Rows.Add("7", "1", "12", "1403/01/01", "انبار مرکزی", "0", "");
+                var grid = Ctl<DataGridViewX>(frm, "GridRep");
+                grid.DataSource = t;
+                Assert.Equal(1, grid.RowCount);
+                Assert.Equal("اشکالی در یافتن آیتم فاکتور انتخابی به وجود آمده است", ReadMessage(() => Raise(frm, "btnSodorSanad_Click"), yes: true));
+            }
+        }
+    }
+}
