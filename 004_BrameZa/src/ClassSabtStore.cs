@@ -11,7 +11,7 @@ namespace BrameZa
     /// FrmSodorSanadAnbar.cs, SaleFrmFactorBarcode.3/.4.cs, StoreFrmKala.2/.3.cs, FrmKarwashFactor.7.cs);
     /// the columns are those that the callers' own SQL on these tables reads and writes (FrmSanadPrint.cs:365-475
     /// reads them all, in the order the parameters here follow). A receipt
-    /// line adds its quantity to the stock and an issue line takes it off, as the callers' delete
+    /// line adds its quantity to the stock and an issue line takes it off (a return line adds it back), as the callers' delete
     /// paths undo (StoreFrmSanadResid.4.cs:498, StoreFrmSanadMasraf.cs:1408). Errors are reported as
     /// ClassSabtFactorPish does: a message and VarPublic.FlagErrAction.
     /// </summary>
