@@ -10,7 +10,7 @@ namespace BrameZa
         // The members below are called or wired by the pieces but written in none of them.
 
         /// <summary>
-        /// Load: the caller list's timer, the invoice settings, SMS options and company details,
+        /// Load: the caller list's timer, the list filter, the invoice settings, SMS options and company details,
         /// the categories, colours and standard notes, then a new invoice as btnNew starts it
         /// (it reads the delivery days, general discount and number lock set here).
         /// </summary>
@@ -18,6 +18,8 @@ namespace BrameZa
         {
             if (VarPublic.FlagViewTableCaller)
                 timerCaller.Enabled = true;
+            // The filter list, in the order the invoice search reads its SelectedIndex (0 to 6).
+            cmbShamel.Items.AddRange(new object[] { "همه", "حذف شده ها", "تحویل شده ها", "تسویه شده ها", "تحویل نشده ها", "تسویه نشده ها", "تحویل و تسویه شده ها" });
             CallSettingSoft();
             CallSettingSms();
             CallBaseInfo();

@@ -301,6 +301,8 @@ namespace BrameZa
             this.lblSumBed = NewLabel("lblSumBed", "0");
             this.lblSumBes = NewLabel("lblSumBes", "0");
             this.lblCount = NewLabel("lblCount", "");
+            // ViewlableTrue shows the first nine sums when a report runs; nothing else shows or hides them.
+            foreach (Label l in new[] { lbl01, lbl02, lbl03, lbl04, lbl05, lbl06, lbl07, lbl08, lbl09, lblSum01, lblSum02, lblSum03, lblSum04, lblSum05, lblSum06, lblSum07, lblSum08, lblSum09 }) l.Visible = false;
             this.pnlSum.Controls.AddRange(new Control[] { this.lbl01, this.lblSum01, this.lbl02, this.lblSum02, this.lbl03, this.lblSum03,
                 this.lbl04, this.lblSum04, this.lbl05, this.lblSum05, this.lbl06, this.lblSum06, this.lbl07, this.lblSum07, this.lbl08, this.lblSum08,
                 this.lbl09, this.lblSum09, this.lblSum10, this.lblSum11, this.lblSum12, this.lblSumBed, this.lblSumBes, this.lblCount });

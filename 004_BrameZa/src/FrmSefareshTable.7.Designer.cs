@@ -552,6 +552,7 @@ namespace BrameZa
 			this.btnMenu33.Click += this.btnMenu33_Click;
 			this.btnMenu33.KeyDown += this.btnMiz_KeyDown;
 			this.btnMenu33.MouseDown += this.btnMenu33_MouseDown;
+			this.btnMenu33.MouseHover += this.btnMenu33_MouseHover;
 			this.btnMenu30.AccessibleRole = AccessibleRole.PushButton;
 			this.btnMenu30.ColorTable = eButtonColor.Orange;
 			this.btnMenu30.Cursor = Cursors.Hand;

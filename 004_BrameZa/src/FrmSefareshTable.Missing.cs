@@ -108,6 +108,8 @@ namespace BrameZa
         public FrmSefareshTable()
         {
             InitializeComponent();
+            // FrmSefareshTable_KeyDown (Ctrl+Q) is wired; the designer parts never turn KeyPreview on.
+            KeyPreview = true;
         }
 
         /// <summary>The order form on screen, where FrmMahak adds a scale reading.</summary>
