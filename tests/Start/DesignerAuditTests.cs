@@ -1,0 +1,69 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.FormAccess;
+using static Tests.Services2.Services2Helpers;
+
+namespace Tests.Start
+{
+    // What the written designers must give the forms' own code: the form key handler its keys, the
+    // handlers their controls, a running clock, buttons that start as the code expects, a filled list.
+    public class DesignerAuditTests
+    {
+        // A form (control "") or one of its controls or timers starts with the state its code relies on:
+        // FrmSefareshTable_KeyDown needs KeyPreview; timer1_Tick keeps the car-wash time; the invoice
+        // lists enable next/previous only once they hold rows.
+        [Theory]
+        [InlineData(typeof(FrmSefareshTable), "", "KeyPreview", true)]
+        [InlineData(typeof(FrmKarwashFactor), "timer1", "Enabled", true)]
+        [InlineData(typeof(FrmKhadamatFactor), "btnNext", "Enabled", false)]
+        [InlineData(typeof(FrmKhadamatFactor), "btnPrev", "Enabled", false)]
+        [InlineData(typeof(FrmLaundryFactor), "btnNext", "Enabled", false)]
+        [InlineData(typeof(FrmLaundryFactor), "btnPrev", "Enabled", false)]
+        public void StartsAsItsCodeExpects(Type form, string control, string property, bool expected)
+        {
+            using (var frm = (Form)Activator.CreateInstance(form))
+            {
+                object target = control == "" ? frm : Ctl<object>(frm, control);
+                Assert.Equal(expected, target.GetType().GetProperty(property).GetValue(target));
+            }
+        }
+
+        // The last menu button shows its remaining count on hover, as btnMenu01 to 32 do.
+        [Fact]
+        public void LastMenuButtonHoverIsWired()
+        {
+            using (var frm = new FrmSefareshTable())
+            {
+                var btn = Ctl<Control>(frm, "btnMenu33");
+                object key = typeof(Control).GetField("MouseHoverEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                var events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(btn);
+                Delegate hover = events[key];
+                Assert.NotNull(hover);
+                Assert.Equal("btnMenu33_MouseHover", hover.Method.Name);
+            }
+        }
+
+        // The laundry invoice search reads cmbShamel's index 0 to 6: Load fills those seven filters.
+        [Fact]
+        public void LaundryLoadFillsTheSearchFilter()
+        {
+            string oldCon = VarPublic.StrConnection;
+            VarPublic.StrConnection = NoServer;
+            try
+            {
+                var frm = new FrmLaundryFactor();
+                ReadMessage(() =>
+                {
+                    try { Raise(frm, "FrmLaundryFactor_Load"); }
+                    catch (TargetInvocationException ex) when (ex.InnerException is System.Data.SqlClient.SqlException) { }
+                });
+                Assert.Equal(7, Ctl<ComboBox>(frm, "cmbShamel").Items.Count);
+            }
+            finally { VarPublic.StrConnection = oldCon; }
+        }
+    }
+}
