@@ -706,6 +706,8 @@ namespace BrameZa
             this.labelX6.Name = "labelX6";
             flowMaster.Controls.Add(this.labelX6);
             this.cmbTimeCaller.Name = "cmbTimeCaller";
+            this.cmbTimeCaller.Items.AddRange(new object[] { "0.3", "0.5", "0.7", "1", "1.5", "2" });
+            this.cmbTimeCaller.Text = "1";
             lblCaption = new System.Windows.Forms.Label();
             lblCaption.AutoSize = true;
             lblCaption.Text = "زمان بررسی تماس";

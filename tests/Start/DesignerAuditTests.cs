@@ -65,5 +65,18 @@ namespace Tests.Start
             }
             finally { VarPublic.StrConnection = oldCon; }
         }
+
+        // The delivery window's Load reads the caller check time as a number (frmSabtPeyk.2.cs:770, after the
+        // lists it reads from the server): the list starts with the values FrmSetSoft offers, one chosen.
+        [Fact]
+        public void DeliveryCallerCheckTimeIsANumber()
+        {
+            using (var frm = new frmSabtPeyk())
+            {
+                var time = Ctl<ComboBox>(frm, "cmbTimeCaller");
+                Assert.NotEmpty(time.Items);
+                Assert.Equal(1d, Convert.ToDouble(time.Text));
+            }
+        }
     }
 }
