@@ -79,6 +79,7 @@ namespace BrameZa
             this.tabControlPanel4.TabItem = this.tabItem4;
             // StrGroupChap
             this.StrGroupChap.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.StrGroupChap.Visible = false;
             this.StrGroupChap.Location = new Point(4, 442);
             this.StrGroupChap.Name = "StrGroupChap";
             this.StrGroupChap.Size = new Size(98, 28);

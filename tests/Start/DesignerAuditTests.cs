@@ -15,7 +15,7 @@ namespace Tests.Start
     {
         // A form (control "") or one of its controls or timers starts with the state its code relies on:
         // FrmSefareshTable_KeyDown needs KeyPreview; timer1_Tick keeps the car-wash time; the invoice
-        // lists enable next/previous only once they hold rows.
+        // lists enable next/previous only once they hold rows; the tablet shows its print groups once it has read some.
         [Theory]
         [InlineData(typeof(FrmSefareshTable), "", "KeyPreview", true)]
         [InlineData(typeof(FrmKarwashFactor), "timer1", "Enabled", true)]
@@ -23,12 +23,17 @@ namespace Tests.Start
         [InlineData(typeof(FrmKhadamatFactor), "btnPrev", "Enabled", false)]
         [InlineData(typeof(FrmLaundryFactor), "btnNext", "Enabled", false)]
         [InlineData(typeof(FrmLaundryFactor), "btnPrev", "Enabled", false)]
+        [InlineData(typeof(FrmTablet), "StrGroupChap", "Visible", false)]
         public void StartsAsItsCodeExpects(Type form, string control, string property, bool expected)
         {
             using (var frm = (Form)Activator.CreateInstance(form))
             {
                 object target = control == "" ? frm : Ctl<object>(frm, control);
-                Assert.Equal(expected, target.GetType().GetProperty(property).GetValue(target));
+                // Visible as the designer set it: Mono keeps it in is_visible (the property also asks the unshown form).
+                object value = property == "Visible"
+                    ? typeof(Control).GetField("is_visible", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target)
+                    : target.GetType().GetProperty(property).GetValue(target);
+                Assert.Equal(expected, value);
             }
         }
 
