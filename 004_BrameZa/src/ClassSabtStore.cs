@@ -499,16 +499,17 @@ namespace BrameZa
 
         /// <summary>
         /// Issues the store document of one sale invoice, the steps FrmSodorSanadAnbar.cs:410-525 take
-        /// for each invoice: a number, the header (its amount CurSanad, the purchase price the caller's
-        /// check found), one line per goods line of the invoice, then the invoice marked with the
+        /// for each invoice: a number, the header (its amount the lines' purchase price txtCurKharid, as
+        /// the batch path's check adds it up), one line per goods line of the invoice, then the invoice marked with the
         /// document. An invoice of services only gets no document and is marked 0/0, as the batch
         /// path does (FrmSodorSanadAnbar.cs:549-555).
         /// </summary>
         public static void SabtHavalehForFactorSale(int IdFactor, bool flagBargasht, int IdAnbar, int NumFactor, string DateFactor,
-            string NameAnbar, double CodeKh, string NameKh, double CurSanad = 0)
+            string NameAnbar, double CodeKh, string NameKh)
         {
             VarPublic.FlagErrAction = false;
             var kala = new System.Collections.Generic.List<object[]>();
+            double CurSanad = 0;
             try
             {
                 using (SqlConnection cn = new SqlConnection(VarPublic.StrConnection))
@@ -521,7 +522,9 @@ namespace BrameZa
                         while (rd.Read())
                         {
                             double kc = Convert.ToDouble(rd["CodeKala"]);
-                            if (!KalaORKhadamat(kc)) kala.Add(new object[] { kc, rd["DescKala"].ToString(), Convert.ToDouble(rd["Tedad"]) });
+                            if (KalaORKhadamat(kc)) continue;
+                            kala.Add(new object[] { kc, rd["DescKala"].ToString(), Convert.ToDouble(rd["Tedad"]) });
+                            if (rd["txtCurKharid"] != DBNull.Value) CurSanad = CurSanad + Convert.ToDouble(rd["txtCurKharid"]);
                         }
                     }
                 }

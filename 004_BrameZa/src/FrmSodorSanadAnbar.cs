@@ -333,7 +333,7 @@ namespace BrameZa
             
             // Single mode issues the document for Rows[0], the earliest listed invoice, after the
             // checks the batch mode makes (CheckMojodiKala): a services-only invoice is marked 0/0
-            // with no document, and the document takes the purchase price CurSandMasraf.
+            // with no document, and the document takes its lines' purchase price.
             if (!chkAll.Checked)
             {
                 if (GridRep.RowCount < 1)
@@ -361,7 +361,7 @@ namespace BrameZa
                         VarPublic.FlagErrAction = false;
                         CheckMojodiKala(Convert.ToInt32(GridRep.Rows[0].Cells["IdFactor"].Value));
                         if (!VarPublic.FlagErrAction)
-                            ClassSabtStore.SabtHavalehForFactorSale(Convert.ToInt32(GridRep.Rows[0].Cells["IdFactor"].Value), flagBargasht, Convert.ToInt32(GridRep.Rows[0].Cells["IdAnbar"].Value), Convert.ToInt32(GridRep.Rows[0].Cells["txtNumFactor"].Value), GridRep.Rows[0].Cells["txtDateFactor"].Value.ToString(), GridRep.Rows[0].Cells["NameAnabr"].Value.ToString(), Convert.ToDouble(GridRep.Rows[0].Cells["txtCodeKh"].Value), GridRep.Rows[0].Cells["txtNameKh"].Value.ToString(), CurSandMasraf);
+                            ClassSabtStore.SabtHavalehForFactorSale(Convert.ToInt32(GridRep.Rows[0].Cells["IdFactor"].Value), flagBargasht, Convert.ToInt32(GridRep.Rows[0].Cells["IdAnbar"].Value), Convert.ToInt32(GridRep.Rows[0].Cells["txtNumFactor"].Value), GridRep.Rows[0].Cells["txtDateFactor"].Value.ToString(), GridRep.Rows[0].Cells["NameAnabr"].Value.ToString(), Convert.ToDouble(GridRep.Rows[0].Cells["txtCodeKh"].Value), GridRep.Rows[0].Cells["txtNameKh"].Value.ToString());
                         if (!VarPublic.FlagErrAction)
                         {
                             btnRefresh.PerformClick();

@@ -76,13 +76,45 @@ namespace Tests.AreaB
             }
         }
 
-        // The rule every issue-line path moves Store_Mojodi by (new line, edited line, deleted line or voucher).
+        // The value of a float parameter in the last request that sends it: after its name come the status and FLTN (U+6D00),
+        // the lengths 8 and 8 (U+0808), then the eight bytes of the double.
+        private static double? Float(SqlServerStandIn sql, string name)
+        {
+            string key = name + "\u6D00\u0808", text = sql.Statements.LastOrDefault(t => t.Contains(key));
+            if (text == null) return null;
+            byte[] value = System.Text.Encoding.Unicode.GetBytes(text.Substring(text.IndexOf(key) + key.Length, 4));
+            return BitConverter.ToDouble(value, 0);
+        }
+
+        // An issue line takes its quantity off Store_Mojodi, a return line (BarGhashtMS) adds it back.
         [Theory]
         [InlineData(false, -5)]
         [InlineData(true, 5)]
         public void ReturnLineAddsToStockAndIssueLineTakesFromIt(bool bargasht, double change)
         {
-            Assert.Equal(change, ClassSabtStore.MojodiMasraf(5, bargasht));
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                ClassSabtStore.SabtNewItemMasraf(1, 1, 1, 101, "کالا", "", "", 5, 5, 5, "ثبت موقت", 4, 1, "", "", "1403/01/01", "حواله انبار", 0, "", bargasht);
+                Assert.Contains(sql.Statements, t => t.Contains("Update Store_Mojodi Set Tedad = Tedad + @Tedad"));
+                Assert.Equal(change, Float(sql, "@Tedad"));
+            }
+        }
+
+        // The sale invoice's own store document (SaleFrmFactorBarcode's save) takes its goods lines' purchase price.
+        [Fact]
+        public void SaleInvoiceStoreDocumentTakesItsLinesPurchasePrice()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                sql.Answer("From Store_tbl_Kala", new object[] { "cmbType", typeof(string) }, new object[] { "کالا" });
+                sql.Answer("From Sale_tbl_FactorSub", new object[] { "CodeKala", typeof(double), "DescKala", typeof(string), "Tedad", typeof(double), "txtCurKharid", typeof(double) },
+                    new object[] { 101d, "کالا یک", 2d, 1000d }, new object[] { 102d, "کالا دو", 1d, 2500d });
+                ClassSabtStore.SabtHavalehForFactorSale(7, false, 1, 12, "1403/01/01", "انبار مرکزی", 0, "");
+                Assert.Contains(sql.Statements, t => t.Contains("Insert Into Store_SanadMasraf("));
+                Assert.Equal(3500d, Float(sql, "@SumMablaghKolMS"));
+            }
         }
 
         [Fact]
