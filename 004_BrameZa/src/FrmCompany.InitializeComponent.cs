@@ -252,14 +252,14 @@ namespace BrameZa
             // 
             this.txtNameSub.Name = "txtNameSub";
             this.txtNameSub.Location = new Point(626, 24);
-            this.txtNameSub.Size = new Size(170, 26);
+            this.txtNameSub.Size = new Size(100, 26);
             this.panel2.Controls.Add(this.txtNameSub);
             // 
             // txtTelOther
             // 
             this.txtTelOther.Name = "txtTelOther";
             this.txtTelOther.Location = new Point(450, 24);
-            this.txtTelOther.Size = new Size(170, 26);
+            this.txtTelOther.Size = new Size(100, 26);
             this.panel2.Controls.Add(this.txtTelOther);
             // 
             // GridTel
@@ -397,28 +397,28 @@ namespace BrameZa
             // 
             this.txtSearchAddress.Name = "txtSearchAddress";
             this.txtSearchAddress.Location = new Point(626, 24);
-            this.txtSearchAddress.Size = new Size(170, 26);
+            this.txtSearchAddress.Size = new Size(100, 26);
             this.groupPanel1.Controls.Add(this.txtSearchAddress);
             // 
             // txtSearchTel
             // 
             this.txtSearchTel.Name = "txtSearchTel";
             this.txtSearchTel.Location = new Point(450, 24);
-            this.txtSearchTel.Size = new Size(170, 26);
+            this.txtSearchTel.Size = new Size(100, 26);
             this.groupPanel1.Controls.Add(this.txtSearchTel);
             // 
             // txtSearchName
             // 
             this.txtSearchName.Name = "txtSearchName";
             this.txtSearchName.Location = new Point(274, 24);
-            this.txtSearchName.Size = new Size(170, 26);
+            this.txtSearchName.Size = new Size(100, 26);
             this.groupPanel1.Controls.Add(this.txtSearchName);
             // 
             // txtSearchCode
             // 
             this.txtSearchCode.Name = "txtSearchCode";
             this.txtSearchCode.Location = new Point(98, 24);
-            this.txtSearchCode.Size = new Size(170, 26);
+            this.txtSearchCode.Size = new Size(100, 26);
             this.txtSearchCode.KeyDown += new KeyEventHandler(this.txtSearchCode_KeyDown);
             this.groupPanel1.Controls.Add(this.txtSearchCode);
             // 
@@ -617,7 +617,7 @@ namespace BrameZa
             // 
             this.txtSabt.Name = "txtSabt";
             this.txtSabt.Location = new Point(626, 254);
-            this.txtSabt.Size = new Size(170, 26);
+            this.txtSabt.Size = new Size(100, 26);
             this.txtSabt.KeyDown += new KeyEventHandler(this.txtSabt_KeyDown);
             this.txtSabt.KeyPress += new KeyPressEventHandler(this.txtSabt_KeyPress);
             this.pnlMaster.Controls.Add(this.txtSabt);
@@ -626,7 +626,7 @@ namespace BrameZa
             // 
             this.txtDateBirth.Name = "txtDateBirth";
             this.txtDateBirth.Location = new Point(450, 254);
-            this.txtDateBirth.Size = new Size(170, 26);
+            this.txtDateBirth.Size = new Size(100, 26);
             this.txtDateBirth.KeyDown += new KeyEventHandler(this.txtDateBirth_KeyDown);
             this.txtDateBirth.KeyPress += new KeyPressEventHandler(this.txtDateBirth_KeyPress);
             this.pnlMaster.Controls.Add(this.txtDateBirth);
@@ -642,14 +642,14 @@ namespace BrameZa
             // cmbGender
             // 
             this.cmbGender.Name = "cmbGender";
-            this.cmbGender.Location = new Point(274, 254);
+            this.cmbGender.Location = new Point(158, 254);
             this.cmbGender.Size = new Size(170, 26);
             this.pnlMaster.Controls.Add(this.cmbGender);
             // 
             // labelX3
             // 
             this.labelX3.Name = "labelX3";
-            this.labelX3.Location = new Point(158, 254);
+            this.labelX3.Location = new Point(334, 254);
             this.labelX3.Size = new Size(110, 24);
             this.labelX3.Text = "جنسیت";
             this.pnlMaster.Controls.Add(this.labelX3);
@@ -666,7 +666,7 @@ namespace BrameZa
             // 
             this.txtAge.Name = "txtAge";
             this.txtAge.Location = new Point(626, 286);
-            this.txtAge.Size = new Size(170, 26);
+            this.txtAge.Size = new Size(100, 26);
             this.pnlMaster.Controls.Add(this.txtAge);
             // 
             // GridList
@@ -684,13 +684,13 @@ namespace BrameZa
             // 
             this.txtCodeMelli.Name = "txtCodeMelli";
             this.txtCodeMelli.Location = new Point(450, 286);
-            this.txtCodeMelli.Size = new Size(170, 26);
+            this.txtCodeMelli.Size = new Size(100, 26);
             this.pnlMaster.Controls.Add(this.txtCodeMelli);
             // 
             // label14
             // 
             this.label14.Name = "label14";
-            this.label14.Location = new Point(334, 286);
+            this.label14.Location = new Point(42, 286);
             this.label14.Size = new Size(110, 24);
             this.label14.Text = "";
             this.pnlMaster.Controls.Add(this.label14);
@@ -705,7 +705,7 @@ namespace BrameZa
             // lblCodeEghtesadi
             // 
             this.lblCodeEghtesadi.Name = "lblCodeEghtesadi";
-            this.lblCodeEghtesadi.Location = new Point(42, 286);
+            this.lblCodeEghtesadi.Location = new Point(334, 286);
             this.lblCodeEghtesadi.Size = new Size(110, 24);
             this.lblCodeEghtesadi.Text = "کد اقتصادی";
             this.pnlMaster.Controls.Add(this.lblCodeEghtesadi);
@@ -714,7 +714,7 @@ namespace BrameZa
             // 
             this.CurHamle.Name = "CurHamle";
             this.CurHamle.Location = new Point(626, 318);
-            this.CurHamle.Size = new Size(170, 26);
+            this.CurHamle.Size = new Size(100, 26);
             this.CurHamle.TextChanged += new EventHandler(this.CurHamle_TextChanged);
             this.CurHamle.KeyPress += new KeyPressEventHandler(this.CurHamle_KeyPress);
             this.pnlMaster.Controls.Add(this.CurHamle);
@@ -755,7 +755,7 @@ namespace BrameZa
             // 
             this.txtTel.Name = "txtTel";
             this.txtTel.Location = new Point(626, 350);
-            this.txtTel.Size = new Size(170, 26);
+            this.txtTel.Size = new Size(100, 26);
             this.txtTel.KeyPress += new KeyPressEventHandler(this.txtTel_KeyPress);
             this.txtTel.KeyDown += new KeyEventHandler(this.txtTel_KeyDown);
             this.pnlMaster.Controls.Add(this.txtTel);
@@ -781,14 +781,14 @@ namespace BrameZa
             // txtDarajeh
             // 
             this.txtDarajeh.Name = "txtDarajeh";
-            this.txtDarajeh.Location = new Point(294, 350);
+            this.txtDarajeh.Location = new Point(178, 350);
             this.txtDarajeh.Size = new Size(170, 26);
             this.pnlMaster.Controls.Add(this.txtDarajeh);
             // 
             // label16
             // 
             this.label16.Name = "label16";
-            this.label16.Location = new Point(178, 350);
+            this.label16.Location = new Point(354, 350);
             this.label16.Size = new Size(110, 24);
             this.label16.Text = "درجه";
             this.pnlMaster.Controls.Add(this.label16);
@@ -797,14 +797,14 @@ namespace BrameZa
             // 
             this.txtSearchNahiyeh.Name = "txtSearchNahiyeh";
             this.txtSearchNahiyeh.Location = new Point(626, 56);
-            this.txtSearchNahiyeh.Size = new Size(170, 26);
+            this.txtSearchNahiyeh.Size = new Size(100, 26);
             this.groupPanel1.Controls.Add(this.txtSearchNahiyeh);
             // 
             // txtSearchMantagheh
             // 
             this.txtSearchMantagheh.Name = "txtSearchMantagheh";
             this.txtSearchMantagheh.Location = new Point(450, 56);
-            this.txtSearchMantagheh.Size = new Size(170, 26);
+            this.txtSearchMantagheh.Size = new Size(100, 26);
             this.txtSearchMantagheh.KeyDown += new KeyEventHandler(this.txtSearchMantagheh_KeyDown);
             this.groupPanel1.Controls.Add(this.txtSearchMantagheh);
             // 
@@ -899,14 +899,14 @@ namespace BrameZa
             // CodeTSh
             // 
             this.CodeTSh.Name = "CodeTSh";
-            this.CodeTSh.Location = new Point(148, 420);
+            this.CodeTSh.Location = new Point(32, 420);
             this.CodeTSh.Size = new Size(170, 26);
             this.pnlMaster.Controls.Add(this.CodeTSh);
             // 
             // labelX30
             // 
             this.labelX30.Name = "labelX30";
-            this.labelX30.Location = new Point(32, 420);
+            this.labelX30.Location = new Point(208, 420);
             this.labelX30.Size = new Size(110, 24);
             this.labelX30.Text = "کد تفصیلی";
             this.pnlMaster.Controls.Add(this.labelX30);
@@ -934,6 +934,91 @@ namespace BrameZa
             this.btnEslah.Text = "اصلاح";
             this.btnEslah.Click += new EventHandler(this.btnEslah_Click);
             this.panelEx1.Controls.Add(this.btnEslah);
+            // captions of the fields that had none
+            this.lblCapSabt = new Label();
+            this.lblCapSabt.Name = "lblCapSabt";
+            this.lblCapSabt.Location = new Point(726, 258);
+            this.lblCapSabt.Size = new Size(70, 24);
+            this.lblCapSabt.Text = "تاریخ ثبت";
+            this.pnlMaster.Controls.Add(this.lblCapSabt);
+            this.lblCapDateBirth = new Label();
+            this.lblCapDateBirth.Name = "lblCapDateBirth";
+            this.lblCapDateBirth.Location = new Point(550, 258);
+            this.lblCapDateBirth.Size = new Size(70, 24);
+            this.lblCapDateBirth.Text = "تاریخ تولد";
+            this.pnlMaster.Controls.Add(this.lblCapDateBirth);
+            this.lblCapAge = new Label();
+            this.lblCapAge.Name = "lblCapAge";
+            this.lblCapAge.Location = new Point(726, 290);
+            this.lblCapAge.Size = new Size(70, 24);
+            this.lblCapAge.Text = "سن";
+            this.pnlMaster.Controls.Add(this.lblCapAge);
+            this.lblCapCodeMelli = new Label();
+            this.lblCapCodeMelli.Name = "lblCapCodeMelli";
+            this.lblCapCodeMelli.Location = new Point(550, 290);
+            this.lblCapCodeMelli.Size = new Size(70, 24);
+            this.lblCapCodeMelli.Text = "کد ملی";
+            this.pnlMaster.Controls.Add(this.lblCapCodeMelli);
+            this.lblCapCurHamle = new Label();
+            this.lblCapCurHamle.Name = "lblCapCurHamle";
+            this.lblCapCurHamle.Location = new Point(726, 322);
+            this.lblCapCurHamle.Size = new Size(70, 24);
+            this.lblCapCurHamle.Text = "مبلغ حمل";
+            this.pnlMaster.Controls.Add(this.lblCapCurHamle);
+            this.lblCapTel = new Label();
+            this.lblCapTel.Name = "lblCapTel";
+            this.lblCapTel.Location = new Point(726, 354);
+            this.lblCapTel.Size = new Size(70, 24);
+            this.lblCapTel.Text = "تلفن";
+            this.pnlMaster.Controls.Add(this.lblCapTel);
+            this.lblCapNameSub = new Label();
+            this.lblCapNameSub.Name = "lblCapNameSub";
+            this.lblCapNameSub.Location = new Point(726, 28);
+            this.lblCapNameSub.Size = new Size(70, 24);
+            this.lblCapNameSub.Text = "نام";
+            this.panel2.Controls.Add(this.lblCapNameSub);
+            this.lblCapTelOther = new Label();
+            this.lblCapTelOther.Name = "lblCapTelOther";
+            this.lblCapTelOther.Location = new Point(550, 28);
+            this.lblCapTelOther.Size = new Size(70, 24);
+            this.lblCapTelOther.Text = "تلفن دیگر";
+            this.panel2.Controls.Add(this.lblCapTelOther);
+            this.lblCapSearchAddress = new Label();
+            this.lblCapSearchAddress.Name = "lblCapSearchAddress";
+            this.lblCapSearchAddress.Location = new Point(726, 28);
+            this.lblCapSearchAddress.Size = new Size(70, 24);
+            this.lblCapSearchAddress.Text = "آدرس";
+            this.groupPanel1.Controls.Add(this.lblCapSearchAddress);
+            this.lblCapSearchTel = new Label();
+            this.lblCapSearchTel.Name = "lblCapSearchTel";
+            this.lblCapSearchTel.Location = new Point(550, 28);
+            this.lblCapSearchTel.Size = new Size(70, 24);
+            this.lblCapSearchTel.Text = "تلفن";
+            this.groupPanel1.Controls.Add(this.lblCapSearchTel);
+            this.lblCapSearchName = new Label();
+            this.lblCapSearchName.Name = "lblCapSearchName";
+            this.lblCapSearchName.Location = new Point(374, 28);
+            this.lblCapSearchName.Size = new Size(70, 24);
+            this.lblCapSearchName.Text = "نام";
+            this.groupPanel1.Controls.Add(this.lblCapSearchName);
+            this.lblCapSearchCode = new Label();
+            this.lblCapSearchCode.Name = "lblCapSearchCode";
+            this.lblCapSearchCode.Location = new Point(198, 28);
+            this.lblCapSearchCode.Size = new Size(70, 24);
+            this.lblCapSearchCode.Text = "کد";
+            this.groupPanel1.Controls.Add(this.lblCapSearchCode);
+            this.lblCapSearchNahiyeh = new Label();
+            this.lblCapSearchNahiyeh.Name = "lblCapSearchNahiyeh";
+            this.lblCapSearchNahiyeh.Location = new Point(726, 60);
+            this.lblCapSearchNahiyeh.Size = new Size(70, 24);
+            this.lblCapSearchNahiyeh.Text = "ناحیه";
+            this.groupPanel1.Controls.Add(this.lblCapSearchNahiyeh);
+            this.lblCapSearchMantagheh = new Label();
+            this.lblCapSearchMantagheh.Name = "lblCapSearchMantagheh";
+            this.lblCapSearchMantagheh.Location = new Point(550, 60);
+            this.lblCapSearchMantagheh.Size = new Size(70, 24);
+            this.lblCapSearchMantagheh.Text = "منطقه";
+            this.groupPanel1.Controls.Add(this.lblCapSearchMantagheh);
             this.btnTarahi.Click += new EventHandler(this.btnTarahi_Click);
             this.serialPortKart.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPortKart_DataReceived);
             // 
@@ -953,5 +1038,19 @@ namespace BrameZa
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+        private Label lblCapSabt;
+        private Label lblCapDateBirth;
+        private Label lblCapAge;
+        private Label lblCapCodeMelli;
+        private Label lblCapCurHamle;
+        private Label lblCapTel;
+        private Label lblCapNameSub;
+        private Label lblCapTelOther;
+        private Label lblCapSearchAddress;
+        private Label lblCapSearchTel;
+        private Label lblCapSearchName;
+        private Label lblCapSearchCode;
+        private Label lblCapSearchNahiyeh;
+        private Label lblCapSearchMantagheh;
     }
 }
