@@ -164,7 +164,7 @@ namespace BrameZa
             // txtMantagheh
             // 
             this.txtMantagheh.Name = "txtMantagheh";
-            this.txtMantagheh.Location = new Point(626, 56);
+            this.txtMantagheh.Location = new Point(510, 56);
             this.txtMantagheh.Size = new Size(170, 26);
             this.txtMantagheh.KeyDown += new KeyEventHandler(this.txtMantagheh_KeyDown);
             this.pnlMaster.Controls.Add(this.txtMantagheh);
@@ -172,7 +172,7 @@ namespace BrameZa
             // label4
             // 
             this.label4.Name = "label4";
-            this.label4.Location = new Point(510, 56);
+            this.label4.Location = new Point(686, 56);
             this.label4.Size = new Size(110, 24);
             this.label4.Text = "منطقه";
             this.pnlMaster.Controls.Add(this.label4);
@@ -483,7 +483,7 @@ namespace BrameZa
             // 
             this.txtAddressSend.Name = "txtAddressSend";
             this.txtAddressSend.Location = new Point(214, 24);
-            this.txtAddressSend.Size = new Size(500, 26);
+            this.txtAddressSend.Size = new Size(440, 26);
             this.txtAddressSend.KeyPress += new KeyPressEventHandler(this.txtAddressSend_KeyPress);
             this.pnlAddress.Controls.Add(this.txtAddressSend);
             // 
@@ -1019,6 +1019,12 @@ namespace BrameZa
             this.lblCapSearchMantagheh.Size = new Size(70, 24);
             this.lblCapSearchMantagheh.Text = "منطقه";
             this.groupPanel1.Controls.Add(this.lblCapSearchMantagheh);
+            this.lblCapAddressSend = new Label();
+            this.lblCapAddressSend.Name = "lblCapAddressSend";
+            this.lblCapAddressSend.Location = new Point(658, 28);
+            this.lblCapAddressSend.Size = new Size(56, 24);
+            this.lblCapAddressSend.Text = "آدرس";
+            this.pnlAddress.Controls.Add(this.lblCapAddressSend);
             this.btnTarahi.Click += new EventHandler(this.btnTarahi_Click);
             this.serialPortKart.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPortKart_DataReceived);
             // 
@@ -1039,6 +1045,7 @@ namespace BrameZa
             this.PerformLayout();
         }
         private Label lblCapSabt;
+        private Label lblCapAddressSend;
         private Label lblCapDateBirth;
         private Label lblCapAge;
         private Label lblCapCodeMelli;

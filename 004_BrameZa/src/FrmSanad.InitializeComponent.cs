@@ -606,7 +606,7 @@ namespace BrameZa
             this.grpCode.Controls.Add(this.GridCode);
             this.txtSearchCode.Location = new System.Drawing.Point(344, 8);
             this.txtSearchCode.Name = "txtSearchCode";
-            this.txtSearchCode.Size = new System.Drawing.Size(150, 24);
+            this.txtSearchCode.Size = new System.Drawing.Size(96, 24);
             this.grpCode.Controls.Add(this.txtSearchCode);
             this.btnCloseCode.Location = new System.Drawing.Point(228, 8);
             this.btnCloseCode.Name = "btnCloseCode";
@@ -910,6 +910,12 @@ namespace BrameZa
             this.lblCapDescRadif.Size = new System.Drawing.Size(110, 24);
             this.lblCapDescRadif.Text = "شرح ردیف";
             this.grpChangeItem.Controls.Add(this.lblCapDescRadif);
+            this.lblCapSearchCode = new LabelX();
+            this.lblCapSearchCode.Location = new System.Drawing.Point(444, 8);
+            this.lblCapSearchCode.Name = "lblCapSearchCode";
+            this.lblCapSearchCode.Size = new System.Drawing.Size(50, 24);
+            this.lblCapSearchCode.Text = "جستجو";
+            this.grpCode.Controls.Add(this.lblCapSearchCode);
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1010, 820);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
@@ -924,5 +930,6 @@ namespace BrameZa
         private LabelX lblCapShOne;
         private LabelX lblCapShThree;
         private LabelX lblCapDescRadif;
+        private LabelX lblCapSearchCode;
     }
 }
