@@ -279,7 +279,7 @@ namespace BrameZa
             this.btnDelRadif.Text = "حذف ردیف";
             this.grpItem.Controls.Add(this.btnDelRadif);
             this.TimeFactor.Location = new System.Drawing.Point(735, 10);
-            this.TimeFactor.Size = new System.Drawing.Size(230, 26);
+            this.TimeFactor.Size = new System.Drawing.Size(130, 26);
             this.NumberFactor.Location = new System.Drawing.Point(495, 10);
             this.NumberFactor.Size = new System.Drawing.Size(130, 26);
             this.DateFactor.Location = new System.Drawing.Point(255, 10);
@@ -289,7 +289,7 @@ namespace BrameZa
             this.NameMoshtari.Location = new System.Drawing.Point(735, 42);
             this.NameMoshtari.Size = new System.Drawing.Size(130, 26);
             this.CodeMoshtari.Location = new System.Drawing.Point(495, 42);
-            this.CodeMoshtari.Size = new System.Drawing.Size(230, 26);
+            this.CodeMoshtari.Size = new System.Drawing.Size(130, 26);
             this.MobileMoshtari.Location = new System.Drawing.Point(255, 42);
             this.MobileMoshtari.Size = new System.Drawing.Size(130, 26);
             this.TelMoshtari.Location = new System.Drawing.Point(15, 42);
@@ -666,6 +666,19 @@ namespace BrameZa
             this.GridPer.AllowUserToAddRows = false;
             this.GridDasteh.AllowUserToAddRows = false;
             this.AutoScroll = true;
+            // captions of the fields that had none
+            this.lblCapTimeFactor = new DevComponents.DotNetBar.LabelX();
+            this.lblCapTimeFactor.Location = new System.Drawing.Point(870, 10);
+            this.lblCapTimeFactor.Name = "lblCapTimeFactor";
+            this.lblCapTimeFactor.Size = new System.Drawing.Size(95, 26);
+            this.lblCapTimeFactor.Text = "ساعت";
+            this.grpInfo.Controls.Add(this.lblCapTimeFactor);
+            this.lblCapCodeMoshtari = new DevComponents.DotNetBar.LabelX();
+            this.lblCapCodeMoshtari.Location = new System.Drawing.Point(630, 42);
+            this.lblCapCodeMoshtari.Name = "lblCapCodeMoshtari";
+            this.lblCapCodeMoshtari.Size = new System.Drawing.Size(95, 26);
+            this.lblCapCodeMoshtari.Text = "کد مشتری";
+            this.grpInfo.Controls.Add(this.lblCapCodeMoshtari);
             this.ClientSize = new System.Drawing.Size(1000, 720);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "FrmKhadamatFactor";
@@ -674,5 +687,7 @@ namespace BrameZa
             this.Text = "فاکتور خدمات";
             this.ResumeLayout(false);
         }
+        private DevComponents.DotNetBar.LabelX lblCapTimeFactor;
+        private DevComponents.DotNetBar.LabelX lblCapCodeMoshtari;
     }
 }

@@ -216,7 +216,7 @@ namespace BrameZa
             this.chkTahvilCode = new CheckBoxX();
             this.SuspendLayout();
             this.txtSearchByName.Location = new System.Drawing.Point(728, 10);
-            this.txtSearchByName.Size = new System.Drawing.Size(227, 26);
+            this.txtSearchByName.Size = new System.Drawing.Size(130, 26);
             this.GridDesc.Location = new System.Drawing.Point(10, 42);
             this.GridDesc.Size = new System.Drawing.Size(950, 180);
             this.GridColor.Location = new System.Drawing.Point(10, 230);
@@ -471,17 +471,17 @@ namespace BrameZa
             this.btnDelRadif.Text = "حذف ردیف";
             this.groupPanel1.Controls.Add(this.btnDelRadif);
             this.TimeFactor.Location = new System.Drawing.Point(735, 10);
-            this.TimeFactor.Size = new System.Drawing.Size(230, 26);
+            this.TimeFactor.Size = new System.Drawing.Size(130, 26);
             this.NumberFactor.Location = new System.Drawing.Point(495, 10);
             this.NumberFactor.Size = new System.Drawing.Size(130, 26);
             this.DateFactor.Location = new System.Drawing.Point(255, 10);
             this.DateFactor.Size = new System.Drawing.Size(130, 26);
             this.IdSefaresh.Location = new System.Drawing.Point(15, 10);
-            this.IdSefaresh.Size = new System.Drawing.Size(230, 26);
+            this.IdSefaresh.Size = new System.Drawing.Size(130, 26);
             this.NameMoshtari.Location = new System.Drawing.Point(735, 42);
             this.NameMoshtari.Size = new System.Drawing.Size(130, 26);
             this.CodeMoshtari.Location = new System.Drawing.Point(495, 42);
-            this.CodeMoshtari.Size = new System.Drawing.Size(230, 26);
+            this.CodeMoshtari.Size = new System.Drawing.Size(130, 26);
             this.MobileMoshtari.Location = new System.Drawing.Point(255, 42);
             this.MobileMoshtari.Size = new System.Drawing.Size(130, 26);
             this.TelMoshtari.Location = new System.Drawing.Point(15, 42);
@@ -505,7 +505,7 @@ namespace BrameZa
             this.chkSms.Location = new System.Drawing.Point(735, 138);
             this.chkSms.Size = new System.Drawing.Size(230, 26);
             this.txtTasvyehBaBarCode.Location = new System.Drawing.Point(495, 138);
-            this.txtTasvyehBaBarCode.Size = new System.Drawing.Size(230, 26);
+            this.txtTasvyehBaBarCode.Size = new System.Drawing.Size(130, 26);
             this.chkTahvilCode.Location = new System.Drawing.Point(255, 138);
             this.chkTahvilCode.Size = new System.Drawing.Size(230, 26);
             this.TimeFactor.Name = "TimeFactor";
@@ -640,11 +640,11 @@ namespace BrameZa
             this.FactorCurMandeh.Location = new System.Drawing.Point(495, 10);
             this.FactorCurMandeh.Size = new System.Drawing.Size(130, 26);
             this.txtSumTedad.Location = new System.Drawing.Point(255, 10);
-            this.txtSumTedad.Size = new System.Drawing.Size(230, 26);
+            this.txtSumTedad.Size = new System.Drawing.Size(130, 26);
             this.txtDarsadTakhfif.Location = new System.Drawing.Point(15, 10);
             this.txtDarsadTakhfif.Size = new System.Drawing.Size(130, 26);
             this.txtCurTakhfif.Location = new System.Drawing.Point(735, 42);
-            this.txtCurTakhfif.Size = new System.Drawing.Size(230, 26);
+            this.txtCurTakhfif.Size = new System.Drawing.Size(130, 26);
             this.CurMaliyat.Location = new System.Drawing.Point(495, 42);
             this.CurMaliyat.Size = new System.Drawing.Size(130, 26);
             this.CurSayerAdd.Location = new System.Drawing.Point(255, 42);
@@ -1034,6 +1034,51 @@ namespace BrameZa
             this.GridVazeyat.AllowUserToAddRows = false;
             this.GridLebas.AllowUserToAddRows = false;
             this.AutoScroll = true;
+            // captions of the fields that had none
+            this.lblCapSearchByName = new DevComponents.DotNetBar.LabelX();
+            this.lblCapSearchByName.Location = new System.Drawing.Point(863, 10);
+            this.lblCapSearchByName.Name = "lblCapSearchByName";
+            this.lblCapSearchByName.Size = new System.Drawing.Size(95, 26);
+            this.lblCapSearchByName.Text = "جستجو";
+            this.superTabControlPanel1.Controls.Add(this.lblCapSearchByName);
+            this.lblCapTimeFactor = new DevComponents.DotNetBar.LabelX();
+            this.lblCapTimeFactor.Location = new System.Drawing.Point(870, 10);
+            this.lblCapTimeFactor.Name = "lblCapTimeFactor";
+            this.lblCapTimeFactor.Size = new System.Drawing.Size(95, 26);
+            this.lblCapTimeFactor.Text = "ساعت";
+            this.grpInfo.Controls.Add(this.lblCapTimeFactor);
+            this.lblCapIdSefaresh = new DevComponents.DotNetBar.LabelX();
+            this.lblCapIdSefaresh.Location = new System.Drawing.Point(150, 10);
+            this.lblCapIdSefaresh.Name = "lblCapIdSefaresh";
+            this.lblCapIdSefaresh.Size = new System.Drawing.Size(95, 26);
+            this.lblCapIdSefaresh.Text = "شناسه فاکتور";
+            this.grpInfo.Controls.Add(this.lblCapIdSefaresh);
+            this.lblCapCodeMoshtari = new DevComponents.DotNetBar.LabelX();
+            this.lblCapCodeMoshtari.Location = new System.Drawing.Point(630, 42);
+            this.lblCapCodeMoshtari.Name = "lblCapCodeMoshtari";
+            this.lblCapCodeMoshtari.Size = new System.Drawing.Size(95, 26);
+            this.lblCapCodeMoshtari.Text = "کد مشتری";
+            this.grpInfo.Controls.Add(this.lblCapCodeMoshtari);
+            this.lblCapSumTedad = new DevComponents.DotNetBar.LabelX();
+            this.lblCapSumTedad.Location = new System.Drawing.Point(390, 10);
+            this.lblCapSumTedad.Name = "lblCapSumTedad";
+            this.lblCapSumTedad.Size = new System.Drawing.Size(95, 26);
+            this.lblCapSumTedad.Text = "تعداد اقلام";
+            this.grpCur.Controls.Add(this.lblCapSumTedad);
+            this.lblCapCurTakhfif = new DevComponents.DotNetBar.LabelX();
+            this.lblCapCurTakhfif.Location = new System.Drawing.Point(870, 42);
+            this.lblCapCurTakhfif.Name = "lblCapCurTakhfif";
+            this.lblCapCurTakhfif.Size = new System.Drawing.Size(95, 26);
+            this.lblCapCurTakhfif.Text = "مبلغ تخفیف";
+            this.grpCur.Controls.Add(this.lblCapCurTakhfif);
+            this.lblCapTasvyehBaBarCode = new DevComponents.DotNetBar.LabelX();
+            this.lblCapTasvyehBaBarCode.Location = new System.Drawing.Point(630, 138);
+            this.lblCapTasvyehBaBarCode.Name = "lblCapTasvyehBaBarCode";
+            this.lblCapTasvyehBaBarCode.Size = new System.Drawing.Size(95, 26);
+            this.lblCapTasvyehBaBarCode.Text = "تسویه با بارکد";
+            this.grpInfo.Controls.Add(this.lblCapTasvyehBaBarCode);
+            // read by no code: hidden rather than shown as fields without a caption
+            this.textBoxX2.Visible = false;
             this.ClientSize = new System.Drawing.Size(1000, 720);
             this.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Name = "FrmLaundryFactor";
@@ -1042,5 +1087,12 @@ namespace BrameZa
             this.Text = "فاکتور خشکشویی";
             this.ResumeLayout(false);
         }
+        private DevComponents.DotNetBar.LabelX lblCapSearchByName;
+        private DevComponents.DotNetBar.LabelX lblCapTimeFactor;
+        private DevComponents.DotNetBar.LabelX lblCapIdSefaresh;
+        private DevComponents.DotNetBar.LabelX lblCapCodeMoshtari;
+        private DevComponents.DotNetBar.LabelX lblCapSumTedad;
+        private DevComponents.DotNetBar.LabelX lblCapCurTakhfif;
+        private DevComponents.DotNetBar.LabelX lblCapTasvyehBaBarCode;
     }
 }
