@@ -214,8 +214,8 @@ namespace BrameZa
             // textBox9
             // 
             this.textBox9.Name = "textBox9";
-            this.textBox9.Location = new Point(98, 120);
-            this.textBox9.Size = new Size(170, 26);
+            this.textBox9.Location = new Point(542, 152);
+            this.textBox9.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox9);
             // 
             // label9
@@ -229,8 +229,8 @@ namespace BrameZa
             // cmbKey
             // 
             this.cmbKey.Name = "cmbKey";
-            this.cmbKey.Location = new Point(510, 152);
-            this.cmbKey.Size = new Size(170, 26);
+            this.cmbKey.Location = new Point(542, 120);
+            this.cmbKey.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.cmbKey);
             // 
             // pictureBox2
@@ -243,14 +243,14 @@ namespace BrameZa
             // textBox8
             // 
             this.textBox8.Name = "textBox8";
-            this.textBox8.Location = new Point(334, 152);
-            this.textBox8.Size = new Size(170, 26);
+            this.textBox8.Location = new Point(284, 152);
+            this.textBox8.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox8);
             // 
             // label8
             // 
             this.label8.Name = "label8";
-            this.label8.Location = new Point(218, 152);
+            this.label8.Location = new Point(428, 152);
             this.label8.Size = new Size(110, 24);
             this.label8.Text = "";
             this.groupBox1.Controls.Add(this.label8);
@@ -258,14 +258,14 @@ namespace BrameZa
             // textBox7
             // 
             this.textBox7.Name = "textBox7";
-            this.textBox7.Location = new Point(42, 152);
-            this.textBox7.Size = new Size(170, 26);
+            this.textBox7.Location = new Point(26, 152);
+            this.textBox7.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox7);
             // 
             // label7
             // 
             this.label7.Name = "label7";
-            this.label7.Location = new Point(686, 184);
+            this.label7.Location = new Point(170, 152);
             this.label7.Size = new Size(110, 24);
             this.label7.Text = "";
             this.groupBox1.Controls.Add(this.label7);
@@ -289,14 +289,14 @@ namespace BrameZa
             // textBox6
             // 
             this.textBox6.Name = "textBox6";
-            this.textBox6.Location = new Point(198, 184);
-            this.textBox6.Size = new Size(170, 26);
+            this.textBox6.Location = new Point(26, 184);
+            this.textBox6.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox6);
             // 
             // label6
             // 
             this.label6.Name = "label6";
-            this.label6.Location = new Point(82, 184);
+            this.label6.Location = new Point(170, 184);
             this.label6.Size = new Size(110, 24);
             this.label6.Text = "";
             this.groupBox1.Controls.Add(this.label6);
@@ -304,14 +304,14 @@ namespace BrameZa
             // textBox5
             // 
             this.textBox5.Name = "textBox5";
-            this.textBox5.Location = new Point(626, 216);
-            this.textBox5.Size = new Size(170, 26);
+            this.textBox5.Location = new Point(542, 216);
+            this.textBox5.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox5);
             // 
             // label5
             // 
             this.label5.Name = "label5";
-            this.label5.Location = new Point(510, 216);
+            this.label5.Location = new Point(686, 216);
             this.label5.Size = new Size(110, 24);
             this.label5.Text = "";
             this.groupBox1.Controls.Add(this.label5);
@@ -319,14 +319,14 @@ namespace BrameZa
             // textBox4
             // 
             this.textBox4.Name = "textBox4";
-            this.textBox4.Location = new Point(334, 216);
-            this.textBox4.Size = new Size(170, 26);
+            this.textBox4.Location = new Point(284, 216);
+            this.textBox4.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox4);
             // 
             // label4
             // 
             this.label4.Name = "label4";
-            this.label4.Location = new Point(218, 216);
+            this.label4.Location = new Point(428, 216);
             this.label4.Size = new Size(110, 24);
             this.label4.Text = "";
             this.groupBox1.Controls.Add(this.label4);
@@ -334,14 +334,14 @@ namespace BrameZa
             // textBox3
             // 
             this.textBox3.Name = "textBox3";
-            this.textBox3.Location = new Point(42, 216);
-            this.textBox3.Size = new Size(170, 26);
+            this.textBox3.Location = new Point(26, 216);
+            this.textBox3.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox3);
             // 
             // label3
             // 
             this.label3.Name = "label3";
-            this.label3.Location = new Point(686, 248);
+            this.label3.Location = new Point(170, 216);
             this.label3.Size = new Size(110, 24);
             this.label3.Text = "";
             this.groupBox1.Controls.Add(this.label3);
@@ -349,14 +349,14 @@ namespace BrameZa
             // textBox2
             // 
             this.textBox2.Name = "textBox2";
-            this.textBox2.Location = new Point(510, 248);
-            this.textBox2.Size = new Size(170, 26);
+            this.textBox2.Location = new Point(542, 248);
+            this.textBox2.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox2);
             // 
             // label2
             // 
             this.label2.Name = "label2";
-            this.label2.Location = new Point(394, 248);
+            this.label2.Location = new Point(686, 248);
             this.label2.Size = new Size(110, 24);
             this.label2.Text = "";
             this.groupBox1.Controls.Add(this.label2);
@@ -364,14 +364,14 @@ namespace BrameZa
             // textBox1
             // 
             this.textBox1.Name = "textBox1";
-            this.textBox1.Location = new Point(218, 248);
-            this.textBox1.Size = new Size(170, 26);
+            this.textBox1.Location = new Point(284, 248);
+            this.textBox1.Size = new Size(140, 26);
             this.groupBox1.Controls.Add(this.textBox1);
             // 
             // label1
             // 
             this.label1.Name = "label1";
-            this.label1.Location = new Point(102, 248);
+            this.label1.Location = new Point(428, 248);
             this.label1.Size = new Size(110, 24);
             this.label1.Text = "";
             this.groupBox1.Controls.Add(this.label1);
@@ -581,49 +581,49 @@ namespace BrameZa
             this.gridDailySale.Size = new Size(760, 220);
             this.gridDailySale.AllowUserToAddRows = false;
             this.Date.Name = "Date";
-            this.Date.HeaderText = "Date";
+            this.Date.HeaderText = "تاریخ";
             this.gridDailySale.Columns.Add(this.Date);
             this.Time.Name = "Time";
-            this.Time.HeaderText = "Time";
+            this.Time.HeaderText = "ساعت";
             this.gridDailySale.Columns.Add(this.Time);
             this.IP.Name = "IP";
-            this.IP.HeaderText = "IP";
+            this.IP.HeaderText = "آی پی";
             this.gridDailySale.Columns.Add(this.IP);
             this.Memory.Name = "Memory";
-            this.Memory.HeaderText = "Memory";
+            this.Memory.HeaderText = "حافظه";
             this.gridDailySale.Columns.Add(this.Memory);
             this.Factornumber.Name = "Factornumber";
-            this.Factornumber.HeaderText = "Factornumber";
+            this.Factornumber.HeaderText = "شماره فاکتور";
             this.gridDailySale.Columns.Add(this.Factornumber);
             this.VazniOrTedadi.Name = "VazniOrTedadi";
-            this.VazniOrTedadi.HeaderText = "VazniOrTedadi";
+            this.VazniOrTedadi.HeaderText = "وزنی یا تعدادی";
             this.gridDailySale.Columns.Add(this.VazniOrTedadi);
             this.UnitPrice.Name = "UnitPrice";
-            this.UnitPrice.HeaderText = "UnitPrice";
+            this.UnitPrice.HeaderText = "قیمت واحد";
             this.gridDailySale.Columns.Add(this.UnitPrice);
             this.Weight.Name = "Weight";
-            this.Weight.HeaderText = "Weight";
+            this.Weight.HeaderText = "وزن";
             this.gridDailySale.Columns.Add(this.Weight);
             this.price.Name = "price";
-            this.price.HeaderText = "price";
+            this.price.HeaderText = "مبلغ";
             this.gridDailySale.Columns.Add(this.price);
             this.ScaleID.Name = "ScaleID";
-            this.ScaleID.HeaderText = "ScaleID";
+            this.ScaleID.HeaderText = "شماره ترازو";
             this.gridDailySale.Columns.Add(this.ScaleID);
             this.Count.Name = "Count";
-            this.Count.HeaderText = "Count";
+            this.Count.HeaderText = "تعداد";
             this.gridDailySale.Columns.Add(this.Count);
             this.itemNumber.Name = "itemNumber";
-            this.itemNumber.HeaderText = "itemNumber";
+            this.itemNumber.HeaderText = "شماره کالا";
             this.gridDailySale.Columns.Add(this.itemNumber);
             this.serialNumber.Name = "serialNumber";
-            this.serialNumber.HeaderText = "serialNumber";
+            this.serialNumber.HeaderText = "شماره سریال";
             this.gridDailySale.Columns.Add(this.serialNumber);
             this.NameHash.Name = "NameHash";
-            this.NameHash.HeaderText = "NameHash";
+            this.NameHash.HeaderText = "هش نام";
             this.gridDailySale.Columns.Add(this.NameHash);
             this.Vazki.Name = "Vazki";
-            this.Vazki.HeaderText = "Vazki";
+            this.Vazki.HeaderText = "وزنی";
             this.gridDailySale.Columns.Add(this.Vazki);
             this.groupBox2.Controls.Add(this.gridDailySale);
             // 
