@@ -372,6 +372,7 @@ namespace BrameZa
             this.btnVahed.Text = "واحد";
             this.grpTotal.Controls.Add(this.btnVahed);
             this.cmbView.Location = new System.Drawing.Point(366, 38);
+            this.cmbView.Items.AddRange(new object[] { "همه", "راکد", "فعال" });
             this.cmbView.Name = "cmbView";
             this.cmbView.Size = new System.Drawing.Size(100, 24);
             this.groupPanel1.Controls.Add(this.cmbView);
@@ -384,6 +385,7 @@ namespace BrameZa
             this.txtSearchCode.Size = new System.Drawing.Size(100, 24);
             this.groupPanel1.Controls.Add(this.txtSearchCode);
             this.cmbViewType.Location = new System.Drawing.Point(522, 38);
+            this.cmbViewType.Items.AddRange(new object[] { "همه", "کالا", "خدمات" });
             this.cmbViewType.Name = "cmbViewType";
             this.cmbViewType.Size = new System.Drawing.Size(100, 24);
             this.groupPanel1.Controls.Add(this.cmbViewType);
