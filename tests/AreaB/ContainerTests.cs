@@ -32,14 +32,16 @@ namespace Tests.AreaB
         [Fact]
         public void VoucherLockedWithoutSettingsDisablesItsFields()
         {
-            NoServer();
-            var frm = new FrmSanad();
-            // FrmSanad.SetSanad, when AccSettingAcc has no row for the year
-            foreach (string box in new[] { "groupPanel1", "groupPanel2", "grpChangeItem" }) Ctl<Control>(frm, box).Enabled = false;
-            foreach (string field in new[] { "NumberSanad", "DateSanad", "NameSanad", "DescriptionSanad", "GridSanad",
-                         "txtCodeColSanad", "txtCodeMoeenSanad", "txtBedehkar", "txtBestankar", "txtDescRadif", "btnSaveItem" })
-                Assert.False(Ctl<Control>(frm, field).Enabled, field);
-            Assert.True(Ctl<Control>(frm, "btnClose").Enabled);
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;   // AccSettingAcc has no row for the year
+                var frm = new FrmSanad();
+                Assert.StartsWith("تنظیمات صدور سند", ReadMessage(() => Call(frm, "SetSanad")));
+                foreach (string field in new[] { "NumberSanad", "DateSanad", "NameSanad", "DescriptionSanad", "GridSanad",
+                             "txtCodeColSanad", "txtCodeMoeenSanad", "txtBedehkar", "txtBestankar", "txtDescRadif", "btnSaveItem" })
+                    Assert.False(Ctl<Control>(frm, field).Enabled, field);
+                Assert.True(Ctl<Control>(frm, "btnClose").Enabled);
+            }
         }
 
         [Fact]
@@ -84,44 +86,48 @@ namespace Tests.AreaB
         [Fact]
         public void ItemBarcodePopupHoldsItsFieldAndTheLockedEntryDisablesTheItemFields()
         {
-            var frm = Shown<StoreFrmKala>();
-            try
+            using (var sql = new SqlServerStandIn())
             {
-                var txt = Ctl<Control>(frm, "txtBarCodeAdd");
-                Raise(frm, "btnAddBarcode_Click");
-                Assert.True(txt.Visible && OnTopOf(frm, txt.Parent, Ctl<Control>(frm, "grpTotal")));
-                Raise(frm, "btnAddBarcode_Click");
-                Assert.False(txt.Visible);
-                Raise(frm, "btnEshantiyon_Click");
-                Assert.True(Ctl<Control>(frm, "txtBarCodeEshan").Visible);
-                // StoreFrmKala.2.cs after a delete, and the Load
-                Ctl<Control>(frm, "grpTotal").Enabled = false;
-                foreach (string field in new[] { "txtCodeKala", "txtDescKala", "cmbType", "txtCurForosh", "txtBarCode", "btnAddBarcode" })
-                    Assert.False(Ctl<Control>(frm, field).Enabled, field);
-                Assert.True(Ctl<Control>(frm, "btnNew").Enabled && Ctl<Control>(frm, "GridView").Enabled);
+                VarPublic.StrConnection = sql.ConnectionString;
+                sql.Answer("from Store_tbl_Kala", new object[] { "IdKala", typeof(int), "cmbType", typeof(string), "CodeKala", typeof(int), "txtDescKala", typeof(string) });
+                var frm = new StoreFrmKala();
+                try
+                {
+                    ReadMessage(() => frm.Show());   // the Load locks the entry area
+                    var txt = Ctl<Control>(frm, "txtBarCodeAdd");
+                    Raise(frm, "btnAddBarcode_Click");
+                    Assert.True(txt.Visible && OnTopOf(frm, txt.Parent, Ctl<Control>(frm, "grpTotal")));
+                    Raise(frm, "btnAddBarcode_Click");
+                    Assert.False(txt.Visible);
+                    Raise(frm, "btnEshantiyon_Click");
+                    Assert.True(Ctl<Control>(frm, "txtBarCodeEshan").Visible);
+                    foreach (string field in new[] { "txtCodeKala", "txtDescKala", "cmbType", "txtCurForosh", "txtBarCode", "btnAddBarcode" })
+                        Assert.False(Ctl<Control>(frm, field).Enabled, field);
+                    Assert.True(Ctl<Control>(frm, "btnNew").Enabled && Ctl<Control>(frm, "GridView").Enabled);
+                }
+                finally { frm.Close(); }
             }
-            finally { frm.Close(); }
         }
 
         [Fact]
         public void CustomerAddressPanelLiesOnTopAndStaysEnabled()
         {
-            NoServer();
-            var frm = new FrmCompany();
-            var pnl = Ctl<Control>(frm, "pnlAddress");
-            // frmCompany.3.cs btnAddressSend_Click, after it reads the addresses
-            pnl.Top = Ctl<Control>(frm, "txtDateBirth").Top;
-            pnl.Left = Ctl<Control>(frm, "pnlMaster").Left + Ctl<Control>(frm, "btnDasteh1").Left;
-            foreach (string box in new[] { "pnlMaster", "GridList", "groupPanel1" })
+            using (var sql = new SqlServerStandIn())
             {
-                Ctl<Control>(frm, box).Enabled = false;
-                Assert.True(OnTopOf(frm, pnl, Ctl<Control>(frm, box)), box);
+                VarPublic.StrConnection = sql.ConnectionString;
+                sql.Answer("From tbl_MoshtarekSubAddress", new object[] { "IdSubMoshtarek", typeof(int), "R_IdMoshtarek", typeof(int), "AddressSend", typeof(string) });
+                var frm = new FrmCompany();
+                var pnl = Ctl<Control>(frm, "pnlAddress");
+                Ctl<Control>(frm, "txtIdMoshtarek").Text = "5";   // a customer is chosen
+                Raise(frm, "btnAddressSend_Click");
+                foreach (string box in new[] { "pnlMaster", "GridList", "groupPanel1" })
+                    Assert.True(!Ctl<Control>(frm, box).Enabled && OnTopOf(frm, pnl, Ctl<Control>(frm, box)), box);
+                Assert.True(pnl.Bounds.IntersectsWith(Ctl<Control>(frm, "pnlMaster").Bounds) && pnl.Right <= frm.ClientSize.Width);
+                foreach (string field in new[] { "txtAddressSend", "GridAddress", "btnSabtAddress", "btnBargasht" })
+                    Assert.True(Ctl<Control>(frm, field).Enabled, field);
+                Raise(frm, "btnBargasht_Click");
+                Assert.True(Ctl<Control>(frm, "txtName").Enabled);
             }
-            Assert.True(pnl.Bounds.IntersectsWith(Ctl<Control>(frm, "pnlMaster").Bounds) && pnl.Right <= frm.ClientSize.Width);
-            foreach (string field in new[] { "txtAddressSend", "GridAddress", "btnSabtAddress", "btnBargasht" })
-                Assert.True(Ctl<Control>(frm, field).Enabled, field);
-            Raise(frm, "btnBargasht_Click");
-            Assert.True(Ctl<Control>(frm, "txtName").Enabled);
         }
 
         [Fact]
