@@ -18,6 +18,8 @@ namespace Tests
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         private readonly List<KeyValuePair<string, DataTable>> answers = new List<KeyValuePair<string, DataTable>>();
         internal readonly List<string> Statements = new List<string>();
+        // The tests point VarPublic.StrConnection here; Dispose gives it back its value from before.
+        private readonly string connectionBefore = BrameZa.VarPublic.StrConnection;
 
         internal SqlServerStandIn()
         {
@@ -62,6 +64,7 @@ namespace Tests
         public void Dispose()
         {
             listener.Stop();
+            BrameZa.VarPublic.StrConnection = connectionBefore;
         }
 
         private void Serve(TcpClient client)

@@ -142,6 +142,7 @@ namespace Tests.AreaB
             using (var sql = new SqlServerStandIn())
             {
                 VarPublic.StrConnection = sql.ConnectionString;
+                int saleMali = VarPublic.SaleMali, idSanad = VarAcc.IdSanadAcc;
                 VarPublic.SaleMali = 1403;
                 sql.Answer("From AccMaster Where YearWork", new object[] { "IdSanad", typeof(int), "NumberSanad", typeof(int), "DateSanad", typeof(string),
                     "NameSanad", typeof(string), "DescriptionSanad", typeof(string), "NoeSabt", typeof(string) },
@@ -157,7 +158,12 @@ namespace Tests.AreaB
                     Assert.True(frm.IsDisposed || !frm.Visible);
                     frm.Dispose();
                 }
-                finally { VarAcc.CallViewAsFormSanad = false; }
+                finally
+                {
+                    VarAcc.CallViewAsFormSanad = false;
+                    VarPublic.SaleMali = saleMali;
+                    VarAcc.IdSanadAcc = idSanad;
+                }
             }
         }
 
@@ -167,7 +173,7 @@ namespace Tests.AreaB
         public void AccountingRibbonShowsOnlyForProfessionalWithAccount(string licence, string account, bool visible)
         {
             NoServer();
-            string before = VarPublic.SoftLicens;
+            string before = VarPublic.SoftLicens, accountBefore = VarPublic.StrAccount;
             VarPublic.SoftLicens = licence;
             VarPublic.StrAccount = account;
             try
@@ -180,7 +186,7 @@ namespace Tests.AreaB
             finally
             {
                 VarPublic.SoftLicens = before;
-                VarPublic.StrAccount = "";
+                VarPublic.StrAccount = accountBefore;
             }
         }
     }

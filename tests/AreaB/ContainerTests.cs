@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
@@ -12,18 +11,6 @@ namespace Tests.AreaB
     // The written designers: each field stands in the container that the form's code shows, hides, locks or moves.
     public class ContainerTests
     {
-        // Shows the form as its caller does; a Load that stops at the absent server ends in the thread exception handler.
-        private static T Shown<T>() where T : Form, new()
-        {
-            NoServer();
-            var frm = new T();
-            ThreadExceptionEventHandler ignore = (s, e) => { };
-            Application.ThreadException += ignore;
-            try { ReadMessage(() => frm.Show()); }
-            finally { Application.ThreadException -= ignore; }
-            return frm;
-        }
-
         private static bool OnTopOf(Form frm, Control popup, Control covered)
         {
             return popup.Parent == frm && frm.Controls.GetChildIndex(popup) < frm.Controls.GetChildIndex(covered);
@@ -63,7 +50,8 @@ namespace Tests.AreaB
         [Fact]
         public void ReviewReportShowsOneLevelBelowTheFilters()
         {
-            var frm = Shown<FrmRepNarMain>();
+            NoServer();
+            var frm = StoreDocumentTests.Shown(new FrmRepNarMain());
             try
             {
                 // FillHesab places pnl0 as every level's Fill places its panel: over pnlMeghyas, not over the filters

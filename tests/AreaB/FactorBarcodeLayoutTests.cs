@@ -13,8 +13,17 @@ namespace Tests.AreaB
 {
     // SaleFrmFactorBarcode's layout as its code moves it: the invoice grid taking the caller table's place, the popups,
     // and the key and twin button that start the save.
-    public class FactorBarcodeLayoutTests
+    public class FactorBarcodeLayoutTests : IDisposable
     {
+        private readonly int idFactor = VarPublic.IdFactor;
+        private readonly bool viewTableCaller = VarPublic.FlagViewTableCaller;
+
+        public void Dispose()
+        {
+            VarPublic.IdFactor = idFactor;
+            VarPublic.FlagViewTableCaller = viewTableCaller;
+        }
+
         private static SaleFrmFactorBarcode Open()
         {
             NoServer();

@@ -14,8 +14,12 @@ namespace Tests.AreaB
 {
     // StoreFrmSanadResid's print and sale-price buttons and its locked voucher, the stock direction of issue and return
     // lines, and FrmSodorSanadAnbar's single-invoice store document.
-    public class StoreDocumentTests
+    public class StoreDocumentTests : IDisposable
     {
+        private readonly int callFormAnbar = VarPublic.CallFormAnbar;
+
+        public void Dispose() => VarPublic.CallFormAnbar = callFormAnbar;
+
         // Shows the form; a Load that stops at the absent server is let pass (its messages are closed).
         internal static T Shown<T>(T frm) where T : Form
         {

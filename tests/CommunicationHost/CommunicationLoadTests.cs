@@ -20,6 +20,7 @@ namespace Tests.CommunicationHost
     public class CommunicationLoadTests : IDisposable
     {
         private readonly SqlServerStandIn server = new SqlServerStandIn();
+        private readonly string[] hostBefore = { HostContext.ConnectionString, HostContext.UserName, HostContext.SoftName };
 
         public CommunicationLoadTests()
         {
@@ -31,6 +32,9 @@ namespace Tests.CommunicationHost
         public void Dispose()
         {
             server.Dispose();
+            HostContext.ConnectionString = hostBefore[0];
+            HostContext.UserName = hostBefore[1];
+            HostContext.SoftName = hostBefore[2];
         }
 
         private static readonly object[] QueueColumns =

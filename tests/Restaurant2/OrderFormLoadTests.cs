@@ -12,8 +12,23 @@ namespace Tests.Restaurant2
     // The restaurant order form FrmSefareshTable as FrmMasterRes opens it (mnuSabtSefaresh: CallFormRes 1,
     // buttonItem15: CallFormRes 2, then new FrmSefareshTable().Show()), the scale and caller-ID readings that
     // reach it, the stand's card payment and the tablet's save refusals.
-    public class OrderFormLoadTests
+    public class OrderFormLoadTests : IDisposable
     {
+        // The VarPublic fields these tests set, given back after each test.
+        private readonly int callFormRes = VarPublic.CallFormRes;
+        private readonly string softName = VarPublic.StrSoftName;
+        private readonly bool viewTableCaller = VarPublic.FlagViewTableCaller, cancelDaryaft = VarPublic.FlagCancelDaryaft;
+        private readonly double curFactor = VarPublic.ValCurFactor;
+
+        public void Dispose()
+        {
+            VarPublic.CallFormRes = callFormRes;
+            VarPublic.StrSoftName = softName;
+            VarPublic.FlagViewTableCaller = viewTableCaller;
+            VarPublic.FlagCancelDaryaft = cancelDaryaft;
+            VarPublic.ValCurFactor = curFactor;
+        }
+
         static FrmSefareshTable Open(int callFormRes, List<Exception> errors)
         {
             VarPublic.CallFormRes = callFormRes;
@@ -42,17 +57,6 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => frm.Close()); }
         }
 
-        [Theory]
-        [InlineData(typeof(FrmAmlakGharardad), 996, 504)]
-        [InlineData(typeof(FrmRepKhadamat), 970, 569)]
-        public void FormsTakeTheirDesignerSize(Type form, int width, int height)
-        {
-            var frm = (Form)Activator.CreateInstance(form);
-            Assert.Equal(new Size(width, height), frm.ClientSize);
-            Assert.Equal(9.75f, frm.Font.Size);
-            frm.Dispose();
-        }
-
         // With the caller table on (FlagViewTableCaller), an incoming call is listed in the open order.
         [Fact]
         public void IncomingCallIsListedInTheOpenOrder()
@@ -71,11 +75,7 @@ namespace Tests.Restaurant2
                 }
                 Assert.Equal("09120000001", grid.Rows[0].Cells[3].Value);
             }
-            finally
-            {
-                VarPublic.FlagViewTableCaller = false;
-                R2.Run(() => frm.Close());
-            }
+            finally { R2.Run(() => frm.Close()); }
         }
 
         // R:btnScaleSet opens FrmMahak; a restaurant sale from the scale goes to the open order (its filter panel

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
@@ -87,11 +88,12 @@ namespace Tests.Services2
             Assert.Equal(message, ReadMessage(() => Call(card, "OnClick", EventArgs.Empty)));
         }
 
-        // The laundry and carpet Load read their settings first: without the server, their own message.
+        // The laundry and carpet Load read their settings first: without the server, their own message. The laundry
+        // Load also fills the seven filters (cmbShamel index 0 to 6) its invoice search reads; the carpet form has none.
         [Theory]
-        [InlineData(typeof(FrmLaundryFactor), "FrmLaundryFactor_Load")]
-        [InlineData(typeof(FrmCarpetFactor), "FrmCarpetFactor_Load")]
-        public void InvoiceLoadAsksForItsSettings(Type form, string load)
+        [InlineData(typeof(FrmLaundryFactor), "FrmLaundryFactor_Load", 7)]
+        [InlineData(typeof(FrmCarpetFactor), "FrmCarpetFactor_Load", 0)]
+        public void InvoiceLoadAsksForItsSettings(Type form, string load, int searchFilters)
         {
             string oldCon = VarPublic.StrConnection;
             VarPublic.StrConnection = NoServer;
@@ -105,6 +107,7 @@ namespace Tests.Services2
                     catch (TargetInvocationException ex) when (ex.InnerException is System.Data.SqlClient.SqlException) { }
                 });
                 Assert.Equal("اشکالی در یافتن تنظیمات نرم افزار بوجود آمده است", text);
+                Assert.Equal(searchFilters, frm.Controls.Find("cmbShamel", true).OfType<ComboBox>().SingleOrDefault()?.Items.Count ?? 0);
             }
             finally { VarPublic.StrConnection = oldCon; }
         }

@@ -13,7 +13,8 @@ namespace Tests.Services2
     // opens its form (new X(); Show()). With no SQL Server the forms' Load takes its own error path and the form
     // stays up. Items guarded by SecurityUser.AccSecurity (btnRepForosh, btnSetSoft, btnSetOnLineSale) and
     // btnTaghvim read on VarPublic.conPublic, the connection the login opens, so without the server those forms
-    // open here as the handler opens them past its guard; FrmTaghvimKari's rules are in ServicesRulesTests.
+    // open here as the handler opens them past its guard; FrmTaghvimKari's rules are in ServicesRulesTests, and the
+    // frmAPI that btnSetOnLineSale opens is opened by AdminJobTests (R:btnOnLineData).
     public class ServicesJobsTests
     {
         // Calls the item's handler on the main window and returns the Name of each form it opened (all closed again).

@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using BrameZa;
 using Xunit;
 using static Tests.FormAccess;
-using static Tests.Services2.Services2Helpers;
 
 namespace Tests.Start
 {
     // What the written designers must give the forms' own code: the form key handler its keys, the
-    // handlers their controls, a running clock, buttons that start as the code expects, a filled list.
+    // handlers their controls, a running clock, buttons that start as the code expects, a filled list
+    // (the laundry search filter's, checked with the laundry Load in ServicesInvoiceButtonsTests).
     public class DesignerAuditTests
     {
         // A form (control "") or one of its controls or timers starts with the state its code relies on:
@@ -50,25 +50,6 @@ namespace Tests.Start
                 Assert.NotNull(hover);
                 Assert.Equal("btnMenu33_MouseHover", hover.Method.Name);
             }
-        }
-
-        // The laundry invoice search reads cmbShamel's index 0 to 6: Load fills those seven filters.
-        [Fact]
-        public void LaundryLoadFillsTheSearchFilter()
-        {
-            string oldCon = VarPublic.StrConnection;
-            VarPublic.StrConnection = NoServer;
-            try
-            {
-                var frm = new FrmLaundryFactor();
-                ReadMessage(() =>
-                {
-                    try { Raise(frm, "FrmLaundryFactor_Load"); }
-                    catch (TargetInvocationException ex) when (ex.InnerException is System.Data.SqlClient.SqlException) { }
-                });
-                Assert.Equal(7, Ctl<ComboBox>(frm, "cmbShamel").Items.Count);
-            }
-            finally { VarPublic.StrConnection = oldCon; }
         }
 
         // The delivery window's Load reads the caller check time as a number (frmSabtPeyk.2.cs:770, after the

@@ -18,20 +18,29 @@ namespace Tests.Start
                 sql.Answer("From SecYearTotal", new object[] { "YearAccount", typeof(int), "StartDate", typeof(string), "EndDate", typeof(string) },
                     new object[] { 1403, "1403/01/01", "1403/12/29" });
                 sql.Answer("From Res_TasbitDate", new object[] { "DateTasbit", typeof(string) }, new object[] { stored });
+                string softName = VarPublic.StrSoftName, dateTasbit = VarPublic.StrDateTasbit;
                 VarPublic.StrSoftName = "NO";   // no main window opens
                 var frm = new FrmLogin();
-                frm.Show();
-                frm.txtServerName.Text = sql.Server;
-                frm.txtDataBaseName.Text = "BrameZa";
-                frm.txtLoginType.Text = "SQL Server Authentication";
-                frm.txtSqlUser.Text = "sa";
-                frm.txtUserName.Text = "مدیر";
-                frm.txtPassword.Text = "1";
-                Assert.Equal("نرم افزار در فایل SoftSetting.txt مشخص نشده است", LoginTests.ClickAndReadMessage(frm.btnLogin));
-                Assert.Equal(expected ?? DatePersianToday.DateSabtData(), VarPublic.StrDateTasbit);
-                VarPublic.conPublic.Close();
-                VarPublic.IdUser = 0;
-                frm.Close();
+                try
+                {
+                    frm.Show();
+                    frm.txtServerName.Text = sql.Server;
+                    frm.txtDataBaseName.Text = "BrameZa";
+                    frm.txtLoginType.Text = "SQL Server Authentication";
+                    frm.txtSqlUser.Text = "sa";
+                    frm.txtUserName.Text = "مدیر";
+                    frm.txtPassword.Text = "1";
+                    Assert.Equal("نرم افزار در فایل SoftSetting.txt مشخص نشده است", LoginTests.ClickAndReadMessage(frm.btnLogin));
+                    Assert.Equal(expected ?? DatePersianToday.DateSabtData(), VarPublic.StrDateTasbit);
+                }
+                finally
+                {
+                    VarPublic.conPublic?.Close();
+                    VarPublic.IdUser = 0;
+                    VarPublic.StrSoftName = softName;
+                    VarPublic.StrDateTasbit = dateTasbit;
+                    frm.Close();
+                }
             }
         }
     }

@@ -15,6 +15,7 @@ namespace Tests.Start
         public void ClosedDeleteQuestionDeletesNothing()
         {
             Form frm = ShowForm(typeof(StoreFrmAnbar));
+            int returnMsg = VarPublic.ValReturnMsg;
             try
             {
                 var edit = Ctl<TableRowsEdit>(frm, "Rows");
@@ -26,6 +27,7 @@ namespace Tests.Start
             finally
             {
                 frm.Close();
+                VarPublic.ValReturnMsg = returnMsg;
             }
         }
 
@@ -40,13 +42,16 @@ namespace Tests.Start
             {
                 sql.Answer("From AccWord", new object[] { "Word", typeof(string) }, new object[] { "بابت خرید" });
                 VarPublic.StrConnection = sql.ConnectionString;
+                string before = VarPublic.StrSelect06;
                 var frm = new FrmSentences();
                 frm.Show();
                 Application.DoEvents();
                 Assert.Equal(new object[] { "بابت خرید" }, Ctl<ListBox>(frm, "lstWord").Items.Cast<object>().ToArray());
                 Ctl<TextBox>(frm, "txtSentence").Text = sentence;
                 Ctl<Button>(frm, "btnOk").PerformClick();
-                Assert.Equal(sentence, VarPublic.StrSelect06);
+                string picked = VarPublic.StrSelect06;
+                VarPublic.StrSelect06 = before;
+                Assert.Equal(sentence, picked);
                 Assert.Equal(stored, sql.Statements.Any(s => s.Contains("Insert Into AccWord") && s.Contains(sentence)));
             }
         }
