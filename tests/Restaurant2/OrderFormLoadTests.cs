@@ -14,11 +14,13 @@ namespace Tests.Restaurant2
     // reach it, the stand's card payment and the tablet's save refusals.
     public class OrderFormLoadTests : IDisposable
     {
-        // The VarPublic fields these tests set, given back after each test.
+        // The static fields these tests set, given back after each test.
         private readonly int callFormRes = VarPublic.CallFormRes;
         private readonly string softName = VarPublic.StrSoftName;
         private readonly bool viewTableCaller = VarPublic.FlagViewTableCaller, cancelDaryaft = VarPublic.FlagCancelDaryaft;
         private readonly double curFactor = VarPublic.ValCurFactor;
+        private readonly string[] callerSend = (string[])VarPublic.StrCallerSendToForms.Clone();
+        private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;   // the order form's Load takes this place
 
         public void Dispose()
         {
@@ -27,6 +29,8 @@ namespace Tests.Restaurant2
             VarPublic.FlagViewTableCaller = viewTableCaller;
             VarPublic.FlagCancelDaryaft = cancelDaryaft;
             VarPublic.ValCurFactor = curFactor;
+            FrmSefareshTable.frm1 = openOrder;
+            callerSend.CopyTo(VarPublic.StrCallerSendToForms, 0);
         }
 
         static FrmSefareshTable Open(int callFormRes, List<Exception> errors)
