@@ -72,6 +72,35 @@ namespace BrameZa
                 CodeMoshtari.Text = "0";
                 if (NameMoshtari.Text == "") NameMoshtari.Text = "بدون نام";
             }
+            // On the free licence a new invoice is refused once the fiscal year's invoices exceed
+            // TedadFactorFree, as FrmKarwashFactor's save counts them.
+            if (FlagNewRec && VarPublic.SoftLicens == "Free")
+            {
+                try
+                {
+                    using (SqlConnection cn = new SqlConnection(VarPublic.StrConnection))
+                    using (SqlCommand cmd = new SqlCommand("Select Count(FactorNumber) From Service_FactorMake_up Where FactorDate Between @DateAz And @DateTa", cn))
+                    {
+                        cmd.Parameters.AddWithValue("@DateAz", VarPublic.StratDateSal ?? "");
+                        cmd.Parameters.AddWithValue("@DateTa", VarPublic.EndDateSal ?? "");
+                        cn.Open();
+                        if (Convert.ToInt32(cmd.ExecuteScalar()) > VarPublic.TedadFactorFree)
+                        {
+                            FrmMessage m = new FrmMessage();
+                            m.lblMessage.Text = " در نسخه رایگان نرم افزار بیش از " + VarPublic.TedadFactorFree.ToString() + " فاکتور نمی توان صادر کرد, برای صدور بیش از این تعداد باید نسخه غیر رایگان را خریداری نمایید";
+                            m.picAlarm.Visible = true;
+                            m.btnOk.Visible = true;
+                            m.ShowDialog();
+                            return;
+                        }
+                    }
+                }
+                catch (SqlException ex)
+                {
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+            }
             SumFactor();
             double items = 0;
             foreach (DataGridViewRow row in GridFactor.Rows)
