@@ -198,9 +198,8 @@ namespace BrameZa
                         row[14] = result[i][14];
 
                         // In restaurant mode, values 3 and 7 of the sale are also added to the
-                        // order grid. This goes through the static FrmSefareshTable.frm1, not
-                        // through this form's frm1 field.
-                        if (VarPublic.StrSoftName == "RES")
+                        // grid of the order form on screen (FrmSefareshTable.frm1), when one is open.
+                        if (VarPublic.StrSoftName == "RES" && FrmSefareshTable.frm1 != null)
                         {
                             FrmSefareshTable.frm1.AddRowGridFromScale(result[i][3].ToString(), result[i][7].ToString());
                         }

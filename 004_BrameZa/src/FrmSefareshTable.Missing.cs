@@ -123,6 +123,7 @@ namespace BrameZa
         private void FrmSefareshTable_Load(object sender, EventArgs e)
         {
             frm1 = this;
+            FormClosed += (s, a) => { if (frm1 == this) frm1 = null; };
             CallFormHere = VarPublic.CallFormRes;
             if (VarPublic.FlagViewTableCaller) timerCaller.Enabled = true;
             CallSetting();

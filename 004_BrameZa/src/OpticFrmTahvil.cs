@@ -61,29 +61,12 @@ namespace BrameZa
             }
             using (SqlCommand cmd = CmdTahvil(Rows.IdRow))
             {
-                try
+                if (Rows.Run(cmd, "اشکالی در ثبت اطلاعات به وجود آمد"))
                 {
-                    using (cmd.Connection = new SqlConnection(VarPublic.StrConnection))
-                    {
-                        cmd.Connection.Open();
-                        cmd.ExecuteNonQuery();
-                    }
-                }
-                catch (SqlException ex)
-                {
-                    FrmMessage Fm = new FrmMessage();
-                    Fm.lblMessage.Text = "اشکالی در ثبت اطلاعات به وجود آمد";
-                    Fm.picAlarm.Visible = true;
-                    Fm.btnOk.Visible = true;
-                    Fm.ShowDialog();
-                    MessageBox.Show(Environment.NewLine + ex.Message);
-                    return;
+                    FrmPayam objFrmPayam = new FrmPayam();
+                    objFrmPayam.Show();
                 }
             }
-            FrmPayam objFrmPayam = new FrmPayam();
-            objFrmPayam.Show();
-            Rows.DataForm();
-            Rows.btnNew_Click(sender, e);
         }
 
         private SqlCommand CmdTahvil(object idS)

@@ -273,8 +273,8 @@ namespace BrameZa
             return where;
         }
 
-        // Runs a save or delete; on success the list is reloaded and a new row begins, on failure the fields stay.
-        private bool Run(SqlCommand cmd, string error)
+        // Runs a save, a delete or a host form's command; on success the list is reloaded and a new row begins, on failure the fields stay.
+        public bool Run(SqlCommand cmd, string error)
         {
             try
             {
