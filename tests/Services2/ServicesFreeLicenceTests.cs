@@ -1,0 +1,47 @@
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.Services2.Services2Helpers;
+using static Tests.FormAccess;
+
+namespace Tests.Services2
+{
+    // The services invoice on the free licence: a new invoice is refused once the year holds more than
+    // TedadFactorFree invoices, and nothing is written.
+    public class ServicesFreeLicenceTests
+    {
+        [Fact]
+        public void FreeLicenceRefusesTheInvoiceOverTheLimit()
+        {
+            string oldCon = VarPublic.StrConnection, oldSoft = VarPublic.StrSoftName, oldLic = VarPublic.SoftLicens;
+            using (var sql = new SqlServerStandIn())
+            {
+                sql.Answer("Count(FactorNumber) From Service_FactorMake_up", new object[] { "N", typeof(int) }, new object[] { VarPublic.TedadFactorFree + 1 });
+                VarPublic.StrConnection = sql.ConnectionString;
+                VarPublic.StrSoftName = "KHADAMAT";
+                VarPublic.SoftLicens = "Free";
+                try
+                {
+                    var frm = new FrmKhadamatFactor();
+                    Raise(frm, "btnNew_Click");
+                    var list = Ctl<DataGridView>(frm, "GridList");
+                    foreach (string col in new[] { "idKhadamat", "NameKhadamatF", "CurKhadamat", "PorsantKhadamat" })
+                        list.Columns.Add(col, col);
+                    list.Rows.Add("7", "Eslah", "250000", "0");
+                    list.CurrentCell = list.Rows[0].Cells[1];
+                    Call(frm, "GridList_CellMouseClick", list, null);
+
+                    Assert.StartsWith(" در نسخه رایگان نرم افزار بیش از " + VarPublic.TedadFactorFree, ReadMessage(() => Raise(frm, "btnSave_Click")));
+                    Assert.DoesNotContain(sql.Statements, t => t.Contains("Insert Into"));
+                    frm.Dispose();
+                }
+                finally
+                {
+                    VarPublic.StrConnection = oldCon;
+                    VarPublic.StrSoftName = oldSoft;
+                    VarPublic.SoftLicens = oldLic;
+                }
+            }
+        }
+    }
+}
