@@ -119,15 +119,9 @@ namespace BrameZa
         // Loads the rows of the table that Filter allows into the grid, the key first.
         public void DataForm()
         {
-            string where = "";
             using (SqlCommand cmd = new SqlCommand())
             {
-                foreach (KeyValuePair<string, object> item in Filter)
-                {
-                    where += (where == "" ? " Where " : " And ") + item.Key + " = @f" + cmd.Parameters.Count;
-                    cmd.Parameters.AddWithValue("@f" + cmd.Parameters.Count, item.Value);
-                }
-                cmd.CommandText = "Select " + KeyName + "," + string.Join(",", Boxes.Keys) + " From " + TableName + where + " Order By " + KeyName;
+                cmd.CommandText = "Select " + KeyName + "," + string.Join(",", Boxes.Keys) + " From " + TableName + " Where 1 = 1" + FilterAnd(cmd) + " Order By " + KeyName;
                 DataTable tbl = new DataTable();
                 try
                 {
@@ -260,8 +254,8 @@ namespace BrameZa
             }
         }
 
-        // The mode columns bound an update or delete too, so a key that repeats across them (CodeMenu in the rows of
-        // each contract of Res_GharardadSub) names one row.
+        // The mode columns as parameters: they bound the list, and an update or delete too, so a key that repeats
+        // across them (CodeMenu in the rows of each contract of Res_GharardadSub) names one row.
         private string FilterAnd(SqlCommand cmd)
         {
             string where = "";
