@@ -600,6 +600,10 @@ namespace BrameZa
             this.Load += new System.EventHandler(this.FrmKala_Load);
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.GridView.Click += new System.EventHandler(this.GridView_Click);
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
             // captions of the fields that had none
             this.lblCapCurMin = new LabelX();
             this.lblCapCurMin.Location = new System.Drawing.Point(874, 208);

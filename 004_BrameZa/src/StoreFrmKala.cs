@@ -403,5 +403,137 @@ namespace BrameZa
             txtDescKala.Focus();
         }
 
+        // save: a new item (after btnNew) is inserted, a row picked from the list is updated by IdKala
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (txtCodeKala.Text == "" || txtDescKala.Text == "")
+            {
+                FrmMessage frm = new FrmMessage();
+                frm.lblMessage.Text = "کد و شرح/نام کالا را وارد نمایید";
+                frm.picAlarm.Visible = true;
+                frm.btnOk.Visible = true;
+                frm.ShowDialog();
+                return;
+            }
+            foreach (TextBoxX txt in new[] { txtAshar, txtCurKharid, txtCurForosh, txtCurMasraf, txtTakhfifEnd, txtCurMin, txtOlaviyat })
+                if (txt.Text == "") txt.Text = "0";
+            string strSql = FlagNewRec
+                ? "INSERT INTO Store_tbl_Kala(cmbType, CodeKala, txtDescKala, cmbVahedAsli, txtAshar, txtBarCode, cmbNoe, cmbCalc, txtCurKharid, txtCurForosh, txtCurMasraf, " +
+                  "txtTakhfifEnd, chkNoMaliyatForosh, chkNoMaliyatKharid, chkNoTakhfif, chkRaked, cmbGroupView, txtOlaviyat, UserNew, DateNew, txtCurMin) VALUES " +
+                  "(@cmbType, @CodeKala, @txtDescKala, @cmbVahedAsli, @txtAshar, @txtBarCode, @cmbNoe, @cmbCalc, @txtCurKharid, @txtCurForosh, @txtCurMasraf, " +
+                  "@txtTakhfifEnd, @chkNoMaliyatForosh, @chkNoMaliyatKharid, @chkNoTakhfif, @chkRaked, @cmbGroupView, @txtOlaviyat, @UserNew, @DateNew, @txtCurMin)"
+                : "Update Store_tbl_Kala Set cmbType = @cmbType, CodeKala = @CodeKala, txtDescKala = @txtDescKala, cmbVahedAsli = @cmbVahedAsli, txtAshar = @txtAshar, " +
+                  "txtBarCode = @txtBarCode, cmbNoe = @cmbNoe, cmbCalc = @cmbCalc, txtCurKharid = @txtCurKharid, txtCurForosh = @txtCurForosh, txtCurMasraf = @txtCurMasraf, " +
+                  "txtTakhfifEnd = @txtTakhfifEnd, chkNoMaliyatForosh = @chkNoMaliyatForosh, chkNoMaliyatKharid = @chkNoMaliyatKharid, chkNoTakhfif = @chkNoTakhfif, " +
+                  "chkRaked = @chkRaked, cmbGroupView = @cmbGroupView, txtOlaviyat = @txtOlaviyat, txtCurMin = @txtCurMin Where IdKala = @IdKala";
+            double codeKala = Convert.ToDouble(txtCodeKala.Text);
+            try
+            {
+                using (SqlConnection connection = new SqlConnection(VarPublic.StrConnection))
+                using (SqlCommand cm = new SqlCommand(strSql, connection))
+                {
+                    cm.Parameters.AddWithValue("@cmbType", cmbType.Text);
+                    cm.Parameters.AddWithValue("@CodeKala", codeKala);
+                    cm.Parameters.AddWithValue("@txtDescKala", txtDescKala.Text);
+                    cm.Parameters.AddWithValue("@cmbVahedAsli", cmbVahedAsli.Text);
+                    cm.Parameters.AddWithValue("@txtAshar", Convert.ToDouble(txtAshar.Text));
+                    cm.Parameters.AddWithValue("@txtBarCode", txtBarCode.Text);
+                    cm.Parameters.AddWithValue("@cmbNoe", cmbNoe.Text);
+                    cm.Parameters.AddWithValue("@cmbCalc", cmbCalc.Text);
+                    cm.Parameters.AddWithValue("@txtCurKharid", Convert.ToDouble(txtCurKharid.Text));
+                    cm.Parameters.AddWithValue("@txtCurForosh", Convert.ToDouble(txtCurForosh.Text));
+                    cm.Parameters.AddWithValue("@txtCurMasraf", Convert.ToDouble(txtCurMasraf.Text));
+                    cm.Parameters.AddWithValue("@txtTakhfifEnd", Convert.ToDouble(txtTakhfifEnd.Text));
+                    cm.Parameters.AddWithValue("@chkNoMaliyatForosh", chkNoMaliyatForosh.Checked);
+                    cm.Parameters.AddWithValue("@chkNoMaliyatKharid", chkNoMaliyatKharid.Checked);
+                    cm.Parameters.AddWithValue("@chkNoTakhfif", chkNoTakhfif.Checked);
+                    cm.Parameters.AddWithValue("@chkRaked", chkRaked.Checked);
+                    cm.Parameters.AddWithValue("@cmbGroupView", cmbGroupView.Text);
+                    cm.Parameters.AddWithValue("@txtOlaviyat", Convert.ToInt32(txtOlaviyat.Text));
+                    cm.Parameters.AddWithValue("@txtCurMin", Convert.ToDouble(txtCurMin.Text));
+                    if (FlagNewRec)
+                    {
+                        cm.Parameters.AddWithValue("@UserNew", VarPublic.StrUserName);
+                        cm.Parameters.AddWithValue("@DateNew", DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1));
+                    }
+                    else
+                        cm.Parameters.AddWithValue("@IdKala", Convert.ToInt32(txtId.Text));
+                    connection.Open();
+                    cm.ExecuteNonQuery();
+                }
+            }
+            catch (SqlException ex)
+            {
+                MessageBox.Show("اشکالی در ثبت اطلاعات به وجود آمد" + Environment.NewLine + ex.Message);
+                return;
+            }
+            // Only the barcodes added since the item was opened have no IdBarcode yet.
+            foreach (DataGridViewRow row in GridBarCodeAdd.Rows)
+                if (!row.IsNewRow && Convert.ToString(row.Cells["idbarcode"].Value) == "" && Convert.ToString(row.Cells["barcode"].Value) != "")
+                    InsertBarcode(row.Cells["barcode"].Value.ToString(), codeKala);
+            DataForm();
+            BlankObject();
+            FlagNewRec = false;
+            grpTotal.Enabled = false;
+            FrmPayam frmPayam = new FrmPayam();
+            frmPayam.Show();
+        }
+
+        // a row of the list is opened for editing, with its extra barcodes
+        private void GridView_Click(object sender, EventArgs e)
+        {
+            if (GridView.CurrentRow == null || GridView.CurrentRow.IsNewRow) return;
+            DataGridViewRow row = GridView.CurrentRow;
+            FlagNewRec = false;
+            BlankObject();
+            grpTotal.Enabled = true;
+            txtCodeKala.Enabled = false;
+            btnTolidCode.Enabled = false;
+            txtId.Text = row.Cells["IdKala"].Value.ToString();
+            cmbType.Text = row.Cells["cmbType"].Value.ToString();
+            txtCodeKala.Text = row.Cells["CodeKala"].Value.ToString();
+            txtDescKala.Text = row.Cells["txtDescKala"].Value.ToString();
+            cmbVahedAsli.Text = row.Cells["cmbVahedAsli"].Value.ToString();
+            txtAshar.Text = row.Cells["txtAshar"].Value.ToString();
+            txtBarCode.Text = row.Cells["txtBarCode"].Value.ToString();
+            cmbNoe.Text = row.Cells["cmbNoe"].Value.ToString();
+            cmbCalc.Text = row.Cells["cmbCalc"].Value.ToString();
+            txtCurKharid.Text = row.Cells["txtCurKharid"].Value.ToString();
+            txtCurForosh.Text = row.Cells["txtCurForosh"].Value.ToString();
+            txtCurMasraf.Text = row.Cells["txtCurMasraf"].Value.ToString();
+            txtTakhfifEnd.Text = row.Cells["txtTakhfifEnd"].Value.ToString();
+            txtCurMin.Text = row.Cells["txtCurMin"].Value.ToString();
+            chkNoMaliyatForosh.Checked = Convert.ToBoolean(row.Cells["chkNoMaliyatForosh"].Value);
+            chkNoMaliyatKharid.Checked = Convert.ToBoolean(row.Cells["chkNoMaliyatKharid"].Value);
+            chkNoTakhfif.Checked = Convert.ToBoolean(row.Cells["chkNoTakhfif"].Value);
+            chkRaked.Checked = Convert.ToBoolean(row.Cells["chkRaked"].Value);
+            // The group goes first: choosing it sets txtOlaviyat to the group's next priority.
+            cmbGroupView.Text = row.Cells["cmbGroupView"].Value.ToString();
+            txtOlaviyat.Text = row.Cells["txtOlaviyat"].Value.ToString();
+            using (SqlConnection connection = new SqlConnection(VarPublic.StrConnection))
+            using (SqlCommand cmd = new SqlCommand("Select * From Store_tblKalaBarCode Where R_CodeKala = @R_CodeKala", connection))
+            {
+                cmd.Parameters.AddWithValue("@R_CodeKala", Convert.ToDouble(txtCodeKala.Text));
+                connection.Open();
+                SqlDataReader myReader = cmd.ExecuteReader();
+                while (myReader.Read())
+                    GridBarCodeAdd.Rows.Add(myReader["IdBarcode"].ToString(), myReader["R_CodeKala"].ToString(), myReader["BarcodeKalaAdd"].ToString());
+                myReader.Close();
+            }
+        }
+
+        private void btnRefresh_Click(object sender, EventArgs e)
+        {
+            DataForm();
+        }
+
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            txtSearchCode.Text = "";
+            txtSearchDesc.Text = "";
+            txtSearchBarcod.Text = "";
+            DataForm();
+        }
+
     }
 }
