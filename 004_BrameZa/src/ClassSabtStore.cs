@@ -233,7 +233,8 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// Inserts a receipt line and adds its quantity to the stock. Every caller passes the same
+        /// Inserts a receipt line and adds its quantity to the stock (takes it off for a return to the
+        /// supplier, 3, as the stock rebuild does). Every caller passes the same
         /// quantity three times (TedadEnter, TedadAsli, TedadFaree) and "" for the second unit.
         /// </summary>
         public static void SabtNewItemResid(int R_Id_Resid, int NumberSanad, int Radif, double CodeKala, string DescKala, string VahedAsli,
@@ -271,7 +272,7 @@ namespace BrameZa
                     cnn.Open();
                     cmd.ExecuteNonQuery();
                 }
-                MojodiUpdate(CodeKala, TedadAsli, CodeAnbar, 0);
+                MojodiUpdate(CodeKala, NumberNameSanad == 3 ? -TedadAsli : TedadAsli, CodeAnbar, 0);
             }
             catch (SqlException exc)
             {
@@ -281,7 +282,8 @@ namespace BrameZa
 
         /// <summary>
         /// Rewrites a receipt line and moves the stock by the change from the quantity saved
-        /// before (MeghdarSabtEdit).
+        /// before (MeghdarSabtEdit: new minus old, StoreFrmSanadResid.2.cs), the other way for a
+        /// return line (FlagKalaBargasht).
         /// </summary>
         public static void SabtEditItemResid(int Radif, double TedadEnter, double TedadAsli, double TedadFaree, double TedadEshantion,
             double CurVahed, double CurTotal, double CurMaliyat, int idResidSub, int CodeAnbar, double CodeKala, double MeghdarSabtEdit)
@@ -290,7 +292,8 @@ namespace BrameZa
             {
                 using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
                 using (SqlCommand cmd = new SqlCommand("Update Store_SanadResidSub Set Radif=@Radif, TedadEnter=@TedadEnter, TedadAsli=@TedadAsli, TedadFaree=@TedadFaree, " +
-                    "TedadEshantion=@TedadEshantion, CurVahed=@CurVahed, CurTotal=@CurTotal, CurMaliyat=@CurMaliyat Where idResidSub=@idResidSub", cnn))
+                    "TedadEshantion=@TedadEshantion, CurVahed=@CurVahed, CurTotal=@CurTotal, CurMaliyat=@CurMaliyat Where idResidSub=@idResidSub " +
+                    "Select FlagKalaBargasht From Store_SanadResidSub Where idResidSub=@idResidSub", cnn))
                 {
                     cmd.Parameters.AddWithValue("@Radif", Radif);
                     cmd.Parameters.AddWithValue("@TedadEnter", TedadEnter);
@@ -302,9 +305,9 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@CurMaliyat", CurMaliyat);
                     cmd.Parameters.AddWithValue("@idResidSub", idResidSub);
                     cnn.Open();
-                    cmd.ExecuteNonQuery();
+                    object bargasht = cmd.ExecuteScalar();
+                    MojodiUpdate(CodeKala, Equals(bargasht, true) ? -MeghdarSabtEdit : MeghdarSabtEdit, CodeAnbar, 0);
                 }
-                MojodiUpdate(CodeKala, TedadAsli - MeghdarSabtEdit, CodeAnbar, 0);
             }
             catch (SqlException exc)
             {

@@ -464,8 +464,8 @@ namespace BrameZa
                         return;
                     }
                 }
-                // With manual numbering, this branch only checks that a number exists. Whether
-                // saving happens below depends on FlagSaveTrue as last set.
+                // With manual numbering, a number must be typed; the invoice is then saved under it,
+                // as with system numbering (SaveFactor numbers only under FlagNumberSystem).
                 if (FlagNumberSystem == false)
                 {
                     if (txtNumFactor.Text == "")
@@ -480,7 +480,6 @@ namespace BrameZa
                         return;
                     }
                 }
-                else
                 {
                     FlagSaveTrue = true;
                     // Pre-invoices and temporary invoices go to SavePishFactor and return early.

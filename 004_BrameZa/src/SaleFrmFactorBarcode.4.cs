@@ -325,12 +325,13 @@ namespace BrameZa
             VarPublic.FlagErrAction = false;
             if (FlagNewRec)
             {
-                txtNumFactor.Text =
+                // With manual numbering (FlagNumberSystem false) the typed number stays.
+                if (FlagNumberSystem) txtNumFactor.Text =
                     ClassSabtFactor.FactorNumber(VarPublic.FlagBarghashtFactor, VarSet.DorehNumFactor,
                         txtDateFactor.Text).ToString();
                 // If the number could not be allocated, the form is reset and nothing is saved.
                 // FlagSaveTrue stays false, so save-and-print does not print.
-                if (VarPublic.FlagErrorResult)
+                if (FlagNumberSystem && VarPublic.FlagErrorResult)
                 {
                     btnNew.PerformClick();
                     return;

@@ -469,15 +469,16 @@ namespace BrameZa
             if (VarPublic.ValReturnMsg == 1)
             {
                 var full = false;
-                // Deleting a receipt removes its quantities from stock. If any row's quantity is
-                // above the current stock, the whole delete is refused before anything is removed.
+                // Deleting a receipt removes its quantities from stock (a return to the supplier,
+                // FlagSanadBargasht, gives them back). If any row's quantity is above the current
+                // stock, the whole delete of a receipt is refused before anything is removed.
                 foreach (DataGridViewRow dgR in GridFactor.Rows)
                 {
                     // MojodiK is cleared before MojodiKala fills it, so a failed lookup cannot
                     // reuse the previous row's stock.
                     MojodiK = 0;
                     MojodiKala(Convert.ToDouble(dgR.Cells[2].Value));
-                    if (Convert.ToDouble(dgR.Cells[4].Value) > MojodiK)
+                    if (!FlagSanadBargasht && Convert.ToDouble(dgR.Cells[4].Value) > MojodiK)
                     {
                         var frmMessageMojodi = new FrmMessage() { lblMessage = { Text = "موجودی کالای ردیف " + (dgR.Index + 1) + " از تعداد موجود در سند در حال حذف کمتر بوده و قابل حذف نمی باشد" } };
                         frmMessageMojodi.picAlarm.Visible = true;
@@ -494,9 +495,9 @@ namespace BrameZa
                     foreach (DataGridViewRow dgR in GridFactor.Rows)
                     {
                         // The row quantity is sent negated, e.g. a row of 5 units lowers stock by
-                        // 5, and then the item row is deleted.
+                        // 5 (a return row raises it by 5), and then the item row is deleted.
                         ClassSabtStore.MojodiUpdate(Convert.ToDouble(dgR.Cells[2].Value),
-                            -1*Convert.ToDouble(dgR.Cells[4].Value), Convert.ToInt32(txtCodeAnbar.Text),
+                            (FlagSanadBargasht ? 1 : -1)*Convert.ToDouble(dgR.Cells[4].Value), Convert.ToInt32(txtCodeAnbar.Text),
                             0);
                         VarPublic.deleteRow("Store_SanadResidSub", "idResidSub",
                             (string) dgR.Cells[0].Value);

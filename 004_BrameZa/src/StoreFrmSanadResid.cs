@@ -320,6 +320,7 @@ namespace BrameZa
                         txtHamle.Text = dr["txtHamle"].ToString();
                         txtTakhfif.Text = dr["txtTakhfif"].ToString();
                         txtCurTotal.Text = dr["txtCurTotal"].ToString();
+                        FlagSanadBargasht = Equals(dr["FlagSanadBargasht"], true);
 
                         // Columns 20 and 22 are read by ordinal, so this code depends on the
                         // table's column order. When column 20 is null, FlagPardakht keeps the

@@ -82,7 +82,7 @@ namespace Tests.AreaB
 
         // The value of a float parameter in the last request that sends it: after its name come the status and FLTN (U+6D00),
         // the lengths 8 and 8 (U+0808), then the eight bytes of the double.
-        private static double? Float(SqlServerStandIn sql, string name)
+        internal static double? Float(SqlServerStandIn sql, string name)
         {
             string key = name + "\u6D00\u0808", text = sql.Statements.LastOrDefault(t => t.Contains(key));
             if (text == null) return null;
