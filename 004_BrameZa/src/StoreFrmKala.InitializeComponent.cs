@@ -191,19 +191,21 @@ namespace BrameZa
             this.cmbNoe.Name = "cmbNoe";
             this.cmbNoe.Size = new System.Drawing.Size(150, 24);
             this.grpTotal.Controls.Add(this.cmbNoe);
-            this.cmbType.Location = new System.Drawing.Point(718, 42);
+            // The type is chosen before btnNew unlocks grpTotal, so it sits beside the buttons.
+            this.cmbType.Location = new System.Drawing.Point(366, 10);
             this.cmbType.Name = "cmbType";
             this.cmbType.Size = new System.Drawing.Size(150, 24);
-            this.grpTotal.Controls.Add(this.cmbType);
+            this.cmbType.Items.AddRange(new object[] { "کالا", "خدمات" });
+            this.panelEx2.Controls.Add(this.cmbType);
             this.cmbVahedAsli.Location = new System.Drawing.Point(58, 42);
             this.cmbVahedAsli.Name = "cmbVahedAsli";
             this.cmbVahedAsli.Size = new System.Drawing.Size(150, 24);
             this.grpTotal.Controls.Add(this.cmbVahedAsli);
-            this.labelX5.Location = new System.Drawing.Point(874, 42);
+            this.labelX5.Location = new System.Drawing.Point(522, 10);
             this.labelX5.Name = "labelX5";
             this.labelX5.Size = new System.Drawing.Size(110, 24);
             this.labelX5.Text = "نوع";
-            this.grpTotal.Controls.Add(this.labelX5);
+            this.panelEx2.Controls.Add(this.labelX5);
             this.labelX6.Location = new System.Drawing.Point(486, 42);
             this.labelX6.Name = "labelX6";
             this.labelX6.Size = new System.Drawing.Size(110, 24);

@@ -89,9 +89,9 @@ namespace Tests.AreaB
                     Assert.False(txt.Visible);
                     Raise(frm, "btnEshantiyon_Click");
                     Assert.True(Ctl<Control>(frm, "txtBarCodeEshan").Visible);
-                    foreach (string field in new[] { "txtCodeKala", "txtDescKala", "cmbType", "txtCurForosh", "txtBarCode", "btnAddBarcode" })
+                    foreach (string field in new[] { "txtCodeKala", "txtDescKala", "txtCurForosh", "txtBarCode", "btnAddBarcode" })
                         Assert.False(Ctl<Control>(frm, field).Enabled, field);
-                    Assert.True(Ctl<Control>(frm, "btnNew").Enabled && Ctl<Control>(frm, "GridView").Enabled);
+                    Assert.True(Ctl<Control>(frm, "btnNew").Enabled && Ctl<Control>(frm, "cmbType").Enabled && Ctl<Control>(frm, "GridView").Enabled);
                 }
                 finally { frm.Close(); }
             }
