@@ -56,10 +56,16 @@ namespace Peltavex.Business.Communication.Installers
             "LoggedAt datetime NULL)"
         };
 
-        public void Install(string connectionString, string userName, string softName)
+        /// <summary>Creates the communication tables that are missing; safe to run on every start.</summary>
+        public static void CreateTables(string connectionString)
         {
             foreach (string sql in Tables)
                 Execute(connectionString, sql);
+        }
+
+        public void Install(string connectionString, string userName, string softName)
+        {
+            CreateTables(connectionString);
 
             AddStatus(connectionString, CommunicationStatusConstants.StatusToastMessageAwaitingUserActionCode, "در انتظار نمایش");
             AddStatus(connectionString, CommunicationStatusConstants.StatusToastMessageCompletedCode, "نمایش داده شد");

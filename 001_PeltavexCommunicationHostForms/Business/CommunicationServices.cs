@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Threading.Tasks;
+using Peltavex.Business.BusinessLogic.Communication;
 using Peltavex.Framework.Communication.Catalog;
 using Peltavex.Framework.Communication.Core.Models;
 using Peltavex.Framework.Communication.Models;
 using Peltavex.Framework.Services.Communication;
+using Peltavex.ViewModels;
 using Peltavex.ViewModels.Communication;
 
 namespace Peltavex.Business.Communication
@@ -116,7 +118,8 @@ namespace Peltavex.Business.Communication
     }
 
     /// <summary>
-    /// Sends due queue items through their provider's web service and records the outcome.
+    /// Sends due queue items through their provider's web service and records the outcome, on the
+    /// queue row and as an SMS line of CommunicationLog (with the panel's message id where it was sent).
     /// An item the panel refuses is marked failed with the panel's reason; when the panel cannot
     /// be reached at all the item is marked failed and the error is passed on, so the sending
     /// engine stops.
@@ -141,23 +144,35 @@ namespace Peltavex.Business.Communication
                 {
                     ProviderAccount account = ProviderAccount.Resolve(item.ProviderKey, _connectionString);
                     string sender = string.IsNullOrWhiteSpace(item.SenderNumber) ? account.DefaultSender : item.SenderNumber;
-                    new ProviderHttpClient(account.BaseUrl).Send(account.Account, account.Password, sender, item.RecipientAddress, item.Body);
+                    string messageId = new ProviderHttpClient(account.BaseUrl).Send(account.Account, account.Password, sender, item.RecipientAddress, item.Body);
                     queue.MarkSent(item.IdCommunicationQueue, _connectionString);
+                    Log(item, messageId, null);
                     sent++;
                 }
                 catch (WebException ex)
                 {
                     string refusal = ProviderHttpClient.Refusal(ex);
                     queue.MarkFailed(item.IdCommunicationQueue, refusal ?? ex.Message, _connectionString);
+                    Log(item, null, refusal ?? ex.Message);
                     if (refusal == null)
                         throw;
                 }
                 catch (InvalidOperationException ex)
                 {
                     queue.MarkFailed(item.IdCommunicationQueue, ex.Message, _connectionString);
+                    Log(item, null, ex.Message);
                 }
             }
             return sent;
+        }
+
+        /// <summary>The item's SMS line in CommunicationLog: sent with the panel's message id, or failed with the error.</summary>
+        private static void Log(CommunicationQueueInfo item, string messageId, string error)
+        {
+            new CommunicationLogService().UpsertLog(CommunicationChannelEnum.Sms, (int)item.IdCommunicationQueue,
+                new CommunicationEventService().GetEventIDByCode(item.EventKey), item.RuleId, item.TemplateId, item.RecipientAddress,
+                error == null ? "ارسال شد" : "ارسال نشد", error == null ? "SmsSent" : "SmsFailed", item.Body, error ?? "پیامک ارسال شد",
+                item.RetryCount, item.ProviderKey, messageId, null, DateTime.Now);
         }
     }
 

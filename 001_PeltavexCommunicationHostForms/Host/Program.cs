@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using BrameZa;
+using Peltavex.Business.Communication.Installers;
 using Peltavex.Communication.Host.Infrastructure;
 
 namespace Peltavex.Communication.Host.Forms
@@ -10,7 +11,8 @@ namespace Peltavex.Communication.Host.Forms
     {
         /// <summary>
         /// Reads the database settings from ConfigDatabase.txt beside the program, as the other
-        /// programs of the package do, and opens the communication manager. The user name and the
+        /// programs of the package do, creates the communication tables that are missing (a new
+        /// database has none) and opens the communication manager. The user name and the
         /// product (SoftName, e.g. KHOSH or RES) come as the first and second arguments.
         /// </summary>
         [STAThread]
@@ -25,11 +27,12 @@ namespace Peltavex.Communication.Host.Forms
             FrmCommunicationManager form;
             try
             {
+                CommunicationDefaultInstaller.CreateTables(HostContext.ConnectionString);
                 form = new FrmCommunicationManager();
             }
             catch (Exception exp)
             {
-                // The form reads the database while it is built; without it there is nothing to show.
+                // The tables are created and the form reads the database while it is built; without it there is nothing to show.
                 FrmMessage frmMessage = new FrmMessage();
                 frmMessage.lblMessage.Text = "اتصال به بانک اطلاعاتی برقرار نشد." + Environment.NewLine + exp.Message;
                 frmMessage.picAlarm.Visible = true;
