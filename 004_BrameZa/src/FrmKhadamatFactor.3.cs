@@ -268,7 +268,7 @@ namespace BrameZa
             // Printing runs before btnNew, so the print still sees this invoice.
             if (FlagSendToPrinter) btnPrint.PerformClick();
             btnNew.PerformClick();
-            btnRefresh.PerformClick();
+            btnRefresh_Click(sender, e);
             FrmPayam p = new FrmPayam();
             p.Show();
         }
@@ -356,7 +356,7 @@ namespace BrameZa
         {
             // Finds the invoice whose number is typed in txtFindFactor in the listed dates.
             txtNumFact.Text = txtFindFactor.Text;
-            btnRefresh.PerformClick();
+            btnRefresh_Click(sender, e);
             txtNumFact.Text = "";
             if (GridViewFactor.RowCount > 0) ShowListRow(0);
         }
@@ -508,7 +508,7 @@ namespace BrameZa
                 return;
             }
             btnNew.PerformClick();
-            btnRefresh.PerformClick();
+            btnRefresh_Click(sender, e);
             FrmPayam p = new FrmPayam();
             p.Show();
         }

@@ -77,13 +77,13 @@ namespace BrameZa
                 const string MandeFormat = "#,##0;(#,##0)";
 
                 GridSh2.Columns["SumBed"].DefaultCellStyle.Format = "N0";
-                GridSh2.Columns["SumBeS"].DefaultCellStyle.Format = "N0";
+                GridSh2.Columns["SumBes"].DefaultCellStyle.Format = "N0";
                 GridSh2.Columns["Mande"].DefaultCellStyle.Format = MandeFormat;
                 lblCount4.Text = "تعداد خطوط: " + GridSh2.RowCount;
                 double sum = GridSh2.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBed"].Value));
                 lblBed4.Text = sum.ToString("N0");
 
-                sum = GridSh2.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBeS"].Value));
+                sum = GridSh2.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBes"].Value));
                 lblBes4.Text = sum.ToString("N0");
 
                 sum = GridSh2.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["Mande"].Value));
@@ -175,13 +175,13 @@ namespace BrameZa
                 const string MandeFormat = "#,##0;(#,##0)";
 
                 GridSh3.Columns["SumBed"].DefaultCellStyle.Format = "N0";
-                GridSh3.Columns["SumBeS"].DefaultCellStyle.Format = "N0";
+                GridSh3.Columns["SumBes"].DefaultCellStyle.Format = "N0";
                 GridSh3.Columns["Mande"].DefaultCellStyle.Format = MandeFormat;
                 lblCount3.Text = "تعداد خطوط: " + GridSh3.RowCount;
                 double sum = GridSh3.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBed"].Value));
                 lblBed5.Text = sum.ToString("N0");
 
-                sum = GridSh3.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBeS"].Value));
+                sum = GridSh3.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBes"].Value));
                 lblBes5.Text = sum.ToString("N0");
 
                 sum = GridSh3.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["Mande"].Value));
@@ -273,13 +273,13 @@ namespace BrameZa
                 const string MandeFormat = "#,##0;(#,##0)";
 
                 GridSh4.Columns["SumBed"].DefaultCellStyle.Format = "N0";
-                GridSh4.Columns["SumBeS"].DefaultCellStyle.Format = "N0";
+                GridSh4.Columns["SumBes"].DefaultCellStyle.Format = "N0";
                 GridSh4.Columns["Mande"].DefaultCellStyle.Format = MandeFormat;
                 lblCount6.Text = "تعداد خطوط: " + GridSh4.RowCount;
                 double sum = GridSh4.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBed"].Value));
                 lblBed6.Text = sum.ToString("N0");
 
-                sum = GridSh4.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBeS"].Value));
+                sum = GridSh4.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBes"].Value));
                 lblBes6.Text = sum.ToString("N0");
 
                 sum = GridSh4.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["Mande"].Value));

@@ -37,9 +37,9 @@ namespace BrameZa
             this.Rows.Column("PosId", "شناسه پوز");
             this.Rows.Column("TimeOut", "زمان انتظار");
             this.Rows.Column("TextOnBill", "متن رسید");
-            this.Rows.Column("txtIndex", "نوع اتصال");
-            this.Rows.Column("cmbPortSpeed", "سرعت پورت");
-            this.Rows.Column("ComNumber", "شماره COM");
+            this.Rows.Column("txtIndex", "نوع اتصال").Tag = 0;
+            this.Rows.Column("cmbPortSpeed", "سرعت پورت").Tag = 0;
+            this.Rows.Column("ComNumber", "شماره COM").Tag = 0;
             this.Rows.Dock = DockStyle.Fill;
             this.Controls.Add(this.Rows);
             this.ClientSize = new System.Drawing.Size(800, 560);

@@ -53,7 +53,7 @@ namespace BrameZa
         /// FlagNumSandTekrari and writes nothing.
         /// </summary>
         public static void AccSanadTitr(string DateSanad, int NumberSanad, string DescriptionSanad, string NameSanad, int TypeSanad,
-            int IdSanad, string TedadBeyvast, bool ChkOkSanad)
+            int IdSanad, string TedadBeyvast, bool SanadIsMovazeneh)
         {
             FlagSodorSandOk = false;
             try
@@ -74,11 +74,11 @@ namespace BrameZa
                     }
                     string StrSql;
                     if (IdSanad == 0)
-                        StrSql = "Insert Into AccMaster(NumberSanad,DateSanad,DescriptionSanad,NameSanad,TypeSanad,TedadBeyvast,ChkOkSanad,YearWork,NoeSabt,UserNewSanad,R_IS_OLD,IdCompany,IsGhatee) " +
-                                 "Values(@NumberSanad,@DateSanad,@DescriptionSanad,@NameSanad,@TypeSanad,@TedadBeyvast,@ChkOkSanad,@YearWork,@NoeSabt,@User,0,1,0) SELECT SCOPE_IDENTITY()";
+                        StrSql = "Insert Into AccMaster(NumberSanad,DateSanad,DescriptionSanad,NameSanad,TypeSanad,TedadBeyvast,SanadIsMovazeneh,YearWork,NoeSabt,UserNewSanad,R_IS_OLD,IdCompany,IsGhatee) " +
+                                 "Values(@NumberSanad,@DateSanad,@DescriptionSanad,@NameSanad,@TypeSanad,@TedadBeyvast,@SanadIsMovazeneh,@YearWork,@NoeSabt,@User,0,1,0) SELECT SCOPE_IDENTITY()";
                     else
                         StrSql = "Update AccMaster Set NumberSanad=@NumberSanad, DateSanad=@DateSanad, DescriptionSanad=@DescriptionSanad, NameSanad=@NameSanad, " +
-                                 "TypeSanad=@TypeSanad, TedadBeyvast=@TedadBeyvast, ChkOkSanad=@ChkOkSanad, UserModifySanad=@User Where IdSanad=@IdSanad";
+                                 "TypeSanad=@TypeSanad, TedadBeyvast=@TedadBeyvast, SanadIsMovazeneh=@SanadIsMovazeneh, UserModifySanad=@User Where IdSanad=@IdSanad";
                     using (SqlCommand cmd = new SqlCommand(StrSql, cnn))
                     {
                         cmd.Parameters.AddWithValue("@NumberSanad", NumberSanad);
@@ -87,7 +87,7 @@ namespace BrameZa
                         cmd.Parameters.AddWithValue("@NameSanad", NameSanad);
                         cmd.Parameters.AddWithValue("@TypeSanad", TypeSanad);
                         cmd.Parameters.AddWithValue("@TedadBeyvast", TedadBeyvast);
-                        cmd.Parameters.AddWithValue("@ChkOkSanad", ChkOkSanad);
+                        cmd.Parameters.AddWithValue("@SanadIsMovazeneh", SanadIsMovazeneh);
                         cmd.Parameters.AddWithValue("@YearWork", VarPublic.SaleMali);
                         cmd.Parameters.AddWithValue("@NoeSabt", "موقت");
                         cmd.Parameters.AddWithValue("@User", VarPublic.StrUserName ?? "");
@@ -175,6 +175,7 @@ namespace BrameZa
         public static void DeleteSanadRows(int IdSanad)
         {
             VarPublic.deleteRow("AccSubMaster", "R_IdSanad", IdSanad.ToString());
+            FlagSodorSandOk = !VarPublic.FlagErrorResult;
         }
 
         public static void DeleteSanad(int IdSanad)

@@ -112,9 +112,7 @@ namespace BrameZa
                 // Debit and credit use N0, which follows the current culture.
                 string format = "#,##0;(#,##0)";
                 GridCol.Columns["SumBed"].DefaultCellStyle.Format = "N0";
-                // DataGridView looks up columns by name without regard to case, so "SumBeS" here
-                // and in the totals below reaches the SumBes column.
-                GridCol.Columns["SumBeS"].DefaultCellStyle.Format = "N0";
+                GridCol.Columns["SumBes"].DefaultCellStyle.Format = "N0";
                 GridCol.Columns["Mande"].DefaultCellStyle.Format = format;
 
                 lblCount1.Text = "تعداد خطوط: " + GridCol.RowCount.ToString();
@@ -122,7 +120,7 @@ namespace BrameZa
                 // after HAVING. The Mande total equals the debit total minus the credit total.
                 double d = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
                 lblBed1.Text = d.ToString("N0");
-                d = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBeS"].Value));
+                d = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
                 lblBes1.Text = d.ToString("N0");
                 d = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
                 lblMande1.Text = d.ToString(format);
@@ -236,15 +234,13 @@ namespace BrameZa
                 GridMoeen.Columns["Mande"].Width = 150;
                 string format = "#,##0;(#,##0)";
                 GridMoeen.Columns["SumBed"].DefaultCellStyle.Format = "N0";
-                // "SumBeS" finds the SumBes column because column names are matched without regard
-                // to case.
-                GridMoeen.Columns["SumBeS"].DefaultCellStyle.Format = "N0";
+                GridMoeen.Columns["SumBes"].DefaultCellStyle.Format = "N0";
                 GridMoeen.Columns["Mande"].DefaultCellStyle.Format = format;
 
                 lblCount2.Text = "تعداد خطوط: " + GridMoeen.RowCount.ToString();
                 double d = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
                 lblBed2.Text = d.ToString("N0");
-                d = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBeS"].Value));
+                d = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
                 lblBes2.Text = d.ToString("N0");
                 d = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
                 lblMande2.Text = d.ToString(format);
@@ -352,15 +348,13 @@ namespace BrameZa
                 GridSh1.Columns["Mande"].Width = 150;
                 string format = "#,##0;(#,##0)";
                 GridSh1.Columns["SumBed"].DefaultCellStyle.Format = "N0";
-                // As in the other levels, "SumBeS" resolves to SumBes because column lookup
-                // ignores case.
-                GridSh1.Columns["SumBeS"].DefaultCellStyle.Format = "N0";
+                GridSh1.Columns["SumBes"].DefaultCellStyle.Format = "N0";
                 GridSh1.Columns["Mande"].DefaultCellStyle.Format = format;
 
                 lblCount3.Text = "تعداد خطوط: " + GridSh1.RowCount.ToString();
                 double d = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
                 lblBed3.Text = d.ToString("N0");
-                d = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBeS"].Value));
+                d = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
                 lblBes3.Text = d.ToString("N0");
                 d = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
                 lblMande3.Text = d.ToString(format);
