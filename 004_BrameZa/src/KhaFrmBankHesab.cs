@@ -34,8 +34,8 @@ namespace BrameZa
             this.Rows.Column("PortNumber", "پورت");
             this.Rows.Column("TerminalId", "شماره ترمینال");
             this.Rows.Column("AcceptorId", "شماره پذیرنده");
-            this.Rows.Column("PosId", "شناسه پوز");
-            this.Rows.Column("TimeOut", "زمان انتظار");
+            this.Rows.Column("PosId", "شناسه پوز").Tag = 0;
+            this.Rows.Column("TimeOut", "زمان انتظار").Tag = 0;
             this.Rows.Column("TextOnBill", "متن رسید");
             this.Rows.Column("txtIndex", "نوع اتصال").Tag = 0;
             this.Rows.Column("cmbPortSpeed", "سرعت پورت").Tag = 0;
