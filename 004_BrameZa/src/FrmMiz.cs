@@ -16,7 +16,7 @@ namespace BrameZa
             InitializeComponent();
             Rows.Column("txtNumberMiz", "شماره میز");
             Rows.List("cmbGroup", "سالن", "Select StrDesc From Res_Item Where ItemFound = 2 Order By Olaviyat");
-            Rows.Column("txtZarfiyat", "ظرفیت");
+            Rows.Column("txtZarfiyat", "ظرفیت").Tag = 0;
         }
 
         private void InitializeComponent()

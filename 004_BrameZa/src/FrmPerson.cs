@@ -6,6 +6,7 @@ namespace BrameZa
     /// The couriers and drivers in tbl_Driver (FrmMasterRes.cs:498, FrmMasterAmlak.cs:545, FrmHedyeh.cs:743,
     /// frmSabtPeyk.4.cs:163). FrmDriverResume, FrmHedyeh, FrmBarnameh and FrmCarpetFactor find a driver by the
     /// code typed in (CodeDriver) and show NameDriver and MobileDriver; FrmCarpetFactor lists only chkRaked = 0.
+    /// The order form offers as couriers the rows whose cmbSemat is پیک موتوری; DarsadDriver is the driver's percent.
     /// </summary>
     public partial class FrmPerson : Form
     {
@@ -17,6 +18,8 @@ namespace BrameZa
             Rows.Column("CodeDriver", "کد");
             Rows.Column("NameDriver", "نام راننده");
             Rows.Column("MobileDriver", "موبایل");
+            Rows.List("cmbSemat", "سمت", "Select cmbSemat From (Values (N'پیک موتوری'), (N'راننده')) As T(cmbSemat)");
+            Rows.Column("DarsadDriver", "درصد");
             Rows.Check("chkRaked", "راکد");
         }
 

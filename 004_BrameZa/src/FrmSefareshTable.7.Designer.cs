@@ -132,6 +132,7 @@ namespace BrameZa
 			this.grpDasteh.DisabledBackColor = Color.Empty;
 			this.grpDasteh.Location = new Point(829, 3);
 			this.grpDasteh.Name = "grpDasteh";
+			this.grpDasteh.Visible = false;
 			this.grpDasteh.Size = new Size(176, 356);
 			this.grpDasteh.Style.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
 			this.grpDasteh.Style.BackColorGradientAngle = 90;
@@ -515,6 +516,7 @@ namespace BrameZa
 			this.grpMenu.DisabledBackColor = Color.Empty;
 			this.grpMenu.Location = new Point(525, 3);
 			this.grpMenu.Name = "grpMenu";
+			this.grpMenu.Visible = false;
 			this.grpMenu.Size = new Size(301, 356);
 			this.grpMenu.Style.BackColor2SchemePart = eColorSchemePart.PanelBackground2;
 			this.grpMenu.Style.BackColorGradientAngle = 90;

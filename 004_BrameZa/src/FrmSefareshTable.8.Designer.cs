@@ -615,6 +615,7 @@ namespace BrameZa {
             this.grpTextBox.DisabledBackColor = System.Drawing.Color.Empty;
             this.grpTextBox.Location = new System.Drawing.Point(409, 72);
             this.grpTextBox.Name = "grpTextBox";
+            this.grpTextBox.Visible = false;
             this.grpTextBox.Size = new System.Drawing.Size(96, 74);
             this.grpTextBox.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
             this.grpTextBox.Style.BackColorGradientAngle = 90;

@@ -61,7 +61,8 @@ namespace BrameZa
             Load += TableRowsEdit_Load;
         }
 
-        // A text field for a column; the first one added must be filled before a save.
+        // A text field for a column; the first one added must be filled before a save. Left empty, a field saves
+        // its Tag where it has one (0 for a number that the readers convert), else NULL.
         public TextBox Column(string name, string caption)
         {
             TextBox box = new TextBox { Name = name, Width = 160 };
@@ -172,7 +173,7 @@ namespace BrameZa
         {
             if (box is CheckBox) return ((CheckBox)box).Checked;
             if (box is ComboBox) return ((ComboBox)box).SelectedValue ?? DBNull.Value;
-            return box.Text == "" ? (object)DBNull.Value : box.Text;
+            return box.Text == "" ? box.Tag ?? DBNull.Value : box.Text;
         }
 
         public void btnSave_Click(object sender, EventArgs e)

@@ -383,6 +383,7 @@ namespace BrameZa
                             ZamanRezervView = Convert.ToInt32(rs["txtTedadCaller"]);
                             StrTypeNumberFactor = rs["cmbDorehNumFactor"].ToString();
                             StartNumberFactor = Convert.ToInt32(rs["txtNumFactor"]);
+                            if (rs["txtRound"].ToString() != "") txtRound.Text = rs["txtRound"].ToString();
 
                         }
                     }

@@ -745,6 +745,7 @@ namespace BrameZa
             pnlPair.Controls.Add(this.txtDarsadDriver);
             flowMaster.Controls.Add(pnlPair);
             this.txtRound.Name = "txtRound";
+            this.txtRound.Text = "1000";
             lblCaption = new System.Windows.Forms.Label();
             lblCaption.AutoSize = true;
             lblCaption.Text = "گرد کردن";
