@@ -173,7 +173,6 @@ namespace BrameZa
         {
             if (box is CheckBox) return ((CheckBox)box).Checked;
             if (box is ComboBox) return ((ComboBox)box).SelectedValue ?? DBNull.Value;
-            // A field whose Tag holds a value saves that value when left empty (0 for a number that its readers convert).
             return box.Text == "" ? box.Tag ?? DBNull.Value : box.Text;
         }
 
