@@ -10,7 +10,8 @@ using System.Threading;
 namespace Tests
 {
     // A SQL Server stand-in on 127.0.0.1 for the tests: it speaks just enough TDS for Mono's SqlClient
-    // (pre-login without encryption, login, batches and sp_executesql calls). Each statement is answered with
+    // (pre-login without encryption, login, batches and sp_executesql calls; with MultipleActiveResultSets, the
+    // SMP sessions SqlClient opens after login, see Serve). Each statement is answered with
     // the table of the first answer whose key its text holds; any other statement gets an empty answer
     // (no rows, one row changed). Statements keeps the text of each request, its string parameters included.
     internal sealed class SqlServerStandIn : IDisposable
@@ -72,36 +73,54 @@ namespace Tests
             using (client)
             using (NetworkStream stream = client.GetStream())
             {
+                // The pre-login answer offers MARS; SqlClient takes it up only when the connection string asks.
+                // Then each packet after login is wrapped in an SMP header (MS-MC-SMP) naming its session, and each
+                // session's request is answered in DATA packets of that session. -1: no SMP on this connection.
+                int session = -1;
                 try
                 {
                     while (true)
                     {
                         byte type;
-                        byte[] request = ReadMessage(stream, out type);
+                        byte[] request = ReadMessage(stream, out type, ref session);
                         if (request == null)
                             return;
                         if (type == 0x12)
                             Send(stream, new byte[] { 0, 0, 26, 0, 6, 1, 0, 32, 0, 1, 2, 0, 33, 0, 1, 3, 0, 34, 0, 4, 4, 0, 38, 0, 1, 0xFF,
-                                15, 0, 7, 208, 0, 0, 2, 0, 0, 0, 0, 0, 0 });
+                                15, 0, 7, 208, 0, 0, 2, 0, 0, 0, 0, 0, 1 }, session);
                         else if (type == 0x10)
-                            Send(stream, Login());
+                            Send(stream, Login(), session);
                         else if (type == 0x01 || type == 0x03)
-                            Send(stream, Reply(request));
+                            Send(stream, Reply(request), session);
                         else
-                            Send(stream, Done(0x0020, 0));
+                            Send(stream, Done(0x0020, 0), session);
                     }
                 }
                 catch (IOException) { }
             }
         }
 
-        private static byte[] ReadMessage(NetworkStream stream, out byte type)
+        private static byte[] ReadMessage(NetworkStream stream, out byte type, ref int session)
         {
             var message = new MemoryStream();
             type = 0;
             while (true)
             {
                 byte[] header = Read(stream, 8);
+                if (header != null && header[0] == 0x53)
+                {
+                    // An SMP header: SYN, ACK and FIN need no answer; a DATA packet carries one TDS packet. A request
+                    // longer than one packet gets an ACK per packet, so that SqlClient's send window never closes.
+                    session = header[2] | header[3] << 8;
+                    bool data = header[1] == 8;
+                    if (Read(stream, 8) == null)
+                        return null;
+                    if (!data)
+                        continue;
+                    header = Read(stream, 8);
+                    if (header != null && (header[1] & 1) == 0)
+                        SendSmp(stream, 2, session, new byte[0]);
+                }
                 if (header == null)
                     return null;
                 type = header[0];
@@ -125,7 +144,7 @@ namespace Tests
             return buffer;
         }
 
-        private static void Send(NetworkStream stream, byte[] payload)
+        private static void Send(NetworkStream stream, byte[] payload, int session)
         {
             const int Size = 4096 - 8;
             for (int offset = 0, id = 1; offset < payload.Length || offset == 0; offset += Size, id++)
@@ -139,10 +158,27 @@ namespace Tests
                 packet[3] = (byte)(length + 8);
                 packet[6] = (byte)id;
                 Array.Copy(payload, offset, packet, 8, length);
-                stream.Write(packet, 0, packet.Length);
+                if (session >= 0)
+                    SendSmp(stream, 8, session, packet);
+                else
+                    stream.Write(packet, 0, packet.Length);
                 if (last)
                     break;
             }
+        }
+
+        // An SMP packet of the session: flags (2 ACK, 8 DATA), length, sequence number 0 (SqlClient reads none) and
+        // the widest window, so that SqlClient may send without waiting.
+        private static void SendSmp(NetworkStream stream, byte flags, int session, byte[] packet)
+        {
+            var w = new BinaryWriter(new MemoryStream());
+            w.Write(new byte[] { 0x53, flags, (byte)session, (byte)(session >> 8) });
+            w.Write(16 + packet.Length);
+            w.Write(0);
+            w.Write(uint.MaxValue);
+            w.Write(packet);
+            byte[] bytes = ((MemoryStream)w.BaseStream).ToArray();
+            stream.Write(bytes, 0, bytes.Length);
         }
 
         private static byte[] Login()
@@ -211,6 +247,8 @@ namespace Tests
                     w.Write(new byte[] { 0x68, 1 });
                 else if (column.DataType == typeof(DateTime))
                     w.Write(new byte[] { 0x6F, 8 });
+                else if (column.DataType == typeof(double))
+                    w.Write(new byte[] { 0x6D, 8 });
                 else
                     w.Write(new byte[] { 0x26, (byte)(column.DataType == typeof(long) ? 8 : 4) });
                 w.Write((byte)column.ColumnName.Length);
@@ -238,6 +276,11 @@ namespace Tests
                         w.Write((byte)8);
                         w.Write((int)(time.Date - new DateTime(1900, 1, 1)).TotalDays);
                         w.Write((int)(time.TimeOfDay.TotalMilliseconds * 3 / 10));
+                    }
+                    else if (value is double real)
+                    {
+                        w.Write((byte)8);
+                        w.Write(real);
                     }
                     else if (value is long number)
                     {

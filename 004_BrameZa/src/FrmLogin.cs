@@ -52,12 +52,13 @@ namespace BrameZa
         /// <summary>
         /// The connection string of the five lines of ConfigDatabase.txt: SQL Server authentication
         /// with the user and password, otherwise Windows authentication (as ZendeTec builds it).
+        /// MultipleActiveResultSets is on: the jobs run commands on a connection while a reader is open on it.
         /// </summary>
         internal static string ConnectionString(string StrServer, string StrDataBase, string StrLoginType, string StrUser, string StrPass)
         {
             if (StrLoginType == "SQL Server Authentication")
-                return "Data Source=" + StrServer + ";Initial Catalog=" + StrDataBase + ";User ID=" + StrUser + ";Password=" + StrPass;
-            return "Server=" + StrServer + ";Database=" + StrDataBase + "; Trusted_Connection = True";
+                return "Data Source=" + StrServer + ";Initial Catalog=" + StrDataBase + ";User ID=" + StrUser + ";Password=" + StrPass + ";MultipleActiveResultSets=True";
+            return "Server=" + StrServer + ";Database=" + StrDataBase + "; Trusted_Connection = True;MultipleActiveResultSets=True";
         }
 
         private void ShowMessage(string StrMessage)
