@@ -233,8 +233,8 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// Inserts a receipt line and adds its quantity to the stock (takes it off for a return to the
-        /// supplier, 3, as the stock rebuild does). Every caller passes the same
+        /// Inserts a receipt line and adds its quantity and gift quantity to the stock (takes them off for a
+        /// return to the supplier, 3, as the stock rebuild does). Every caller passes the same
         /// quantity three times (TedadEnter, TedadAsli, TedadFaree) and "" for the second unit.
         /// </summary>
         public static void SabtNewItemResid(int R_Id_Resid, int NumberSanad, int Radif, double CodeKala, string DescKala, string VahedAsli,
@@ -272,7 +272,7 @@ namespace BrameZa
                     cnn.Open();
                     cmd.ExecuteNonQuery();
                 }
-                MojodiUpdate(CodeKala, NumberNameSanad == 3 ? -TedadAsli : TedadAsli, CodeAnbar, 0);
+                MojodiUpdate(CodeKala, (NumberNameSanad == 3 ? -1 : 1) * (TedadAsli + TedadEshantion), CodeAnbar, 0);
             }
             catch (SqlException exc)
             {
@@ -439,8 +439,9 @@ namespace BrameZa
 
         /// <summary>
         /// Rewrites an issue line and moves the stock by the change from the quantity saved before
-        /// (MeghdarSabtEdit), the other way for a return line. The four amounts go to the line's real
-        /// and corrected rate and amount, in the table's column order (FrmSanadPrint.cs:309-312).
+        /// (MeghdarSabtEdit: old minus new, StoreFrmSanadMasraf.cs), the other way for a return line.
+        /// The four amounts go to the line's real and corrected rate and amount, in the table's column
+        /// order (FrmSanadPrint.cs:309-312).
         /// </summary>
         public static void SabtEditItemMasraf(int RadifMS, double TeadadMS, double TedadAsli, double TedadFaree, double Cur1, double Cur2, double Cur3,
             double Cur4, int idSharhSanadMS, int CodeAnbar, double CodeKalaMS, double MeghdarSabtEdit, string TozihatMS)
@@ -461,7 +462,7 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@idSharhSanadMS", idSharhSanadMS);
                     cnn.Open();
                     object bargasht = cmd.ExecuteScalar();
-                    MojodiUpdate(CodeKalaMS, MojodiMasraf(TeadadMS - MeghdarSabtEdit, bargasht != null && bargasht != DBNull.Value && Convert.ToBoolean(bargasht)), CodeAnbar, 0);
+                    MojodiUpdate(CodeKalaMS, MojodiMasraf(-MeghdarSabtEdit, bargasht != null && bargasht != DBNull.Value && Convert.ToBoolean(bargasht)), CodeAnbar, 0);
                 }
             }
             catch (SqlException exc)

@@ -157,11 +157,9 @@ namespace BrameZa
                     return;
                 }
             }
-            else
             {
                 // FlagSaveTrue is set before SaveFactor, and the block below tests it after the
-                // call. When FlagNumberSystem is false, this method does not call SaveFactor, and
-                // the block below runs on whatever FlagSaveTrue already holds.
+                // call. With manual numbering the invoice is saved under the typed number.
                 FlagSaveTrue = true;
                 SaveFactor();
             }

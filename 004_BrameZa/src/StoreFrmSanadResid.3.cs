@@ -104,10 +104,10 @@ namespace BrameZa
                                             while (Dr.Read())
                                             {
                                                 // Deletion is refused if any matching stock row
-                                                // holds less than this line's quantity (cell 4). For
-                                                // example, stock 3 against a line of 5 blocks the
-                                                // removal.
-                                                if (Convert.ToDouble(Dr["Tedad"]) < Convert.ToDouble(gv.Rows[e.RowIndex].Cells[4].Value))
+                                                // holds less than this line's quantity (cell 4) and
+                                                // gift (cell 8). For example, stock 3 against a line
+                                                // of 5 blocks the removal.
+                                                if (Convert.ToDouble(Dr["Tedad"]) < Convert.ToDouble(gv.Rows[e.RowIndex].Cells[4].Value) + Convert.ToDouble(gv.Rows[e.RowIndex].Cells[8].Value))
                                                 {
                                                     FrmMessage FrmMsg1 = new FrmMessage();
                                                     FrmMsg1.lblMessage.Text = "موجودی کالای انتخاب شده در انبار کمتر از تعداد در حال حذف می باشد، حذف کالا در این سند امکان پذیر نمی باشد";

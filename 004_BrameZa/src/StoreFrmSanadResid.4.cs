@@ -249,11 +249,16 @@ namespace BrameZa
                 var row1 = 0;
 
                 // Rows hidden on the grid are removed from Store_SanadResidSub first, in a
-                // separate pass, before the remaining rows are written.
+                // separate pass, before the remaining rows are written. Each gives back its saved
+                // quantity and gift (grid quantity less an unsaved edit's change in cell 14), the
+                // other way for a return, and is then not rewritten below.
                 foreach (DataGridViewRow dgR in GridFactor.Rows)
                 {
                     if (dgR.Visible == false)
                     {
+                        ClassSabtStore.MojodiUpdate(Convert.ToDouble(dgR.Cells[2].Value), (FlagSanadBargasht ? 1 : -1)*(Convert.ToDouble(dgR.Cells[4].Value)
+                            - Convert.ToDouble(dgR.Cells[14].Value) + Convert.ToDouble(dgR.Cells[8].Value)), Convert.ToInt32(txtCodeAnbar.Text), 0);
+                        dgR.Cells[13].Value = false;
                         VarPublic.deleteRow("Store_SanadResidSub", "idResidSub",
                             dgR.Cells[0].Value.ToString());
                     }
@@ -478,7 +483,7 @@ namespace BrameZa
                     // reuse the previous row's stock.
                     MojodiK = 0;
                     MojodiKala(Convert.ToDouble(dgR.Cells[2].Value));
-                    if (!FlagSanadBargasht && Convert.ToDouble(dgR.Cells[4].Value) > MojodiK)
+                    if (!FlagSanadBargasht && Convert.ToDouble(dgR.Cells[4].Value) + Convert.ToDouble(dgR.Cells[8].Value) > MojodiK)
                     {
                         var frmMessageMojodi = new FrmMessage() { lblMessage = { Text = "موجودی کالای ردیف " + (dgR.Index + 1) + " از تعداد موجود در سند در حال حذف کمتر بوده و قابل حذف نمی باشد" } };
                         frmMessageMojodi.picAlarm.Visible = true;
@@ -494,10 +499,10 @@ namespace BrameZa
                 {
                     foreach (DataGridViewRow dgR in GridFactor.Rows)
                     {
-                        // The row quantity is sent negated, e.g. a row of 5 units lowers stock by
-                        // 5 (a return row raises it by 5), and then the item row is deleted.
+                        // The row quantity with its gift is sent negated, e.g. a row of 5 units and 1
+                        // gift lowers stock by 6 (a return row raises it by 6), and then the item row is deleted.
                         ClassSabtStore.MojodiUpdate(Convert.ToDouble(dgR.Cells[2].Value),
-                            (FlagSanadBargasht ? 1 : -1)*Convert.ToDouble(dgR.Cells[4].Value), Convert.ToInt32(txtCodeAnbar.Text),
+                            (FlagSanadBargasht ? 1 : -1)*(Convert.ToDouble(dgR.Cells[4].Value) + Convert.ToDouble(dgR.Cells[8].Value)), Convert.ToInt32(txtCodeAnbar.Text),
                             0);
                         VarPublic.deleteRow("Store_SanadResidSub", "idResidSub",
                             (string) dgR.Cells[0].Value);
