@@ -137,7 +137,7 @@ namespace BrameZa
                         // the next loop.
                         if (!dr.Visible)
                         {
-                            VarPublic.deleteRow("Sale_tbl_FactorSub", "IdFactorSub", dr.Cells[0].Value.ToString());
+                            VarPublic.deleteRow("Sale_tbl_FactorSubPish", "IdFactorSub", dr.Cells[0].Value.ToString());
                         }
                     }
                     i = 1;

@@ -153,7 +153,7 @@ namespace BrameZa
                     else
                     {
                         VarPublic.SaveUserAction("حذف پیش فاکتور", "پیش فاکتور", "حذف پیش فاکتور ثبت شده به شماره " + txtNumFactor.Text, Convert.ToInt32(txtNumFactor.Text));
-                        VarPublic.deleteRow("Sale_tbl_FactorSubPish", "IdFactorSub", txtIdFactor.Text);
+                        VarPublic.deleteRow("Sale_tbl_FactorSubPish", "R_IdDactor", txtIdFactor.Text);
                         VarPublic.deleteRow("Sale_tbl_FactorPish", "IdFactor", txtIdFactor.Text);
                     }
                     // Resets the screen so the deleted record is no longer shown.

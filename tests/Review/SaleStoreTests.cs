@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using DevComponents.DotNetBar.Controls;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+
+namespace Tests.Review
+{
+    // The sales product's invoice form and the store forms, tried as a user would against SqlServerStandIn.
+    public class SaleStoreTests : IDisposable
+    {
+        private readonly bool flagPishFactor = VarPublic.FlagPishFactor;
+        private readonly int idFactor = VarPublic.IdFactor;
+        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
+
+        public void Dispose()
+        {
+            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
+            VarPublic.conPublic = conPublic;
+            VarPublic.FlagPishFactor = flagPishFactor;
+            VarPublic.IdFactor = idFactor;
+        }
+
+        private static object[] Columns(Type type, params string[] names) => names.SelectMany(n => new object[] { n, type }).ToArray();
+
+        // The login's connection to the stand-in; SecurityUser.AccSecurity reads the user's rights through VarPublic.conPublic.
+        private static SqlServerStandIn LoggedIn()
+        {
+            var sql = new SqlServerStandIn();
+            VarPublic.StrConnection = FrmLogin.ConnectionString(sql.Server, "BrameZa", "SQL Server Authentication", "sa", "x");
+            Assert.True(VarPublic.ClassConnectionPublic());
+            sql.Answer("From SecUserMasterSub", new object[] { "TypeAccess", typeof(string) }, new object[] { "دسترسی کامل" });
+            return sql;
+        }
+
+        // The pre-invoice form (S:tolFactorPish) showing the saved pre-invoice 9 (number 5) with one line (IdFactorSub 31).
+        private static SaleFrmFactorBarcode SavedPishFactor(SqlServerStandIn sql)
+        {
+            VarPublic.FlagPishFactor = true;
+            VarPublic.IdFactor = 0;
+            sql.Answer("From Store_AnbarName", new object[] { "IdAnbarName", typeof(int), "AnbarName", typeof(string) }, new object[] { 1, "انبار مرکزی" });
+            string[] header = { "txtNameKh", "txtAddressKh", "txtDescFactor", "txtCurItems", "txtCurEzafat", "txtCurMaliyat", "txtCurTakhfif",
+                "txtCurTakhfifRadif", "txtCurRound", "txtCurPardakhti", "txtCurMandeh", "txtCurFactor", "TelMoshtari", "ZamanFactor", "MobileMoshtari" };
+            sql.Answer("From Sale_tbl_FactorPish Where IdFactor = 9", Columns(typeof(int), "IdFactor", "SaleMali", "txtNumFactor")
+                .Concat(Columns(typeof(string), "txtDateFactor")).Concat(Columns(typeof(int), "txtCodeKh")).Concat(Columns(typeof(string), header))
+                .Concat(Columns(typeof(string), Enumerable.Range(20, 10).Select(i => "c" + i).ToArray())).Concat(Columns(typeof(bool), "FlagSodorSanad")).ToArray(),
+                new object[] { 9, 1403, 5, "1403/01/10", 0, "بدون اشتراک", "", "", "2000", "0", "0", "0", "0", "0", "0", "2000", "2000", "", "10:00", "" }
+                    .Concat(Enumerable.Repeat((object)"", 10)).Concat(new object[] { false }).ToArray());
+            sql.Answer("From Sale_tbl_FactorSubPish Where R_IdDactor = 9", Columns(typeof(int), "IdFactorSub", "R_IdDactor", "R_NumFactor", "Radif", "c4")
+                .Concat(Columns(typeof(double), "CodeKala")).Concat(Columns(typeof(string), "DescKala"))
+                .Concat(Columns(typeof(double), "Tedad", "FiVahed", "CurTedad", "DarsadTakhfif", "CurTakhfif", "CurTotal")).ToArray(),
+                new object[] { 31, 9, 5, 1, 0, 101.0, "کالا", 2.0, 1000.0, 2000.0, 0.0, 0.0, 2000.0 });
+            var frm = new SaleFrmFactorBarcode();
+            ReadMessage(() => frm.Show());
+            ReadMessage(() => Call(frm, "ViewPishFactor", 9));   // as btnFactorView does with the pre-invoice picked in FrmView
+            Assert.Equal("5", Ctl<TextBoxX>(frm, "txtNumFactor").Text);
+            sql.Statements.Clear();
+            return frm;
+        }
+
+        // Deleting a saved pre-invoice deletes its lines by their pre-invoice id (R_IdDactor), as the invoice's delete does.
+        [Fact]
+        public void DeletedPishFactorTakesItsLinesWithIt()
+        {
+            using (var sql = LoggedIn())
+            using (var frm = SavedPishFactor(sql))
+            {
+                ReadMessage(() => Raise(frm, "btnDel_Click"), yes: true);
+                Assert.Contains(sql.Statements, t => t.Contains("DELETE FROM Sale_tbl_FactorSubPish WHERE R_IdDactor = 9"));
+                Assert.Contains(sql.Statements, t => t.Contains("DELETE FROM Sale_tbl_FactorPish WHERE IdFactor = 9"));
+            }
+        }
+
+        // A line removed from a saved pre-invoice is deleted from the pre-invoice lines on save, not from the invoice lines.
+        [Fact]
+        public void LineRemovedFromSavedPishFactorLeavesItsTable()
+        {
+            using (var sql = LoggedIn())
+            using (var frm = SavedPishFactor(sql))
+            {
+                var anbar = Ctl<ComboBox>(frm, "cmbNameAnbar");
+                ReadMessage(() => anbar.Text = "انبار مرکزی");
+                ReadMessage(() => Call(frm, "GridFactor_CellMouseClick", Ctl<DataGridViewX>(frm, "GridFactor"),
+                    new DataGridViewCellMouseEventArgs(11, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))), yes: true);
+                ReadMessage(() => Raise(frm, "btnSave_Click"));
+                Assert.Contains(sql.Statements, t => t.Contains("DELETE FROM Sale_tbl_FactorSubPish WHERE IdFactorSub = 31"));
+                Assert.DoesNotContain(sql.Statements, t => t.Contains("DELETE FROM Sale_tbl_FactorSub WHERE"));
+            }
+        }
+    }
+}
