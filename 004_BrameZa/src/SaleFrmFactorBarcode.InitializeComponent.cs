@@ -1561,7 +1561,7 @@ namespace BrameZa
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SaleFrmFactorBarcode_FormClosed);
             this.Activated += new System.EventHandler(this.SaleFrmFactorBarcode_Activated);
             this.txtTedadNew.TextChanged += new System.EventHandler(this.txtTedadNew_TextChanged);
-            this.superTabItem4.Click += new System.EventHandler(this.superTabItem4_Click);
+            this.superTabItem5.Click += new System.EventHandler(this.superTabItem4_Click);
             this.txtTedadNew.Leave += new System.EventHandler(this.txtTedadNew_Leave);
             this.txtCurForosh.Leave += new System.EventHandler(this.txtCurForosh_Leave);
             this.txtCurMasraf.Leave += new System.EventHandler(this.txtCurMasraf_Leave);
@@ -1569,7 +1569,8 @@ namespace BrameZa
             this.chkViewFactor.CheckedChanged += new System.EventHandler(this.chkViewFactor_CheckedChanged);
             this.chkViewMarjoee.CheckedChanged += new System.EventHandler(this.chkViewMarjoee_CheckedChanged);
             this.GridViewFactor.Click += new System.EventHandler(this.GridViewFactor_Click);
-            this.superTabItem1.Click += new System.EventHandler(this.superTabItem1_Click);
+            this.superTabItem2.Click += new System.EventHandler(this.superTabItem1_Click);
+            this.superTabItem3.Click += new System.EventHandler(this.superTabItem1_Click);
             this.txtCodeKala.DoubleClick += new System.EventHandler(this.txtCodeKala_DoubleClick);
             this.btnViewKala.Click += new System.EventHandler(this.btnViewKala_Click);
             this.btnDasteh01.Click += new System.EventHandler(this.btnDasteh01_Click);

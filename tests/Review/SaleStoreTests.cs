@@ -90,5 +90,38 @@ namespace Tests.Review
                 Assert.DoesNotContain(sql.Statements, t => t.Contains("DELETE FROM Sale_tbl_FactorSub WHERE"));
             }
         }
+
+        // A click on a tab header of the invoice form: the tab is selected, then its item's Click runs (as the tab strip does).
+        private static void ClickTab(SaleFrmFactorBarcode frm, int index)
+        {
+            var tabs = Ctl<DevComponents.DotNetBar.SuperTabControl>(frm, "superTabControl1");
+            tabs.SelectedTabIndex = index;
+            ReadMessage(() => tabs.SelectedTab.RaiseClick());
+        }
+
+        // The saved-invoices tab (4) lists the year's invoices; the touch page (2) shows the item categories.
+        [Fact]
+        public void SavedInvoicesTabListsThemAndTouchPageShowsCategories()
+        {
+            using (var sql = LoggedIn())
+            {
+                VarPublic.FlagPishFactor = false;
+                VarPublic.IdFactor = 0;
+                sql.Answer("From Store_AnbarName", new object[] { "IdAnbarName", typeof(int), "AnbarName", typeof(string) }, new object[] { 1, "انبار مرکزی" });
+                sql.Answer("from Sale_tbl_Factor", Columns(typeof(int), "IdFactor").Concat(Columns(typeof(string), "txtDateFactor"))
+                    .Concat(Columns(typeof(int), "txtNumFactor", "txtCurFactor")).Concat(Columns(typeof(string), "txtNameKh", "txtDescFactor"))
+                    .Concat(Columns(typeof(bool), "FlagBargasht")).Concat(Columns(typeof(string), "NamePoz")).Concat(Columns(typeof(bool), "flgTrkibi")).ToArray(),
+                    new object[] { 12, "1403/01/10", 4917, 2000, "بدون اشتراک", "", false, "نقد", false });
+                sql.Answer("Where ItemFound = 11", Columns(typeof(string), "DescItem"), new object[] { "لبنیات" }, new object[] { "نان" });
+                using (var frm = new SaleFrmFactorBarcode())
+                {
+                    ReadMessage(() => frm.Show());
+                    ClickTab(frm, 4);
+                    Assert.Equal(1, Ctl<DataGridViewX>(frm, "GridViewFactor").RowCount);
+                    ClickTab(frm, 2);
+                    Assert.Equal(new[] { "لبنیات", "نان" }, new[] { "btnDasteh01", "btnDasteh02" }.Select(b => Ctl<Control>(frm, b).Text));
+                }
+            }
+        }
     }
 }
