@@ -551,6 +551,7 @@ namespace BrameZa
             this.cmbTypeMabna.Location = new System.Drawing.Point(6, 8);
             this.cmbTypeMabna.Name = "cmbTypeMabna";
             this.cmbTypeMabna.Size = new System.Drawing.Size(170, 24);
+            this.cmbTypeMabna.Items.AddRange(new object[] { "آخرین قیمت خرید" });
             this.pnlViewKharid.Controls.Add(this.cmbTypeMabna);
             this.btntaeenGheymat.Location = new System.Drawing.Point(6, 98);
             this.btntaeenGheymat.Name = "btntaeenGheymat";

@@ -123,5 +123,35 @@ namespace Tests.Review
                 }
             }
         }
+
+        // StoreFrmKala's pricing panel (تعیین قیمت): based on the last purchase price (the first pricing base) and a percent,
+        // each listed item's last receipt price is looked up and its sale price set.
+        [Fact]
+        public void PricingByLastPurchasePriceRepricesTheListedItems()
+        {
+            using (var sql = LoggedIn())
+            {
+                object[] kala = { "IdKala", typeof(int), "cmbType", typeof(string), "CodeKala", typeof(int), "txtDescKala", typeof(string),
+                    "cmbVahedAsli", typeof(string), "txtAshar", typeof(int), "txtBarCode", typeof(string), "cmbNoe", typeof(string),
+                    "cmbCalc", typeof(string), "txtCurKharid", typeof(int), "txtCurForosh", typeof(int), "txtCurMasraf", typeof(int),
+                    "txtTakhfifEnd", typeof(int), "chkNoMaliyatForosh", typeof(bool), "chkNoMaliyatKharid", typeof(bool), "chkNoTakhfif", typeof(bool),
+                    "chkRaked", typeof(bool), "cmbGroupView", typeof(string), "txtOlaviyat", typeof(int), "txtCurMin", typeof(int) };
+                sql.Answer("Order By CodeKala DESC", kala);
+                sql.Answer("Order By CodeKala", kala,
+                    new object[] { 41, "کالا", 7, "شیر", "عدد", 0, "626001", "لبنیات", "ساده", 9000, 15000, 0, 0, false, false, true, false, "", 3, 0 });
+                sql.Answer("SELECT top(1) CurVahed", Columns(typeof(double), "CurVahed"), new object[] { 10000.0 });
+                var frm = new StoreFrmKala();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    Raise(frm, "btnViewKharid_Click");
+                    Ctl<ComboBox>(frm, "cmbTypeMabna").SelectedIndex = 0;
+                    Ctl<Control>(frm, "txtDarsadAfzayesh").Text = "10";
+                    ReadMessage(() => Raise(frm, "btntaeenGheymat_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Update Store_tbl_Kala Set txtCurForosh = 11000 Where IdKala = 41"));
+                }
+                finally { ReadMessage(() => frm.Close()); }
+            }
+        }
     }
 }
