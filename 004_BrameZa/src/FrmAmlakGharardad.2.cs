@@ -258,7 +258,7 @@ namespace BrameZa
         {
             if (GridMalek.RowCount > 0)
             {
-                btnPardakhtMoshtari.PerformClick();
+                btnPardakhtMalek.PerformClick();
 
                 IdVariz.Text = GridMalek.CurrentRow.Cells["IdVariz"].Value.ToString();
                 VarizDate.Text = GridMalek.CurrentRow.Cells["VarizDate"].Value.ToString();

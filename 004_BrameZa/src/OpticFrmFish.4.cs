@@ -638,8 +638,7 @@ namespace BrameZa
             }
             else
             {
-                // rowId is used as a row index here. It comes from the first cell of the row
-                // clicked in GridCur_Click.
+                // rowId is the index of the row clicked in GridCur_Click.
                 DataGridViewRow dataGrid = GridCur.Rows[this.rowId];
                 dataGrid.Cells[1].Value = TDate;
                 dataGrid.Cells[2].Value = txtCurDaryaft.Text;
@@ -664,7 +663,7 @@ namespace BrameZa
             if (GridCur.RowCount > 0)
             {
                 // Clicking any row switches the next save to edit mode for that row.
-                rowId = Convert.ToInt32(GridCur.CurrentRow.Cells[0].Value);
+                rowId = GridCur.CurrentRow.Index;
                 FlagEditRecCur = true;
             }
         }

@@ -582,7 +582,7 @@ namespace BrameZa
             }
             else
             {
-                Form openForm = Application.OpenForms["FrmSanadResid"];
+                Form openForm = Application.OpenForms["StoreFrmSanadResid"];
                 if (openForm == null)
                 {
                     VarPublic.CallFormAnbar = 1;
@@ -604,7 +604,7 @@ namespace BrameZa
             }
             else
             {
-                Form openForm = Application.OpenForms["FrmSanadResid"];
+                Form openForm = Application.OpenForms["StoreFrmSanadResid"];
                 if (openForm == null)
                 {
                     VarPublic.CallFormAnbar = 2;
@@ -682,6 +682,7 @@ namespace BrameZa
             }
             else
             {
+                VarPublic.CallFormAnbar = 4;
                 StoreFrmSanadMasraf frm = new StoreFrmSanadMasraf();
                 frm.Show();
             }
