@@ -327,6 +327,7 @@ namespace BrameZa
                     VarPublic.deleteRow("Amlak_GharardadCur", "IdVariz", IdVariz.Text);
                     FillGridMalek();
                     FillGridMoshtari();
+                    SumPardakhti();
                     btnNewP.PerformClick();
                     FrmPayam frmPayam = new FrmPayam();
                     frmPayam.Show();
