@@ -1073,7 +1073,9 @@ namespace BrameZa
             // 
             this.GridNobat.Name = "GridNobat";
             this.GridNobat.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GridNobat.AllowUserToAddRows = false;
             this.GridPaykTotal.Name = "GridPaykTotal";
+            this.GridPaykTotal.AllowUserToAddRows = false;
             this.GridPaykTotal.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.GridPaykTotal.Height = 150;
             this.tabPage5.Controls.Add(this.GridNobat);
