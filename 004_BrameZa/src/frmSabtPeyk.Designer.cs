@@ -1028,6 +1028,7 @@ namespace BrameZa
             this.Column6.Name = "Column6";
             this.GridAddress.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GridAddress.Name = "GridAddress";
+            this.GridAddress.AllowUserToAddRows = false;
             this.pnlAddress.Controls.Add(this.GridAddress);
             // pnlAddress: the sent addresses, a popup that the address key lays beside pnlMaster (frmSabtPeyk.5.cs)
             this.pnlAddress.Name = "pnlAddress";
@@ -1036,6 +1037,7 @@ namespace BrameZa
             // tabPage1
             // 
             this.GridService.Name = "GridService";
+            this.GridService.AllowUserToAddRows = false;
             this.GridService.Dock = System.Windows.Forms.DockStyle.Fill;
             this.GridCaller.Name = "GridCaller";
             this.GridCaller.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -1048,6 +1050,7 @@ namespace BrameZa
             // tabPage2
             // 
             this.GridAshkhas.Name = "GridAshkhas";
+            this.GridAshkhas.AllowUserToAddRows = false;
             this.GridAshkhas.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPage2.Controls.Add(this.GridAshkhas);
             this.tabPage2.Name = "tabPage2";
@@ -1056,6 +1059,7 @@ namespace BrameZa
             // tabPage3
             // 
             this.GridPeyk.Name = "GridPeyk";
+            this.GridPeyk.AllowUserToAddRows = false;
             this.GridPeyk.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPage3.Controls.Add(this.GridPeyk);
             this.tabPage3.Name = "tabPage3";
@@ -1064,6 +1068,7 @@ namespace BrameZa
             // tabPage4
             // 
             this.GridMasir.Name = "GridMasir";
+            this.GridMasir.AllowUserToAddRows = false;
             this.GridMasir.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabPage4.Controls.Add(this.GridMasir);
             this.tabPage4.Name = "tabPage4";

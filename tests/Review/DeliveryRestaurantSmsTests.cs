@@ -10,7 +10,7 @@ using static Tests.FormAccess;
 
 namespace Tests.Review
 {
-    // Review of the delivery window (frmSabtPeyk), against SqlServerStandIn.
+    // Review of the delivery window (frmSabtPeyk), against SqlServerStandIn: its lists hold the rows read, no blank new row.
     public class DeliveryRestaurantSmsTests : IDisposable
     {
         private readonly SqlServerStandIn sql = new SqlServerStandIn();
@@ -70,6 +70,29 @@ namespace Tests.Review
                 Assert.Single(sql.Statements, t => t.Contains("Update tbl_EntezarDriver Set FlagRaft"));
                 Assert.Single(sql.Statements, t => t.Contains("Update tbl_EntezarDriver Set Radif"));
                 Assert.Contains(sql.Statements, t => t.Contains("Update tbl_EntezarDriver Set Radif = 1 Where IdEntezarN = 4"));
+            }
+            finally { R2.Run(() => frm.Close()); }
+        }
+
+        // A route not yet in tbl_Masir: Enter in the route name finds no row in the route list and sets code 0 and
+        // price 0, the state in which the route key (btnSavePeyk) registers the new route.
+        [Fact]
+        public void UnknownRouteNameGivesCodeZeroForANewRoute()
+        {
+            sql.Answer("From tbl_Masir", new object[] { "IdMasir", typeof(int), "CodeMasir", typeof(int), "txtName", typeof(string), "CurMasir", typeof(int),
+                "chkTarh", typeof(bool), "chkZoj", typeof(bool), "CurVizheh", typeof(int), "CurArzan", typeof(int) });
+            var frm = new frmSabtPeyk();
+            try
+            {
+                Run(() => frm.Show());
+                var errors = Run(() =>
+                {
+                    Ctl<Control>(frm, "txtNameMasir").Text = "شهرک غرب";
+                    Call(frm, "txtNameMasir_KeyDown", null, new KeyEventArgs(Keys.Return));
+                });
+                Assert.Equal("", string.Join("\n", errors));
+                Assert.Equal("0", Ctl<Control>(frm, "txtCodeMasir").Text);
+                Assert.Equal("0", Ctl<Control>(frm, "txtCurAsli").Text);
             }
             finally { R2.Run(() => frm.Close()); }
         }
