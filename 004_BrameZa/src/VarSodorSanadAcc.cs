@@ -74,8 +74,8 @@ namespace BrameZa
                     }
                     string StrSql;
                     if (IdSanad == 0)
-                        StrSql = "Insert Into AccMaster(NumberSanad,DateSanad,DescriptionSanad,NameSanad,TypeSanad,TedadBeyvast,SanadIsMovazeneh,YearWork,NoeSabt,UserNewSanad,R_IS_OLD,IdCompany,IsGhatee) " +
-                                 "Values(@NumberSanad,@DateSanad,@DescriptionSanad,@NameSanad,@TypeSanad,@TedadBeyvast,@SanadIsMovazeneh,@YearWork,@NoeSabt,@User,0,1,0) SELECT SCOPE_IDENTITY()";
+                        StrSql = "Insert Into AccMaster(NumberSanad,DateSanad,DescriptionSanad,NameSanad,TypeSanad,TedadBeyvast,SanadIsMovazeneh,YearWork,NoeSabt,UserNewSanad,R_IS_OLD,IdCompany,IsGhatee,NumberGhatee) " +
+                                 "Values(@NumberSanad,@DateSanad,@DescriptionSanad,@NameSanad,@TypeSanad,@TedadBeyvast,@SanadIsMovazeneh,@YearWork,@NoeSabt,@User,0,1,0,0) SELECT SCOPE_IDENTITY()";
                     else
                         StrSql = "Update AccMaster Set NumberSanad=@NumberSanad, DateSanad=@DateSanad, DescriptionSanad=@DescriptionSanad, NameSanad=@NameSanad, " +
                                  "TypeSanad=@TypeSanad, TedadBeyvast=@TedadBeyvast, SanadIsMovazeneh=@SanadIsMovazeneh, UserModifySanad=@User Where IdSanad=@IdSanad";
