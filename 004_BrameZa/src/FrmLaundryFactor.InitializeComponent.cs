@@ -942,6 +942,7 @@ namespace BrameZa
             this.btnErase.Click += new System.EventHandler(this.btnErase_Click);
             this.btnSaveMoshtarak.Click += new System.EventHandler(this.btnSaveMoshtarak_Click);
             this.GridList.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.GridList_CellMouseClick);
+            this.GridDasteh.Click += new System.EventHandler(this.GridDasteh_Click);
             this.GridColor.Click += new System.EventHandler(this.GridColor_Click);
             this.GridDesc.Click += new System.EventHandler(this.GridDesc_Click);
             this.GridFactorRiz.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridFactorRiz_CellLeave);
@@ -1024,6 +1025,8 @@ namespace BrameZa
             this.GridList.AllowUserToAddRows = false;
             this.GridDasteh.AllowUserToAddRows = false;
             this.GridViewFactor.AllowUserToAddRows = false;
+            // btnNext/btnPrev step through SelectedRows: a click selects the whole invoice row.
+            this.GridViewFactor.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.GridFactorMoshtari.AllowUserToAddRows = false;
             this.GridCaller.AllowUserToAddRows = false;
             this.GridList3.AllowUserToAddRows = false;

@@ -106,6 +106,12 @@ namespace BrameZa
             }
         }
 
+        /// <summary>A category click lists its services in GridList, as FrmKarwashFactor's does.</summary>
+        private void GridDasteh_Click(object sender, EventArgs e)
+        {
+            if (GridDasteh.CurrentRow != null) FillGridKhadamat(Convert.ToInt32(GridDasteh.CurrentRow.Cells["IdMenu"].Value));
+        }
+
         /// <summary>Clears the invoice's fields before a new or loaded invoice.</summary>
         private void BlankObject()
         {

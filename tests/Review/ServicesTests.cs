@@ -1,0 +1,90 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+
+namespace Tests.Review
+{
+    // The services invoices that K:btnFactor opens, against SqlServerStandIn with the login's MARS connection.
+    public class ServicesTests
+    {
+        private static readonly object[] Categories = { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) };
+        private static readonly object[] Services = { "IdMenu", typeof(int), "TypeMenu", typeof(string), "IdKhadamat", typeof(int), "GroupKhadamat", typeof(string),
+            "CodeGroupKhadamat", typeof(int), "NameKhadamat", typeof(string), "CurKhadamat", typeof(double), "TedadLabel", typeof(int), "TedadCover", typeof(int),
+            "DarsadTakhfif", typeof(double), "chkNoTakhfif", typeof(bool), "chkOnlyOneRow", typeof(bool) };
+        private static readonly object[] Invoices = { "FactorID", typeof(int), "FactorNumber", typeof(int), "FactorDate", typeof(string), "CustomerName", typeof(string),
+            "CustomerMobile", typeof(string), "FactorCur", typeof(double), "FactorCurMandeh", typeof(double), "FlagDel", typeof(bool), "CurPoz", typeof(double),
+            "CurNaghad", typeof(double), "ChkTasvieh", typeof(bool), "chkTahvil", typeof(bool) };
+
+        // Opens the laundry invoice (FrmLaundryFactor) as K:btnFactor does for KHOSH, its Load reading the stand-in.
+        private static void WithLaundryInvoice(Action<SqlServerStandIn, FrmLaundryFactor> job)
+        {
+            SqlConnection conBefore = VarPublic.conPublic;
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString + ";MultipleActiveResultSets=True";
+                VarPublic.conPublic = new SqlConnection(VarPublic.StrConnection);
+                VarPublic.conPublic.Open();
+                sql.Answer("From Res_SetSoft", new object[] { "chkCalcMaliyat", typeof(bool), "txtDarsadMaliyat", typeof(double), "chkTakhfif", typeof(bool),
+                    "txtTakhfif", typeof(double), "txtTedadRoz", typeof(int) }, new object[] { false, 0.0, false, 0.0, 2 });
+                sql.Answer("From tbl_Item", new object[] { "DescItem", typeof(string) }, new object[] { "قرمز" });
+                sql.Answer("AS CountMenu", Categories, new object[] { 3, "پیراهن", 1 });
+                sql.Answer("Laundry_Khadamat.chkOnlyOneRow  FROM", Services, new object[] { 3, "پیراهن", 7, "پیراهن", 3, "شستشو", 50000.0, 1, 1, 0.0, false, false });
+                sql.Answer("SELECT * FROM Laundry_Factor ", Invoices, new object[] { 12, 5, "1403/05/01", "Ali", "", 50000.0, 50000.0, false, 0.0, 0.0, false, false },
+                    new object[] { 11, 4, "1403/05/01", "Reza", "", 30000.0, 30000.0, false, 0.0, 0.0, false, false });
+                var frm = new FrmLaundryFactor();
+                try
+                {
+                    ReadMessage(() => { frm.Show(); Application.DoEvents(); });
+                    job(sql, frm);
+                }
+                finally
+                {
+                    frm.Dispose();
+                    VarPublic.conPublic.Close();
+                    VarPublic.conPublic = conBefore;
+                }
+            }
+        }
+
+        // A click on a category lists its services; a click on a service adds its line, and the invoice saves it.
+        [Fact]
+        public void LaundryCategoryListsItsServicesForTheInvoice()
+        {
+            WithLaundryInvoice((sql, frm) =>
+            {
+                var categories = Ctl<DataGridView>(frm, "GridDasteh");
+                Call(categories, "OnClick", EventArgs.Empty);
+                Assert.Contains(sql.Statements, t => t.Contains("INNER JOIN Laundry_Khadamat") && t.Contains("CodeGroupKhadamat = 3"));
+                var services = Ctl<DataGridView>(frm, "GridList");
+                Assert.Equal(1, services.RowCount);
+
+                services.CurrentCell = services.Rows[0].Cells["NameKhadamat"];
+                Call(frm, "GridList_CellMouseClick", services, new DataGridViewCellMouseEventArgs(5, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                Assert.Equal(1, Ctl<DataGridView>(frm, "GridFactorRiz").RowCount);
+                Ctl<Control>(frm, "NameMoshtari").Text = "Ali";
+                ReadMessage(() => Raise(frm, "btnSave_Click"));
+                Assert.Contains(sql.Statements, t => t.Contains("Insert Into Laundry_FactorSub"));
+            });
+        }
+
+        // The invoice list selects whole rows: "next" on the newest invoice reads the selected row and stays.
+        [Fact]
+        public void LaundryNextReadsTheSelectedInvoice()
+        {
+            WithLaundryInvoice((sql, frm) =>
+            {
+                Raise(frm, "btnRefresh_Click");
+                var list = Ctl<DataGridView>(frm, "GridViewFactor");
+                list.CurrentCell = list.Rows[0].Cells["FactorNumber"];   // the user's click on the newest invoice
+                ReadMessage(() => Raise(frm, "GridViewFactor_Click"));
+                Raise(frm, "btnNext_Click");
+                Assert.Equal(0, list.SelectedRows.Cast<DataGridViewRow>().Single().Index);
+            });
+        }
+    }
+}
