@@ -456,7 +456,7 @@ namespace BrameZa
                 // changes.
                 FlagNextOrPre = true;
                 GridViewFactor.ClearSelection();
-                GridViewFactor.Rows[Row - 1].Cells[0].Selected = true;
+                GridViewFactor.Rows[Row - 1].Selected = true;
                 FlagNextOrPre = false;
 
                 RsToText(Convert.ToInt32(GridViewFactor.SelectedRows[0].Cells["FactorID"].Value));
@@ -473,7 +473,7 @@ namespace BrameZa
             {
                 FlagNextOrPre = true;
                 GridViewFactor.ClearSelection();
-                GridViewFactor.Rows[++Row].Cells[0].Selected = true;
+                GridViewFactor.Rows[++Row].Selected = true;
                 FlagNextOrPre = false;
                 RsToText(Convert.ToInt32(GridViewFactor.SelectedRows[0].Cells["FactorID"].Value));
             }

@@ -84,6 +84,10 @@ namespace Tests.Review
                 ReadMessage(() => Raise(frm, "GridViewFactor_Click"));
                 Raise(frm, "btnNext_Click");
                 Assert.Equal(0, list.SelectedRows.Cast<DataGridViewRow>().Single().Index);
+                Raise(frm, "btnPrev_Click");   // the older invoice, then back to the newest
+                Assert.Equal(1, list.SelectedRows.Cast<DataGridViewRow>().Single().Index);
+                Raise(frm, "btnNext_Click");
+                Assert.Equal(0, list.SelectedRows.Cast<DataGridViewRow>().Single().Index);
             });
         }
     }
