@@ -49,6 +49,11 @@ namespace Peltavex.Business.Communication
             Execute(connectionString, sql, "@EventKey", info.EventKey, "@EventTitle", info.EventTitle, "@Description", info.Description,
                 "@IsActive", info.IsActive, "@CreateUser", info.CreateUser, "@EditUser", info.EditUser, "@Id", info.IdCommunicationEvent);
         }
+
+        public void Delete(int idCommunicationEvent, string connectionString)
+        {
+            Execute(connectionString, "DELETE FROM CommunicationEvent WHERE IdCommunicationEvent = @Id", "@Id", idCommunicationEvent);
+        }
     }
 
     /// <summary>Message texts per event and channel (table CommunicationTemplate).</summary>

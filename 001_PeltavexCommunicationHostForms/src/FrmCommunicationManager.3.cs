@@ -141,6 +141,7 @@ namespace Peltavex.Communication.Host.Forms
             if (VarPublic.ValReturnMsg != 1)
                 return;
 
+            eventBLL.Delete(currentEventId, HostContext.ConnectionString);
             LoadEvents();
             NewEvent();
 

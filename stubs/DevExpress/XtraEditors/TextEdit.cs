@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraEditors: TextEdit and ButtonEdit are Windows Forms TextBoxes;
-// Properties holds the editor settings the callers use, EditValue is the text.
+// Properties holds the editor settings the callers use, EditValue is the text (null for an empty numeric box).
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -34,7 +34,8 @@ namespace DevExpress.XtraEditors
         [Browsable(false)]
         public virtual object EditValue
         {
-            get => Text;
+            // An empty numeric box holds no value (null), as the library's numeric mask gives it.
+            get => Text.Length == 0 && properties.Mask.MaskType == MaskType.Numeric ? null : Text;
             set => Text = value == null ? "" : Convert.ToString(value);
         }
 
