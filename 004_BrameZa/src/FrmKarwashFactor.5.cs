@@ -234,6 +234,7 @@ namespace BrameZa
             if (txtDarsadTakhfif.Text == "") txtDarsadTakhfif.Text = "0";
             if (txtDarasadAdd.Text == "") txtDarasadAdd.Text = "0";
             if (txtCurPorsant.Text == "") txtCurPorsant.Text = "0";
+            if (txtCurFactor.Text == "") txtCurFactor.Text = "0";
             if (FlagCarWashNew)
             {
                 try
@@ -359,7 +360,6 @@ namespace BrameZa
                 // saved.
                 VarPublic.FlagErrAction = false;
 
-                if (txtCurFactor.Text == "") txtCurFactor.Text = "0";
                 if (txt_R_CodePer.Text == "") txt_R_CodePer.Text = "0";
 
                 double H_NcurTotalFactor = 0;
