@@ -454,7 +454,7 @@ namespace BrameZa
                     if (FlagNewRec)
                     {
                         cm.Parameters.AddWithValue("@UserNew", VarPublic.StrUserName);
-                        cm.Parameters.AddWithValue("@DateNew", DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1));
+                        cm.Parameters.AddWithValue("@DateNew", DatePersianToday.DateSabtData());
                     }
                     else
                         cm.Parameters.AddWithValue("@IdKala", Convert.ToInt32(txtId.Text));
