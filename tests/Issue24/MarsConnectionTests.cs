@@ -26,7 +26,7 @@ namespace Tests.Issue24
             FrmSefareshTable.frm1 = openOrder;
         }
 
-        private static SqlServerStandIn LoggedIn()
+        internal static SqlServerStandIn LoggedIn()
         {
             var sql = new SqlServerStandIn();
             VarPublic.StrConnection = FrmLogin.ConnectionString(sql.Server, "BrameZa", "SQL Server Authentication", "sa", "x");

@@ -40,7 +40,7 @@ namespace Tests.Issue25
         }
 
         // R2.Run (closes the modal windows a step opens, keeps the errors it lets go) on the stand-in's connection.
-        private static List<Exception> Run(Action step)
+        internal static List<Exception> Run(Action step)
         {
             var errors = new List<Exception>();
             string con = VarPublic.StrConnection;

@@ -32,13 +32,7 @@ namespace Tests.Review
             sql.Dispose();
         }
 
-        private static List<Exception> Run(Action step)
-        {
-            var errors = new List<Exception>();
-            string con = VarPublic.StrConnection;
-            R2.Run(() => { VarPublic.StrConnection = con; step(); }, errors);
-            return errors;
-        }
+        private static List<Exception> Run(Action step) => Tests.Issue25.OrderAndDeliveryTests.Run(step);
 
         // The couriers' queue (tab "نوبت پیک ها"): sending out the waiting courier marks its row gone and numbers the rows
         // left in the queue (CalcRadifNumber) by their place, one UPDATE per courier row and none for a blank row.
