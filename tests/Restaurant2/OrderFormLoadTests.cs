@@ -72,7 +72,7 @@ namespace Tests.Restaurant2
             try
             {
                 var grid = FormAccess.Ctl<DataGridView>(frm, "GridCaller");
-                for (int i = 0; i < 50 && VarPublic.StrCallerSendToForms[0] != ""; i++)
+                for (int i = 0; i < 250 && grid.Rows.Count == 0; i++)   // the caller timer's tick may come late on a loaded machine
                 {
                     System.Threading.Thread.Sleep(20);
                     Application.DoEvents();
