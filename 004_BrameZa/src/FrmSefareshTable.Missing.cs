@@ -8,7 +8,8 @@ namespace BrameZa
     {
         // The form's own fields, which no piece of the first commit declares. Those the order
         // forms beside it (FrmTablet, FrmStandMenu, FrmKarwashFactor, FrmKhadamatFactor) also have
-        // are declared as they declare them; the others with the type their use here gives.
+        // are declared as they declare them, except com, which holds a command as the finally blocks
+        // here dispose it; the others with the type their use here gives.
         // The designer parts fill contextMenuStrip1 but no part creates it.
         private int CallFormHere = 0;
         private double CodeMoshtarekPishfarz = 0d;
@@ -66,7 +67,7 @@ namespace BrameZa
         private double ValTakhfifKoli = 0;
         private string[] chkNoMaliyatM = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
         private string[] chkNoTakhfifM = new string[]{"", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", ""};
-        private SqlCommand com = null;
+        private SqlCommand com = new SqlCommand();
         private SqlConnection con = new SqlConnection(VarPublic.StrConnection);
         private string dataIN;
         private string fmt = "#,#;(#,#)";

@@ -17,6 +17,9 @@ namespace DevComponents.DotNetBar
             ShortcutHook.Attach(this, () => Shortcuts.Count > 0, keys => Shortcuts.Contains(keys) && Enabled && Visible ? (Action)PerformClick : null);
         }
 
+        /// <summary>Raises Click when the button is enabled, also while it or its container is hidden.</summary>
+        public new void PerformClick() { if (Enabled) OnClick(EventArgs.Empty); }
+
         public eButtonColor ColorTable { get; set; }
         public eDotNetBarStyle Style { get; set; }
         private eImagePosition imagePosition;
