@@ -87,6 +87,9 @@ namespace DevComponents.DotNetBar.Controls
         public Color DisabledBackColor { get; set; }
         public Color DisabledForeColor { get; set; }
         public bool RenderBorder { get; set; }
+
+        /// <summary>As the .NET ComboBox, text that matches no item leaves no item selected (Mono keeps the index, and then ignores setting it again).</summary>
+        public override string Text { get => base.Text; set { if (FindStringExact(value) < 0) SelectedIndex = -1; base.Text = value; } }
     }
 
     /// <summary>
