@@ -118,7 +118,8 @@ namespace BrameZa
         /// <summary>
         /// Load: takes the caller's mode (1 grid, 2 buttons) as FrmKhadamatFactor does, starts the
         /// caller-ID timer, reads the restaurant, SMS and sales settings (CallSetting, CallSettingSms,
-        /// SetSanad), fills the menu groups and starts a new order, as btnNew does.
+        /// SetSanad), hides the menu buttons as VisibleMenu leaves them until a group fills them, fills
+        /// the menu groups and starts a new order, as btnNew does.
         /// </summary>
         private void FrmSefareshTable_Load(object sender, EventArgs e)
         {
@@ -129,6 +130,7 @@ namespace BrameZa
             CallSetting();
             CallSettingSms();
             SetSanad();
+            VisibleMenu();
             FillGridDasteh();
             btnNew_Click(sender, e);
         }

@@ -93,6 +93,8 @@ namespace DevComponents.DotNetBar.Controls
     /// A DataGridView. As the .NET grid it stands for, it raises CellValueChanged only when a cell's value really changes:
     /// Mono's grid raises it on every set, so a handler that writes the same value again would run without end.
     /// The last value each cell raised the event with is kept to tell (forgotten when rows or the data source change).
+    /// A grid whose columns are cleared paints from its first column again, as the .NET grid: Mono's keeps the column a
+    /// row change scrolled it sideways to (past hidden leading columns) and its paint then reads removed columns.
     /// </summary>
     public class DataGridViewX : DataGridView
     {
@@ -126,6 +128,15 @@ namespace DevComponents.DotNetBar.Controls
         {
             raisedValues.Clear();
             base.OnSorted(e);
+        }
+
+        private static readonly System.Reflection.FieldInfo firstColumn = typeof(DataGridView).GetField("first_col_index",
+            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (ColumnCount == 0) firstColumn?.SetValue(this, 0);
+            base.OnPaint(e);
         }
 
         public bool PaintEnhancedSelection { get; set; } = true;
