@@ -67,10 +67,13 @@ namespace Tests.Restaurant2
         {
             VarPublic.FlagViewTableCaller = true;
             string[] call = { "09120000001", "1", "1403/05/01", "12:00", "", "", "0" };
-            call.CopyTo(VarPublic.StrCallerSendToForms, 0);
             var frm = Open(1, null);
             try
             {
+                // Forms other tests left open poll the same shared fields; their caller timers are stopped.
+                foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != frm && f.GetType().GetField("timerCaller", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null).ToList())
+                    FormAccess.Ctl<Timer>(other, "timerCaller").Enabled = false;
+                call.CopyTo(VarPublic.StrCallerSendToForms, 0);
                 var grid = FormAccess.Ctl<DataGridView>(frm, "GridCaller");
                 for (int i = 0; i < 250 && grid.Rows.Count == 0; i++)   // the caller timer's tick may come late on a loaded machine
                 {
