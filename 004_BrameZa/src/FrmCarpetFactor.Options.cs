@@ -333,7 +333,7 @@ namespace BrameZa
                         }
                     }
                         //---------------------------خدمات
-                        foreach (DataGridViewRow Rd in GridFactor.Rows)
+                        foreach (DataGridViewRow Rd in GridFactor.Rows.Cast<DataGridViewRow>().ToList())
                         {
                             // Rows with no CodeKhadamat value are removed before the insert and
                             // update loops read the grid.

@@ -238,7 +238,7 @@ namespace BrameZa
                     // Rows flagged for deletion are only marked FlagDel = 1 in Laundry_FactorSub,
                     // never physically deleted. They are dropped from the grid first so the
                     // numbering loop below skips them.
-                    foreach (DataGridViewRow row in GridFactorRiz.Rows)
+                    foreach (DataGridViewRow row in GridFactorRiz.Rows.Cast<DataGridViewRow>().ToList())
                     {
                         // An empty FlagDelRow means the row was never flagged. The empty check
                         // must come first because Convert.ToBoolean("") throws.
