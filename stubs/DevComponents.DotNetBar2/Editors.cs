@@ -51,8 +51,17 @@ namespace DevComponents.DotNetBar.Controls
         public object CheckValueUnchecked { get; set; } = "N";
         public Color TextColor { get => ForeColor; set => ForeColor = value; }
 
-        /// <summary>As RadioButton the box unchecks the other radio-style boxes of the same parent when checked.</summary>
+        /// <summary>As RadioButton the box unchecks the other radio-style boxes of the same parent when checked, and a click
+        /// leaves it checked (CheckBox.OnClick toggles it when AutoCheck is on).</summary>
         public eCheckBoxStyle CheckBoxStyle { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            bool autoCheck = AutoCheck;
+            if (Checked && CheckBoxStyle == eCheckBoxStyle.RadioButton) AutoCheck = false;
+            try { base.OnClick(e); }
+            finally { AutoCheck = autoCheck; }
+        }
 
         protected override void OnCheckedChanged(EventArgs e)
         {
