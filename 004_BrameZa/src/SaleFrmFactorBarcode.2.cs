@@ -126,6 +126,7 @@ namespace BrameZa
                         // 300.
                         GridFactor.Rows[IndexRow].Cells[16].Value = Convert.ToDouble(CurMaliyat) * Convert.ToDouble(GridFactor.Rows[IndexRow].Cells[4].Value);
                         GridFactor.Rows[IndexRow].Cells[9].Value = Convert.ToDouble(GridFactor.Rows[IndexRow].Cells[6].Value) - Convert.ToDouble(GridFactor.Rows[IndexRow].Cells[8].Value);
+                        GridFactor.Rows[IndexRow].Cells[13].Value = "True";
                     }
 
                     BlankRow();
