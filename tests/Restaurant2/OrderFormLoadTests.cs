@@ -70,16 +70,12 @@ namespace Tests.Restaurant2
             var frm = Open(1, null);
             try
             {
-                // Forms other tests left open poll the same shared fields; their caller timers are stopped.
-                foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != frm && f.GetType().GetField("timerCaller", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null).ToList())
-                    FormAccess.Ctl<Timer>(other, "timerCaller").Enabled = false;
+                // Load starts the caller timer; its tick is run here, as the timer's own tick may come late on a
+                // loaded machine, or go to another open form polling the same shared fields.
+                Assert.True(FormAccess.Ctl<Timer>(frm, "timerCaller").Enabled);
                 call.CopyTo(VarPublic.StrCallerSendToForms, 0);
+                R2.Run(() => FormAccess.Raise(frm, "timerCaller_Tick"));
                 var grid = FormAccess.Ctl<DataGridView>(frm, "GridCaller");
-                for (int i = 0; i < 250 && grid.Rows.Count == 0; i++)   // the caller timer's tick may come late on a loaded machine
-                {
-                    System.Threading.Thread.Sleep(20);
-                    Application.DoEvents();
-                }
                 Assert.Equal("09120000001", grid.Rows[0].Cells[3].Value);
             }
             finally { R2.Run(() => frm.Close()); }
