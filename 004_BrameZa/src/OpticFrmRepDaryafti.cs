@@ -75,6 +75,7 @@ namespace BrameZa
             this.cmbUser.ValueMember = "MasterID";
             this.cmbUser.DisplayMember = "UserNameSecu";
             this.cmbUser.Text = "";
+            this.cmbUser.SelectedIndex = -1;
         }
         private void GridRepName_Click(object sender, EventArgs e)
         {

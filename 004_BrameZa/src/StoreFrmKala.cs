@@ -131,6 +131,7 @@ namespace BrameZa
         private void BlankObject()
         {
             cmbType.Text = "";
+            cmbType.SelectedIndex = -1;
             txtCodeKala.Text = "";
             txtDescKala.Text = "";
             txtAshar.Text = "0";
