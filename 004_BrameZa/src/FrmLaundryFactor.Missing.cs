@@ -176,6 +176,9 @@ namespace BrameZa
                                 txtDateTahvil.Text = rd["DateFactorTahvil"].ToString();
                                 CurBed.Text = rd["CurBed"].ToString();
                                 CurBes.Text = rd["CurBes"].ToString();
+                                // What was paid in cash and by card, which the settle adds to (as FrmCarpetFactor.RsToText).
+                                txtCurNaghd.Text = rd["CurNaghad"].ToString();
+                                txtCurPoz.Text = rd["CurPoz"].ToString();
                                 // The invoice's own debit and credit, as FrmKarwashFactor.RsToText
                                 // keeps them for the print's amount and the save's Res_BedBes update.
                                 CurBedCalc = rd["CurBed"] != DBNull.Value ? Convert.ToDouble(rd["CurBed"]) : 0;

@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+
+namespace Tests.Review3
+{
+    // Review of the optics, delivery and laundry jobs, each through the program's own forms on SqlServerStandIn
+    // with the login's connection.
+    public class OpticDeliveryLaundryTests : IDisposable
+    {
+        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
+
+        public void Dispose()
+        {
+            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
+            VarPublic.conPublic = conPublic;
+        }
+
+        private static object[] Columns(Type type, string names) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
+
+        // A laundry invoice picked from the list (nothing paid yet) is settled in cash with its delivery
+        // (btnTahvilTasviyeh, then the cash key): the cash paid is added to what the invoice had, the
+        // payment reaches tbl_Sandoq and the invoice is marked delivered.
+        [Fact]
+        public void LaundryInvoicePickedIsSettledInCashAndDelivered()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                Assert.True(VarPublic.ClassConnectionPublic());
+                sql.Answer("From Res_SetSoft", Columns(typeof(bool), "chkCalcMaliyat chkTakhfif").Concat(Columns(typeof(double), "txtDarsadMaliyat txtTakhfif"))
+                    .Concat(Columns(typeof(int), "txtTedadRoz")).ToArray(), new object[] { false, false, 0.0, 0.0, 2 });
+                sql.Answer("From tbl_Item", Columns(typeof(string), "DescItem"), new object[] { "قرمز" });
+                sql.Answer("AS CountMenu", Columns(typeof(string), "IdMenu TypeMenu CountMenu"), new object[] { "3", "پیراهن", "1" });
+                sql.Answer("SELECT * FROM Laundry_Factor ", Columns(typeof(string), "FactorID FactorNumber FactorDate CustomerName CustomerMobile FactorCur FactorCurMandeh FlagDel CurPoz CurNaghad ChkTasvieh chkTahvil"),
+                    new object[] { "12", "5", "1403/05/01", "Ali", "", "50000", "50000", "False", "0", "0", "False", "False" });
+                sql.Answer("Select * From Laundry_Factor Where FactorID", Columns(typeof(string), "FactorID FactorNumber FactorDate FactorTime CustomerCode CustomerName " +
+                    "CustomerAddress CustomerTel CustomerMobile FactorDesc FactorCurEzafat FactorCurMaliyat FactorCurTakhfif FactorCurPardakhti DateFactorTahvil CurBed CurBes CurNaghad CurPoz"),
+                    new object[] { "12", "5", "1403/05/01", "10:00", "3", "Ali", "", "", "", "", "0", "0", "0", "0", "", "0", "0", "0", "0" });
+                sql.Answer("Select * From Laundry_FactorSub Where R_IdFactor", Columns(typeof(string), "IdFactorSub R_Id_Khadamat NameKhadamat Tedad CurVahed CurTotal CurTakhfif " +
+                    "R_IdGroup NameGroup TedadLabel TedadCover R_chkOnlyOneRow R_IdFactor R_Num_Factor R_Date_Factor DescColor DescOther FlagAmadeh"),
+                    new object[] { "71", "7", "پیراهن", "1", "50000", "50000", "0", "3", "شستشو", "1", "1", "False", "12", "5", "1403/05/01", "", "", "True" });
+                using (var frm = new FrmLaundryFactor())
+                {
+                    ReadMessage(() => { frm.Show(); Application.DoEvents(); });
+                    Raise(frm, "btnRefresh_Click");
+                    var list = Ctl<DataGridView>(frm, "GridViewFactor");
+                    list.CurrentCell = list.Rows[0].Cells["FactorNumber"];
+                    ReadMessage(() => Raise(frm, "GridViewFactor_Click"));
+                    Raise(frm, "btnTahvilTasviyeh_Click");
+                    Raise(frm, "lblNaghad_Click");   // the whole balance in cash
+                    sql.Statements.Clear();
+                    ReadMessage(() => Raise(frm, "btnNaghad_Click"), true);   // the delivery asked is answered yes
+                    Assert.Contains(sql.Statements, t => t.Contains("Update Laundry_Factor Set CurNaghad=@CurNaghad"));
+                    Assert.Contains(sql.Statements, t => t.Contains("INSERT INTO tbl_Sandoq"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Update Laundry_Factor Set chkTahvil = 1") && t.Contains("Where FactorID = 12"));
+                }
+            }
+        }
+    }
+}
