@@ -10,7 +10,7 @@ namespace BrameZa
         // forms beside it (FrmTablet, FrmStandMenu, FrmKarwashFactor, FrmKhadamatFactor) also have
         // are declared as they declare them, except com, which holds a command as the finally blocks
         // here dispose it; the others with the type their use here gives.
-        // The designer parts fill contextMenuStrip1 but no part creates it.
+        // The designer parts fill contextMenuStrip1: the order list's menu they create as contextMenuStrip.
         private int CallFormHere = 0;
         private double CodeMoshtarekPishfarz = 0d;
         private int ComPortNumber = 1;
@@ -102,7 +102,7 @@ namespace BrameZa
         private string StrBasetxtTel = "";
         private string StrBasetxtWebSite = "";
         private string strBasetxtAddress = "";
-        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1 => contextMenuStrip;
 
         // The members below are called or wired by the pieces but written in none of them.
 

@@ -317,8 +317,12 @@ namespace BrameZa
         #endregion Controls
 
         // Get Position From Form Resize To Component
-        [DllImport("User32.dll", SetLastError = true)]
-        private extern static bool MoveWindow(IntPtr hWnd, int x, int y, int w, int h, bool Repaint);
+        // As User32's MoveWindow, which Mono lacks: the window takes the bounds without coming back here.
+        private bool MoveWindow(IntPtr hWnd, int x, int y, int w, int h, bool Repaint)
+        {
+            base.SetBoundsCore(x, y, w, h, BoundsSpecified.All);
+            return true;
+        }
 
         /// <summary>
         /// After the managed layout runs, the same bounds go to the native window through
