@@ -346,8 +346,9 @@ namespace BrameZa
             // Image.FromFile keeps the file open for as long as the image is in use. After this,
             // the window is fixed at the portrait size 1080 by 1920 at its current position.
             // MaximumSize is set just before so that exactly this size is allowed, and the
-            // MoveWindow result is not used.
-            BackgroundImage = Image.FromFile(Application.StartupPath + @"\Picture\Stand\Menu01.png");
+            // MoveWindow result is not used. The path is built with Path.Combine, as GDI+ takes it as it is
+            // (under Mono the backslashes aren't mapped for it).
+            BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "Picture", "Stand", "Menu01.png"));
 
             // Set Window Size
             this.MaximumSize = new Size(1080, 1920);

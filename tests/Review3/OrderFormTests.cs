@@ -97,11 +97,17 @@ namespace Tests.Review3
             {
                 foreach (var f in Application.OpenForms.OfType<FrmStandStart>().ToArray()) Raise(f, "btnStart_Click");
             };
+            // The program's folder holds the stand's background picture; the tests run from the runner's folder.
+            string picture = System.IO.Path.Combine(Application.StartupPath, "Picture", "Stand", "Menu01.png");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(picture));
+            System.IO.File.Copy(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(FrmStandMenu).Assembly.Location), "Picture", "Stand", "Menu01.png"), picture, true);
             Application.Idle += start;
             try
             {
-                Run(() => Raise(master, "btnSerfaresh04_Click"));   // its Load then misses the background picture beside the program
+                lock (sql.Statements) sql.Statements.Clear();
+                Run(() => Raise(master, "btnSerfaresh04_Click"));
                 Assert.Single(Application.OpenForms.OfType<FrmStandMenu>());
+                Assert.Contains(sql.Statements, s => s.Contains("Select * From Res_SetSoft"));   // its Load gets past the background to the settings
             }
             finally
             {
