@@ -390,7 +390,7 @@ namespace BrameZa
                             // marks it deleted, FlagEdit false with IdSub 0 inserts it, and
                             // FlagEdit true updates it by IdSub. A row with FlagEdit false and a
                             // nonzero IdSub is not written at all.
-                            foreach (DataGridViewRow Rowk in GridFactor.Rows)
+                            foreach (DataGridViewRow Rowk in GridFactor.Rows.Cast<DataGridViewRow>().ToList())
                             {
                                 // A missing FlagDel is treated as false, so the row is not
                                 // deleted.
@@ -424,7 +424,7 @@ namespace BrameZa
                                     }
 
                                     GridFactor.Rows.RemoveAt(Rowk.Index);
-                                    break;
+                                    continue;
                                 }
                                 // A missing FlagEdit is treated as false, which routes the row
                                 // toward the insert check.
