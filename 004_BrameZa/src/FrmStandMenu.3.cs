@@ -239,8 +239,8 @@ namespace BrameZa
 
 
 
-            // Services are matched on cell 1 against the id, goods on cell 2 against the
-            // description.
+            // Services are matched on cell 3 (IdMenu, where the row below puts the id), goods on
+            // cell 2 against the description.
             if (!FlagKala)  //departe khadamat
             {
                 a = IdKhadamat.ToString();
@@ -248,7 +248,7 @@ namespace BrameZa
                 if (this.GridFactor.Rows.Count > 0)
                     foreach (DataGridViewRow dr in GridFactor.Rows)
                     {
-                        if (dr.Cells[1].Value.ToString().Equals(a))
+                        if (dr.Cells[3].Value.ToString().Equals(a))
                         {
                             ic = dr.Index;
                             flagInsert = false;

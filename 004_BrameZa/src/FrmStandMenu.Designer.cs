@@ -48,7 +48,7 @@ namespace BrameZa
                 if (VarPublic.ValReturnMsg == 1)
                 {
                     GridFactor.Rows.RemoveAt(e.RowIndex);
-                    SumFactor();
+                    if (VarPublic.StrSoftName == "KARVASH") SumFactorCar(); else SumFactor();
                 }
             }
 
@@ -62,7 +62,7 @@ namespace BrameZa
                      Convert.ToDouble(GridFactor.CurrentRow.Cells["CurMenu"].Value)).ToString();
 
                 GridFactor.CurrentRow.Cells["FlagEdit"].Value = "true";
-                SumFactor();
+                if (VarPublic.StrSoftName == "KARVASH") SumFactorCar(); else SumFactor();
             }
 
             if (e.ColumnIndex == 19)
@@ -77,7 +77,7 @@ namespace BrameZa
                          Convert.ToDouble(GridFactor.CurrentRow.Cells["CurMenu"].Value)).ToString();
 
                     GridFactor.CurrentRow.Cells["FlagEdit"].Value = "true";
-                    SumFactor();
+                    if (VarPublic.StrSoftName == "KARVASH") SumFactorCar(); else SumFactor();
                 }
             }
         }

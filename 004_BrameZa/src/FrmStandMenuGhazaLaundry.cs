@@ -854,6 +854,8 @@ namespace BrameZa
             // Loads this category's items. The marker and colour then follow the same steps as the
             // first category button.
             FillGridMenu(Convert.ToInt32(txtD02.Text));
+            IdDastehSelected = Convert.ToInt32(txtD02.Text);
+            StrNameDastehSelected = btnDasteh02.Text;
             picSelect.Top = btnDasteh02.Top;
             picSelect.Visible = true;
             BtnDastehChangColor();
@@ -862,6 +864,8 @@ namespace BrameZa
         private void btnDasteh03_Click(object sender, EventArgs e)
         {
             FillGridMenu(Convert.ToInt32(txtD03.Text));
+            IdDastehSelected = Convert.ToInt32(txtD03.Text);
+            StrNameDastehSelected = btnDasteh03.Text;
             picSelect.Top = btnDasteh03.Top;
             picSelect.Visible = true;
             BtnDastehChangColor();
@@ -870,6 +874,8 @@ namespace BrameZa
         private void btnDasteh04_Click(object sender, EventArgs e)
         {
             FillGridMenu(Convert.ToInt32(txtD04.Text));
+            IdDastehSelected = Convert.ToInt32(txtD04.Text);
+            StrNameDastehSelected = btnDasteh04.Text;
             picSelect.Top = btnDasteh04.Top;
             picSelect.Visible = true;
             BtnDastehChangColor();
@@ -878,6 +884,8 @@ namespace BrameZa
         private void btnDasteh05_Click(object sender, EventArgs e)
         {
             FillGridMenu(Convert.ToInt32(txtD05.Text));
+            IdDastehSelected = Convert.ToInt32(txtD05.Text);
+            StrNameDastehSelected = btnDasteh05.Text;
             picSelect.Top = btnDasteh05.Top;
             picSelect.Visible = true;
             BtnDastehChangColor();
@@ -886,6 +894,8 @@ namespace BrameZa
         private void btnDasteh06_Click(object sender, EventArgs e)
         {
             FillGridMenu(Convert.ToInt32(txtD06.Text));
+            IdDastehSelected = Convert.ToInt32(txtD06.Text);
+            StrNameDastehSelected = btnDasteh06.Text;
             picSelect.Top = btnDasteh06.Top;
             picSelect.Visible = true;
             BtnDastehChangColor();
@@ -894,6 +904,8 @@ namespace BrameZa
         private void btnDasteh07_Click(object sender, EventArgs e)
         {
             FillGridMenu(Convert.ToInt32(txtD07.Text));
+            IdDastehSelected = Convert.ToInt32(txtD07.Text);
+            StrNameDastehSelected = btnDasteh07.Text;
             picSelect.Top = btnDasteh07.Top;
             picSelect.Visible = true;
             BtnDastehChangColor();
