@@ -8,8 +8,8 @@ using static Tests.Issue25.OrderAndDeliveryTests;
 
 namespace Tests.Review3
 {
-    // The restaurant order form as R:mnuSabtSefaresh opens it (grid mode) and the stand (R:btnSerfaresh04), logged in
-    // against SqlServerStandIn.
+    // The restaurant order form as R:mnuSabtSefaresh opens it (grid mode), logged in against SqlServerStandIn
+    // (the stand, R:btnSerfaresh04, is in Review4.StandTests).
     public class OrderFormTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
@@ -84,38 +84,6 @@ namespace Tests.Review3
                 Assert.True(Ctl<Control>(frm, "grpPayk").Visible);
             }
             finally { menu.Close(); }
-        }
-
-        // R:btnSerfaresh04: the stand's start screen (modal) opens the stand menu.
-        [Fact]
-        public void StandStartOpensTheStandMenu()
-        {
-            string soft = VarPublic.StrSoftName;
-            VarPublic.StrSoftName = "RES";
-            Form master = Program.MainWindow("RES");
-            EventHandler start = (s, e) =>
-            {
-                foreach (var f in Application.OpenForms.OfType<FrmStandStart>().ToArray()) Raise(f, "btnStart_Click");
-            };
-            // The program's folder holds the stand's background picture; the tests run from the runner's folder.
-            string picture = System.IO.Path.Combine(Application.StartupPath, "Picture", "Stand", "Menu01.png");
-            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(picture));
-            System.IO.File.Copy(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(FrmStandMenu).Assembly.Location), "Picture", "Stand", "Menu01.png"), picture, true);
-            Application.Idle += start;
-            try
-            {
-                lock (sql.Statements) sql.Statements.Clear();
-                Run(() => Raise(master, "btnSerfaresh04_Click"));
-                Assert.Single(Application.OpenForms.OfType<FrmStandMenu>());
-                Assert.Contains(sql.Statements, s => s.Contains("Select * From Res_SetSoft"));   // its Load gets past the background to the settings
-            }
-            finally
-            {
-                Application.Idle -= start;
-                foreach (var f in Application.OpenForms.OfType<FrmStandMenu>().ToArray()) f.Dispose();
-                master.Dispose();
-                VarPublic.StrSoftName = soft;
-            }
         }
     }
 }
