@@ -771,8 +771,8 @@ namespace BrameZa
                 {
                     // The values follow the column order. "0" in the id column marks the row as
                     // unsaved. The edit and delete buttons and the three hidden flag columns stay
-                    // empty. CurVahed and CurTotal are not set for new rows.
-                    string[] StrGridrw = { "0", (GridSanad.Rows.Count + 1).ToString(), CodeKala, DescKala, Tedad, VahedAsli, "", "", "", "", "", StrDescRadif };
+                    // empty. CurVahed and CurTotal start empty, as the row edit reads them.
+                    string[] StrGridrw = { "0", (GridSanad.Rows.Count + 1).ToString(), CodeKala, DescKala, Tedad, VahedAsli, "", "", "", "", "", StrDescRadif, "", "" };
                     this.GridSanad.Rows.Add(StrGridrw);
                     GridSanad.ClearSelection();
                     GridSanad.Rows[GridSanad.RowCount - 1].Selected = true;

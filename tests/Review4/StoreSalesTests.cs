@@ -1,0 +1,67 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.AreaB.StoreDocumentTests;
+using static Tests.FormAccess;
+
+namespace Tests.Review4
+{
+    // The store forms beyond invoices (stock, stock card, issue vouchers), tried as a user would against SqlServerStandIn.
+    public class StoreSalesTests : IDisposable
+    {
+        private readonly int callFormAnbar = VarPublic.CallFormAnbar, saleMali = VarPublic.SaleMali;
+        private readonly string startDate = VarPublic.StratDateSal, endDate = VarPublic.EndDateSal;
+
+        public void Dispose()
+        {
+            VarPublic.CallFormAnbar = callFormAnbar;
+            VarPublic.SaleMali = saleMali;
+            VarPublic.StratDateSal = startDate;
+            VarPublic.EndDateSal = endDate;
+        }
+
+        private static object[] Columns(Type type, params string[] names) => names.SelectMany(n => new object[] { n, type }).ToArray();
+
+        // S:mnuMasraf's issue voucher: a line added to a new voucher is edited before the save (its quantity 3 made 4)
+        // and the voucher saved with the edited quantity.
+        [Fact]
+        public void LineOfANewIssueVoucherIsEditedBeforeItsSave()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.SaleMali = 1403;
+                VarPublic.CallFormAnbar = 4;
+                VarPublic.StratDateSal = "1390/01/01";
+                VarPublic.EndDateSal = "1499/12/29";
+                sql.Answer("From Store_AnbarName", Columns(typeof(int), "IdAnbarName").Concat(Columns(typeof(string), "AnbarName")).ToArray(), new object[] { 1, "انبار مرکزی" });
+                sql.Answer("From tbl_Moshtarek", Columns(typeof(string), "NameMoshtarek"), new object[] { "علی" });
+                sql.Answer("Store_tbl_Kala Where CodeKala", Columns(typeof(int), "CodeKala", "txtAshar").Concat(Columns(typeof(string), "txtDescKala", "cmbVahedAsli")).ToArray(),
+                    new object[] { 101, 0, "شیر", "عدد" });
+                sql.Answer("Sum(Tedad)", Columns(typeof(double), "SumTedad"), new object[] { 10.0 });
+                sql.Answer("Select Max(", Columns(typeof(int), "MaxShomarehSanad"), new object[] { DBNull.Value });
+                using (var frm = Shown(new StoreFrmSanadMasraf()))
+                {
+                    ReadMessage(() => Ctl<ComboBox>(frm, "cmbAnbar").SelectedIndex = 0);
+                    Ctl<Control>(frm, "txtCodeF").Text = "5";
+                    ReadMessage(() => Raise(frm, "txtCodeF_Leave"));
+                    Ctl<Control>(frm, "txtCodeKala").Text = "101";
+                    ReadMessage(() => Raise(frm, "txtCodeKala_Leave"));
+                    Ctl<Control>(frm, "txtTedad").Text = "3";
+                    ReadMessage(() => Raise(frm, "btnSaveRow_Click"));
+                    var grid = Ctl<DataGridView>(frm, "GridSanad");
+                    ReadMessage(() => Call(frm, "GridSanad_CellMouseClick", grid,
+                        new DataGridViewCellMouseEventArgs(6, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))));
+                    Assert.Equal("3", Ctl<Control>(frm, "txtTedad").Text);
+                    Ctl<Control>(frm, "txtTedad").Text = "4";
+                    ReadMessage(() => Raise(frm, "btnSaveRow_Click"));
+                    ReadMessage(() => Raise(frm, "btnSave_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Insert Into Store_SanadMasrafSub("));
+                    Assert.Equal(4, Float(sql, "@TeadadMS"));
+                }
+            }
+        }
+    }
+}
