@@ -32,20 +32,20 @@ namespace BrameZa.Public
                         // wins.
                         while (sqlDr.Read())
                         {
-                            // Fields are read by ordinal position (25 to 39), so adding, dropping
+                            // Fields are read by ordinal position (1 to 11), so adding, dropping
                             // or reordering columns in com_SetTarazo shifts these reads. A NULL in
                             // any of them throws.
-                            chkTarazo.Checked = sqlDr.GetBoolean(25);
-                            txtPishTarazo.Text = sqlDr.GetInt32(26).ToString();
-                            txtCodeKalaTarazo.Text = sqlDr.GetInt32(27).ToString();
-                            txtVaznTarazo.Text = sqlDr.GetInt32(28).ToString();
-                            txtTedadAsharTarazo.Text = sqlDr.GetInt32(29).ToString();
-                            txtAddTarazo.Text = sqlDr.GetInt32(34).ToString();
-                            txtTarazoCurTedad.Text = sqlDr.GetInt32(35).ToString();
-                            txtCodeTarazoTotal.Text = sqlDr.GetString(36);
-                            chkTarazoTotal.Checked = sqlDr.GetBoolean(37);
-                            txtCodeKalaMontakhab.Text = sqlDr.GetDouble(38).ToString();
-                            lblNameMontakhab.Text = sqlDr.GetString(39);
+                            chkTarazo.Checked = sqlDr.GetBoolean(1);
+                            txtPishTarazo.Text = sqlDr.GetInt32(2).ToString();
+                            txtCodeKalaTarazo.Text = sqlDr.GetInt32(3).ToString();
+                            txtVaznTarazo.Text = sqlDr.GetInt32(4).ToString();
+                            txtTedadAsharTarazo.Text = sqlDr.GetInt32(5).ToString();
+                            txtAddTarazo.Text = sqlDr.GetInt32(6).ToString();
+                            txtTarazoCurTedad.Text = sqlDr.GetInt32(7).ToString();
+                            txtCodeTarazoTotal.Text = sqlDr.GetString(8);
+                            chkTarazoTotal.Checked = sqlDr.GetBoolean(9);
+                            txtCodeKalaMontakhab.Text = sqlDr.GetDouble(10).ToString();
+                            lblNameMontakhab.Text = sqlDr.GetString(11);
                             // This field is read by column name, unlike the ordinal reads above.
                             cmbVahedCurTarazo.Text = sqlDr["cmbVahedCurTarazo"].ToString();
                         }
