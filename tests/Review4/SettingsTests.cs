@@ -38,5 +38,51 @@ namespace Tests.Review4
                 finally { frm.Close(); }
             }
         }
+        // R:btnGroupKari then R:btnPrinter: a work group saved in FrmGroup (CallFormItem 1) and a printer of the user in it;
+        // the tablet orders' manager (R:FrmManageTabletAndroid) reads that group's options to print the order.
+        [Fact]
+        public void TabletManagerReadsTheOptionsOfAWorkGroupSavedInFrmGroup()
+        {
+            var conBefore = VarPublic.conPublic;
+            int item = VarPublic.CallFormItem;
+            using (var sql = LoggedIn())
+            {
+                VarPublic.CallFormItem = 1;
+                var groups = new FrmGroup();
+                FrmManageTabletAndroid manager = null;
+                try
+                {
+                    Run(() => groups.Show());
+                    var rows = Ctl<TableRowsEdit>(groups, "Rows");
+                    sql.Answer("From tbl_SetPrinterGroup Where 1 = 1", new[] { "IdGroup" }.Concat(rows.Boxes.Keys).SelectMany(c => new object[] { c, typeof(string) }).ToArray());
+                    rows.Boxes["DescGroup"].Text = "سالن";
+                    rows.Boxes["Olaviyat"].Text = "1";
+                    Run(() => rows.btnSave.PerformClick());
+                    string insert = sql.Statements.Last(s => s.Contains("Insert Into tbl_SetPrinterGroup"));
+                    string[] options = { "chkMaliyat", "chkService", "chkCurBastehBandi", "chkFormDaryaft", "chkHamle" };
+                    sql.Answer("From tbl_SetPrinterGroup Where DescGroup", new object[] { "DescGroup", typeof(string) }.Concat(options.SelectMany(o => new object[] { o, typeof(bool) })).ToArray(),
+                        new object[] { "سالن" }.Concat(options.Select(o => insert.Contains(o) ? (object)false : DBNull.Value)).ToArray());
+                    sql.Answer("FROM Res_TabletTemp", new object[] { "IdRec", typeof(int), "R_Id_User", typeof(int), "R_Id_Menu", typeof(int),
+                        "R_Id_Miz", typeof(int), "Tedad", typeof(double), "DescMenu", typeof(string) }, new object[] { 1, 2, 11, 3, 1.0, "" });
+                    sql.Answer("From SecUserMaster", new object[] { "UserNameSecu", typeof(string) }, new object[] { "گارسون" });
+                    sql.Answer("From Res_SetSoft", new object[] { "cmbTypeNumberFactor", typeof(string), "txtStartNumberFactor", typeof(int) }, new object[] { "روزانه", 1 });
+                    sql.Answer("From tbl_SetPrinter", new object[] { "cmbGroup", typeof(string), "cmbGroupChap", typeof(string), "txtPath", typeof(string),
+                        "cmbPrinter", typeof(string), "txtTedad", typeof(int), "chkSendPrinter", typeof(bool) }, new object[] { "سالن", "", "", "", 1, false });
+                    Assert.True(VarPublic.ClassConnectionPublic());
+                    manager = new FrmManageTabletAndroid();
+                    var errors = Run(() => Raise(manager, "timerPrint_Tick"));
+                    Assert.Equal("", string.Join("\n", errors));
+                    Assert.Contains(sql.Statements, s => s.Contains("Max(NumberFactor)"));
+                }
+                finally
+                {
+                    groups.Close();
+                    manager?.Dispose();
+                    VarPublic.CallFormItem = item;
+                    if (VarPublic.conPublic != conBefore) VarPublic.conPublic?.Close();
+                    VarPublic.conPublic = conBefore;
+                }
+            }
+        }
     }
 }
