@@ -579,7 +579,7 @@ namespace BrameZa
             if (txtCodeKala.Text != "")
             {
 
-                if (FlagReadFactortmp)
+                if (StrPishCpdeFactorTemp != "")
                 {
                     int le = StrPishCpdeFactorTemp.Length;
                     string S = VarPublic.Left(txtCodeKala.Text, le);
