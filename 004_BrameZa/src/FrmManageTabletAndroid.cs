@@ -374,10 +374,6 @@ namespace BrameZa
             double CurPack = 0;
 
 
-            //متغیر های بستن میز
-            ClassSabtFactorRes.UserOtherForSabt = NameKarbar;
-            ClassSabtFactorRes.UserOtherForSabtCode = IdUser;
-            ClassSabtFactorRes.NoeSefareshgiri = "گارسون";
 
 
 
@@ -487,6 +483,10 @@ namespace BrameZa
             {
                 // A new header is written only when this table has no open invoice today. It uses
                 // the number computed above.
+                //متغیر های بستن میز
+                ClassSabtFactorRes.UserOtherForSabt = NameKarbar;
+                ClassSabtFactorRes.UserOtherForSabtCode = IdUser;
+                ClassSabtFactorRes.NoeSefareshgiri = "گارسون";
                 ClassSabtFactorRes.SabtTitrResNew(VarPublic.StrDateTasbit, NumberFactor, TimeFactor, CodeTreeUser, NameTreeUser, "", "", "", "", strDescFactor, TedadNafar, MizFactor + " " + NumberMiz.ToString(), "", LastPriceSefresh, MaliyatValue, ServiceValue, PartnerFee, "", Discount, TedadFactor, 0, 0, "", CountPeople, CountPeople, NameGroupChap, IdMiz, 0, CurHamle, CurySurfaceAdd, CurPack);
                 ClassSabtFactorRes.UserOtherForSabt = "";
                 ClassSabtFactorRes.UserOtherForSabtCode = 0;
