@@ -374,9 +374,10 @@ namespace BrameZa
             if (e.KeyCode == Keys.Return)
             {
 
-                // A non-empty txtId left from an earlier lookup is reused as is, and the typed
-                // receipt number is not read again.
-                if (txtId.Text != "")
+                // Only the re-entry below (no sender) takes the id it has just looked up; a key
+                // pressed in the box looks the typed receipt number up, whatever id an earlier
+                // receipt left in txtId.
+                if (sender == null)
                 {
                     using (SqlConnection Sqlcon = new SqlConnection(VarPublic.StrConnection))
                     {
@@ -426,7 +427,7 @@ namespace BrameZa
                                 // checks the row by id and, with chkAmadeh on, marks it ready.
                                 // This reader and connection are still open during that call, so
                                 // the inner lookup opens its own connection.
-                                txtNumBarCode_KeyDown(sender, e);
+                                txtNumBarCode_KeyDown(null, e);
                             }
                             else
                             {

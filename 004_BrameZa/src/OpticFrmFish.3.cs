@@ -689,7 +689,8 @@ namespace BrameZa
 
                         
                             // Column 0 holds the cash-box id, and is empty or 0 for a payment not
-                            // yet stored. New rows are inserted. Stored rows are rewritten only
+                            // yet stored. New rows are inserted. Stored rows deleted from the list
+                            // (column 6, btnDelCur) are deleted; the others are rewritten only
                             // when column 1 equals today's date text, so payments from earlier
                             // days are never changed here.
                             for (int icLoop = 0; icLoop < GridCur.RowCount; icLoop++)
@@ -702,6 +703,11 @@ namespace BrameZa
                                     // FlagEditRecCur picks which parameter set is added below. It
                                     // is set on every row that reaches the command.
                                     FlagEditRecCur = false;
+                                }
+                                else if (Convert.ToBoolean(GridCur.Rows[icLoop].Cells[6].Value))
+                                {
+                                    VarPublic.deleteRow("tbl_Sandoq", "idSandoq", GridCur.Rows[icLoop].Cells[0].Value.ToString());
+                                    continue;
                                 }
                                 else
                                 {
