@@ -426,9 +426,10 @@ namespace BrameZa
             try
             {
                 string sql = "";
-                // Only PAYK, TAXI and KHOSH select a settings table here.
+                // PAYK and TAXI keep the code in tbl_SetPeykTaxi, OPTIC in Opt_tbl_Setting, the others in Res_SetSoft (as FrmCompany reads it).
                 if (VarPublic.StrSoftName == "PAYK" || VarPublic.StrSoftName == "TAXI") sql = "Select * From tbl_SetPeykTaxi";
                 else if (VarPublic.StrSoftName == "KHOSH") sql = "Select * From Res_SetSoft";
+                else sql = VarPublic.StrSoftName == "OPTIC" ? "Select * From Opt_tbl_Setting" : "Select * From Res_SetSoft";
 
                 using (conn = new SqlConnection(VarPublic.StrConnection))
                 {

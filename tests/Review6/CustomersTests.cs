@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+using static Tests.Issue24.MarsConnectionTests;
+
+namespace Tests.Review6
+{
+    // The customer records (FrmCompany), the club and the debts, tried as a user would against SqlServerStandIn.
+    public class CustomersTests
+    {
+        private static object[] Cols(string names, Type type) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
+
+        // R:tolCompany (FrmCompany): a customer picked from the list and moved to the inactive ones (btnRaked, yes) takes
+        // the first free code from Res_SetSoft's txtCodeEnteghal, in the customer row and in the restaurant's debts.
+        [Fact]
+        public void RestaurantCustomerMovesToTheInactiveOnes()
+        {
+            string soft = VarPublic.StrSoftName;
+            var conBefore = VarPublic.conPublic;
+            using (var sql = LoggedIn())
+            {
+                VarPublic.ClassConnectionPublic();   // as the login leaves it
+                VarPublic.StrSoftName = "RES";
+                sql.Answer("From SecUserMasterSub", Cols("TypeAccess", typeof(int)), new object[] { 3 });
+                sql.Answer("From Res_SetSoft", Cols("txtCodeEnteghal txtComPort", typeof(int)).Concat(Cols("chkWithKart", typeof(bool))).ToArray(),
+                    new object[] { 100000, 1, false });
+                sql.Answer("Max(CodeMoshtarek)", Cols("MaxNF", typeof(double)));
+                string text = "DateEshterak NameMoshtarek Telphone Mobile Address Mantagheh Nahiyeh DescMoshtarek DateTavolad CodeMelli codeEkhesadi " +
+                    "DescForUser TakhfifDarsad AddDarsad cmbGender txtAge txtKartNumber cmbDasteh1 cmbDasteh2 cmbShT CodeTSh CodeHesabdari DescCodeHesabdari";
+                sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek txtDarajeh", typeof(int)).Concat(Cols("CodeMoshtarek CurHamle", typeof(double)))
+                    .Concat(Cols(text, typeof(string))).Concat(Cols("IsGood IsBad IsRaked chkCurVizheh chkCurArzan", typeof(bool))).ToArray(),
+                    new object[] { 5, 0, 3.0, 0.0 }.Concat(text.Split(' ').Select(c => (object)(c == "NameMoshtarek" ? "علی" : "0")))
+                        .Concat(new object[] { false, false, false, false, false }).ToArray());
+                var frm = new FrmCompany();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    var grid = Ctl<DataGridView>(frm, "GridList");
+                    grid.CurrentCell = grid.Rows[0].Cells["NameMoshtarek"];
+                    ReadMessage(() => Raise(frm, "GridList_Click"));
+                    ReadMessage(() => Raise(frm, "btnRaked_Click"), true);
+                    Assert.Contains(sql.Statements, t => t.Contains("Update Res_BedBes Set R_CodeMoshtari = 100000 Where R_CodeMoshtari = 3"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Update tbl_Moshtarek Set CodeMoshtarek = 100000, IsRaked = 1 Where CodeMoshtarek = 3"));
+                }
+                finally
+                {
+                    ReadMessage(() => frm.Close());
+                    VarPublic.StrSoftName = soft;
+                    VarPublic.conPublic.Close();
+                    VarPublic.conPublic = conBefore;
+                }
+            }
+        }
+    }
+}
