@@ -14,7 +14,7 @@ namespace BrameZa
     public partial class FrmAmlakGharardad : Form
     {
         private System.ComponentModel.IContainer components = null;
-        // btnNew sets it, a grid click clears it: the next btnSave inserts or updates.
+        // A blank form (btnNew, a delete) sets it, a grid click clears it: the next btnSave inserts or updates.
         private bool FlagNewRec = true;
         // The same for the payment panel (btnNewP / a payment grid double-click).
         private bool FlagNewRecP = true;
@@ -93,6 +93,7 @@ namespace BrameZa
 
         private void BlankObject()
         {
+            FlagNewRec = true;
             idGharardad.Text = "";
             cmbTypeGharardad.SelectedIndex = -1;
             CodeMoshtari.Text = ""; NameMoshtari.Text = "";
@@ -131,7 +132,7 @@ namespace BrameZa
                     if (Dr.Read())
                     {
                         idGharardad.Text = Dr["idGharardad"].ToString();
-                        cmbTypeGharardad.Text = Dr["cmbTypeGharardad"].ToString();
+                        cmbTypeGharardad.SelectedIndex = cmbTypeGharardad.FindStringExact(Dr["cmbTypeGharardad"].ToString());
                         CodeMoshtari.Text = Dr["CodeMoshtari"].ToString(); NameMoshtari.Text = Dr["NameMoshtari"].ToString();
                         MalekCode.Text = Dr["MalekCode"].ToString(); MalekName.Text = Dr["MalekName"].ToString();
                         GharardadCode.Text = Dr["GharardadCode"].ToString();
