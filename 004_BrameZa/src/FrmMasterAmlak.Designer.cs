@@ -206,7 +206,7 @@ namespace BrameZa
             this.btnPeyk.Name = "btnPeyk";
             this.btnPeyk.Text = "تعریف پرسنل و پیک";
             this.btnSerfaresh01.Name = "btnSerfaresh01";
-            this.btnSerfaresh01.Text = "فاکتور فروش";
+            this.btnSerfaresh01.Text = "گزارش قراردادها";
             this.btnSoratMali.Name = "btnSoratMali";
             this.btnSoratMali.Text = "صورت مالی";
             bar_ribSale.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] { this.btnAshkhas, this.btnFactor, this.btnPeyk, this.btnSerfaresh01, this.btnSoratMali });
