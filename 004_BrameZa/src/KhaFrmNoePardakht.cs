@@ -461,8 +461,10 @@ namespace BrameZa
                 {
                     VarPublic.ValCurSendToPozTarkibi = Convert.ToDouble(txtCurPozT.Text);
                     // The POS part runs first. The cash insert below runs only if FlagErrorResult
-                    // is still false afterwards, which is why it is cleared just above.
+                    // is still false afterwards, which is why it is cleared just above; a POS part
+                    // not paid sets it.
                     btnPoz02_Click(sender, e);
+                    VarPublic.FlagErrorResult = !VarPublic.PozIsOkForCur;
                 }
                 if (Convert.ToDouble(txtCurNaghadT.Text) > 0)
                     if (!VarPublic.FlagErrorResult)
