@@ -105,10 +105,12 @@ namespace Tests.Review6
             Form master = Program.MainWindow("RES");
             try
             {
+                // Other tests may leave voucher windows open: the ones these steps open are taken.
+                var open = Application.OpenForms.Cast<Form>().ToList();
                 ReadMessage(() => Raise(master, "btnViewSanad_Click"));
-                var list = Application.OpenForms.OfType<FrmSanadManage>().Single();
+                var list = (FrmSanadManage)Application.OpenForms.OfType<FrmSanadManage>().Except(open).Single();
                 ReadMessage(() => Call(list, "GridSanad_CellDoubleClick", null, new DataGridViewCellEventArgs(1, 0)));
-                var frm = Application.OpenForms.OfType<FrmSanad>().Single();
+                var frm = (FrmSanad)Application.OpenForms.OfType<FrmSanad>().Except(open).Single();
                 Click(frm, 35, 0);
                 Type(frm, "txtBedehkar", "600000");
                 Type(frm, "txtDescRadif", "خرید کالا و حمل");
