@@ -163,7 +163,8 @@ namespace BrameZa
             {
                 object value = row[item.Key];
                 if (item.Value is CheckBox) ((CheckBox)item.Value).Checked = value != DBNull.Value && Convert.ToBoolean(value);
-                else if (item.Value is ComboBox) ((ComboBox)item.Value).SelectedValue = value;
+                // Cleared first: Mono shows the first item for a value the list lacks (NULL) once an item was selected.
+                else if (item.Value is ComboBox) { ((ComboBox)item.Value).SelectedIndex = -1; ((ComboBox)item.Value).SelectedValue = value; }
                 else item.Value.Text = value.ToString();
             }
             if (RowChosen != null) RowChosen(this, EventArgs.Empty);
