@@ -719,10 +719,10 @@ namespace BrameZa
                         // all others to the landline box.
                         if (txtCode.Text == "0")
                         {
+                            txtName.Focus();
                             string NumPhone = GridCaller.CurrentRow.Cells["Column2"].Value.ToString();
                             if (VarPublic.Left(NumPhone, 2) == "09") txtMobile.Text = NumPhone;
                             else txtTel.Text = NumPhone;
-                            txtName.Focus();
                         }
                         else
                         {
