@@ -411,7 +411,7 @@ namespace BrameZa
                                     txtSadereh.Text = Sqlreader["txtSadereh"].ToString();
                                     txtNamePedar.Text = Sqlreader["txtNameFater"].ToString();
                                     txtCodeMelli.Text = Sqlreader["CodeMelliDriver"].ToString();
-                                    txtNumberKartBank.Text = Sqlreader["NumberKart"].ToString();
+                                    txtNumberKartBank.Text = Sqlreader["NumberKartBank"].ToString();
                                     if (Sqlreader["DarsadDriver"] != null)
                                         txtDarsadDriver.Text = Convert.ToString(Sqlreader["DarsadDriver"]);
                                 }

@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using BrameZa;
+using Tests.Restaurant2;
+using Xunit;
+using static Tests.FormAccess;
+
+namespace Tests.Review8
+{
+    // Review of the delivery window (frmSabtPeyk, the TAXI product's main window), against SqlServerStandIn.
+    public class DeliveryTests : IDisposable
+    {
+        private readonly SqlServerStandIn sql = new SqlServerStandIn();
+        private readonly SqlConnection conBefore = VarPublic.conPublic;
+
+        public DeliveryTests()
+        {
+            VarPublic.StrConnection = sql.ConnectionString;
+            VarPublic.conPublic = new SqlConnection(sql.ConnectionString);   // the connection the login opens
+            VarPublic.conPublic.Open();
+        }
+
+        public void Dispose()
+        {
+            VarPublic.conPublic.Close();
+            VarPublic.conPublic = conBefore;
+            sql.Dispose();
+        }
+
+        private static List<Exception> Run(Action step) => Tests.Issue25.OrderAndDeliveryTests.Run(step);
+
+        // Typing a courier's name and Enter takes the courier highlighted in the courier list and fills his details from
+        // tbl_Driver, the card number from NumberKartBank as the form's other read of the courier (FindPaykDesc) does.
+        [Fact]
+        public void EnterInTheCourierNameFillsTheCouriersDetails()
+        {
+            sql.Answer("From tbl_Driver", new object[] { "IdDriver", typeof(int), "CodeDriver", typeof(int), "NameDriver", typeof(string),
+                "chkTarhCar", typeof(bool), "chkZojCar", typeof(bool), "DateEnter", typeof(string), "MobileDriver", typeof(string),
+                "PathSound", typeof(string), "txtSadereh", typeof(string), "txtNameFater", typeof(string), "CodeMelliDriver", typeof(string),
+                "NumberKartBank", typeof(string), "DarsadDriver", typeof(int), "PelakCar", typeof(string), "chkRaked", typeof(bool) },
+                new object[] { 1, 7, "رضا", false, false, "", "0912", "", "", "", "", "6037", 10, "", false });
+            var frm = new frmSabtPeyk();
+            try
+            {
+                Run(() => frm.Show());   // the lists find no columns in the stand-in's empty answers
+                var errors = Run(() =>
+                {
+                    Ctl<Control>(frm, "txtNamePeyk").Text = "رضا";   // the courier list shows the couriers of that name
+                    Call(frm, "txtNamePeyk_KeyPress", null, new KeyPressEventArgs((char)13));
+                });
+                Assert.Equal("", string.Join("\n", errors));
+                Assert.Equal("رضا", Ctl<Control>(frm, "txtNamePeyk").Text);
+                Assert.Equal("6037", Ctl<Control>(frm, "txtNumberKartBank").Text);
+            }
+            finally { R2.Run(() => frm.Close()); }
+        }
+    }
+}
