@@ -151,8 +151,8 @@ namespace BrameZa
                     if (MobileMoshtari.Text != "")
                     {
                         // With no customer code yet, an existing customer is looked up by mobile.
-                        // Otherwise a new customer is created and the car is attached with blank
-                        // plate fields.
+                        // Otherwise a new customer is created and the car is attached with the
+                        // plate typed, which the visit count below looks it up by.
                         if (CodeMoshtari.Text == "" || CodeMoshtari.Text == "0")
                         {
                             if (ClassSabtMoshraek.FindMoshtarek("", "", MobileMoshtari.Text))
@@ -167,7 +167,7 @@ namespace BrameZa
 
                                 CodeMoshtari.Text = Id.ToString();
 
-                                ClassSabtCarWash.AddCarToMoshtarek("", "", "", "", "", Id, txtCarName.Text, MobileMoshtari.Text);
+                                ClassSabtCarWash.AddCarToMoshtarek(txtP1.Text, txtP2.Text, txtP3.Text, txtP4.Text, txtPelak.Text, Id, txtCarName.Text, MobileMoshtari.Text);
 
                             }
                         }
