@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -55,6 +56,10 @@ namespace Tests
             lock (answers)
                 answers.Add(new KeyValuePair<string, DataTable>(key, table));
         }
+
+        // Column lists for Answer: each name (space-separated, or one by one) with the type.
+        internal static object[] Cols(string names, Type type) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
+        internal static object[] Columns(Type type, params string[] names) => names.SelectMany(n => new object[] { n, type }).ToArray();
 
         internal void ClearAnswers()
         {

@@ -5,6 +5,7 @@ using BrameZa;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Issue24
 {
@@ -31,11 +32,6 @@ namespace Tests.Issue24
             var sql = new SqlServerStandIn();
             VarPublic.StrConnection = FrmLogin.ConnectionString(sql.Server, "BrameZa", "SQL Server Authentication", "sa", "x");
             return sql;
-        }
-
-        private static object[] Columns(Type type, params string[] names)
-        {
-            return names.SelectMany(n => new object[] { n, type }).ToArray();
         }
 
         // FrmSanad on a saved voucher (IdSanadAcc set, as FrmSanadManage leaves it): ViewSanad reads the lines while

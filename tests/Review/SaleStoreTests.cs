@@ -6,6 +6,7 @@ using DevComponents.DotNetBar.Controls;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review
 {
@@ -23,8 +24,6 @@ namespace Tests.Review
             VarPublic.FlagPishFactor = flagPishFactor;
             VarPublic.IdFactor = idFactor;
         }
-
-        private static object[] Columns(Type type, params string[] names) => names.SelectMany(n => new object[] { n, type }).ToArray();
 
         // The login's connection to the stand-in; SecurityUser.AccSecurity reads the user's rights through VarPublic.conPublic.
         private static SqlServerStandIn LoggedIn()

@@ -5,6 +5,7 @@ using BrameZa;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review2
 {
@@ -22,8 +23,6 @@ namespace Tests.Review2
             VarPublic.FlagPishFactor = flagPishFactor;
             VarPublic.IdFactor = idFactor;
         }
-
-        private static object[] Columns(Type type, params string[] names) => names.SelectMany(n => new object[] { n, type }).ToArray();
 
         // A saved invoice (12, one line of item 101 × 2) opened again; the item scanned once more adds to its line, and the
         // save updates that line in Sale_tbl_FactorSub, as it updates the invoice's total.

@@ -7,6 +7,7 @@ using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review2
 {
@@ -20,11 +21,6 @@ namespace Tests.Review2
         {
             if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
             VarPublic.conPublic = conPublic;
-        }
-
-        static object[] Cols(string names, Type type)
-        {
-            return names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
         }
 
         // A saved laundry invoice of two lines, one removed with F8: the save marks it deleted and updates the other.

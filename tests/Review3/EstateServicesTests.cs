@@ -7,6 +7,7 @@ using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review3
 {
@@ -19,11 +20,6 @@ namespace Tests.Review3
         {
             if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
             VarPublic.conPublic = conPublic;
-        }
-
-        static object[] Cols(string names, Type type)
-        {
-            return names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
         }
 
         // A saved carpet invoice of two lines opened from the list: the first line ticked for removal and a line added

@@ -5,6 +5,7 @@ using BrameZa;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review3
 {
@@ -20,8 +21,6 @@ namespace Tests.Review3
             VarPublic.conPublic = conPublic;
         }
 
-        private static object[] Columns(Type type, string names) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
-
         // A laundry invoice picked from the list (nothing paid yet) is settled in cash with its delivery
         // (btnTahvilTasviyeh, then the cash key): the cash paid is added to what the invoice had, the
         // payment reaches tbl_Sandoq and the invoice is marked delivered.
@@ -31,17 +30,17 @@ namespace Tests.Review3
             using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
             {
                 Assert.True(VarPublic.ClassConnectionPublic());
-                sql.Answer("From Res_SetSoft", Columns(typeof(bool), "chkCalcMaliyat chkTakhfif").Concat(Columns(typeof(double), "txtDarsadMaliyat txtTakhfif"))
-                    .Concat(Columns(typeof(int), "txtTedadRoz")).ToArray(), new object[] { false, false, 0.0, 0.0, 2 });
-                sql.Answer("From tbl_Item", Columns(typeof(string), "DescItem"), new object[] { "قرمز" });
-                sql.Answer("AS CountMenu", Columns(typeof(string), "IdMenu TypeMenu CountMenu"), new object[] { "3", "پیراهن", "1" });
-                sql.Answer("SELECT * FROM Laundry_Factor ", Columns(typeof(string), "FactorID FactorNumber FactorDate CustomerName CustomerMobile FactorCur FactorCurMandeh FlagDel CurPoz CurNaghad ChkTasvieh chkTahvil"),
+                sql.Answer("From Res_SetSoft", Cols("chkCalcMaliyat chkTakhfif", typeof(bool)).Concat(Cols("txtDarsadMaliyat txtTakhfif", typeof(double)))
+                    .Concat(Cols("txtTedadRoz", typeof(int))).ToArray(), new object[] { false, false, 0.0, 0.0, 2 });
+                sql.Answer("From tbl_Item", Cols("DescItem", typeof(string)), new object[] { "قرمز" });
+                sql.Answer("AS CountMenu", Cols("IdMenu TypeMenu CountMenu", typeof(string)), new object[] { "3", "پیراهن", "1" });
+                sql.Answer("SELECT * FROM Laundry_Factor ", Cols("FactorID FactorNumber FactorDate CustomerName CustomerMobile FactorCur FactorCurMandeh FlagDel CurPoz CurNaghad ChkTasvieh chkTahvil", typeof(string)),
                     new object[] { "12", "5", "1403/05/01", "Ali", "", "50000", "50000", "False", "0", "0", "False", "False" });
-                sql.Answer("Select * From Laundry_Factor Where FactorID", Columns(typeof(string), "FactorID FactorNumber FactorDate FactorTime CustomerCode CustomerName " +
-                    "CustomerAddress CustomerTel CustomerMobile FactorDesc FactorCurEzafat FactorCurMaliyat FactorCurTakhfif FactorCurPardakhti DateFactorTahvil CurBed CurBes CurNaghad CurPoz"),
+                sql.Answer("Select * From Laundry_Factor Where FactorID", Cols("FactorID FactorNumber FactorDate FactorTime CustomerCode CustomerName " +
+                    "CustomerAddress CustomerTel CustomerMobile FactorDesc FactorCurEzafat FactorCurMaliyat FactorCurTakhfif FactorCurPardakhti DateFactorTahvil CurBed CurBes CurNaghad CurPoz", typeof(string)),
                     new object[] { "12", "5", "1403/05/01", "10:00", "3", "Ali", "", "", "", "", "0", "0", "0", "0", "", "0", "0", "0", "0" });
-                sql.Answer("Select * From Laundry_FactorSub Where R_IdFactor", Columns(typeof(string), "IdFactorSub R_Id_Khadamat NameKhadamat Tedad CurVahed CurTotal CurTakhfif " +
-                    "R_IdGroup NameGroup TedadLabel TedadCover R_chkOnlyOneRow R_IdFactor R_Num_Factor R_Date_Factor DescColor DescOther FlagAmadeh"),
+                sql.Answer("Select * From Laundry_FactorSub Where R_IdFactor", Cols("IdFactorSub R_Id_Khadamat NameKhadamat Tedad CurVahed CurTotal CurTakhfif " +
+                    "R_IdGroup NameGroup TedadLabel TedadCover R_chkOnlyOneRow R_IdFactor R_Num_Factor R_Date_Factor DescColor DescOther FlagAmadeh", typeof(string)),
                     new object[] { "71", "7", "پیراهن", "1", "50000", "50000", "0", "3", "شستشو", "1", "1", "False", "12", "5", "1403/05/01", "", "", "True" });
                 using (var frm = new FrmLaundryFactor())
                 {

@@ -6,6 +6,7 @@ using DevComponents.DotNetBar.Controls;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review4
 {
@@ -29,11 +30,6 @@ namespace Tests.Review4
             VarAcc.TypeSanadStartEnd = typeStartEnd;
             VarPublic.StratDateSal = start;
             VarPublic.EndDateSal = end;
-        }
-
-        private static object[] Columns(Type type, params string[] names)
-        {
-            return names.SelectMany(n => new object[] { n, type }).ToArray();
         }
 
         // The value of the bit parameter @TypeData (true: the debit side) in a request: after its name come the status

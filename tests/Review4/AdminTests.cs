@@ -8,6 +8,7 @@ using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review4
 {
@@ -29,11 +30,6 @@ namespace Tests.Review4
             VarPublic.ValCodeSoft = codeSoft;
             VarPublic.SaleMali = saleMali;
             VarPublic.IdUser = idUser;
-        }
-
-        static object[] Cols(string names, Type type)
-        {
-            return names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
         }
 
         static readonly object[] UserCols = Cols("MasterID", typeof(int)).Concat(Cols("UserNameSecu PasswordSecu", typeof(string)))

@@ -6,6 +6,7 @@ using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.AreaB.StoreDocumentTests;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review4
 {
@@ -22,8 +23,6 @@ namespace Tests.Review4
             VarPublic.StratDateSal = startDate;
             VarPublic.EndDateSal = endDate;
         }
-
-        private static object[] Columns(Type type, params string[] names) => names.SelectMany(n => new object[] { n, type }).ToArray();
 
         // S:mnuMasraf's issue voucher: a line added to a new voucher is edited before the save (its quantity 3 made 4)
         // and the voucher saved with the edited quantity.

@@ -6,6 +6,7 @@ using Xunit;
 using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review5
 {
@@ -20,8 +21,6 @@ namespace Tests.Review5
             if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
             VarPublic.conPublic = conPublic;
         }
-
-        private static object[] Columns(Type type, string names) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
 
         // The form a main-window item opens (logged in, full access).
         private static T Opens<T>(SqlServerStandIn sql, Form master, string handler) where T : Form
@@ -59,11 +58,11 @@ namespace Tests.Review5
         {
             using (var sql = LoggedIn())
             {
-                sql.Answer("FROM Opt_tbl_Dr", Columns(typeof(string), "txtIdDr txtNameDr txtCodeOlaviyat"), new object[] { "1", "دکتر", "1" });
-                sql.Answer("FROM Opt_tbl_Item", Columns(typeof(string), "IdItem DescItem ItemFound"), new object[] { "1", "نقدی", "3" });
-                sql.Answer("from tbl_Moshtarek", Columns(typeof(string), "IdMoshtarek c1 CodeMoshtarek NameMoshtarek"));
-                sql.Answer("from Store_tbl_Kala", Columns(typeof(string), "IdKala c1 c2 txtDescKala"));
-                sql.Answer("from tbl_Item", Columns(typeof(string), "IdItem DescItem ItemFound"));
+                sql.Answer("FROM Opt_tbl_Dr", Cols("txtIdDr txtNameDr txtCodeOlaviyat", typeof(string)), new object[] { "1", "دکتر", "1" });
+                sql.Answer("FROM Opt_tbl_Item", Cols("IdItem DescItem ItemFound", typeof(string)), new object[] { "1", "نقدی", "3" });
+                sql.Answer("from tbl_Moshtarek", Cols("IdMoshtarek c1 CodeMoshtarek NameMoshtarek", typeof(string)));
+                sql.Answer("from Store_tbl_Kala", Cols("IdKala c1 c2 txtDescKala", typeof(string)));
+                sql.Answer("from tbl_Item", Cols("IdItem DescItem ItemFound", typeof(string)));
                 sql.Answer("from tbl_Sandoq", new object[] { "idSandoq", typeof(int), "txtDateHazineh", typeof(string), "txtCurHazineh", typeof(double),
                     "cmbVajeh", typeof(string), "cmbDaryaft", typeof(string), "txtKart", typeof(string) }, new object[] { 37, "1403/05/01", 200000.0, "نقدی", "بیعانه", "" });
                 AnswerFish(sql, "from Opt_tbl_Fish", new object[] { "txtIdS", 12, "txtDateS", "1403/05/01", "txtNumberS", 40, "cmbFram1", "فریم", "lblCurF1", 500000.0,

@@ -5,6 +5,7 @@ using BrameZa;
 using DevComponents.DotNetBar;
 using Xunit;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review5
 {
@@ -28,16 +29,14 @@ namespace Tests.Review5
             sql.Dispose();
         }
 
-        private static object[] Cols(Type type, string names) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
-
         // A sales invoice settled in the payment dialog's split mode (card 200,000 and cash 100,000 of 300,000): the card
         // reader (stand-in) declines the card part, which the cashier closes; the cash part is not booked then, and the
         // invoice keeps no card payment.
         [Fact]
         public void SplitPaymentWhoseCardPartIsDeclinedBooksNothing()
         {
-            sql.Answer("KhaHesab", Cols(typeof(string), "NameMarkz NamePozH DefaultBank IP TerminalId TextOnBill PosId PortNumber AcceptorId cmbNoeSend")
-                .Concat(Cols(typeof(int), "CodeHesab TimeOut")).Concat(Cols(typeof(bool), "chkPoz HesabMasdod")).ToArray(),
+            sql.Answer("KhaHesab", Cols("NameMarkz NamePozH DefaultBank IP TerminalId TextOnBill PosId PortNumber AcceptorId cmbNoeSend", typeof(string))
+                .Concat(Cols("CodeHesab TimeOut", typeof(int))).Concat(Cols("chkPoz HesabMasdod", typeof(bool))).ToArray(),
                 new object[] { "ملت", "پوز ۱", "ملت", "", "T1", "", "", "", "", "مستقیم به بانک", 4, 60, true, false });
             VarPublic.StrSoftName = "SALE";
             VarPublic.FlagSendDirectShpping = 0;
@@ -87,11 +86,11 @@ namespace Tests.Review5
             panel.Start();
             string config = System.IO.Path.Combine(Application.StartupPath, "ConfigDatabase.txt");
             System.IO.File.WriteAllLines(config, new[] { sql.Server, "BrameZa", "SQL Server Authentication", "sa", "x" });
-            sql.Answer("From ResSmsSet", Cols(typeof(string), "cmbRavesh"), new object[] { "پنل پیامک" });
-            sql.Answer("From Sms_Base", Cols(typeof(string), "NumberPanel UserName Password AddressPanel NumberKhadamati txtApiKey"),
+            sql.Answer("From ResSmsSet", Cols("cmbRavesh", typeof(string)), new object[] { "پنل پیامک" });
+            sql.Answer("From Sms_Base", Cols("NumberPanel UserName Password AddressPanel NumberKhadamati txtApiKey", typeof(string)),
                 new object[] { "3000", "user1", "pw", "", "", "" });
-            sql.Answer("From Sms_SendSave", Cols(typeof(int), "IdSmsSend").Concat(Cols(typeof(string), "NumberSMS DescSMS DateSend TimeSend"))
-                .Concat(Cols(typeof(bool), "IsKhadamat")).ToArray(), new object[] { 7, "09120000001", "سلام", "1403/01/01", "10:00:00", true });
+            sql.Answer("From Sms_SendSave", Cols("IdSmsSend", typeof(int)).Concat(Cols("NumberSMS DescSMS DateSend TimeSend", typeof(string)))
+                .Concat(Cols("IsKhadamat", typeof(bool))).ToArray(), new object[] { 7, "09120000001", "سلام", "1403/01/01", "10:00:00", true });
             var frm = new global::ZendeTec.FrmSendSmsWeb();
             try
             {

@@ -6,14 +6,13 @@ using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review5
 {
     // The reports and side jobs of the services and restaurant windows, tried as a user would against SqlServerStandIn.
     public class ReportsTests
     {
-        private static object[] Cols(string names, Type type) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
-
         // PAYK:HedyehStripButton (FrmHedyeh): a gift saved, then a second one of the same kind picked again from the list
         // (New emptied the list's text): both are saved with that kind.
         [Fact]

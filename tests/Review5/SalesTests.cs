@@ -7,6 +7,7 @@ using BrameZa;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review5
 {
@@ -23,8 +24,6 @@ namespace Tests.Review5
             VarPublic.conPublic?.Close();
             foreach (var field in varPublic) field.Key.SetValue(null, field.Value);
         }
-
-        private static object[] Columns(Type type, params string[] names) => names.SelectMany(n => new object[] { n, type }).ToArray();
 
         // S:tolFactor's invoice form with the sales settings' temporary-invoice code 99: the code printed on temporary
         // invoice 9 (99 and its id) scanned on a new invoice brings in that invoice's line (item 101 × 3).

@@ -5,6 +5,7 @@ using BrameZa;
 using Xunit;
 using static Tests.FormAccess;
 using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review5
 {
@@ -28,23 +29,21 @@ namespace Tests.Review5
             sql.Dispose();
         }
 
-        private static object[] Cols(Type type, string names) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
-
         private void AnswerTablet()
         {
-            sql.Answer("From Res_Item Where ItemFound = 2", Cols(typeof(string), "StrDesc"), new object[] { "سالن" });
+            sql.Answer("From Res_Item Where ItemFound = 2", Cols("StrDesc", typeof(string)), new object[] { "سالن" });
             sql.Answer("SELECT cmbGroup, tbl_SetPrinterGroup.Olaviyat", new object[] { "cmbGroup", typeof(string), "Olaviyat", typeof(int) }, new object[] { "آشپزخانه", 1 });
             sql.Answer("COUNT(dbo.Res_tblGhaza.IdGhaza)", new object[] { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) }, new object[] { 3, "پیتزا", 1 });
             sql.Answer("SELECT Res_Sefaresh.IdSefaresh, Res_Sefaresh.ChkTasvieh", new object[] { "IdSefaresh", typeof(int), "ChkTasvieh", typeof(bool) }
-                .Concat(Cols(typeof(string), "DateFactor NumberFactor TimeFactor NameMoshtari")).Concat(new object[] { "SumCurMenuTotal", typeof(double) })
-                .Concat(Cols(typeof(string), "NamePeyk TimeRaftPeyk MizFactor PagerFactor TelMoshtari MobileMoshtari AddressMoshtari")).ToArray(),
+                .Concat(Cols("DateFactor NumberFactor TimeFactor NameMoshtari", typeof(string))).Concat(new object[] { "SumCurMenuTotal", typeof(double) })
+                .Concat(Cols("NamePeyk TimeRaftPeyk MizFactor PagerFactor TelMoshtari MobileMoshtari AddressMoshtari", typeof(string))).ToArray(),
                 new object[] { 57, false, "1403/05/01", "3", "12:00", "", 500000d, "", "", "سالن 4", "", "", "", "" });
             sql.Answer("From Res_Miz Where cmbGroup", new object[] { "IdMiz", typeof(int), "txtNumberMiz", typeof(int) }, new object[] { 12, 4 }, new object[] { 13, 5 });
             sql.Answer("Select * From Res_Sefaresh Where DateFactor", new object[] { "IdSefaresh", typeof(int), "NumberFactor", typeof(int), "IdMiz", typeof(int) }, new object[] { 57, 3, 12 });
             sql.Answer("from Res_tblGhaza Where NamayeshMenu = 0", new object[] { "Num", typeof(long), "IdGhaza", typeof(int), "NameGhaza", typeof(string), "MablaghGhaza", typeof(int),
                 "GroupChap", typeof(string), "DarsadTakhfif", typeof(int), "chkNoTakhfif", typeof(bool), "chkNoMaliyat", typeof(bool) },
                 new object[] { 1L, 11, "پیتزا مخصوص", 250000, "آشپزخانه", 0, false, false });
-            sql.Answer("From Res_SetSoft", Cols(typeof(bool), "chkZamanEjbari chkRound chkCalcService chkCalcMaliyat chkTakhfifAfterMaliyat chkServiceInMaliyat chkSyaerInMaliyat chkVajeh")
+            sql.Answer("From Res_SetSoft", Cols("chkZamanEjbari chkRound chkCalcService chkCalcMaliyat chkTakhfifAfterMaliyat chkServiceInMaliyat chkSyaerInMaliyat chkVajeh", typeof(bool))
                 .Concat(new object[] { "txtRound", typeof(int), "txtDarsadService", typeof(double), "txtDarsadMaliyat", typeof(double), "cmbTypeNumberFactor", typeof(string), "txtStartNumberFactor", typeof(int) }).ToArray(),
                 new object[] { false, false, false, false, false, false, false, false, 0, 0d, 0d, "روزانه", 1 });
             sql.Answer("Max(NumberFactor)", new object[] { "MaxNumberFactor", typeof(int) }, new object[] { 3 });
@@ -62,9 +61,9 @@ namespace Tests.Review5
             AnswerTablet();
             object[] temp = { "IdRec", typeof(int), "R_Id_User", typeof(int), "R_Id_Menu", typeof(int), "R_Id_Miz", typeof(int), "Tedad", typeof(double), "DescMenu", typeof(string) };
             sql.Answer("FROM Res_TabletTemp", temp, new object[] { 1, 9, 11, 12, 2.0, "" });
-            sql.Answer("From SecUserMaster", Cols(typeof(string), "UserNameSecu"), new object[] { "مریم" });
+            sql.Answer("From SecUserMaster", Cols("UserNameSecu", typeof(string)), new object[] { "مریم" });
             sql.Answer("From Res_Miz Where IdMiz", new object[] { "cmbGroup", typeof(string), "txtNumberMiz", typeof(int) }, new object[] { "سالن", 4 });
-            sql.Answer("From tbl_SetPrinterGroup", Cols(typeof(bool), "chkMaliyat chkService chkCurBastehBandi chkFormDaryaft chkHamle"), new object[] { false, false, false, false, false });
+            sql.Answer("From tbl_SetPrinterGroup", Cols("chkMaliyat chkService chkCurBastehBandi chkFormDaryaft chkHamle", typeof(bool)), new object[] { false, false, false, false, false });
             sql.Answer("From tbl_SetPrinter Where cmbUser", new object[] { "cmbGroup", typeof(string), "cmbGroupChap", typeof(string), "txtPath", typeof(string),
                 "cmbPrinter", typeof(string), "txtTedad", typeof(int), "chkSendPrinter", typeof(bool) });
             sql.Answer("From Res_tblGhaza Where IdGhaza", new object[] { "IdGhaza", typeof(int), "NameGhaza", typeof(string), "MablaghGhaza", typeof(int), "GroupChap", typeof(string) },

@@ -6,14 +6,13 @@ using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review6
 {
     // The customer records (FrmCompany), the club and the debts, tried as a user would against SqlServerStandIn.
     public class CustomersTests
     {
-        private static object[] Cols(string names, Type type) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
-
         // R:tolCompany (FrmCompany): a customer picked from the list and moved to the inactive ones (btnRaked, yes) takes
         // the first free code from Res_SetSoft's txtCodeEnteghal, in the customer row and in the restaurant's debts.
         [Fact]

@@ -5,6 +5,7 @@ using BrameZa;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review6
 {
@@ -21,8 +22,6 @@ namespace Tests.Review6
             "CodeTabagheMarkaz", "CodeAmel", "NameAmel", "FlagAmel", "NoeSoratHesab", "CodeRelateMaliyat", "CurArz", "chkPass",
             "FlagDelRadif", "NumberSanadRozSub", "FlagCloseSanadSub", "R_Num_Sanad_Sub" };
 
-        private static object[] Cols(Type type, params string[] names) => names.SelectMany(n => new object[] { n, type }).ToArray();
-
         private static object[] Line(string id, string desc, string bed, string bes) =>
             LineColumns.Select(c => c == "IdSanadSub" ? id : c == "NumberRadif" ? id.Substring(1) : c == "DescRadif" ? desc : c == "Bedehkar" ? bed
                 : c == "Bestankar" ? bes : c == "CodeColSanad" ? "101" : c == "CodeMoeenSanad" ? "0001" : "").ToArray<object>();
@@ -30,9 +29,9 @@ namespace Tests.Review6
         // Voucher number, id and its header's answer.
         private void Header(int number, int id, string date)
         {
-            sql.Answer("From dbo.AccMaster Where IdSanad = " + id, Cols(typeof(string), "NumberSanad", "NumberGhatee", "DateSanad", "NoeSabt",
+            sql.Answer("From dbo.AccMaster Where IdSanad = " + id, Columns(typeof(string), "NumberSanad", "NumberGhatee", "DateSanad", "NoeSabt",
                 "NameSanad", "DescriptionSanad", "TedadBeyvast", "YearWork", "UserModifySanad", "UserEndSanad", "UserNewSanad", "UserOk")
-                .Concat(Cols(typeof(bool), "IsGhatee", "NoChange")).ToArray(),
+                .Concat(Columns(typeof(bool), "IsGhatee", "NoChange")).ToArray(),
                 new object[] { number.ToString(), "", date, "موقت", "عمومی", "شرح", "0", "1403", "", "", "مدیر", "", false, false });
         }
 
@@ -41,25 +40,25 @@ namespace Tests.Review6
             VarPublic.StratDateSal = "1403/01/01";
             VarPublic.EndDateSal = "1403/12/29";
             VarPublic.SaleMali = 1403;
-            sql.Answer("From AccSettingAcc", Cols(typeof(bool), "SandNaghes", "SanadNumber", "NumMovDaily", "SanadDate", "DescSanad",
+            sql.Answer("From AccSettingAcc", Columns(typeof(bool), "SandNaghes", "SanadNumber", "NumMovDaily", "SanadDate", "DescSanad",
                 "DescRadifSanad", "chkMorakab"), new object[] { false, false, false, false, false, false, false });
             sql.Answer("From AccTypeSanad", new object[] { "CodeTypeSanad", typeof(int), "DescTypeSanad", typeof(string) }, new object[] { 1, "عمومی" });
             sql.Answer("From AccMaster Where YearWork", new object[] { "IdSanad", typeof(int), "NumberSanad", typeof(int), "DateSanad", typeof(string),
                 "NameSanad", typeof(string), "DescriptionSanad", typeof(string), "NoeSabt", typeof(string) },
                 new object[] { 42, 7, "1403/05/01", "عمومی", "شرح", "موقت" });
             Header(7, 42, "1403/05/01");
-            sql.Answer("From AccSubMaster Where R_NumberSanad = 7", Cols(typeof(string), LineColumns),
+            sql.Answer("From AccSubMaster Where R_NumberSanad = 7", Columns(typeof(string), LineColumns),
                 Line("91", "خرید کالا", "500000", "0"), Line("92", "پرداخت نقدی", "0", "500000"));
         }
 
         // The code lists; classRows: the classes (floating level or centre) the subsidiary account takes.
         private void Codes(params object[][] classRows)
         {
-            sql.Answer("AccCodeMoeenSub", Cols(typeof(string), "R_Col", "Moeen", "R_CodeTabagheh", "DescTabagheh", "R_Sh1"), classRows);
-            sql.Answer("AccCodeShOne", Cols(typeof(string), "JozeOne", "DescriptionJozeOne", "R_CodeTabagheh"), new object[] { "000005", "علی", "T1" });
-            sql.Answer("AccCodeMarkaz", Cols(typeof(string), "Markaz", "DescriptionMarkaz", "R_CodeTabagheh"), new object[] { "000003", "فروشگاه", "M1" });
-            sql.Answer("AccCodeCol", Cols(typeof(string), "Col", "DescriptionCol"), new object[] { "101", "دارایی" });
-            sql.Answer("AccCodeMoeen", Cols(typeof(string), "Moeen", "R_Col", "DescriptionMoeen"), new object[] { "0001", "101", "صندوق" });
+            sql.Answer("AccCodeMoeenSub", Columns(typeof(string), "R_Col", "Moeen", "R_CodeTabagheh", "DescTabagheh", "R_Sh1"), classRows);
+            sql.Answer("AccCodeShOne", Columns(typeof(string), "JozeOne", "DescriptionJozeOne", "R_CodeTabagheh"), new object[] { "000005", "علی", "T1" });
+            sql.Answer("AccCodeMarkaz", Columns(typeof(string), "Markaz", "DescriptionMarkaz", "R_CodeTabagheh"), new object[] { "000003", "فروشگاه", "M1" });
+            sql.Answer("AccCodeCol", Columns(typeof(string), "Col", "DescriptionCol"), new object[] { "101", "دارایی" });
+            sql.Answer("AccCodeMoeen", Columns(typeof(string), "Moeen", "R_Col", "DescriptionMoeen"), new object[] { "0001", "101", "صندوق" });
         }
 
         public void Dispose()
@@ -137,11 +136,11 @@ namespace Tests.Review6
         public void NextPreviousAndSearchLoadTheirVoucher()
         {
             Codes();
-            sql.Answer("NumberSanad > 7", Cols(typeof(int), "IdSanad", "NumberSanad"), new object[] { 43, 8 });
-            sql.Answer("NumberSanad < 8", Cols(typeof(int), "IdSanad", "NumberSanad"), new object[] { 42, 7 });
-            sql.Answer("Where NumberSanad = 8 And", Cols(typeof(int), "IdSanad", "NumberSanad"), new object[] { 43, 8 });
+            sql.Answer("NumberSanad > 7", Columns(typeof(int), "IdSanad", "NumberSanad"), new object[] { 43, 8 });
+            sql.Answer("NumberSanad < 8", Columns(typeof(int), "IdSanad", "NumberSanad"), new object[] { 42, 7 });
+            sql.Answer("Where NumberSanad = 8 And", Columns(typeof(int), "IdSanad", "NumberSanad"), new object[] { 43, 8 });
             Header(8, 43, "1403/05/02");
-            sql.Answer("From AccSubMaster Where R_NumberSanad = 8", Cols(typeof(string), LineColumns), Line("93", "فروش", "0", "700000"));
+            sql.Answer("From AccSubMaster Where R_NumberSanad = 8", Columns(typeof(string), LineColumns), Line("93", "فروش", "0", "700000"));
             FrmSanad frm = Opened();
             var grid = Ctl<DataGridView>(frm, "GridSanad");
             Func<string> shown = () => Ctl<Control>(frm, "NumberSanad").Text + ":" + grid.RowCount;

@@ -6,6 +6,7 @@ using BrameZa;
 using Xunit;
 using static Tests.AreaB.AreaBHelpers;
 using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
 
 namespace Tests.Review8
 {
@@ -22,8 +23,6 @@ namespace Tests.Review8
             if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
             VarPublic.conPublic = conPublic;
         }
-
-        private static object[] Columns(Type type, string names) => names.Split(' ').SelectMany(n => new object[] { n, type }).ToArray();
 
         // Res_SetSoft's row for the car wash (daily numbering, the inactive-code range set): the columns it reads by
         // ordinal stand there.
@@ -56,15 +55,15 @@ namespace Tests.Review8
                 Assert.True(VarPublic.ClassConnectionPublic());
                 VarPublic.StrSoftName = "KARVASH";
                 AnswerSettings(sql);
-                sql.Answer("SELECT * FROM KarvashFactor ", Columns(typeof(string), "DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName")
-                    .Concat(Columns(typeof(double), "IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad"))
-                    .Concat(Columns(typeof(bool), "FlagDel ChkTasvieh")).ToArray());
+                sql.Answer("SELECT * FROM KarvashFactor ", Cols("DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName", typeof(string))
+                    .Concat(Cols("IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad", typeof(double)))
+                    .Concat(Cols("FlagDel ChkTasvieh", typeof(bool))).ToArray());
                 sql.Answer("From tbl_Driver", new object[] { "CodeDriver", typeof(int), "NameDriver", typeof(string), "DarsadDriver", typeof(double) });
-                sql.Answer("From tbl_Item", Columns(typeof(string), "DescItem"));
-                sql.Answer("From ViwCarForKarvash", Columns(typeof(string), "Idcar R_Code_Moshtarek CarP1 CarP2 CarP3 CarP4 CarPelakOther CarName Mobile NameMoshtarek"));
-                sql.Answer("COUNT(Laundry_Khadamat.idKhadamat)", Columns(typeof(string), "IdMenu TypeMenu CountMenu"), new object[] { "5", "شستشو", "1" });
-                sql.Answer("Laundry_Khadamat.chkNoCalcPorsant FROM", Columns(typeof(string), "IdMenu TypeMenu IdKhadamat GroupKhadamat CodeGroupKhadamat NameKhadamat " +
-                    "CurKhadamat TedadLabel TedadCover DarsadTakhfif chkNoTakhfif chkOnlyOneRow chkNoCalcDaramad chkNoCalcPorsant"),
+                sql.Answer("From tbl_Item", Cols("DescItem", typeof(string)));
+                sql.Answer("From ViwCarForKarvash", Cols("Idcar R_Code_Moshtarek CarP1 CarP2 CarP3 CarP4 CarPelakOther CarName Mobile NameMoshtarek", typeof(string)));
+                sql.Answer("COUNT(Laundry_Khadamat.idKhadamat)", Cols("IdMenu TypeMenu CountMenu", typeof(string)), new object[] { "5", "شستشو", "1" });
+                sql.Answer("Laundry_Khadamat.chkNoCalcPorsant FROM", Cols("IdMenu TypeMenu IdKhadamat GroupKhadamat CodeGroupKhadamat NameKhadamat " +
+                    "CurKhadamat TedadLabel TedadCover DarsadTakhfif chkNoTakhfif chkOnlyOneRow chkNoCalcDaramad chkNoCalcPorsant", typeof(string)),
                     new object[] { "5", "شستشو", "31", "شستشو", "5", "روشویی", "150000", "1", "1", "0", "False", "False", "False", "False" });
                 sql.Answer("INSERT INTO KarvashFactor(", new object[] { "Id", typeof(decimal) }, new object[] { 77m });
                 using (var frm = new FrmKarwashFactor())
