@@ -22,6 +22,8 @@ namespace Tests
         internal readonly List<string> Statements = new List<string>();
         // The tests point VarPublic.StrConnection here; Dispose gives it back its value from before.
         private readonly string connectionBefore = BrameZa.VarPublic.StrConnection;
+        // So is the program's shared connection (VarPublic.conPublic), which a test's login opens on this stand-in.
+        private readonly System.Data.SqlClient.SqlConnection conPublicBefore = BrameZa.VarPublic.conPublic;
 
         internal SqlServerStandIn()
         {
@@ -71,6 +73,8 @@ namespace Tests
         {
             listener.Stop();
             BrameZa.VarPublic.StrConnection = connectionBefore;
+            if (BrameZa.VarPublic.conPublic != conPublicBefore) BrameZa.VarPublic.conPublic?.Close();
+            BrameZa.VarPublic.conPublic = conPublicBefore;
         }
 
         private void Serve(TcpClient client)

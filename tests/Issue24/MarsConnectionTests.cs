@@ -14,7 +14,6 @@ namespace Tests.Issue24
     public class MarsConnectionTests : IDisposable
     {
         private readonly int idSanad = VarAcc.IdSanadAcc, callFormRes = VarPublic.CallFormRes, callFormAnbar = VarPublic.CallFormAnbar;
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
 
         public void Dispose()
@@ -22,8 +21,6 @@ namespace Tests.Issue24
             VarAcc.IdSanadAcc = idSanad;
             VarPublic.CallFormRes = callFormRes;
             VarPublic.CallFormAnbar = callFormAnbar;
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
             FrmSefareshTable.frm1 = openOrder;
         }
 

@@ -16,15 +16,12 @@ namespace Tests.Review
     public class OpticAmlakTests : IDisposable
     {
         private readonly int callFormAnbar = VarPublic.CallFormAnbar;
-        private readonly SqlConnection conPublic = VarPublic.conPublic;
         private readonly Form[] before = Application.OpenForms.Cast<Form>().ToArray();
 
         public void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray()) ReadMessage(() => f.Close());
             VarPublic.CallFormAnbar = callFormAnbar;
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
         }
 
         private static object[] Columns(params string[] names)

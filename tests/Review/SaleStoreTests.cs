@@ -15,12 +15,9 @@ namespace Tests.Review
     {
         private readonly bool flagPishFactor = VarPublic.FlagPishFactor;
         private readonly int idFactor = VarPublic.IdFactor;
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
 
         public void Dispose()
         {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
             VarPublic.FlagPishFactor = flagPishFactor;
             VarPublic.IdFactor = idFactor;
         }

@@ -13,15 +13,8 @@ namespace Tests.Review2
 {
     // The laundry and carpet invoices (K:btnFactor for KHOSH and CARPET) after the login, against SqlServerStandIn:
     // a save whose line list drops a row while it goes through the grid's rows.
-    public class ServicesTests : IDisposable
+    public class ServicesTests
     {
-        private readonly SqlConnection conPublic = VarPublic.conPublic;
-
-        public void Dispose()
-        {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
-        }
 
         // A saved laundry invoice of two lines, one removed with F8: the save marks it deleted and updates the other.
         [Fact]

@@ -12,15 +12,8 @@ using static Tests.SqlServerStandIn;
 namespace Tests.Review3
 {
     // Review of the real-estate, salon, car-wash and carpet jobs after the login, against SqlServerStandIn.
-    public class EstateServicesTests : IDisposable
+    public class EstateServicesTests
     {
-        private readonly SqlConnection conPublic = VarPublic.conPublic;
-
-        public void Dispose()
-        {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
-        }
 
         // A saved carpet invoice of two lines opened from the list: the first line ticked for removal and a line added
         // after it. The save marks the removed line deleted and still inserts the added one.

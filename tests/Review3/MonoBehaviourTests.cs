@@ -11,15 +11,8 @@ namespace Tests.Review3
 {
     // Jobs whose first-commit code relies on the .NET ComboBox: text set to "" leaves no item selected, so the user's
     // next pick of the item chosen before shows it (Mono keeps the index and ignores the same pick).
-    public class MonoBehaviourTests : IDisposable
+    public class MonoBehaviourTests
     {
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
-
-        public void Dispose()
-        {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
-        }
 
         // The form a main-window item opens (logged in, full access).
         private static T Opens<T>(SqlServerStandIn sql, Form master, string handler) where T : Form

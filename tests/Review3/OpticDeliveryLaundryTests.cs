@@ -11,15 +11,8 @@ namespace Tests.Review3
 {
     // Review of the optics, delivery and laundry jobs, each through the program's own forms on SqlServerStandIn
     // with the login's connection.
-    public class OpticDeliveryLaundryTests : IDisposable
+    public class OpticDeliveryLaundryTests
     {
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
-
-        public void Dispose()
-        {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
-        }
 
         // A laundry invoice picked from the list (nothing paid yet) is settled in cash with its delivery
         // (btnTahvilTasviyeh, then the cash key): the cash paid is added to what the invoice had, the

@@ -16,14 +16,11 @@ namespace Tests.Review4
     // password, the fiscal year, backup, deleting data and the working calendar reach the database.
     public class AdminTests : IDisposable
     {
-        private readonly SqlConnection conPublic = VarPublic.conPublic;
         private readonly string userName = VarPublic.StrUserName, dataBase = VarPublic.StrDataBaseName, userPass = VarPublic.StrUserPass;
         private readonly int codeSoft = VarPublic.ValCodeSoft, saleMali = VarPublic.SaleMali, idUser = VarPublic.IdUser;
 
         public void Dispose()
         {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
             VarPublic.StrUserName = userName;
             VarPublic.StrDataBaseName = dataBase;
             VarPublic.StrUserPass = userPass;

@@ -12,15 +12,8 @@ namespace Tests.Review5
 {
     // Review of the optics jobs (OpticFrmMaster's items), each opened from the main window after the login's connection to
     // SqlServerStandIn, as a new user drives them.
-    public class OpticTests : IDisposable
+    public class OpticTests
     {
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
-
-        public void Dispose()
-        {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
-        }
 
         // The form a main-window item opens (logged in, full access).
         private static T Opens<T>(SqlServerStandIn sql, Form master, string handler) where T : Form

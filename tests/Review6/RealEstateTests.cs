@@ -11,15 +11,8 @@ using static Tests.Issue24.MarsConnectionTests;
 namespace Tests.Review6
 {
     // Review of the real-estate jobs (FrmMasterAmlak's contract form, FrmAmlakGharardad) after the login, against SqlServerStandIn.
-    public class RealEstateTests : IDisposable
+    public class RealEstateTests
     {
-        private readonly SqlConnection conPublic = VarPublic.conPublic;
-
-        public void Dispose()
-        {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
-        }
 
         static readonly string[] Contract = ("idGharardad CodeMoshtari NameMoshtari MalekCode MalekName GharardadCode GharardadDate GharardadCur CurMalek " +
             "CurMoteghazi CurTotal CurDaryafti CurMandeh Modir1Code Modir1Name Modir1Darsad Modir1Cur Modir2Code Modir2Name Modir2Darsad Modir2Cur " +

@@ -11,15 +11,8 @@ using static Tests.Issue24.MarsConnectionTests;
 namespace Tests.Review7
 {
     // Review of the treasury jobs (FrmMasterAmlak's Kha* items) after the login, against SqlServerStandIn.
-    public class TreasuryTests : IDisposable
+    public class TreasuryTests
     {
-        private readonly SqlConnection conPublic = VarPublic.conPublic;
-
-        public void Dispose()
-        {
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
-        }
 
         // A:btnSodorCheck: a cheque written to no customer (only "در وجه"), picked from the list after one written to a
         // customer and marked paid, is saved still without a receiver: under Mono the receiver box kept showing the first

@@ -14,14 +14,11 @@ namespace Tests.Review8
     // against SqlServerStandIn.
     public class LaundryCarwashTests : IDisposable
     {
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
         private readonly string softName = VarPublic.StrSoftName;
 
         public void Dispose()
         {
             VarPublic.StrSoftName = softName;
-            if (VarPublic.conPublic != conPublic) VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
         }
 
         // Res_SetSoft's row for the car wash (daily numbering, the inactive-code range set): the columns it reads by
