@@ -14,7 +14,6 @@ namespace Tests.Issue31
     public class OrderFormGridTests : IDisposable
     {
         private readonly int callFormRes = VarPublic.CallFormRes;
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
         private readonly SqlServerStandIn sql = LoggedIn();
         private readonly Form master = Program.MainWindow("RES");
@@ -40,8 +39,6 @@ namespace Tests.Issue31
             if (frm != null) Run(() => frm.Close());
             master.Dispose();
             VarPublic.CallFormRes = callFormRes;
-            VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
             FrmSefareshTable.frm1 = openOrder;
             sql.Dispose();
         }

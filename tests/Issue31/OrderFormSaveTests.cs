@@ -13,7 +13,6 @@ namespace Tests.Issue31
     public class OrderFormSaveTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
         private readonly int callFormRes = VarPublic.CallFormRes;
         private readonly string licence = VarPublic.SoftLicens;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
@@ -43,8 +42,6 @@ namespace Tests.Issue31
         public void Dispose()
         {
             if (frm != null) Run(() => frm.Close());
-            VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
             VarPublic.CallFormRes = callFormRes;
             VarPublic.SoftLicens = licence;
             FrmSefareshTable.frm1 = openOrder;

@@ -14,7 +14,6 @@ namespace Tests.Review4
     public class StandTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
         private readonly string soft = VarPublic.StrSoftName;
         private FrmStandMenu stand;
 
@@ -27,8 +26,6 @@ namespace Tests.Review4
         public void Dispose()
         {
             foreach (var f in Application.OpenForms.OfType<FrmStandMenu>().ToArray()) f.Dispose();
-            VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
             VarPublic.StrSoftName = soft;
             sql.Dispose();
         }

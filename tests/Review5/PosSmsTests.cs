@@ -13,7 +13,6 @@ namespace Tests.Review5
     public class PosSmsTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
         private readonly string soft = VarPublic.StrSoftName;
 
         public PosSmsTests()
@@ -23,8 +22,6 @@ namespace Tests.Review5
 
         public void Dispose()
         {
-            VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
             VarPublic.StrSoftName = soft;
             sql.Dispose();
         }

@@ -12,7 +12,6 @@ namespace Tests.Review5
     public class TabletDeliveryTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
-        private readonly System.Data.SqlClient.SqlConnection conPublic = VarPublic.conPublic;
         private readonly string date = VarPublic.StrDateTasbit;
 
         public TabletDeliveryTests()
@@ -23,8 +22,6 @@ namespace Tests.Review5
 
         public void Dispose()
         {
-            VarPublic.conPublic?.Close();
-            VarPublic.conPublic = conPublic;
             VarPublic.StrDateTasbit = date;
             sql.Dispose();
         }
