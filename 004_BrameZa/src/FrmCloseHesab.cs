@@ -96,8 +96,29 @@ namespace BrameZa
             }
         }
 
+        /// <summary>
+        /// Deletes the closing vouchers listed in GridCloseSanad: each one's lines, then its header
+        /// while the line delete reported no error, as FrmStartEnd's btnDel deletes its voucher.
+        /// </summary>
         private void btnDelAsnadClose_Click(object sender, EventArgs e)
         {
+            FrmMessage message = new FrmMessage();
+            message.lblMessage.Text = "آیا نسبت به حذف سند بستن حساب اطمینان دارید؟";
+            message.btnYes.Visible = true;
+            message.btnCancel.Visible = true;
+            message.imgSoal.Visible = true;
+            VarPublic.ValReturnMsg = 0;
+            message.ShowDialog();
+            if (VarPublic.ValReturnMsg == 1)
+            {
+                foreach (DataGridViewRow row in this.GridCloseSanad.Rows)
+                {
+                    VarSodorSanadAcc.DeleteSanadRows(Convert.ToInt32(row.Cells["IdSanad"].Value));
+                    if (VarSodorSanadAcc.FlagSodorSandOk)
+                        VarSodorSanadAcc.DeleteSanad(Convert.ToInt32(row.Cells["IdSanad"].Value));
+                }
+                this.GridCloseSanad.Rows.Clear();
+            }
         }
 
         private void btnHideClose_Click(object sender, EventArgs e)
@@ -468,6 +489,60 @@ namespace BrameZa
                     message3.btnOk.Visible = true;
                     message3.ShowDialog();
                 }
+                else
+                {
+                    // One line per GridViewSub row of each account ticked in GridBase, on the other
+                    // side of its balance (Mandeh is debit minus credit), and one line for the net
+                    // to the codes chosen in pnlCloseCode, so that the voucher balances. Type 110
+                    // keeps it apart from FrmStartEnd's opening (100) and closing (120) vouchers.
+                    this.Cursor = Cursors.WaitCursor;
+                    string SanadSodorId = VarSodorSanadAcc.FindNumberSanad(this.DateSanad.Text);
+                    VarSodorSanadAcc.newRecordId = 0;
+                    VarSodorSanadAcc.FlagNumSandTekrari = false;
+                    if (VarSodorSanadAcc.FlagSodorSandOk)
+                        VarSodorSanadAcc.AccSanadTitr(this.DateSanad.Text, Convert.ToInt32(SanadSodorId), this.textBoxX1.Text, "بستن حساب", 110, 0, "", true, true);
+                    int _IdAccMaster = VarSodorSanadAcc.newRecordId, row = 0;
+                    double Net = 0;
+                    foreach (DataGridViewRow rowBase in this.GridBase.Rows)
+                    {
+                        if (_IdAccMaster == 0 || !Convert.ToBoolean(rowBase.Cells["chk"].Value))
+                            continue;
+                        foreach (DataGridViewRow rows in this.GridViewSub.Rows)
+                        {
+                            if (rows.Cells["CodeColSanad"].Value.ToString() != rowBase.Cells["CodeColSanad"].Value.ToString() || rows.Cells["CodeMoeenSanad"].Value.ToString() != rowBase.Cells["CodeMoeenSanad"].Value.ToString())
+                                continue;
+                            double Mandeh = Convert.ToDouble(rows.Cells["Mandeh"].Value);
+                            Net += Mandeh;
+                            string[] Col = new[] { rows.Cells["CodeColSanad"].Value.ToString(), rows.Cells["CodeMoeenSanad"].Value.ToString(), "", "" };
+                            string[] Sh = new[] { rows.Cells["CodeShOne"].Value.ToString(), rows.Cells["CodeTabagheSh1"].Value.ToString(), rows.Cells["CodeShTwo"].Value.ToString(), rows.Cells["CodeTabagheSh2"].Value.ToString(), rows.Cells["CodeShThree"].Value.ToString(), rows.Cells["CodeTabagheSh3"].Value.ToString(), rows.Cells["CodeMarkazSanad"].Value.ToString(), rows.Cells["CodeTabagheMarkaz"].Value.ToString() };
+                            VarSodorSanadAcc.AccSanadArticl(Convert.ToInt32(SanadSodorId), Col, Sh, this.textBoxX1.Text, Math.Abs(Mandeh), Mandeh < 0, this.DateSanad.Text, ++row, 110, "", "بستن حساب", _IdAccMaster, 0, true, true);
+                            if (!VarSodorSanadAcc.FlagSodorSandOk)
+                                _IdAccMaster = 0;
+                        }
+                    }
+                    if (_IdAccMaster != 0 && Net != 0)
+                    {
+                        string[] Col = new[] { this.txtColCode.Text, this.txtMoeenCode.Text, "", "" };
+                        string[] Sh = new[] { this.txtSh1Code.Text, this.txtSh1T.Text, this.txtSh2Code.Text, this.txtSh2T.Text, this.txtSh3Code.Text, this.txtSh3T.Text, this.txtSh4Code.Text, this.txtSh4T.Text };
+                        VarSodorSanadAcc.AccSanadArticl(Convert.ToInt32(SanadSodorId), Col, Sh, this.textBoxX1.Text, Math.Abs(Net), Net > 0, this.DateSanad.Text, ++row, 110, "", "بستن حساب", _IdAccMaster, 0, true, true);
+                    }
+                    this.Cursor = Cursors.Default;
+                    if (_IdAccMaster == 0 || !VarSodorSanadAcc.FlagSodorSandOk)
+                    {
+                        FrmMessage message4 = new FrmMessage();
+                        message4.lblMessage.Text = "اشکالی ثبت سند جدید وجود دارد، دوباره تلاش نمایید";
+                        message4.imgEkhtar.Visible = true;
+                        message4.btnOk.Visible = true;
+                        message4.ShowDialog();
+                        return;
+                    }
+                    this.btnSodorSanad.Visible = false;
+                    this.GridBase.DataSource = null;
+                    this.GridBase.Refresh();
+                    this.GridViewSub.DataSource = null;
+                    this.GridViewSub.Refresh();
+                    new FrmPayam().Show();
+                }
             }
         }
 
@@ -487,6 +562,8 @@ namespace BrameZa
                 {
                     str = "Select IdSanad, NumberSanad, DateSanad From AccMaster Where YearWork = " + VarPublic.SaleMali.ToString() + " And FlagCloseSanad = 1";
                     connection.Open();
+                    this.GridCloseSanad.Rows.Clear();
+                    this.pnlAsnad.Visible = true;
                     using (SqlCommand command = new SqlCommand(str, connection))
                     {
                         reader = command.ExecuteReader();

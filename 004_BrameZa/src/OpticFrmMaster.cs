@@ -643,7 +643,7 @@ namespace BrameZa
             }
             else
             {
-                OpticFrmCurDaryafti frm = new OpticFrmCurDaryafti();
+                OpticFrmRepDaryafti frm = new OpticFrmRepDaryafti();
                 frm.Show();
             }
         }

@@ -50,10 +50,10 @@ namespace BrameZa
         /// <summary>
         /// Writes a voucher header: a new one when IdSanad is 0 (its id goes to newRecordId), else the
         /// header with that id. A number already held by another voucher of the year sets
-        /// FlagNumSandTekrari and writes nothing.
+        /// FlagNumSandTekrari and writes nothing. FlagCloseSanad marks FrmCloseHesab's closing voucher.
         /// </summary>
         public static void AccSanadTitr(string DateSanad, int NumberSanad, string DescriptionSanad, string NameSanad, int TypeSanad,
-            int IdSanad, string TedadBeyvast, bool SanadIsMovazeneh)
+            int IdSanad, string TedadBeyvast, bool SanadIsMovazeneh, bool FlagCloseSanad = false)
         {
             FlagSodorSandOk = false;
             try
@@ -74,8 +74,8 @@ namespace BrameZa
                     }
                     string StrSql;
                     if (IdSanad == 0)
-                        StrSql = "Insert Into AccMaster(NumberSanad,DateSanad,DescriptionSanad,NameSanad,TypeSanad,TedadBeyvast,SanadIsMovazeneh,YearWork,NoeSabt,UserNewSanad,R_IS_OLD,IdCompany,IsGhatee,NumberGhatee) " +
-                                 "Values(@NumberSanad,@DateSanad,@DescriptionSanad,@NameSanad,@TypeSanad,@TedadBeyvast,@SanadIsMovazeneh,@YearWork,@NoeSabt,@User,0,1,0,0) SELECT SCOPE_IDENTITY()";
+                        StrSql = "Insert Into AccMaster(NumberSanad,DateSanad,DescriptionSanad,NameSanad,TypeSanad,TedadBeyvast,SanadIsMovazeneh,YearWork,NoeSabt,UserNewSanad,R_IS_OLD,IdCompany,IsGhatee,NumberGhatee,FlagCloseSanad) " +
+                                 "Values(@NumberSanad,@DateSanad,@DescriptionSanad,@NameSanad,@TypeSanad,@TedadBeyvast,@SanadIsMovazeneh,@YearWork,@NoeSabt,@User,0,1,0,0,@FlagCloseSanad) SELECT SCOPE_IDENTITY()";
                     else
                         StrSql = "Update AccMaster Set NumberSanad=@NumberSanad, DateSanad=@DateSanad, DescriptionSanad=@DescriptionSanad, NameSanad=@NameSanad, " +
                                  "TypeSanad=@TypeSanad, TedadBeyvast=@TedadBeyvast, SanadIsMovazeneh=@SanadIsMovazeneh, UserModifySanad=@User Where IdSanad=@IdSanad";
@@ -92,6 +92,7 @@ namespace BrameZa
                         cmd.Parameters.AddWithValue("@NoeSabt", "موقت");
                         cmd.Parameters.AddWithValue("@User", VarPublic.StrUserName ?? "");
                         cmd.Parameters.AddWithValue("@IdSanad", IdSanad);
+                        cmd.Parameters.AddWithValue("@FlagCloseSanad", FlagCloseSanad);
                         if (IdSanad == 0) newRecordId = Convert.ToInt32(cmd.ExecuteScalar());
                         else
                         {
@@ -113,18 +114,19 @@ namespace BrameZa
         /// three floating levels and the centre. The amount goes to Bedehkar when isBed, else to
         /// Bestankar, and TypeData keeps the side (true for Bedehkar). New rows (FlagNew) are inserted
         /// under IdSanad, others updated by IdSanadSub.
-        /// Every caller passes StrEmpty as "".
+        /// Every caller passes StrEmpty as "". FlagCloseSanadSub marks the rows of FrmCloseHesab's closing voucher.
         /// </summary>
         public static void AccSanadArticl(int NumberSanad, string[] Col, string[] Sh, string DescRadif, double Cur, bool isBed,
-            string DateSanad, int NumberRadif, int TypeSanad, string StrEmpty, string NameSanad, int IdSanad, int IdSanadSub, bool FlagNew)
+            string DateSanad, int NumberRadif, int TypeSanad, string StrEmpty, string NameSanad, int IdSanad, int IdSanadSub, bool FlagNew,
+            bool FlagCloseSanadSub = false)
         {
             FlagSodorSandOk = false;
             string StrSql;
             if (FlagNew)
                 StrSql = "Insert Into AccSubMaster(R_IdSanad,R_NumberSanad,NumberRadif,CodeColSanad,CodeMoeenSanad,CodeShOne,CodeTabagheSh1,CodeShTwo,CodeTabagheSh2," +
-                         "CodeShThree,CodeTabagheSh3,CodeMarkazSanad,CodeTabagheMarkaz,DescRadif,Bedehkar,Bestankar,DateAsnad,DateRadif,TypeSanad,YearWork,TypeData,R_IS_OLD,FlagGhatee,IsNote,IsSecuSub) " +
+                         "CodeShThree,CodeTabagheSh3,CodeMarkazSanad,CodeTabagheMarkaz,DescRadif,Bedehkar,Bestankar,DateAsnad,DateRadif,TypeSanad,YearWork,TypeData,R_IS_OLD,FlagGhatee,IsNote,IsSecuSub,FlagCloseSanadSub) " +
                          "Values(@R_IdSanad,@R_NumberSanad,@NumberRadif,@CodeColSanad,@CodeMoeenSanad,@CodeShOne,@CodeTabagheSh1,@CodeShTwo,@CodeTabagheSh2," +
-                         "@CodeShThree,@CodeTabagheSh3,@CodeMarkazSanad,@CodeTabagheMarkaz,@DescRadif,@Bedehkar,@Bestankar,@DateAsnad,@DateAsnad,@TypeSanad,@YearWork,@TypeData,0,0,0,0)";
+                         "@CodeShThree,@CodeTabagheSh3,@CodeMarkazSanad,@CodeTabagheMarkaz,@DescRadif,@Bedehkar,@Bestankar,@DateAsnad,@DateAsnad,@TypeSanad,@YearWork,@TypeData,0,0,0,0,@FlagCloseSanadSub)";
             else
                 StrSql = "Update AccSubMaster Set R_IdSanad=@R_IdSanad, R_NumberSanad=@R_NumberSanad, NumberRadif=@NumberRadif, CodeColSanad=@CodeColSanad, " +
                          "CodeMoeenSanad=@CodeMoeenSanad, CodeShOne=@CodeShOne, CodeTabagheSh1=@CodeTabagheSh1, CodeShTwo=@CodeShTwo, CodeTabagheSh2=@CodeTabagheSh2, " +
@@ -156,6 +158,7 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@TypeSanad", TypeSanad);
                     cmd.Parameters.AddWithValue("@YearWork", VarPublic.SaleMali);
                     cmd.Parameters.AddWithValue("@IdSanadSub", IdSanadSub);
+                    cmd.Parameters.AddWithValue("@FlagCloseSanadSub", FlagCloseSanadSub);
                     cnn.Open();
                     cmd.ExecuteNonQuery();
                     FlagSodorSandOk = true;

@@ -15,7 +15,7 @@ namespace Tests.Review3
     {
 
         // The form a main-window item opens (logged in, full access).
-        private static T Opens<T>(SqlServerStandIn sql, Form master, string handler) where T : Form
+        internal static T Opens<T>(SqlServerStandIn sql, Form master, string handler) where T : Form
         {
             Assert.True(VarPublic.ClassConnectionPublic());
             sql.Answer("From SecUserMasterSub", new object[] { "TypeAccess", typeof(string) }, new object[] { "دسترسی کامل" });

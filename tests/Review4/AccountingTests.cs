@@ -32,14 +32,17 @@ namespace Tests.Review4
             VarPublic.EndDateSal = end;
         }
 
-        // The value of the bit parameter @TypeData (true: the debit side) in a request: after its name come the status
-        // byte, BITN, the lengths 1 and 1, then the value byte.
-        private static bool Side(string request)
+        // The value bytes of a parameter in a request: after its name come the status byte, the type (BITN, FLTN), its
+        // two lengths, then the value.
+        internal static byte[] Value(string request, string parameter, int length)
         {
-            byte[] bytes = System.Text.Encoding.Unicode.GetBytes(request), name = System.Text.Encoding.Unicode.GetBytes("@TypeData");
+            byte[] bytes = System.Text.Encoding.Unicode.GetBytes(request), name = System.Text.Encoding.Unicode.GetBytes(parameter);
             int at = Enumerable.Range(0, bytes.Length - name.Length).Last(i => bytes.Skip(i).Take(name.Length).SequenceEqual(name));
-            return bytes[at + name.Length + 4] != 0;
+            return bytes.Skip(at + name.Length + 4).Take(length).ToArray();
         }
+
+        // The bit parameter @TypeData: true for the debit side.
+        internal static bool Side(string request) => Value(request, "@TypeData", 1)[0] != 0;
 
         // Provisional vouchers listed for the range get the final numbers after the year's largest, in list order.
         [Fact]
