@@ -757,7 +757,7 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// Validates and inserts a new code. Both the description and the code must be filled.
+        /// Validates and inserts a new code or updates the loaded one. Both the description and the code must be filled.
         /// </summary>
         private void btnSaveSh_Click(object sender, EventArgs e)
         {
@@ -912,6 +912,25 @@ namespace BrameZa
                     }
                     con.Close();
                     con.Dispose();
+                }
+            }
+            else
+            {
+                // An existing code is rewritten under the code it was loaded with (StrCodeShGhabli).
+                string StrSql = "";
+                if (opt01.Checked) StrSql = "Update AccCodeShOne Set JozeOne=@JozeOne, DescriptionJozeOne=@DescriptionJozeOne Where JozeOne=@StrCode And R_CodeTabagheh=@R_CodeTabagheh";
+                if (opt02.Checked) StrSql = "Update AccCodeShTwo Set JozeTwo=@JozeOne, DescriptionJozeTwo=@DescriptionJozeOne Where JozeTwo=@StrCode And R_CodeTabagheh=@R_CodeTabagheh";
+                if (opt03.Checked) StrSql = "Update AccCodeShThree Set JozeThree=@JozeOne, DescriptionJozeThree=@DescriptionJozeOne Where JozeThree=@StrCode And R_CodeTabagheh=@R_CodeTabagheh";
+                if (opt04.Checked) StrSql = "Update AccCodeMarkaz Set Markaz=@JozeOne, DescriptionMarkaz=@DescriptionJozeOne Where Markaz=@StrCode And R_CodeTabagheh=@R_CodeTabagheh";
+                using (var cn = new SqlConnection(VarPublic.StrConnection))
+                using (var cmd = new SqlCommand(StrSql, cn))
+                {
+                    cn.Open();
+                    cmd.Parameters.AddWithValue("@JozeOne", txtCodeSh.Text);
+                    cmd.Parameters.AddWithValue("@DescriptionJozeOne", txtDescSh.Text);
+                    cmd.Parameters.AddWithValue("@StrCode", StrCodeShGhabli);
+                    cmd.Parameters.AddWithValue("@R_CodeTabagheh", txtTabagheh.Text);
+                    cmd.ExecuteNonQuery();
                 }
             }
             FillSh();

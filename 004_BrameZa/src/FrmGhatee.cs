@@ -84,7 +84,7 @@ namespace BrameZa
                             str = xdt.Rows[xdt.Rows.Count - 1]["DateSanad"].ToString();
                             txtDateFactorTa.Text = str;
                             lblMessage.Visible = true;
-                            lblMessage.Text = "تعداد اسناد موجود " + (xdt.Rows.Count - 1).ToString() + " سند";
+                            lblMessage.Text = "تعداد اسناد موجود " + xdt.Rows.Count.ToString() + " سند";
                         }
                         else
                         {
@@ -203,7 +203,7 @@ namespace BrameZa
                                 lblMessage.Text = "تعداد اسناد موقت موجود ";
                             else
                                 lblMessage.Text = "تعداد اسناد قطعی موجود ";
-                            lblMessage.Text = lblMessage.Text + " " + (xdt.Rows.Count - 1).ToString() + " سند";
+                            lblMessage.Text = lblMessage.Text + " " + xdt.Rows.Count.ToString() + " سند";
                             if (optMovaghat.Checked)
                             {
                                 pnlGhatee.Visible = true;
