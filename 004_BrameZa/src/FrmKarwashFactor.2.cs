@@ -626,7 +626,6 @@ namespace BrameZa
         {
             if (GridList.CurrentRow == null) return;
 
-            int ShomarehEshterak = 0;
             if (txtNumberForAward.Text == "") txtNumberForAward.Text = "0";
             if (FlagJayezeh)
             {
@@ -636,8 +635,7 @@ namespace BrameZa
                 {
                     if (!FlagHaveForJayezeh)
                     {
-                        // ShomarehEshterak starts at 0 on every click. The values 10, 1, 2 and 99
-                        // are only tested below for being above zero.
+                        // ShomarehEshterak is kept across clicks: the prize items still free on this invoice.
                         FlagHaveForJayezeh = true;
 
                         if (StrTypeJayezeh == "کل فاکتور رایگان")
@@ -691,6 +689,7 @@ namespace BrameZa
                         }
                         else if (StrTypeJayezeh == "دو آیتم اول فاکتور رایگان")
                         {
+                            strCurForosh = "0";
                             ShomarehEshterak--;
                         }
                         else if (StrTypeJayezeh == "به انتخاب کاربر")

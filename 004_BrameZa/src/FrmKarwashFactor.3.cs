@@ -210,6 +210,7 @@ namespace BrameZa
             grpCur.Enabled = true;
             FlagCarWashNew = true;
             FlagHaveForJayezeh = false;
+            ShomarehEshterak = 0;
             pnlFilter.Visible = false;
             // Clearing this lets the plate and mobile searches fill GridSearch again.
             FlagFillTextPelak = false;

@@ -176,6 +176,7 @@ namespace BrameZa
         double MablaghGhableEdit = 0;
         bool FlagPelakIsSave = false;
         bool FlagHaveForJayezeh = false;
+        int ShomarehEshterak = 0;
         bool FlagCalcJayezeh = false;
         double DarsadPer = 0;
         bool FlagNewRecAfterSabt = false;

@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.FormAccess;
+using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.SqlServerStandIn;
+
+namespace Tests.Review9
+{
+    // The services window (FrmMasterKhadamat) against SqlServerStandIn.
+    public class ServicesTests : IDisposable
+    {
+        private readonly string softName = VarPublic.StrSoftName;
+
+        public void Dispose()
+        {
+            VarPublic.StrSoftName = softName;
+        }
+
+        // Res_SetSoft's row for the car wash with the prize on (threshold 5, the given kind); the columns it reads by
+        // ordinal stand there.
+        private static void AnswerCarwashSettings(SqlServerStandIn sql, string prize)
+        {
+            var at = new Dictionary<int, string> { { 40, "chkBedBes" }, { 41, "chkTakhfif" }, { 42, "txtTakhfif" }, { 47, "chkJayezeh" },
+                { 48, "txtTedadJayezeh" }, { 49, "cmbNoeJayezeh" }, { 50, "chkSelectMarkaz" }, { 60, "chkTedadKhadamat" } };
+            var rest = new Queue<string>(new[] { "chkCalcMaliyat", "txtDarsadMaliyat", "chkTakhfifAfterMaliyat", "chkSyaerInMaliyat", "chkVajeh",
+                "chkSabtNew", "chkViewSumSale", "chkCodeDefault", "txtCodeDefault", "cmbTypeNumberFactor", "txtStartNumberFactor", "txtCodeEnteghal" });
+            var columns = new List<object>();
+            var row = new List<object>();
+            for (int i = 0; i < 61; i++)
+            {
+                string name = at.ContainsKey(i) ? at[i] : rest.Count > 0 ? rest.Dequeue() : "Col" + i;
+                columns.Add(name);
+                columns.Add(name.StartsWith("cmb") ? typeof(string) : name.StartsWith("chk") ? typeof(bool) : typeof(double));
+                row.Add(name == "cmbTypeNumberFactor" ? "روزانه" : name == "cmbNoeJayezeh" ? prize : name == "chkJayezeh" ? (object)true
+                    : name.StartsWith("chk") ? (object)false : name == "txtTedadJayezeh" ? 5d : 1d);
+            }
+            sql.Answer("From Res_SetSoft", columns.ToArray(), row.ToArray());
+        }
+
+        // K:btnFactor (KARVASH, FrmKarwashFactor), prize "first two items free", a customer with 5 visits: the first two
+        // services of the new invoice go in at price 0, the third at its price.
+        [Fact]
+        public void CarwashPrizeFreesTheFirstTwoItems()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StrSoftName = "KARVASH";
+                AnswerCarwashSettings(sql, "دو آیتم اول فاکتور رایگان");
+                sql.Answer("SELECT * FROM KarvashFactor ", Cols("DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName", typeof(string))
+                    .Concat(Cols("IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad", typeof(double)))
+                    .Concat(Cols("FlagDel ChkTasvieh", typeof(bool))).ToArray());
+                sql.Answer("From tbl_Driver", new object[] { "CodeDriver", typeof(int), "NameDriver", typeof(string), "DarsadDriver", typeof(double) });
+                sql.Answer("From tbl_Item", Cols("DescItem", typeof(string)));
+                sql.Answer("From ViwCarForKarvash", Cols("Idcar R_Code_Moshtarek CarP1 CarP2 CarP3 CarP4 CarPelakOther CarName Mobile NameMoshtarek", typeof(string)));
+                sql.Answer("COUNT(Laundry_Khadamat.idKhadamat)", Cols("IdMenu TypeMenu CountMenu", typeof(string)), new object[] { "5", "شستشو", "3" });
+                sql.Answer("Laundry_Khadamat.chkNoCalcPorsant FROM", Cols("IdMenu TypeMenu IdKhadamat GroupKhadamat CodeGroupKhadamat NameKhadamat " +
+                    "CurKhadamat TedadLabel TedadCover DarsadTakhfif chkNoTakhfif chkOnlyOneRow chkNoCalcDaramad chkNoCalcPorsant", typeof(string)),
+                    new object[] { "5", "شستشو", "31", "شستشو", "5", "روشویی", "150000", "1", "1", "0", "False", "False", "False", "False" },
+                    new object[] { "5", "شستشو", "32", "شستشو", "5", "موتور", "200000", "1", "1", "0", "False", "False", "False", "False" },
+                    new object[] { "5", "شستشو", "33", "شستشو", "5", "داخل", "90000", "1", "1", "0", "False", "False", "False", "False" });
+                Form master = Program.MainWindow("KARVASH");
+                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmKarwashFactor>(sql, master, "btnFactor_Click");
+                try
+                {
+                    Run(() => Raise(frm, "btnNew_Click"));
+                    Ctl<Control>(frm, "txtNumberForAward").Text = "5";
+                    var groups = Ctl<DataGridView>(frm, "GridDasteh");
+                    groups.CurrentCell = groups.Rows[0].Cells["TypeMenu"];
+                    Run(() => Raise(frm, "GridDasteh_Click"));
+                    var services = Ctl<DataGridView>(frm, "GridList");
+                    for (int i = 0; i < 3; i++)
+                    {
+                        services.CurrentCell = services.Rows[i].Cells["NameKhadamat"];
+                        Run(() => Raise(frm, "GridList_Click"));
+                    }
+                    var rows = Ctl<DataGridView>(frm, "GridFactorTotal").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                        .Select(r => Convert.ToDouble(r.Cells["CurMenu"].Value)).ToArray();
+                    Assert.Equal(new[] { 0d, 0d, 90000d }, rows);
+                }
+                finally
+                {
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+    }
+}
