@@ -141,6 +141,8 @@ namespace BrameZa
                     }
                     if (CheckTypeNumber == "ماهانه")
                     {
+                        FirstDate = VarPublic.Left(VarPublic.StrDateTasbit, 8) + "01";
+                        EndDate = VarPublic.Left(VarPublic.StrDateTasbit, 8) + "31";
                         v = "Select Max(CarpetNumberFactor) As MaxNumberFactor From CarpetFactor " +
                             "Where CarpetDateFactor Between @FirstDate And @EndDate" +
                             "";

@@ -14,10 +14,12 @@ namespace Tests.Review9
     public class ServicesTests : IDisposable
     {
         private readonly string softName = VarPublic.StrSoftName;
+        private readonly string dateTasbit = VarPublic.StrDateTasbit;
 
         public void Dispose()
         {
             VarPublic.StrSoftName = softName;
+            VarPublic.StrDateTasbit = dateTasbit;
         }
 
         // Res_SetSoft's row for the car wash with the prize on (threshold 5, the given kind); the columns it reads by
@@ -80,6 +82,40 @@ namespace Tests.Review9
                     var rows = Ctl<DataGridView>(frm, "GridFactorTotal").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
                         .Select(r => Convert.ToDouble(r.Cells["CurMenu"].Value)).ToArray();
                     Assert.Equal(new[] { 0d, 0d, 90000d }, rows);
+                }
+                finally
+                {
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+    
+        // K:btnFactor (CARPET, FrmCarpetFactor), monthly numbering: the new invoice's number is looked up over this month
+        // (from its 1st to its 31st), not over an empty date range that always gives the start number.
+        [Fact]
+        public void CarpetMonthlyNumberIsLookedUpOverTheMonth()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StrSoftName = "CARPET";
+                VarPublic.StrDateTasbit = "1403/05/12";
+                sql.Answer("From Res_SetSoft", Cols("cmbTypeNumberFactor txtStartNumberFactor chkCalcMaliyat txtDarsadMaliyat", typeof(string)), new object[] { "ماهانه", "1", "False", "0" });
+                sql.Answer("SELECT SCOPE_IDENTITY()", Cols("Id", typeof(decimal)), new object[] { 41m });
+                sql.Answer("Select * From CarpetFactor ", Cols("IdFactorCarpet CarpetDateFactor CarpetNumberFactor CarpetNameMoshtari CarpetTel CarPetMobile CurTotal CurNaghad CurPoz", typeof(string)));
+                Form master = Program.MainWindow("CARPET");
+                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
+                try
+                {
+                    var lines = Ctl<DataGridView>(frm, "GridFactor");
+                    foreach (var cell in new[] { "CodeKhadamat 7", "NameKhadamat فرش", "Vahed 1", "Metraj 6", "Fi 100000", "FiCol 600000", "CodeGroup 3" })
+                        lines.Rows[0].Cells[cell.Split(' ')[0]].Value = cell.Split(' ')[1];
+                    Ctl<Control>(frm, "CarpetCodeMoshtari").Text = "5";
+                    sql.Statements.Clear();
+                    Run(() => Raise(frm, "btnSave_Click"));
+                    string max = sql.Statements.Single(t => t.Contains("Select Max(CarpetNumberFactor)"));
+                    Assert.Contains("1403/05/01", max);
+                    Assert.Contains("1403/05/31", max);
                 }
                 finally
                 {
