@@ -484,7 +484,7 @@ namespace BrameZa
                     FlagSaveTrue = true;
                     // Pre-invoices and temporary invoices go to SavePishFactor and return early.
                     // They skip the cash-box cleanup and the payment step.
-                    if (VarPublic.FlagPishFactor == false && VarPublic.FlagFactorTemp == false)
+                    if (FlagPishFactorInForm == false && FlagFactorTempInForm == false)
                     {
                         SaveFactor();
                     }

@@ -230,11 +230,11 @@ namespace BrameZa
                 else
                 {
                     // The log is written only after the title and all lines are saved.
-                    // FlagPishFactor picks the proforma or temporary label, and the invoice number
+                    // FlagPishFactorInForm picks the proforma or temporary label, and the invoice number
                     // is recorded as the action's number.
                     if (FlagNewRec)
                     {
-                        if (VarPublic.FlagPishFactor)
+                        if (FlagPishFactorInForm)
                         {
 
                             VarPublic.SaveUserAction("پیش فاکتور جدید", "پیش فاکتور فروش",
@@ -252,7 +252,7 @@ namespace BrameZa
                     }
                     else
                     {
-                        if (VarPublic.FlagPishFactor)
+                        if (FlagPishFactorInForm)
                         {
                             VarPublic.SaveUserAction("ویرایش پیش فاکتور", "پیش فاکتور فروش",
                                 "ویرایش پیش فاکتور قبلی توسط کاربر به شماره " + txtNumFactor.Text,

@@ -138,7 +138,7 @@ namespace BrameZa
                 frm.ShowDialog();
                 if (VarPublic.ValReturnMsg == 1)
                 {
-                    if (!VarPublic.FlagPishFactor)
+                    if (!FlagPishFactorInForm)
                     {
                         // The audit entry is written first, while txtNumFactor still shows the
                         // number. Convert.ToInt32 throws if that text is not a whole number.
@@ -266,7 +266,7 @@ namespace BrameZa
             VarPublic.CallViewAsFormSanad = true;
             // Zeroing the id lets a 0 after the dialog mean nothing was picked.
             VarPublic.IdFactor = 0;
-            if (VarPublic.FlagPishFactor)
+            if (FlagPishFactorInForm)
             {
                 VarPublic.CallForView = 12;
             }
@@ -284,7 +284,7 @@ namespace BrameZa
             if (VarPublic.IdFactor == 0)
                 return;
             
-            if (VarPublic.FlagPishFactor)
+            if (FlagPishFactorInForm)
             {
                 ViewPishFactor(VarPublic.IdFactor);
             }

@@ -48,13 +48,13 @@ namespace BrameZa
                 // The flags are checked in a fixed order: pre-invoice, then temporary invoice,
                 // then return invoice, then plain sale. When several are set, the first match
                 // picks the invoice type. The table query further down follows the same order.
-                if (VarPublic.FlagPishFactor)
+                if (FlagPishFactorInForm)
                 {
                     // Settings rows with chkRaked set are ignored. Only rows for the logged-in
                     // user are read.
                     StrSql01 = "Select * From tbl_SetPrinter Where cmbFactor = N'پیش فاکتور' And cmbUser = @UserName And chkRaked = 0";
                 }
-                else if (VarPublic.FlagFactorTemp)
+                else if (FlagFactorTempInForm)
                 {
                     StrSql01 = "Select * From tbl_SetPrinter Where cmbFactor = N'فاکتور موقت' And cmbUser = @UserName And chkRaked = 0";
                 }
@@ -144,11 +144,11 @@ namespace BrameZa
 
                         // The id is parsed with Convert.ToInt32 and formatted back, so the query
                         // text only ever holds an integer.
-                        if (VarPublic.FlagPishFactor)
+                        if (FlagPishFactorInForm)
                         {
                             StrSql01 = "Select * From Sale_tbl_FactorPish Where IdFactor = " + Convert.ToInt32(txtIdFactor.Text).ToString();
                         }
-                        else if (VarPublic.FlagFactorTemp)
+                        else if (FlagFactorTempInForm)
                         {
                             StrSql01 = "Select * From Sale_tbl_FactorTemp Where IdFactorTemp = " + Convert.ToInt32(txtIdFactor.Text).ToString();
                         }
@@ -181,7 +181,7 @@ namespace BrameZa
                                                 // defaults of false, 0, 0, 0 and an empty string.
                                                 // The other branch reads those columns from the
                                                 // record.
-                                                if (VarPublic.FlagPishFactor)
+                                                if (FlagPishFactorInForm)
                                                 {
                                                     Dt02.Rows.Add(Convert.ToInt32(Reader03["IdFactor"]),
                                                         Convert.ToInt32(Reader03["SaleMali"]),
@@ -212,7 +212,7 @@ namespace BrameZa
                                                         false,
                                                         Reader03["MasterFactorDate"] ?? "", false, 0, 0 , 0 ,"");
                                                 }
-                                                else if (!VarPublic.FlagFactorTemp)
+                                                else if (!FlagFactorTempInForm)
                                                 {
                                                     // Values are passed in the same order as the Dt02
                                                     // columns added above. Adding or moving a column
@@ -304,11 +304,11 @@ namespace BrameZa
 
                         Dt03.Columns.Add("DescRadif");
 
-                        if (VarPublic.FlagPishFactor)
+                        if (FlagPishFactorInForm)
                         {
                             StrSql01 = "Select * From Sale_tbl_FactorSubPish Where R_IdDactor = " + Convert.ToInt32(txtIdFactor.Text).ToString();
                         }
-                        else if (!VarPublic.FlagFactorTemp)
+                        else if (!FlagFactorTempInForm)
                         {
                             StrSql01 = "Select * From Sale_tbl_FactorSub Where R_IdDactor = " + Convert.ToInt32(txtIdFactor.Text).ToString();
                         }
@@ -713,7 +713,7 @@ namespace BrameZa
                                         // A temporary invoice has no header row in Dt02. Its
                                         // printed number is StrPishCpdeFactorTemp placed in front
                                         // of the id.
-                                        if (VarPublic.FlagFactorTemp)
+                                        if (FlagFactorTempInForm)
                                         {
                                             ((Stimulsoft.Report.Components.StiExpression) MReport.Dictionary.Variables["txtNumFactor"]).Value = StrPishCpdeFactorTemp + txtIdFactor.Text;
                                         }

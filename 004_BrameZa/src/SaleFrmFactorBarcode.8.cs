@@ -237,7 +237,7 @@ namespace BrameZa
 
         private void btnRefresh_Click(object sender, EventArgs e)
         {
-            if (VarPublic.FlagPishFactor)
+            if (FlagPishFactorInForm)
             {
                 var strCon = new SqlConnection();
                 var strSql = new SqlCommand();
@@ -441,9 +441,9 @@ namespace BrameZa
 
         private void GridViewFactor_Click(object sender, EventArgs e)
         {
-            if (VarPublic.FlagPishFactor)
+            if (FlagPishFactorInForm)
             {
-                // The global flag decides whether the selected row's id is opened as a pre-invoice
+                // The form's own flag (set at Load) decides whether the selected row's id is opened as a pre-invoice
                 // or an invoice.
                 ViewPishFactor(Convert.ToInt32(GridViewFactor.CurrentRow.Cells["IdFactor"].Value));
             }
