@@ -115,9 +115,9 @@ namespace BrameZa
         private void SetSanad()
         {
             SqlDataReader dr = null;
-            // One row is expected for the current user and fiscal year. If there are several, the
-            // loop overwrites the fields, so the last row read wins.
-            string strselect = "Select * From Opt_tbl_Setting Where UserCode = @UserCode And SaleMali = @SaleMali";
+            // The scale settings that FrmSetTarazo (R:btnSetTarazo) keeps in com_SetTarazo, one row. If there are
+            // several, the loop overwrites the fields, so the last row read wins.
+            string strselect = "Select * From com_SetTarazo";
 
             // The con field gets a new connection on every call. The finally block closes it on
             // every path, including the early return when there are no rows.
@@ -173,9 +173,8 @@ namespace BrameZa
 
                         CodeKalaForTarazoTotal = dr["txtCodeKalaMontakhab"].ToString();
 
-                        //StrVahedCurSale,StrVahedCurTarazo
+                        //StrVahedCurTarazo
 
-                        StrVahedCurSale = dr["cmbVahedCurSale"].ToString();
                         StrVahedCurTarazo = dr["cmbVahedCurTarazo"].ToString();
                     }
                 }
