@@ -264,8 +264,10 @@ namespace BrameZa
                         return;
                     }
                     IdSefaresh = ClassSabtFactorRes.IdSabtFactorRes.ToString();
-                    // The payment update below uses this id.
+                    // The payment update below uses this id, the card's deposit (InsertRecInBank)
+                    // the id and the number.
                     VarPublic.IdFactor = Convert.ToInt32(IdSefaresh);
+                    VarPublic.NumberFactor = Convert.ToInt32(NumberFactor);
                     //*******************************************************************************
                     //*** Save List Search in Table Factor
                     //*******************************************************************************

@@ -83,7 +83,8 @@ namespace BrameZa
         private SqlDataReader rdr = null;
         private SqlCommand com = null;
 
-        private bool FlagNewRec = false;
+        // Each stand window takes one new order (its cancel opens a new window), so its receipt is no reprint.
+        private bool FlagNewRec = true;
         private bool FlagMizEjbari = false;
         private bool FlagPagerEjbari = false;
         private bool FlagZamanSefaresh = false;

@@ -140,6 +140,10 @@ namespace BrameZa
 
             if (txtVazn.Text == "")
                 txtVazn.Text = "0";
+
+            // A caller with no registered customer (code 0) has no customer id.
+            if (txtIdMoshtarek.Text == "")
+                txtIdMoshtarek.Text = "0";
             //--------------------
             FlagNotGeyResult = 0;
             //روزی که همتراز ارزان باید حساب شود
