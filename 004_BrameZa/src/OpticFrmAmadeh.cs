@@ -135,6 +135,7 @@ namespace BrameZa
                 {
                     txtId.Text = GridView.CurrentRow.Cells[0].Value.ToString();
                     txtNumBarCode.Text = GridView.CurrentRow.Cells[1].Value.ToString();
+                    txtName.Text = GridView.CurrentRow.Cells[2].Value.ToString();
                     txtNumberMobile.Text = GridView.CurrentRow.Cells[3].Value.ToString();
                 }
             }
@@ -203,8 +204,7 @@ namespace BrameZa
                 using (SqlCommand SqlCom = new SqlCommand(strSql, Sqlcon))
                 {
                     Sqlcon.Open();
-                    // GridView_Click never sets txtName and BlankObject never clears it, so
-                    // txtName holds whatever the last receipt lookup left, possibly nothing.
+                    // txtName is the name of the order picked in the grid or looked up by its receipt.
                     if (chkName.Checked)
                         DescSms = "آقا/خانم " + txtName.Text + " " + txtDescSMS.Text;
                     else

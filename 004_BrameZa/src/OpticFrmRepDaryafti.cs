@@ -601,7 +601,7 @@ namespace BrameZa
                     else if (dt1.Rows[i]["cmbTypeDid2"].ToString() == "دو دید")
                     {
                         SPH = dt1.Rows[i]["SPH_D_R"].ToString();
-                        CYL = dt1.Rows[i]["CYL_D_L"].ToString();
+                        CYL = dt1.Rows[i]["CYL_D_R"].ToString();
                         ADD_DN = dt1.Rows[i]["ADD_DN"].ToString();
                         this.GridRepRiz.Rows.Add(new object[]{ dt1.Rows[i]["txtNumberS"].ToString(),
                             dt1.Rows[i]["txtDateS"].ToString(), dt1.Rows[i]["cmbAdasi2"].ToString(),
@@ -654,7 +654,7 @@ namespace BrameZa
                     else if (dt1.Rows[i]["cmbTypeDid3"].ToString() == "دو دید")
                     {
                         SPH = dt1.Rows[i]["SPH_D_R"].ToString();
-                        CYL = dt1.Rows[i]["CYL_D_L"].ToString();
+                        CYL = dt1.Rows[i]["CYL_D_R"].ToString();
                         ADD_DN = dt1.Rows[i]["ADD_DN"].ToString();
                         this.GridRepRiz.Rows.Add(new object[]{ dt1.Rows[i]["txtNumberS"].ToString(),
                             dt1.Rows[i]["txtDateS"].ToString(), dt1.Rows[i]["cmbAdasi3"].ToString(),
