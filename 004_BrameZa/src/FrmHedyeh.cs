@@ -46,7 +46,7 @@ namespace BrameZa
             {
                 // The search text is passed as a parameter and wrapped in % on the server, so it
                 // matches anywhere in the name.
-                strWhere = " Where txtName Like N'%' + @SearchName + N'%'";
+                strWhere = " Where NameMoshtarek Like N'%' + @SearchName + N'%'";
             }
             Strsql = "Select * From tbl_Hedyeh " + strWhere + " Order By DateHedyeh Desc";
             SqlComDataF = new SqlCommand(Strsql, Conn);

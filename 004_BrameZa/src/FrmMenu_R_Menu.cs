@@ -264,7 +264,7 @@ namespace BrameZa
             if (e.ColumnIndex < 0 || e.RowIndex < 0)
                 return;
             DataGridView dgv = sender as DataGridView;
-            if (e.ColumnIndex == 5)
+            if (e.ColumnIndex == 6)
             {
                 FrmMessage fm2 = new FrmMessage();
                 fm2.lblMessage.Text = "آیا از حذف ردیف انتخابی اطمینان دارید؟";

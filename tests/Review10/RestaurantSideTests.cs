@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+using static Tests.Issue24.MarsConnectionTests;
+using static Tests.SqlServerStandIn;
+
+namespace Tests.Review10
+{
+    // The restaurant window's side jobs (menus, related menus, gifts), tried as a user would against SqlServerStandIn.
+    public class RestaurantSideTests
+    {
+        // R:btnMenu (FrmMenu) -> btnOtherMenu (FrmMenu_R_Menu, for the item in VarPublic.CodeMenuForDesc): a stored
+        // related menu's delete button clicked, Yes, Save: the row is deleted (the click was read on the hidden edit column).
+        [Fact]
+        public void RelatedMenuRemovedWithItsDeleteButtonIsDeleted()
+        {
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("From Res_tblGhaza_R_Ghaza", Cols("IdR_Ghaza R_IdGhaza R_IdGhazaSub R_NameGhaza", typeof(string))
+                    .Concat(Cols("Tedad", typeof(double))).ToArray(), new object[] { "41", "5", "9", "نوشابه", 1.0 });
+                sql.Answer("From Res_tblGhaza", Cols("IdGhaza CodeGhaza NameGhaza OlaviyatGhaza DasteGhaza MablaghGhaza NameEn", typeof(string)));
+                VarPublic.CodeMenuForDesc = 5;
+                var frm = new FrmMenu_R_Menu();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    var grid = Ctl<DataGridView>(frm, "GridGhararSub");
+                    var click = new DataGridViewCellMouseEventArgs(grid.Columns["btnDelMenu"].Index, 0, 5, 5,
+                        new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    ReadMessage(() => Call(frm, "gridGhararSub_CellMouseClick", grid, click), yes: true);
+                    ReadMessage(() => Raise(frm, "btnSave_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("DELETE FROM Res_tblGhaza_R_Ghaza WHERE IdR_Ghaza = 41"));
+                }
+                finally { ReadMessage(() => frm.Close()); frm.Dispose(); }
+            }
+        }
+
+        // PAYK:HedyehStripButton (FrmHedyeh): with a customer name in the search box, a gift saved reloads the list
+        // of gifts of that customer by the name column tbl_Hedyeh is written with (NameMoshtarek), not txtName.
+        [Fact]
+        public void GiftListSearchFiltersByTheCustomerNameColumn()
+        {
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("Where ItemFound = 9", Cols("DescItem", typeof(string)), new object[] { "گل" });
+                sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek R_Code CodeMoshtarek NameMoshtarek Telphone Mobile", typeof(string)));
+                sql.Answer("From tbl_Driver", Cols("IdDriver CodeDriver NameDriver c3 c4 c5 MobileDriver", typeof(string)));
+                sql.Answer("From tbl_Hedyeh", Cols("idHedyeh DateHedyeh CodeMoshtarek NameMoshtarek DescHedyeh CurHedyeh NameHedyeh CodeDriver NameDriver", typeof(string)));
+                var frm = new FrmHedyeh();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    Ctl<Control>(frm, "txtSearckMoshtari").Text = "علی";
+                    foreach (string box in new[] { "txtCodeMoshtarek 5", "txtNameMoshtarek علی", "txtCodeDriver 2", "txtNameDriver رضا", "txtCurHedyeh 100000" })
+                        Ctl<Control>(frm, box.Split(' ')[0]).Text = box.Split(' ')[1];
+                    Ctl<ComboBox>(frm, "cmbNameHedyeh").SelectedIndex = 0;
+                    ReadMessage(() => Raise(frm, "btnSave_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Select * From tbl_Hedyeh  Where NameMoshtarek Like") && t.Contains("علی"));
+                }
+                finally { ReadMessage(() => frm.Close()); frm.Dispose(); }
+            }
+        }
+    }
+}
