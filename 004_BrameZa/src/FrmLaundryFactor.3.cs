@@ -651,6 +651,17 @@ namespace BrameZa
                 VarPublic.CancelFactor("Update Laundry_FactorSub Set FlagDel = 1 Where R_IdFactor = " + idFactor);
                 // Update Master factor
                 VarPublic.CancelFactor("Update Laundry_Factor Set FlagDel = 1 Where FactorID = " + idFactor);
+                // The cancel's user and date, by which the summary report (Rep05Khosh) counts cancelled invoices.
+                if (!VarPublic.FlagErrorResult)
+                    using (var cn = new SqlConnection(VarPublic.StrConnection))
+                    using (var cmd = new SqlCommand("Update Laundry_Factor Set UserDel = @UserDel, DateDel = @DateDel Where FactorID = @FactorID", cn))
+                    {
+                        cmd.Parameters.AddWithValue("@UserDel", VarPublic.StrUserName ?? "");
+                        cmd.Parameters.AddWithValue("@DateDel", DatePersianToday.DateSabtData());
+                        cmd.Parameters.AddWithValue("@FactorID", idFactor);
+                        cn.Open();
+                        cmd.ExecuteNonQuery();
+                    }
                 btnRefresh.PerformClick();
             }
         }

@@ -507,7 +507,8 @@ namespace BrameZa
             {
                 VarPublic.deleteRowWithWhere("tbl_Sandoq", " Where R_Id = " + Convert.ToInt32(IdSefaresh.Text));
                 VarPublic.deleteRowWithWhere("KhaVarizHesab", " Where R_IDNumFactor = " + Convert.ToInt32(IdSefaresh.Text));
-                VarPublic.UpdateRecord("Update Laundry_Factor Set ChkTasvieh = 0, FactorCurMandeh=FactorCur, " + " UserTasvieh= '', DateTasvieh= '', FactorCurPardakhti = 0 Where FactorID = " + Convert.ToInt32(IdSefaresh.Text));
+                // What was paid in cash and by card goes back to 0 as FrmCarpetFactor's undo does: the next settle adds to it.
+                VarPublic.UpdateRecord("Update Laundry_Factor Set ChkTasvieh = 0, FactorCurMandeh=FactorCur, " + " UserTasvieh= '', DateTasvieh= '', FactorCurPardakhti = 0, CurNaghad = 0, CurPoz = 0 Where FactorID = " + Convert.ToInt32(IdSefaresh.Text));
                 btnHideTasviyeh.PerformClick();
                 btnRefresh.PerformClick();
             }
