@@ -383,6 +383,10 @@ namespace BrameZa
                         MobileMoshtari.Text = rdr["CustomerMobile"].ToString();
                         AddressMoshtari.Text = rdr["CustomerAddress"].ToString();
                         DescFactor.Text = rdr["FactorDesc"].ToString();
+                        // The start and end time and the staff that btnSave writes, so an edited invoice keeps them.
+                        txtStartTime.Text = rdr["txtStartTime"].ToString();
+                        txtEndTime.Text = rdr["txtEndTime"].ToString();
+                        txtPersonKar.Text = rdr["txtPersonKar"].ToString();
 
                         CurSayerAdd.Text = rdr["FactorCurEzafat"].ToString();
                         CurMaliyat.Text = rdr["FactorCurMaliyat"].ToString();

@@ -281,21 +281,26 @@ namespace BrameZa
             frm.ShowDialog();
             if (VarPublic.ValReturnMsg == 1)
             {
-                if (txtDescDelAll.Text == "")
+                if (txtMoveDescAll.Text == "")
                 {
                     FrmMessage frmm = new FrmMessage();
                     frmm.lblMessage.Text = "علت انتقال سرویس انتخابی را وارد نمایید";
                     frmm.picAlarm.Visible = true;
                     frmm.btnOk.Visible = true;
                     frmm.ShowDialog();
-                    txtDescDelAll.Focus();
+                    txtMoveDescAll.Focus();
                     return;
                 }
 
-                VarPublic.UpdateRecord("Update ComTaghvimKariSub Set decCancel = '" + txtDescDelAll.Text.Replace("'", "''") +
+                VarPublic.UpdateRecord("Update ComTaghvimKariSub Set decCancel = '" + txtMoveDescAll.Text.Replace("'", "''") +
                                            "', chkCancel = 1, UserCancel = '" + (VarPublic.StrUserName ?? "").Replace("'", "''") + "-" + DatePersianToday.DateSabtData() + "-" + DatePersianToday.TimeSabtData() + "' Where idTaghvimSub = " + Convert.ToInt32(gridTaghvimSub.CurrentRow.Cells["idTaghvimSub"].Value));
                 if (VarPublic.FlagErrorResult == false)
                 {
+                    // The cancelled visit is booked again txtTedadEnteghal days later ("انتقال به ... روز بعد").
+                    DateTime DtMove = DatePersianToday.shamsitomiladi(gridTaghvimSub.CurrentRow.Cells["dateTaghvim"].Value.ToString()).AddDays(Convert.ToInt32(txtTedadEnteghal.Text));
+                    string DateSh = DatePersianToday.MiladiToSamsi(DtMove.Year, DtMove.Month, DtMove.Day, 1);
+                    ClassSabtTaghvim.NewRecTaghvimSub(ClassSabtTaghvim.FindIdTaghvim(DateSh), Convert.ToDouble(CodeMoshtari.Text), NameMoshtari.Text, timeAz.Text, timeTa.Text, txtKhadamat.Text, txtDesc.Text,
+                        Convert.ToInt32(txtPer.Text), txtNamePer.Text, false, "", DateSh, Convert.ToInt32(gridTaghvimSub.CurrentRow.Cells["IdCreateTekrar"].Value), Convert.ToDouble(txtCurPish.Text));
                     FillGrid();
                     btnNew.PerformClick();
                     FrmMessage frmm = new FrmMessage();
