@@ -179,13 +179,12 @@ namespace BrameZa
                             VarPublic.StrNoeEtesalPoz = SqlDr["cmbNoeSend"].ToString();
                         }
                     }
-                    // With no POS-enabled account both POS buttons are disabled. The return also
-                    // skips filling the labels and the direct-payment shortcut below.
+                    // With no POS-enabled account both POS buttons are disabled; the labels and the
+                    // direct-payment shortcut below still run (a disabled button ignores PerformClick).
                     if (CountHesab == 0)
                     {
                         btnPoz02.Enabled = false;
                         btnPoz01.Enabled = false;
-                        return;
                     }
                     if (CountHesab == 1)
                     {
