@@ -92,11 +92,11 @@ namespace BrameZa
                         if (VarPublic.FlagSendTarkibi)
                         {
                             // In split mode the received total is the sum of the POS and cash
-                            // parts, and each part is recorded separately. The invoice amount is
-                            // zeroed only after the insert succeeds.
-                            VarPublic.ValCurDaryaftFactor = VarPublic.ValCurSendToPozTarkibi + VarPublic.ValCurSendToNaghadTarkibi;
+                            // parts, and each part is recorded separately: the POS part as the
+                            // terminal form booked it paid (ValCurDaryaftPoz), not as last sent. The
+                            // invoice amount is zeroed only after the insert succeeds.
+                            VarPublic.ValCurDaryaftFactor = VarPublic.ValCurDaryaftPoz + VarPublic.ValCurSendToNaghadTarkibi;
                             VarPublic.ValCurDaryaftNaghd = VarPublic.ValCurSendToNaghadTarkibi;
-                            VarPublic.ValCurDaryaftPoz = VarPublic.ValCurSendToPozTarkibi;
                             VarPublic.ValCurFactor = 0;
                         }
                         else

@@ -48,5 +48,46 @@ namespace Tests.Review10
             Assert.Contains(sql.Statements, t => t.Contains("INSERT INTO tbl_Sandoq"));
             Assert.Equal(300000, VarPublic.ValCurDaryaftNaghd);
         }
+
+        // A sales invoice of 300,000 in the payment dialog's split mode: card 200,000 + cash 100,000, the card reader
+        // (stand-in) declines the card; the cashier then settles card 0 + cash 300,000. The invoice takes the cash only:
+        // the declined card amount was counted as paid (200,000 by card, 500,000 received).
+        [Fact]
+        public void SplitSettledInCashAfterADeclinedCardCountsNoCard()
+        {
+            sql.Answer("KhaHesab", SqlServerStandIn.Cols("NameMarkz NamePozH DefaultBank IP TerminalId TextOnBill PosId PortNumber AcceptorId cmbNoeSend", typeof(string))
+                .Concat(SqlServerStandIn.Cols("CodeHesab TimeOut", typeof(int))).Concat(SqlServerStandIn.Cols("chkPoz HesabMasdod", typeof(bool))).ToArray(),
+                new object[] { "ملت", "پوز ۱", "ملت", "", "T1", "", "", "", "", "مستقیم به بانک", 4, 60, true, false });
+            VarPublic.StrSoftName = "SALE";
+            var frm = new SaleFrmFactorBarcode();
+            foreach (var box in new[] { "txtIdFactor 5", "txtNumFactor 12", "txtCurFactor 300000", "txtNameKh علی", "txtCodeKh 3" })
+                Ctl<Control>(frm, box.Split(' ')[0]).Text = box.Split(' ')[1];
+            EventHandler cashier = (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.OfType<frmSendAmountToPos>().ToArray())
+                {
+                    Ctl<Button>(f, "btnPoz01_1").PerformClick();
+                    f.Close();
+                }
+                foreach (var f in Application.OpenForms.OfType<KhaFrmNoePardakht>().Where(f => f.Tag == null).ToArray())
+                {
+                    f.Tag = "paid";
+                    Ctl<Button>(f, "btnTarkib01").PerformClick();
+                    foreach (var parts in new[] { new[] { "200000", "100000" }, new[] { "0", "300000" } })
+                    {
+                        Ctl<Control>(f, "txtCurPozT").Text = parts[0];
+                        Ctl<Control>(f, "txtCurNaghadT").Text = parts[1];
+                        Ctl<Button>(f, "btnTasviyehPoz").PerformClick();
+                    }
+                    if (!f.IsDisposed) f.Close();
+                }
+            };
+            Application.Idle += cashier;
+            try { AreaB.AreaBHelpers.ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")); }
+            finally { Application.Idle -= cashier; frm.Dispose(); }
+            Assert.Contains(sql.Statements, t => t.Contains("INSERT INTO tbl_Sandoq"));
+            Assert.Equal(0, VarPublic.ValCurDaryaftPoz);
+            Assert.Equal(300000, VarPublic.ValCurDaryaftFactor);
+        }
     }
 }
