@@ -419,6 +419,7 @@ namespace BrameZa
 
         private void btnHideTasviyeh_Click(object sender, EventArgs e)
         {
+            VarPublic.FlagSendTarkibi = false;
             btnPoz01.Enabled = true;
             btnPoz02.Enabled = true;
             btnCash01.Enabled = true;

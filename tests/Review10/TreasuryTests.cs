@@ -89,5 +89,31 @@ namespace Tests.Review10
             Assert.Equal(0, VarPublic.ValCurDaryaftPoz);
             Assert.Equal(300000, VarPublic.ValCurDaryaftFactor);
         }
+
+        // A sales invoice of 300,000: the cashier opens the split panel, closes it again (its close button gives the
+        // single-method buttons back) and takes the whole invoice in cash: the cash row carries 300,000 (it took the
+        // split panel's cash box, 0, as split mode stayed on).
+        [Fact]
+        public void CashAfterTheSplitPanelIsClosedTakesTheWholeInvoice()
+        {
+            VarPublic.StrSoftName = "SALE";
+            var frm = new SaleFrmFactorBarcode();
+            foreach (var box in new[] { "txtIdFactor 5", "txtNumFactor 12", "txtCurFactor 300000", "txtNameKh علی", "txtCodeKh 3" })
+                Ctl<Control>(frm, box.Split(' ')[0]).Text = box.Split(' ')[1];
+            EventHandler cashier = (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.OfType<KhaFrmNoePardakht>().Where(f => f.Tag == null).ToArray())
+                {
+                    f.Tag = "paid";
+                    foreach (string button in new[] { "btnTarkib01", "btnHideTasviyeh", "btnCash01" }) Ctl<Button>(f, button).PerformClick();
+                    if (!f.IsDisposed) f.Close();
+                }
+            };
+            Application.Idle += cashier;
+            try { AreaB.AreaBHelpers.ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")); }
+            finally { Application.Idle -= cashier; frm.Dispose(); }
+            string cash = sql.Statements.Single(t => t.Contains("INSERT INTO tbl_Sandoq"));
+            Assert.Equal(300000, BitConverter.ToDouble(Review4.AccountingTests.Value(cash, "@txtCurDaryaft", 8), 0));
+        }
     }
 }
