@@ -92,11 +92,11 @@ namespace BrameZa
                         if (VarPublic.FlagSendTarkibi)
                         {
                             // In split mode the received total is the sum of the POS and cash
-                            // parts, and each part is recorded separately. The invoice amount is
-                            // zeroed only after the insert succeeds.
-                            VarPublic.ValCurDaryaftFactor = VarPublic.ValCurSendToPozTarkibi + VarPublic.ValCurSendToNaghadTarkibi;
+                            // parts, and each part is recorded separately: the POS part as the
+                            // terminal form booked it paid (ValCurDaryaftPoz), not as last sent. The
+                            // invoice amount is zeroed only after the insert succeeds.
+                            VarPublic.ValCurDaryaftFactor = VarPublic.ValCurDaryaftPoz + VarPublic.ValCurSendToNaghadTarkibi;
                             VarPublic.ValCurDaryaftNaghd = VarPublic.ValCurSendToNaghadTarkibi;
-                            VarPublic.ValCurDaryaftPoz = VarPublic.ValCurSendToPozTarkibi;
                             VarPublic.ValCurFactor = 0;
                         }
                         else
@@ -179,13 +179,12 @@ namespace BrameZa
                             VarPublic.StrNoeEtesalPoz = SqlDr["cmbNoeSend"].ToString();
                         }
                     }
-                    // With no POS-enabled account both POS buttons are disabled. The return also
-                    // skips filling the labels and the direct-payment shortcut below.
+                    // With no POS-enabled account both POS buttons are disabled; the labels and the
+                    // direct-payment shortcut below still run (a disabled button ignores PerformClick).
                     if (CountHesab == 0)
                     {
                         btnPoz02.Enabled = false;
                         btnPoz01.Enabled = false;
-                        return;
                     }
                     if (CountHesab == 1)
                     {
@@ -420,6 +419,7 @@ namespace BrameZa
 
         private void btnHideTasviyeh_Click(object sender, EventArgs e)
         {
+            VarPublic.FlagSendTarkibi = false;
             btnPoz01.Enabled = true;
             btnPoz02.Enabled = true;
             btnCash01.Enabled = true;
