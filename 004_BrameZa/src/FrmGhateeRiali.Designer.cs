@@ -719,9 +719,10 @@ namespace BrameZa
 
             try
             {
-                string dbstr2 = "Select TOP 1 * From Store_FIFO Where FlagEnd = 0 Order By DateTasir";
+                string dbstr2 = "Select TOP 1 * From Store_FIFO Where CodeKala = @CodeKala And FlagEnd = 0 Order By DateTasir";
                 using (SqlCommand dbcmd2 = new SqlCommand(dbstr2, cnn))
                 {
+                    dbcmd2.Parameters.AddWithValue("@CodeKala", CodeKala);
                     cnn.Open();
                     dr = dbcmd2.ExecuteReader();
 

@@ -324,6 +324,7 @@ namespace BrameZa
             if (txtCodeKala.Text != "")
             {
                 strWhereField = strWhereField + " And (Store_SanadResidSub.CodeKala = " + Convert.ToDouble(txtCodeKala.Text).ToString() + ")";
+                strWhereField1 = strWhereField1 + " And (Store_SanadMasrafSub.CodeKalaMS = @CodeKala)";
             }
             if (txtCodeKh.Text != "")
             {
@@ -374,6 +375,7 @@ namespace BrameZa
                         {
                             cmd.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                             cmd.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
+                            cmd.Parameters.AddWithValue("@CodeKala", txtCodeKala.Text);
                             rs1 = cmd.ExecuteReader();
                             dt2 = new DataTable();
                             dt2.Load(rs1);
@@ -398,6 +400,7 @@ namespace BrameZa
                         {
                             cmd.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                             cmd.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
+                            cmd.Parameters.AddWithValue("@CodeKala", txtCodeKala.Text);
                             rs1 = cmd.ExecuteReader();
                             dt1 = new DataTable();
                             dt1.Load(rs1);
