@@ -288,6 +288,49 @@ namespace BrameZa
                 RialiAsnad();
             }
 
+            if (optViewGhateeTedadi.Checked)
+            {
+                BargashtGhateeTedadi();
+            }
+        }
+
+        // The listed final documents go back to temporary, as mnuBargashtAll of the sales window resets them.
+        private void BargashtGhateeTedadi()
+        {
+            FrmMessage frmMessage = new FrmMessage();
+            frmMessage.lblMessage.Text = "آیا از برگشت از قطعی اسناد تعدادی انتخابی اطمینان دارید؟";
+            frmMessage.btnYes.Visible = true;
+            frmMessage.btnCancel.Visible = true;
+            frmMessage.imgSoal.Visible = true;
+            frmMessage.ShowDialog();
+            if (VarPublic.ValReturnMsg != 1) return;
+
+            string AzDate = txtDateAz.GetText("yyyy") + "/" + txtDateAz.GetText("MM") + "/" + txtDateAz.GetText("dd");
+            string TaDate = txtDateTa.GetText("yyyy") + "/" + txtDateTa.GetText("MM") + "/" + txtDateTa.GetText("dd");
+            try
+            {
+                using (SqlConnection cnn = new SqlConnection(VarPublic.StrConnection))
+                {
+                    cnn.Open();
+                    foreach (string dbstr in new[] {
+                        "Update Store_SanadResid Set FlagGhateeTedadi = 0, DateGhateeTedadi = '', UserGhateeTedadi = '', cmbVazeyat = 'ثبت موقت' Where txtDateSanad Between @AzDate And @TaDate And FlagGhateeTedadi = 1",
+                        "Update Store_SanadMasraf Set FlagGhateeTedadi = 0, DateGhateeTedadi = '', UserGhateeTedadi = '' Where DateTeadadMS Between @AzDate And @TaDate And FlagGhateeTedadi = 1" })
+                        using (SqlCommand dbcmd = new SqlCommand(dbstr, cnn))
+                        {
+                            dbcmd.Parameters.AddWithValue("@AzDate", AzDate);
+                            dbcmd.Parameters.AddWithValue("@TaDate", TaDate);
+                            dbcmd.ExecuteNonQuery();
+                        }
+                }
+                FillGridTedadi();
+            }
+            catch (SqlException ee)
+            {
+                MessageBox.Show(ee.Message);
+                return;
+            }
+            FrmPayam f2 = new FrmPayam();
+            f2.Show();
         }
 
         private void GhateeTedadi()

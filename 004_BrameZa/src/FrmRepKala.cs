@@ -431,7 +431,7 @@ namespace BrameZa
                 BindingSource bs = new BindingSource();
                 bs.DataSource = dt1;
                 GridView.DataSource = bs;
-                if (!chkEbteda.Checked || !chkResid.Checked)
+                if (!chkEbteda.Checked && !chkResid.Checked)
                 {
                     GridView.Columns["CurVahed"].Visible = false;
                     GridView.Columns["CurTotal"].Visible = false;

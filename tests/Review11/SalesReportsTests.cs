@@ -92,5 +92,65 @@ namespace Tests.Review11
                 master.Dispose();
             }
         }
+
+        // S:mnuGhatee (FrmGhateeRiali), "show final tally documents": its button, captioned "undo final tally documents",
+        // puts the listed receipts and issues back to temporary (it did nothing).
+        [Fact]
+        public void UndoFinalTallyButtonPutsTheDocumentsBackToTemporary()
+        {
+            var list = SqlServerStandIn.Cols("IdResidStore", typeof(int)).Concat(SqlServerStandIn.Cols("txtDateSanad txtNumberSanad cmbAnbar txtNameF NumberNameSanad", typeof(string))).ToArray();
+            sql.Answer("From Store_SanadResid ", list, new object[] { 4, "1403/02/01", "1", "مرکزی", "پخش", "2" });
+            sql.Answer("From Store_SanadMasraf ", list);
+            Form master = Program.MainWindow("SALE");
+            var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
+            string caption = null;
+            EventHandler user = (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.OfType<FrmGhateeRiali>().Where(f => f.Tag == null).ToArray())
+                {
+                    f.Tag = "done";
+                    Ctl<CheckBox>(f, "optViewGhateeTedadi").Checked = true;
+                    caption = Ctl<Control>(f, "btnCalc").Text;
+                    Raise(f, "btnCalc_Click");
+                    f.Close();
+                }
+            };
+            Application.Idle += user;
+            try { AreaB.AreaBHelpers.ReadMessage(() => Raise(master, "mnuGhatee_Click"), yes: true); }
+            finally
+            {
+                Application.Idle -= user;
+                foreach (FrmPayam p in Application.OpenForms.OfType<FrmPayam>().Except(payams).ToList()) p.Close();
+                master.Dispose();
+            }
+            Assert.Equal("برگشت از قطعی اسناد تعدادی", caption);
+            Assert.Contains(sql.Statements, t => t.Contains("Update Store_SanadResid Set FlagGhateeTedadi = 0") && t.Contains("ثبت موقت"));
+            Assert.Contains(sql.Statements, t => t.Contains("Update Store_SanadMasraf Set FlagGhateeTedadi = 0"));
+        }
+
+        // S:mnuRepRiali (FrmRepKala), the documents report with receipts but without "opening balance" ticked (both load
+        // the same receipts): the receipts' in-price columns stay shown (they were hidden unless both were ticked).
+        [Fact]
+        public void ReceiptsWithoutOpeningBalanceKeepTheirInPrices()
+        {
+            sql.Answer("FROM Store_SanadResid INNER JOIN", SqlServerStandIn.Cols("txtDateSanad txtNumberSanad txtNameF DescKala", typeof(string))
+                .Concat(SqlServerStandIn.Cols("TedadAsli CurVahed CurTotal", typeof(double))).ToArray(),
+                new object[] { "1403/02/01", "1", "پخش", "ماست", 10.0, 1000.0, 10000.0 });
+            Form master = Program.MainWindow("SALE");
+            var frm = Review3.MonoBehaviourTests.Opens<FrmRepKala>(sql, master, "mnuRepRiali_Click");
+            try
+            {
+                Ctl<CheckBox>(frm, "chkEbteda").Checked = false;
+                Issue25.OrderAndDeliveryTests.Run(() => Raise(frm, "btnRefresh_Click"));
+                var grid = Ctl<DataGridView>(frm, "GridView");
+                Assert.Equal(1, grid.RowCount);
+                Assert.True(grid.Columns["CurVahed"].Visible && grid.Columns["CurTotal"].Visible);
+            }
+            finally
+            {
+                Issue25.OrderAndDeliveryTests.Run(() => frm.Close());
+                master.Dispose();
+            }
+        }
     }
 }
