@@ -278,9 +278,9 @@ namespace BrameZa
                 // Passing the PersianCalendar makes this constructor read 1/1 as a Shamsi date and
                 // store it as the matching Gregorian DateTime.
                 dFrom = new DateTime(VarPublic.SaleMali, 1, 1, p);
-                // Only these three years end on Esfand 30; every other year ends on the 29th. For
-                // example, 1403 produces 366 rows and 1402 produces 365.
-                if (VarPublic.SaleMali == 1403 || VarPublic.SaleMali == 1407 || VarPublic.SaleMali == 1411)
+                // Only these three years (PersianCalendar's leap years) end on Esfand 30; every other
+                // year ends on the 29th. For example, 1403 produces 366 rows and 1402 produces 365.
+                if (VarPublic.SaleMali == 1403 || VarPublic.SaleMali == 1408 || VarPublic.SaleMali == 1412)
                     dTo = new DateTime(VarPublic.SaleMali, 12, 30, p);
                 else
                     dTo = new DateTime(VarPublic.SaleMali, 12, 29, p);

@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using BrameZa;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+using static Tests.Issue24.MarsConnectionTests;
+using static Tests.SqlServerStandIn;
+
+namespace Tests.Review11
+{
+    // Review of the administration jobs reached from the main windows, against SqlServerStandIn.
+    public class AdminTests : IDisposable
+    {
+        private readonly int saleMali = VarPublic.SaleMali;
+
+        public void Dispose()
+        {
+            VarPublic.SaleMali = saleMali;
+        }
+
+        // K:btnTaghvim: the working calendar of a leap year (1408 ends on Esfand 30) gets a row for every day of it.
+        [Fact]
+        public void LeapYearCalendarHasItsLastDay()
+        {
+            using (var sql = LoggedIn())
+            {
+                Assert.True(VarPublic.ClassConnectionPublic());
+                VarPublic.SaleMali = 1408;
+                sql.Answer("Select Count(*) From ComTaghvimKari", Cols("c", typeof(int)), new object[] { 0 });
+                sql.Answer("From ComTaghvimKari", Cols("idTaghvim yearTaghvim", typeof(int)).Concat(Cols("rozTaghvimMiladi rozTaghvimShamsi nameRoz", typeof(string)))
+                    .Concat(Cols("isFriday isHoliday", typeof(bool))).Concat(Cols("descHoliday descRoz", typeof(string))).ToArray());
+                var frm = new FrmTaghvimKari();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    ReadMessage(() => Raise(frm, "btnCreateTaghvim_Click"), yes: true);
+                    var days = sql.Statements.Where(t => t.Contains("INSERT INTO [ComTaghvimKari]")).ToList();
+                    Assert.Equal(366, days.Count);
+                    Assert.Contains("'1408/12/30'", days.Last());
+                }
+                finally { frm.Dispose(); }
+            }
+        }
+    }
+}
