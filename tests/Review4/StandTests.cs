@@ -20,7 +20,7 @@ namespace Tests.Review4
         public StandTests()
         {
             Assert.True(VarPublic.ClassConnectionPublic());
-            AnswerSettings();
+            AnswerSettings(sql);
         }
 
         public void Dispose()
@@ -31,7 +31,7 @@ namespace Tests.Review4
         }
 
         // Res_SetSoft's row (daily numbering, no tax or charges): the columns the stand reads by ordinal stand there.
-        private void AnswerSettings()
+        internal static void AnswerSettings(SqlServerStandIn sql)
         {
             var at = new Dictionary<int, string> { { 37, "chkBarCode" }, { 38, "chkNoSabtNoTolid" }, { 39, "chkViewMojodi" }, { 40, "chkBedBes" },
                 { 41, "chkTakhfif" }, { 42, "txtTakhfif" }, { 47, "chkJayezeh" }, { 48, "txtTedadJayezeh" }, { 49, "cmbNoeJayezeh" },

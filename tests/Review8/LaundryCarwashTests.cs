@@ -21,9 +21,9 @@ namespace Tests.Review8
             VarPublic.StrSoftName = softName;
         }
 
-        // Res_SetSoft's row for the car wash (daily numbering, the inactive-code range set): the columns it reads by
-        // ordinal stand there.
-        private static void AnswerSettings(SqlServerStandIn sql)
+        // Res_SetSoft's row for the car wash (daily numbering, the inactive-code range set; with a prize kind, the prize on
+        // at 5 visits): the columns it reads by ordinal stand there.
+        internal static void AnswerSettings(SqlServerStandIn sql, string prize = null)
         {
             var at = new Dictionary<int, string> { { 40, "chkBedBes" }, { 41, "chkTakhfif" }, { 42, "txtTakhfif" }, { 47, "chkJayezeh" },
                 { 48, "txtTedadJayezeh" }, { 49, "cmbNoeJayezeh" }, { 50, "chkSelectMarkaz" }, { 60, "chkTedadKhadamat" } };
@@ -36,8 +36,9 @@ namespace Tests.Review8
                 string name = at.ContainsKey(i) ? at[i] : rest.Count > 0 ? rest.Dequeue() : "Col" + i;
                 columns.Add(name);
                 columns.Add(name.StartsWith("cmb") ? typeof(string) : name.StartsWith("chk") ? typeof(bool) : typeof(double));
-                row.Add(name == "cmbTypeNumberFactor" ? "روزانه" : name.StartsWith("cmb") ? "" : name.StartsWith("chk") ? (object)false
-                    : name == "txtCodeEnteghal" ? 900000d : 1d);
+                row.Add(name == "cmbTypeNumberFactor" ? "روزانه" : name == "cmbNoeJayezeh" ? prize ?? "" : name.StartsWith("cmb") ? ""
+                    : name == "chkJayezeh" ? (object)(prize != null) : name.StartsWith("chk") ? (object)false
+                    : name == "txtCodeEnteghal" ? 900000d : name == "txtTedadJayezeh" ? 5d : 1d);
             }
             sql.Answer("From Res_SetSoft", columns.ToArray(), row.ToArray());
         }

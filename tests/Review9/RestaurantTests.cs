@@ -62,32 +62,11 @@ namespace Tests.Review9
             Assert.Contains("علی", insert);
         }
 
-        // Res_SetSoft's row (daily numbering, no tax or charges): the columns the stand reads by ordinal stand there.
-        private void AnswerStandSettings()
-        {
-            var at = new Dictionary<int, string> { { 37, "chkBarCode" }, { 38, "chkNoSabtNoTolid" }, { 39, "chkViewMojodi" }, { 40, "chkBedBes" },
-                { 41, "chkTakhfif" }, { 42, "txtTakhfif" }, { 52, "chkKartOneOnly" }, { 53, "chkNoSaleNoCode" }, { 54, "chkGharardadWithDasteh" } };
-            var rest = new Queue<string>(new[] { "chkZamanEjbari", "chkRound", "txtRound", "chkCalcService", "txtDarsadService", "chkCalcMaliyat",
-                "txtDarsadMaliyat", "chkTakhfifAfterMaliyat", "chkServiceInMaliyat", "chkSyaerInMaliyat", "chkVajeh", "chkWithKart", "txtComPort",
-                "chkSabtNew", "chkViewSumSale", "chkBastehBandi", "chkHamle", "CurBastehBandi", "CurHamle", "chkCodeDefault", "txtCodeDefault",
-                "cmbTypeNumberFactor", "txtStartNumberFactor" });
-            var columns = new List<object>();
-            var row = new List<object>();
-            for (int i = 0; i < 55; i++)
-            {
-                string name = at.ContainsKey(i) ? at[i] : rest.Count > 0 ? rest.Dequeue() : "Col" + i;
-                columns.Add(name);
-                columns.Add(name.StartsWith("cmb") ? typeof(string) : name.StartsWith("chk") ? typeof(bool) : typeof(double));
-                row.Add(name == "cmbTypeNumberFactor" ? "روزانه" : name.StartsWith("cmb") ? "" : name.StartsWith("chk") ? (object)false : 1d);
-            }
-            sql.Answer("From Res_SetSoft", columns.ToArray(), row.ToArray());
-        }
-
         // R:btnSerfaresh04 -> Start; one item tapped and paid by card (the card dialog approves, as FrmStandSelectType
         // hands it back; the start screen it then shows gets Start pressed). Today's invoices end at 41, so this one is 42.
         private void PayOneItemAtTheStand()
         {
-            AnswerStandSettings();
+            Review4.StandTests.AnswerSettings(sql);
             sql.Answer("COUNT(dbo.Res_tblGhaza.IdGhaza)", new object[] { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) },
                 new object[] { 3, "پیتزا", 1 });
             sql.Answer("CodeMenu = 3", new object[] { "IdGhaza", typeof(int), "NameGhaza", typeof(string), "MablaghGhaza", typeof(int),

@@ -22,27 +22,6 @@ namespace Tests.Review9
             VarPublic.StrDateTasbit = dateTasbit;
         }
 
-        // Res_SetSoft's row for the car wash with the prize on (threshold 5, the given kind); the columns it reads by
-        // ordinal stand there.
-        private static void AnswerCarwashSettings(SqlServerStandIn sql, string prize)
-        {
-            var at = new Dictionary<int, string> { { 40, "chkBedBes" }, { 41, "chkTakhfif" }, { 42, "txtTakhfif" }, { 47, "chkJayezeh" },
-                { 48, "txtTedadJayezeh" }, { 49, "cmbNoeJayezeh" }, { 50, "chkSelectMarkaz" }, { 60, "chkTedadKhadamat" } };
-            var rest = new Queue<string>(new[] { "chkCalcMaliyat", "txtDarsadMaliyat", "chkTakhfifAfterMaliyat", "chkSyaerInMaliyat", "chkVajeh",
-                "chkSabtNew", "chkViewSumSale", "chkCodeDefault", "txtCodeDefault", "cmbTypeNumberFactor", "txtStartNumberFactor", "txtCodeEnteghal" });
-            var columns = new List<object>();
-            var row = new List<object>();
-            for (int i = 0; i < 61; i++)
-            {
-                string name = at.ContainsKey(i) ? at[i] : rest.Count > 0 ? rest.Dequeue() : "Col" + i;
-                columns.Add(name);
-                columns.Add(name.StartsWith("cmb") ? typeof(string) : name.StartsWith("chk") ? typeof(bool) : typeof(double));
-                row.Add(name == "cmbTypeNumberFactor" ? "روزانه" : name == "cmbNoeJayezeh" ? prize : name == "chkJayezeh" ? (object)true
-                    : name.StartsWith("chk") ? (object)false : name == "txtTedadJayezeh" ? 5d : 1d);
-            }
-            sql.Answer("From Res_SetSoft", columns.ToArray(), row.ToArray());
-        }
-
         // K:btnFactor (KARVASH, FrmKarwashFactor), prize "first two items free", a customer with 5 visits: the first two
         // services of the new invoice go in at price 0, the third at its price.
         [Fact]
@@ -51,7 +30,7 @@ namespace Tests.Review9
             using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "KARVASH";
-                AnswerCarwashSettings(sql, "دو آیتم اول فاکتور رایگان");
+                Review8.LaundryCarwashTests.AnswerSettings(sql, "دو آیتم اول فاکتور رایگان");
                 sql.Answer("SELECT * FROM KarvashFactor ", Cols("DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName", typeof(string))
                     .Concat(Cols("IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad", typeof(double)))
                     .Concat(Cols("FlagDel ChkTasvieh", typeof(bool))).ToArray());
