@@ -329,11 +329,10 @@ namespace BrameZa
                                 double val2 = 0;
                                 if (FlagMaliyat == true)
                                 {
-                                    // VAT = (unit price − txtTakhfifCur) × MaliyatDarsad / 100 ×
-                                    // quantity. Example: (100000 − 10000) × 9 / 100 × 1 = 8100.
-                                    // When FlagMaliyat is false, VAT is 0.
-                                    val2 = (Convert.ToDouble(txtCurVahed.Text) - Convert.ToDouble(txtTakhfifCur.Text)) * (MaliyatDarsad / 100);
-                                    val2 = val2 * Convert.ToDouble(txtTedad.Text);
+                                    // VAT = (quantity × unit price − txtTakhfifCur, the line's
+                                    // discount) × MaliyatDarsad / 100. Example: (3 × 100000 − 30000)
+                                    // × 9 / 100 = 24300. When FlagMaliyat is false, VAT is 0.
+                                    val2 = (Convert.ToDouble(txtCurVahed.Text) * Convert.ToDouble(txtTedad.Text) - Convert.ToDouble(txtTakhfifCur.Text)) * (MaliyatDarsad / 100);
                                 }
                                 #endregion
                                 AddRowGrid(txtCodeKala.Text, txtDescKala.Text, txtTedad.Text, txtCurVahed.Text, txtTakhfifDarsad.Text,
@@ -429,7 +428,7 @@ namespace BrameZa
                     if (FlagTekrarKharidar == true)
                     {
                         txtCodeKh.Text = codeTekrarKharidar.ToString();
-                        txtCodeKala_Leave(sender, e);
+                        txtCodeKh_Leave(sender, e);
                     }
                     else
                     {

@@ -308,6 +308,7 @@ namespace BrameZa
                 GridFactor.CurrentRow.Cells[6].Value=Convert.ToDouble(GridFactor.CurrentRow.Cells["Tedad"].Value)* Convert.ToDouble(GridFactor.CurrentRow.Cells["CurVahed"].Value);
                 GridFactor.CurrentRow.Cells["CurTakhfif"].Value=(Convert.ToDouble(GridFactor.CurrentRow.Cells["DarsadTakhfif"].Value) / 100) * Convert.ToDouble(GridFactor.CurrentRow.Cells["CurGhableTakhfif"].Value);
                 GridFactor.CurrentRow.Cells["CurCol"].Value=Convert.ToDouble(GridFactor.CurrentRow.Cells["CurGhableTakhfif"].Value)- Convert.ToDouble(GridFactor.CurrentRow.Cells["CurTakhfif"].Value);
+                GridFactor.CurrentRow.Cells[13].Value = "True";
                 SumFactor();
             }
         }
@@ -324,6 +325,7 @@ namespace BrameZa
                     GridFactor.CurrentRow.Cells[6].Value = Convert.ToDouble(GridFactor.CurrentRow.Cells["Tedad"].Value) * Convert.ToDouble(GridFactor.CurrentRow.Cells["CurVahed"].Value);
                     GridFactor.CurrentRow.Cells["CurTakhfif"].Value = (Convert.ToDouble(GridFactor.CurrentRow.Cells["DarsadTakhfif"].Value) / 100) * Convert.ToDouble(GridFactor.CurrentRow.Cells["CurGhableTakhfif"].Value);
                     GridFactor.CurrentRow.Cells["CurCol"].Value = Convert.ToDouble(GridFactor.CurrentRow.Cells["CurGhableTakhfif"].Value) - Convert.ToDouble(GridFactor.CurrentRow.Cells["CurTakhfif"].Value);
+                    GridFactor.CurrentRow.Cells[13].Value = "True";
                     SumFactor();
                 }
             }
@@ -403,6 +405,7 @@ namespace BrameZa
                             MaliyatRow = (Convert.ToDouble(GridFactor.Rows[GridFactor.RowCount - 1].Cells[6].Value) - Convert.ToDouble(GridFactor.Rows[GridFactor.RowCount - 1].Cells[8].Value)) * (MaliyatDarsad / 100);
                             GridFactor.Rows[GridFactor.RowCount - 1].Cells[16].Value = MaliyatRow;
                         }
+                        GridFactor.Rows[GridFactor.RowCount - 1].Cells[13].Value = "True";
                         SumFactor();
 
                     }
@@ -525,6 +528,7 @@ namespace BrameZa
                         GridFactor.Rows[GridFactor.RowCount - 1].Cells[6].Value = Convert.ToDouble(GridFactor.Rows[GridFactor.RowCount - 1].Cells[4].Value) * Convert.ToDouble(TedadRow);
                         GridFactor.Rows[GridFactor.RowCount - 1].Cells[8].Value = (Convert.ToDouble(TakhfifDarsadRow) / 100) * Convert.ToDouble(GridFactor.Rows[GridFactor.RowCount - 1].Cells[6].Value);
                         GridFactor.Rows[GridFactor.RowCount - 1].Cells[9].Value = Convert.ToDouble(GridFactor.Rows[GridFactor.RowCount - 1].Cells[6].Value) - Convert.ToDouble(GridFactor.Rows[GridFactor.RowCount - 1].Cells[8].Value);
+                        GridFactor.Rows[GridFactor.RowCount - 1].Cells[13].Value = "True";
                         SumFactor();
                         pnlNewCurKala.Visible = false;
                         FrmPayam Msg = new FrmPayam();
