@@ -172,9 +172,10 @@ namespace BrameZa
                 else
                 {
                     // A merge always adds 1 to the quantity, whatever Tedad was passed. It then
-                    // recomputes the total from the row's stored unit price: 50000 × 3 = 150000.
-                    // The row's other cells keep the values from when it was first added.
+                    // recomputes the total from the row's stored unit price: 50000 × 3 = 150000,
+                    // and adds the added unit's commission (JCur) to the row's.
                     GridFactorTotal.Rows[IdRow].Cells["TedadMenu"].Value = Convert.ToDouble(GridFactorTotal.Rows[IdRow].Cells["TedadMenu"].Value) + 1;
+                    GridFactorTotal.Rows[IdRow].Cells["CurPorsant"].Value = (Convert.ToDouble(GridFactorTotal.Rows[IdRow].Cells["CurPorsant"].Value) + JCur).ToString(fmt);
                     tf = (Convert.ToDouble(GridFactorTotal.Rows[IdRow].Cells["CurMenu"].Value) * Convert.ToDouble(GridFactorTotal.Rows[IdRow].Cells["TedadMenu"].Value)).ToString(fmt);
                     if (tf == "")
                         tf = "0";

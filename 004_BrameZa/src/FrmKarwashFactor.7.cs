@@ -260,7 +260,7 @@ namespace BrameZa
                                                                 Convert.ToInt32(myReader["SaleMali"]),
                                                                 flagChkTasvieh ? true : false,
 
-                                                                Convert.ToDouble(myReader["CurPoz"]),
+                                                                Convert.ToDouble(myReader["txtCurPorsant"]),
                                                                 myReader["UserNew"].ToString(),
                                                                 myReader["UserNewCode"].ToString());
                                                         }
