@@ -177,7 +177,7 @@ namespace BrameZa
                 GridSh3.Columns["SumBed"].DefaultCellStyle.Format = "N0";
                 GridSh3.Columns["SumBes"].DefaultCellStyle.Format = "N0";
                 GridSh3.Columns["Mande"].DefaultCellStyle.Format = MandeFormat;
-                lblCount3.Text = "تعداد خطوط: " + GridSh3.RowCount;
+                lblCount5.Text = "تعداد خطوط: " + GridSh3.RowCount;
                 double sum = GridSh3.Rows.Cast<DataGridViewRow>().Sum(t => System.Convert.ToDouble(t.Cells["SumBed"].Value));
                 lblBed5.Text = sum.ToString("N0");
 

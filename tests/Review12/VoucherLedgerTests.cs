@@ -1,0 +1,47 @@
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using DevComponents.DotNetBar;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+using static Tests.SqlServerStandIn;
+
+namespace Tests.Review12
+{
+    // Accounting vouchers and the account review (ledger) tried as an accountant would, logged in against SqlServerStandIn.
+    public class VoucherLedgerTests
+    {
+        // R:btnrepMoror (FrmRepNarMain): a report whose level is the third floating code lists two codes; the line count
+        // shows on that level's panel (pnl5), not on the first floating level's.
+        [Fact]
+        public void ThirdFloatingLevelCountsItsOwnLines()
+        {
+            using (var sql = Issue24.MarsConnectionTests.LoggedIn())
+            {
+                sql.Answer("from AccExpName", new object[] { "IdExp", typeof(int), "Olaviyat", typeof(int), "NameExp", typeof(string) },
+                    new object[] { 1, 1, "شناور سه" });
+                sql.Answer("From AccExpSub", new object[] { "Radif", typeof(int), "IndexSelect", typeof(int), "NameSelect", typeof(string) },
+                    new object[] { 0, 5, "شناور 3" });
+                sql.Answer("SELECT dbo.AccCodeShThree.JozeThree", Cols("JozeThree Tabagheh DescTabagheh DescriptionJozeThree", typeof(string))
+                    .Concat(Columns(typeof(double), "SumBed", "SumBes", "Mande")).ToArray(),
+                    new object[] { "000001", "T3", "پروژه", "پروژه الف", 500.0, 0.0, 500.0 },
+                    new object[] { "000002", "T3", "پروژه", "پروژه ب", 0.0, 200.0, -200.0 });
+                Form master = Program.MainWindow("RES");
+                try
+                {
+                    var frm = Review3.MonoBehaviourTests.Opens<FrmRepNarMain>(sql, master, "btnrepMoror_Click");
+                    try
+                    {
+                        ReadMessage(() => Raise(frm, "GridExpName_Click"));
+                        Assert.True(Ctl<PanelEx>(frm, "pnl5").Visible);
+                        Assert.Equal("تعداد خطوط: 2", Ctl<Control>(frm, "lblCount5").Text);
+                        Assert.Equal("", Ctl<Control>(frm, "lblCount3").Text);
+                    }
+                    finally { frm.Close(); }
+                }
+                finally { master.Dispose(); }
+            }
+        }
+    }
+}
