@@ -318,8 +318,9 @@ namespace BrameZa
             {
                 for (int i = 0; i < GridFactor.RowCount; i++)
                 {
-                    // A row counts toward the percentage discount when chkNoTakhfif is empty or
-                    // holds the text "False".
+                    // A row counts toward the percentage discount when it is not deleted (hidden, as
+                    // the sums above) and chkNoTakhfif is empty or holds the text "False".
+                    if (!GridFactor.Rows[i].Visible) continue;
                     if (string.IsNullOrEmpty(GridFactor.Rows[i].Cells["chkNoTakhfif"].Value as string))
                     {
                         SumTakhfif += Convert.ToDouble(GridFactor.Rows[i].Cells["CurMenuTotal"].Value);
@@ -466,6 +467,7 @@ namespace BrameZa
                         }
                         #endregion
                     }
+                    cur *= Convert.ToDouble(Tedad); // the line is its count (a scale barcode's weight) times the price
                     string ShowFi;
 
                     ShowFi = CurMain.ToString(fmt);

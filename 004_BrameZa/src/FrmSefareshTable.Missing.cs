@@ -138,7 +138,8 @@ namespace BrameZa
 
         /// <summary>
         /// The restaurant settings of the fiscal year from Res_SetSoft, as FrmTablet.CallSetting reads
-        /// them; the nullable columns as FrmStandMenu.CallSetting reads them. No row: FlagErrAction and
+        /// them, with the packaging and delivery charges the print groups add; the nullable columns as
+        /// FrmStandMenu.CallSetting reads them. No row: FlagErrAction and
         /// the message; a SqlException is shown and the fields keep their starting values.
         /// </summary>
         private void CallSetting()
@@ -171,6 +172,10 @@ namespace BrameZa
                         DarsadMaliyat = Convert.ToDouble(rdr["txtDarsadMaliyat"]);
                         FlagCurDaryafti = Convert.ToBoolean(rdr["chkVajeh"]);
                         FlagNewRecAfterSabt = Convert.ToBoolean(rdr["chkSabtNew"]);
+                        FlagBastehBandi = Convert.ToBoolean(rdr["chkBastehBandi"]);
+                        FlagHamle = Convert.ToBoolean(rdr["chkHamle"]);
+                        ValCurBastehBandi = Convert.ToDouble(rdr["CurBastehBandi"]);
+                        ValCurHamle = Convert.ToDouble(rdr["CurHamle"]);
                         if (Convert.ToBoolean(rdr["chkCodeDefault"]))
                             CodeMoshtarekPishfarz = Convert.ToDouble(rdr["txtCodeDefault"]);
                         if (rdr["chkBedBes"] != DBNull.Value) FlagBedBesSet = Convert.ToBoolean(rdr["chkBedBes"]);

@@ -26,8 +26,9 @@ namespace Tests.Review3
             sql.Answer("From Res_SetSoft", new object[] { "chkZamanEjbari", typeof(bool), "chkRound", typeof(bool), "txtRound", typeof(int),
                 "chkCalcService", typeof(bool), "txtDarsadService", typeof(double), "chkCalcMaliyat", typeof(bool), "txtDarsadMaliyat", typeof(double),
                 "chkVajeh", typeof(bool), "chkSabtNew", typeof(bool), "chkCodeDefault", typeof(bool), "txtCodeDefault", typeof(double),
-                "chkBedBes", typeof(bool), "chkNoSaleNoCode", typeof(bool), "cmbTypeNumberFactor", typeof(string), "txtStartNumberFactor", typeof(int) },
-                new object[] { false, false, 0, false, 0d, false, 0d, false, true, false, 0d, false, false, "روزانه", 1 });
+                "chkBedBes", typeof(bool), "chkNoSaleNoCode", typeof(bool), "cmbTypeNumberFactor", typeof(string), "txtStartNumberFactor", typeof(int),
+                "chkBastehBandi", typeof(bool), "chkHamle", typeof(bool), "CurBastehBandi", typeof(double), "CurHamle", typeof(double) },
+                new object[] { false, false, 0, false, 0d, false, 0d, false, true, false, 0d, false, false, "روزانه", 1, false, false, 0d, 0d });
             sql.Answer("COUNT(dbo.Res_tblGhaza.IdGhaza)", new object[] { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) });
         }
 
