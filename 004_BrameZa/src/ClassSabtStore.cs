@@ -282,7 +282,7 @@ namespace BrameZa
 
         /// <summary>
         /// Rewrites a receipt line and moves the stock by the change from the quantity saved
-        /// before (MeghdarSabtEdit: new minus old, StoreFrmSanadResid.2.cs), the other way for a
+        /// before (MeghdarSabtEdit: new minus old quantity and gift, StoreFrmSanadResid.2.cs), the other way for a
         /// return line (FlagKalaBargasht).
         /// </summary>
         public static void SabtEditItemResid(int Radif, double TedadEnter, double TedadAsli, double TedadFaree, double TedadEshantion,

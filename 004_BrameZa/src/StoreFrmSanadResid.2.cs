@@ -571,10 +571,11 @@ namespace BrameZa
                         GridFactor.Rows[Row].Cells[5].Value = string.Format("{0:#,##0.##}", CurVaheadKala);
                         GridFactor.Rows[Row].Cells[6].Value = string.Format("{0:0,0}", CurTotalKala);
                         GridFactor.Rows[Row].Cells[9].Value = CurMaliyat.ToString();
-                        // Cell 13 marks the row as edited, and cell 14 carries the signed quantity
-                        // change worked out by btnSaveRow_Click.
+                        // Cell 13 marks the row as edited, and cell 14 adds up the signed change of
+                        // quantity (worked out by btnSaveRow_Click) and gift since the last save.
                         GridFactor.Rows[Row].Cells[13].Value = "True";
-                        GridFactor.Rows[Row].Cells[14].Value = Convert.ToDouble(MeghdarEslahShode);
+                        GridFactor.Rows[Row].Cells[14].Value = Convert.ToDouble(GridFactor.Rows[Row].Cells[14].Value) + Convert.ToDouble(MeghdarEslahShode) + Convert.ToDouble(TedadEshan) - Convert.ToDouble(GridFactor.Rows[Row].Cells[8].Value);
+                        GridFactor.Rows[Row].Cells[8].Value = TedadEshan;
                     }
                     BlankRow();
                     SumSanad();

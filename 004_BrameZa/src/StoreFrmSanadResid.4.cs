@@ -112,6 +112,9 @@ namespace BrameZa
                 return;
             }
 
+            // The totals are worked out again, so a freight or discount typed after the lines counts.
+            SumSanad();
+
             // The document kind label is passed to the header save. Values other than 1 to 3 leave
             // it null.
             string StrErrOrMsg = null;
@@ -250,7 +253,7 @@ namespace BrameZa
 
                 // Rows hidden on the grid are removed from Store_SanadResidSub first, in a
                 // separate pass, before the remaining rows are written. Each gives back its saved
-                // quantity and gift (grid quantity less an unsaved edit's change in cell 14), the
+                // quantity and gift (grid quantity and gift less the unsaved edits' change in cell 14), the
                 // other way for a return, and is then not rewritten below.
                 foreach (DataGridViewRow dgR in GridFactor.Rows)
                 {
