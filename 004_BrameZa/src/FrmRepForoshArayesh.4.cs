@@ -159,7 +159,7 @@ namespace BrameZa
                      " tbl_Moshtarek ON Res_Sefaresh.CodeMoshtari = tbl_Moshtarek.CodeMoshtarek " +
                      " WHERE (Res_Sefaresh.FlagCancel = 0) " + strQuery6 + strQueryMoshtark6;
 
-            double SumMaliyat = 0, SumTakhfif = 0, SumHamle = 0, SumPakage = 0, SumCurServies = 0;
+            double SumMaliyat = 0, SumTakhfif = 0, SumHamle = 0, SumPakage = 0, SumCurServies = 0, SumSayerAdd = 0;
 
             using (SqlCommand cmd = new SqlCommand(strsql, cn1))
             {
@@ -175,6 +175,7 @@ namespace BrameZa
                     SumHamle = SumHamle + Convert.ToDouble(rd["CurHamle"]);
                     SumPakage = SumPakage + Convert.ToDouble(rd["CurPakage"]);
                     SumCurServies = SumCurServies + Convert.ToDouble(rd["CurServies"]);
+                    SumSayerAdd = SumSayerAdd + Convert.ToDouble(rd["CurSayerAdd"]);
                 }
 
                 rd.Close();
@@ -199,22 +200,26 @@ namespace BrameZa
             lbl09.Visible = true;
             lblSum09.Visible = true;
 
+            lblSum02.Text = SumCurServies.ToString(fmt);
+            lblSum03.Text = SumHamle.ToString(fmt);
+            lblSum04.Text = SumPakage.ToString(fmt);
+            lblSum05.Text = SumSayerAdd.ToString(fmt);
             lblSum06.Text = SumMaliyat.ToString(fmt);
             if (lblSum01.Text == "")
             {
                 lblSum01.Text = "0";
             }
 
-            // Gross total is item total plus tax, delivery, packaging and service. For example,
-            // 100000 + 9000 + 5000 + 2000 + 10000 = 126000.
-            lblSum07.Text = (Convert.ToDouble(lblSum01.Text) + SumMaliyat + SumHamle + SumPakage + SumCurServies)
+            // Gross total is item total plus tax, delivery, packaging, service and other additions.
+            // For example, 100000 + 9000 + 5000 + 2000 + 10000 + 3000 = 129000.
+            lblSum07.Text = (Convert.ToDouble(lblSum01.Text) + SumMaliyat + SumHamle + SumPakage + SumCurServies + SumSayerAdd)
                 .ToString(fmt);
 
             lblSum08.Text = SumTakhfif.ToString(fmt);
             if (lblSum07.Text == "")
                 lblSum07.Text = "0";
 
-            // Net is gross minus discount. For example, 126000 - 6000 = 120000.
+            // Net is gross minus discount. For example, 129000 - 6000 = 123000.
             lblSum09.Text = (Convert.ToDouble(lblSum07.Text) - SumTakhfif).ToString(fmt);
             cn1.Close();
 

@@ -182,7 +182,8 @@ namespace BrameZa
                         // TotalMandeh may hold a bracketed figure. Splitting on both brackets
                         // turns "(500)" into "", "500", "", so words[1] is read and gives 500. A
                         // plain "1200" stays whole in words[0]. The brackets are dropped, not
-                        // turned into a sign.
+                        // turned into a sign. A zero balance (fmt writes it empty) prints 0.
+                        TotalMandeh = 0;
                         string[] words = Row.Cells["TotalMandeh"].Value.ToString().Split(charSeparators);
                         if (words[0] != "") TotalMandeh = Convert.ToDouble(words[0]);
                         else
