@@ -57,7 +57,7 @@ namespace BrameZa
                 sql = "Select * From Res_SetSoft Where SaleMali = " + VarPublic.SaleMali.ToString();
             else if (VarPublic.StrSoftName == "CARPET" || VarPublic.StrSoftName == "KHOSH" || VarPublic.StrSoftName == "KARVASH" || VarPublic.StrSoftName == "ARAYESH")
                 sql = "Select * From Res_SetSoft Where SaleMali = " + VarPublic.SaleMali.ToString();
-            else if (VarPublic.StrSoftName == "PAYK")
+            else if (VarPublic.StrSoftName == "PAYK" || VarPublic.StrSoftName == "TAXI")
                 sql = "Select * From tbl_SetPeykTaxi";
             else sql = "Select * From Opt_tbl_Setting Where SaleMali = " + VarPublic.SaleMali.ToString() + " And UserCode = " + VarPublic.IdUser.ToString();
             try

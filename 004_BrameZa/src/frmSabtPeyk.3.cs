@@ -114,8 +114,8 @@ namespace BrameZa
             if (txtCurStop.Text == "")
                 txtCurStop.Text = "0";
 
-            if (tabControl.Text == "")
-                tabControl.Text = "0";
+            if (txtCurOther.Text == "")
+                txtCurOther.Text = "0";
 
             if (txtCurMaliyat.Text == "")
                 txtCurMaliyat.Text = "0";

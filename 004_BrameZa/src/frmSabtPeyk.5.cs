@@ -227,9 +227,10 @@ namespace BrameZa
                                         SumFactor();
                                     } 
                                     else txtAddDarsad.Text = "0";
-                                    // chkCurVizheh picks opt02, otherwise opt01.
+                                    // chkCurVizheh picks opt02, otherwise opt01; chkCurArzan (may be NULL) then picks opt03, as in txtCode_Leave.
                                     if (Convert.ToBoolean(Sqlreader["chkCurVizheh"])) opt02.Checked = true;
                                     else opt01.Checked = true;
+                                    if (Sqlreader["chkCurArzan"] != System.DBNull.Value && Convert.ToBoolean(Sqlreader["chkCurArzan"])) opt03.Checked = true;
                                 }
                                 // The note panel is shown only when the customer has a note.
                                 if (pnlDesc.Text != "")
