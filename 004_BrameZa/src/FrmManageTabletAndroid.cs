@@ -589,6 +589,7 @@ namespace BrameZa
 
 
                     Tb2.Rows.Clear();
+                    tempRadif = 0;
                     FlagSendReport = false;
                     foreach (DataRow R in Tb1.Rows)
                     {

@@ -552,7 +552,7 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// Starts a new order: a new invoice, not added to an open table, an empty grid and total,
+        /// Starts a new order: a new invoice, no table chosen, not added to an open table, an empty grid and total,
         /// and the current date and time. SendToPrinter calls this through PerformClick after
         /// printing.
         /// </summary>
@@ -562,6 +562,7 @@ namespace BrameZa
             FlagAddToMiz = false;
             lblMizName.Text = "";
             lblMizNumber.Text = "";
+            txtIdMizSelect.Text = "";
             lblSumFactor.Text = "";
             DateFactor.Text = VarPublic.StrDateTasbit;
             // Keeps the first five characters of the time, e.g. "14:35:07" becomes "14:35".

@@ -113,6 +113,7 @@ namespace BrameZa
             VarPublic.FlagErrAction = false;
             CallSetting();
             if (VarPublic.FlagErrAction) return;
+            SumFactor();   // the total the ticket prints, with the service charge of the settings just read
             string TypeNumberFactor = "";
             int StartNumberFactor = 0;
             string NumberFactor = "";
