@@ -228,15 +228,16 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// Loads the selected payment into the entry fields for editing. btnPardakhtMoshtari is
-        /// clicked first so that whatever it sets is overwritten by the row's values. FlagNewRecP
+        /// Loads the selected payment into the entry fields for editing. btnPardakhtMoshtari's
+        /// handler runs first (called, as the button is disabled while the panel is open) so that
+        /// whatever it sets is overwritten by the row's values. FlagNewRecP
         /// is cleared last so the next save updates this row.
         /// </summary>
         private void GridMoshtari_DoubleClick(object sender, EventArgs e)
         {
             if (GridMoshtari.RowCount > 0)
             {
-                btnPardakhtMoshtari.PerformClick();
+                btnPardakhtMoshtari_Click(sender, e);
             
                 IdVariz.Text = GridMoshtari.CurrentRow.Cells["IdVariz"].Value.ToString();
                 VarizDate.Text = GridMoshtari.CurrentRow.Cells["VarizDate"].Value.ToString();
@@ -258,7 +259,7 @@ namespace BrameZa
         {
             if (GridMalek.RowCount > 0)
             {
-                btnPardakhtMalek.PerformClick();
+                btnPardakhtMalek_Click(sender, e);
 
                 IdVariz.Text = GridMalek.CurrentRow.Cells["IdVariz"].Value.ToString();
                 VarizDate.Text = GridMalek.CurrentRow.Cells["VarizDate"].Value.ToString();
