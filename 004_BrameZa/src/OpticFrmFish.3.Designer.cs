@@ -436,6 +436,7 @@ namespace BrameZa
             this.txtCurAdd3.TabIndex = 26;
             this.txtCurAdd3.TextChanged += new global::System.EventHandler(this.txtCurAdd3_TextChanged);
             this.txtCurAdd3.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.txtCurAdd3_KeyDown);
+            this.txtCurAdd3.Leave += new global::System.EventHandler(this.txtCurTA3_Leave);
 
             // labelX70
             this.labelX70.BackColor = global::System.Drawing.Color.Transparent;
