@@ -179,6 +179,8 @@ namespace BrameZa
  
             if (txtCodeKh.Text != "") Strsql = Strsql + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
             Strsql = Strsql + " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
+            // A line removed from an invoice is only marked FlagDel = 1 (the invoice, its print and this report's print leave it out).
+            Strsql = Strsql + " And (Laundry_FactorSub.FlagDel = 0) ";
 
             // The combo text must match one of these strings exactly. Any other non-empty text
             // adds no status filter. Only one branch can match, so the filters never combine.

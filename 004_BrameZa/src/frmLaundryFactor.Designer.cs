@@ -153,11 +153,12 @@ namespace BrameZa
                 {
                     a1.lblMessage.Text = "آیا از تحویل فاکتور انتخابی اطمینان دارید؟";
                 }
-                a1.btnYes.Visible = true;
-                a1.btnCancel.Visible = true;
-                a1.imgSoal.Visible = true;
-                a1.ShowDialog();
             }
+            // Both questions are asked (the take-back one was set and never shown, so its answer was the last question's).
+            a1.btnYes.Visible = true;
+            a1.btnCancel.Visible = true;
+            a1.imgSoal.Visible = true;
+            a1.ShowDialog();
             if (VarPublic.ValReturnMsg == 1)
             {
                 if (Convert.ToBoolean(GridViewFactor.CurrentRow.Cells["chkTahvil"].Value))
@@ -407,7 +408,8 @@ namespace BrameZa
                     cmd.Connection = conn;
                     cmd.Parameters.AddWithValue("@R_Id_Factor", VarPublic.IdFactor);
                     cmd.Parameters.AddWithValue("@txtDateCur", Tarikh);
-                    cmd.Parameters.AddWithValue("@txtCurDaryaft", VarPublic.ValCurFactor);
+                    // The cash taken now, as FrmCarpetFactor's cash key books it (not the invoice's whole total).
+                    cmd.Parameters.AddWithValue("@txtCurDaryaft", d);
                     cmd.Parameters.AddWithValue("@cmbVajeh", "نقدی");
                     cmd.Parameters.AddWithValue("@cmbDaryaft", "");
                     cmd.Parameters.AddWithValue("@txtKart", "");

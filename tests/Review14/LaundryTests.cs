@@ -1,0 +1,128 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.AreaB.AreaBHelpers;
+using static Tests.FormAccess;
+using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.SqlServerStandIn;
+
+namespace Tests.Review14
+{
+    // The laundry invoice (FrmLaundryFactor, K:btnFactor for KHOSH) and its reports, as a cashier uses them,
+    // against SqlServerStandIn.
+    public class LaundryTests : IDisposable
+    {
+        private readonly string softName = VarPublic.StrSoftName;
+
+        public void Dispose()
+        {
+            VarPublic.StrSoftName = softName;
+        }
+
+        // K:btnFactor (KHOSH): the list holds invoice 12 of 50,000 (paid by card as given, delivered as given); it is picked.
+        private static FrmLaundryFactor OpenWithInvoice(SqlServerStandIn sql, Form master, string poz, string tahvil)
+        {
+            VarPublic.StrSoftName = "KHOSH";
+            string mandeh = (50000 - Convert.ToDouble(poz)).ToString();
+            sql.Answer("From Res_SetSoft", Cols("chkCalcMaliyat chkTakhfif", typeof(bool)).Concat(Cols("txtDarsadMaliyat txtTakhfif", typeof(double)))
+                .Concat(Cols("txtTedadRoz", typeof(int))).ToArray(), new object[] { false, false, 0.0, 0.0, 2 });
+            sql.Answer("SELECT * FROM Laundry_Factor ", Cols("FactorID FactorNumber FactorDate CustomerName CustomerMobile FactorCur FactorCurMandeh FlagDel CurPoz CurNaghad ChkTasvieh chkTahvil", typeof(string)),
+                new object[] { "12", "5", "1403/05/01", "Ali", "", "50000", mandeh, "False", poz, "0", "False", tahvil });
+            sql.Answer("Select * From Laundry_Factor Where FactorID", Cols("FactorID FactorNumber FactorDate FactorTime CustomerCode CustomerName " +
+                "CustomerAddress CustomerTel CustomerMobile FactorDesc FactorCurEzafat FactorCurMaliyat FactorCurTakhfif FactorCurPardakhti DateFactorTahvil CurBed CurBes CurNaghad CurPoz", typeof(string)),
+                new object[] { "12", "5", "1403/05/01", "10:00", "3", "Ali", "", "", "", "", "0", "0", "0", poz, "", "0", "0", "0", poz });
+            sql.Answer("Select * From Laundry_FactorSub Where R_IdFactor", Cols("IdFactorSub R_Id_Khadamat NameKhadamat Tedad CurVahed CurTotal CurTakhfif " +
+                "R_IdGroup NameGroup TedadLabel TedadCover R_chkOnlyOneRow R_IdFactor R_Num_Factor R_Date_Factor DescColor DescOther FlagAmadeh", typeof(string)),
+                new object[] { "71", "7", "پیراهن", "1", "50000", "50000", "0", "3", "شستشو", "1", "1", "False", "12", "5", "1403/05/01", "", "", "True" });
+            var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmLaundryFactor>(sql, master, "btnFactor_Click");
+            Run(() => Raise(frm, "btnRefresh_Click"));
+            var list = Ctl<DataGridView>(frm, "GridViewFactor");
+            list.CurrentCell = list.Rows[0].Cells["FactorNumber"];
+            Run(() => Raise(frm, "GridViewFactor_Click"));
+            return frm;
+        }
+
+        // Invoice 12 (50,000) had 10,000 paid by card; the remaining 40,000 is settled in cash: the cash box
+        // (tbl_Sandoq) receives the 40,000 taken, not the invoice's whole 50,000.
+        [Fact]
+        public void LaundryCashSettleBooksTheCashTaken()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                Form master = Program.MainWindow("KHOSH");
+                var frm = OpenWithInvoice(sql, master, "10000", "False");
+                try
+                {
+                    Run(() => Raise(frm, "btnTahvilTasviyeh_Click"));
+                    Run(() => Raise(frm, "lblNaghad_Click"));   // the whole balance in cash
+                    sql.Statements.Clear();
+                    ReadMessage(() => Raise(frm, "btnNaghad_Click"), true);
+                    string cash = sql.Statements.Single(t => t.Contains("INSERT INTO tbl_Sandoq"));
+                    Assert.Equal(40000, BitConverter.ToDouble(Review4.AccountingTests.Value(cash, "@txtCurDaryaft", 8), 0));
+                }
+                finally
+                {
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+
+        // A delivered invoice's delivery button asks whether to take the delivery back (the last question before it
+        // was answered no); yes takes it back.
+        [Fact]
+        public void LaundryDeliveredInvoiceAsksBeforeTakingTheDeliveryBack()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                Form master = Program.MainWindow("KHOSH");
+                var frm = OpenWithInvoice(sql, master, "0", "True");
+                try
+                {
+                    VarPublic.ValReturnMsg = 0;
+                    sql.Statements.Clear();
+                    string asked = ReadMessage(() => Raise(frm, "btnTahvil_Click"), true);
+                    Assert.Contains("برگرداندن", asked);
+                    Assert.Contains(sql.Statements, t => t.Contains("Update Laundry_Factor Set chkTahvil = 0") && t.Contains("Where FactorID = 12"));
+                }
+                finally
+                {
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+
+        // Report 4 (the invoices' items, K:btnRepForosh for KHOSH) leaves out a line removed from its invoice
+        // (Laundry_FactorSub.FlagDel = 1), as the invoice and the report's print do.
+        [Fact]
+        public void LaundryItemsReportLeavesOutRemovedLines()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StrSoftName = "KHOSH";
+                sql.Answer("INNER JOIN Laundry_FactorSub ON", Cols("FactorID FactorNumber FactorDate FactorTime CustomerCode CustomerName DateTahvil " +
+                    "R_Id_Khadamat NameKhadamat R_IdGroup NameGroup Tedad FlagAmadeh chkTahvil", typeof(string)),
+                    new object[] { "12", "5", "1403/05/01", "10:00", "3", "Ali", "", "7", "پیراهن", "3", "شستشو", "1", "False", "False" });
+                Form master = Program.MainWindow("KHOSH");
+                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmRepKhadamat>(sql, master, "btnRepForosh_Click");
+                try
+                {
+                    var reports = Ctl<DataGridView>(frm, "GridRepName");
+                    reports.CurrentCell = reports.Rows[3].Cells[1];
+                    sql.Statements.Clear();
+                    Run(() => Call(frm, "GridRepName_MouseClick", reports, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                    Assert.Equal(1, Ctl<DataGridView>(frm, "GridRep").RowCount);
+                    Assert.Contains("Laundry_FactorSub.FlagDel = 0", sql.Statements.Single(t => t.Contains("INNER JOIN Laundry_FactorSub ON")));
+                }
+                finally
+                {
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+    }
+}
