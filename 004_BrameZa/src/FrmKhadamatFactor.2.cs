@@ -275,7 +275,7 @@ namespace BrameZa
                             // In SQL Server every SET expression reads the row's values from
                             // before the update. FactorCurMandeh is therefore computed with
                             // CurNaghad before it is zeroed.
-                            VarPublic.UpdateRecord("Update Service_FactorMake_up Set FactorCurMandeh = [CurPoz] + [CurNaghad],  ChkTasvieh = 0, CurNaghad = 0 Where FactorID = " + Convert.ToInt32(IdSefaresh.Text).ToString());
+                            VarPublic.UpdateRecord("Update Service_FactorMake_up Set FactorCurMandeh = [FactorCurMandeh] + [CurNaghad],  ChkTasvieh = 0, CurNaghad = 0 Where FactorID = " + Convert.ToInt32(IdSefaresh.Text).ToString());
                         }
 
                         // Only cash-box rows for this invoice with R_Markaz 2 are removed.
@@ -328,7 +328,7 @@ namespace BrameZa
                         // This runs on VarPublic.conPublic without opening it, so that connection
                         // must already be open. The statement always targets
                         // Service_FactorMake_up, whatever StrSoftName is.
-                        using (SqlCommand cmd = new SqlCommand("Update Service_FactorMake_up Set FactorCurMandeh = [CurPoz] + [CurNaghad],  ChkTasvieh = 0, CurPoz = 0, CodePoz = 0, NamePoz = '' Where FactorID = " + Convert.ToInt32(IdSefaresh.Text).ToString(), VarPublic.conPublic))
+                        using (SqlCommand cmd = new SqlCommand("Update Service_FactorMake_up Set FactorCurMandeh = [FactorCurMandeh] + [CurPoz],  ChkTasvieh = 0, CurPoz = 0, CodePoz = 0, NamePoz = '' Where FactorID = " + Convert.ToInt32(IdSefaresh.Text).ToString(), VarPublic.conPublic))
                         {
                             cmd.ExecuteNonQuery();
                         }

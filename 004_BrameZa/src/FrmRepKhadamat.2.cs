@@ -24,7 +24,7 @@ namespace BrameZa
             string z;
             // BETWEEN includes both end dates. The bounds are bound below as the text typed in the
             // date boxes.
-            z = " Where (Service_FactorMake_up.FactorDate BETWEEN @DateAz AND @DateTa)";
+            z = " Where (Service_FactorMake_up.FactorDate BETWEEN @DateAz AND @DateTa) And (Service_FactorMake_up.FlagDel = 0)";
             // This clause must stay under the same test as the @NamePer parameter added below, or
             // the command refers to an undeclared parameter.
             if (cmbPer.Text != "")

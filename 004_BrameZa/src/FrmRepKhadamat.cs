@@ -220,7 +220,7 @@ namespace BrameZa {
                 // The category condition needs the Service_Khadamt join, so only this branch adds
                 // the join. Lines whose service code has no Service_Khadamt row drop out here.
                 if (cmbDasteh.Text != "") {
-                    StrWhereSelect = StrWhereSelect + " And (Service_Khadamt.DasteGhaza = @Dasteh)";
+                    StrWhereSelect = StrWhereSelect + " And (Service_Khadamt.GroupKhadamat = @Dasteh)";
                     // Grouping includes FiVahed, so one service sold at two unit prices gives two
                     // rows.
                     cmdRep2 = "SELECT Service_FactorSubMake_up.CodeKhadamat, Service_FactorSubMake_up.DescKhadamat, " +
