@@ -218,7 +218,9 @@ namespace BrameZa
             GridFactor.CurrentRow.Cells[9].Value = (Convert.ToDouble(GridFactor.CurrentRow.Cells[6].Value) * Convert.ToDouble(GridFactor.CurrentRow.Cells[7].Value) * Convert.ToDouble(GridFactor.CurrentRow.Cells[8].Value)).ToString("N0");
         }
         /// <summary>
-        /// Leaving this box recalculates the order totals so they include the edited amount.
+        /// Leaving this box, or any other amount box the totals read (packing, increase, tax,
+        /// discount, deductions, deposit), recalculates the order totals so they include the edited
+        /// amount.
         /// </summary>
         private void CurHamle_Leave(object sender, EventArgs e)
         {

@@ -711,6 +711,12 @@ namespace BrameZa
             this.GridFactor.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.GridFactor_EditingControlShowing);
             this.GridFactor.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridFactor_CellValueChanged);
             this.CurHamle.Leave += new System.EventHandler(this.CurHamle_Leave);
+            this.CurBastehbandi.Leave += new System.EventHandler(this.CurHamle_Leave);
+            this.CurAfzayesh.Leave += new System.EventHandler(this.CurHamle_Leave);
+            this.CurMaliyat.Leave += new System.EventHandler(this.CurHamle_Leave);
+            this.CurTakhfif.Leave += new System.EventHandler(this.CurHamle_Leave);
+            this.CurKosorat.Leave += new System.EventHandler(this.CurHamle_Leave);
+            this.CurPish.Leave += new System.EventHandler(this.CurHamle_Leave);
             this.GridFactor.CellLeave += new System.Windows.Forms.DataGridViewCellEventHandler(this.GridFactor_CellLeave);
             this.btnBardasht.Click += new System.EventHandler(this.btnBardasht_Click);
             this.btnTahvil.Click += new System.EventHandler(this.btnTahvil_Click);

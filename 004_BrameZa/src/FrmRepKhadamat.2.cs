@@ -247,7 +247,7 @@ namespace BrameZa
         }
         /// <summary>
         /// Totals quantity per service and category for carpet invoices in the date range with
-        /// chkDel 0, optionally for one category.
+        /// chkDel 0, over their lines not removed (chkDel 0), optionally for one category.
         /// </summary>
         private void Rep02Carpet()
         {
@@ -255,7 +255,7 @@ namespace BrameZa
             MyCon = new SqlConnection(VarPublic.StrConnection);
             string z;
             z = " Where (CarpetFactor.CarpetDateFactor BETWEEN @DateAz AND @DateTa)";
-            z = z + " And (CarpetFactor.chkDel = 0) ";
+            z = z + " And (CarpetFactor.chkDel = 0) And (CarpetFactorSub.chkDel = 0) ";
             if (cmbDasteh.Text != "")
                 z = z + " And (Res_tblTypeMenu.TypeMenu = @TypeMenu)";
             string qry;

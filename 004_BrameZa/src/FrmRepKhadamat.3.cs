@@ -16,6 +16,8 @@ namespace BrameZa
             // Both dates are passed as the text typed in the boxes, and BETWEEN includes both end
             // dates.
             par = " Where (CarpetDateFactor BETWEEN @DateAz AND @DateTa)";
+            // Cancelled invoices (chkDel 1) are left out, as reports 1 and 2 do.
+            par += " And (chkDel = 0) ";
 
             // The selected staff name matches either the pickup name or the delivery name, so an
             // invoice appears if the person did either job.

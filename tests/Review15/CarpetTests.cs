@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.FormAccess;
+using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.SqlServerStandIn;
+
+namespace Tests.Review15
+{
+    // The carpet invoice FrmCarpetFactor (K:btnFactor under CARPET) and its reports FrmRepKhadamat (K:btnRepForosh),
+    // opened from the main window against SqlServerStandIn.
+    public class CarpetTests : IDisposable
+    {
+        private readonly string softName = VarPublic.StrSoftName;
+
+        public void Dispose()
+        {
+            VarPublic.StrSoftName = softName;
+        }
+
+        // A new invoice: one carpet of 6 m² at 100,000 (600,000), then a deposit of 200,000 typed and left: the invoice
+        // is saved owing 400,000, not the whole 600,000 (the settlement asks for the balance and takes the deposit off
+        // again, which left -200,000).
+        [Fact]
+        public void DepositTypedAfterTheLinesIsTakenOffTheBalance()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StrSoftName = "CARPET";
+                sql.Answer("From Res_SetSoft", Cols("cmbTypeNumberFactor txtStartNumberFactor chkCalcMaliyat txtDarsadMaliyat", typeof(string)), new object[] { "سالانه", "1", "False", "0" });
+                sql.Answer("SELECT SCOPE_IDENTITY()", Cols("Id", typeof(decimal)), new object[] { 41m });
+                sql.Answer("Select * From CarpetFactor ", Cols("IdFactorCarpet CarpetDateFactor CarpetNumberFactor CarpetNameMoshtari CarpetTel CarPetMobile CurTotal CurNaghad CurPoz", typeof(string)));
+                Form master = Program.MainWindow("CARPET");
+                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
+                var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
+                try
+                {
+                    var lines = Ctl<DataGridView>(frm, "GridFactor");
+                    foreach (var cell in new[] { "CodeKhadamat 7", "NameKhadamat فرش", "CodeGroup 3", "Vahed 1", "Metraj 6", "Fi 100000" })
+                        lines.Rows[0].Cells[cell.Split(' ')[0]].Value = cell.Split(' ')[1];
+                    Call(frm, "GridFactor_CellEndEdit", lines, new DataGridViewCellEventArgs(8, 0));
+                    Ctl<Control>(frm, "CarpetCodeMoshtari").Text = "5";
+                    var deposit = Ctl<Control>(frm, "CurPish");
+                    deposit.Text = "200000";
+                    typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(deposit, new object[] { EventArgs.Empty });
+                    sql.Statements.Clear();
+                    Run(() => Raise(frm, "btnSave_Click"));
+                    string insert = sql.Statements.Single(t => t.Contains("Insert Into CarpetFactor("));
+                    Assert.Equal(400000d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(insert, "@CurMandeh", 8), 0));
+                }
+                finally
+                {
+                    foreach (FrmPayam p in Application.OpenForms.OfType<FrmPayam>().Except(payams).ToList()) p.Close();
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+
+        // The report form from K:btnRepForosh, the given report picked.
+        static FrmRepKhadamat OpenReport(SqlServerStandIn sql, Form master, int report)
+        {
+            sql.Answer("Select NameDriver From tbl_Driver", Cols("NameDriver", typeof(string)), new object[] { "رضا" });
+            sql.Answer("SUM(CarpetFactorSub.Tedad)", Cols("CodeKhadamat NameKhadamat SumTedad SumCur TypeMenu", typeof(string)));
+            sql.Answer("CurBastehbandi, CurMandeh FROM CarpetFactor", Cols("IdFactorCarpet CarpetDateFactor CarpetNumberFactor CarpetCodeMoshtari " +
+                "CarpetNameMoshtari CarpetBardashtCode CarpetBardashtName MashinBardasht CarpetBardashtDate CarpetTahvilCode CarpetTahvilName " +
+                "MashinTahvil CarpetTahvilDate CurHamle CurBastehbandi CurMandeh", typeof(string)));
+            var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmRepKhadamat>(sql, master, "btnRepForosh_Click");
+            var names = Ctl<DataGridView>(frm, "GridRepName");
+            names.CurrentCell = names.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["RepNumber"].Value) == report).Cells["RepName"];
+            Run(() => Call(frm, "GridRepName_MouseClick", names, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+            return frm;
+        }
+
+        // Report 3 (pick-ups and deliveries) leaves out cancelled invoices (chkDel 1), as reports 1 and 2 do.
+        [Fact]
+        public void PickupsAndDeliveriesLeaveOutCancelledInvoices()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StrSoftName = "CARPET";
+                Form master = Program.MainWindow("CARPET");
+                var frm = OpenReport(sql, master, 3);
+                try
+                {
+                    string report = sql.Statements.Last(t => t.Contains("CurBastehbandi, CurMandeh FROM CarpetFactor"));
+                    Assert.Contains("chkDel = 0", report);
+                }
+                finally { Run(() => frm.Close()); master.Dispose(); }
+            }
+        }
+
+        // Report 2 (count/area per service) leaves out lines removed from their invoice (CarpetFactorSub.chkDel 1), as the
+        // invoice and its print do.
+        [Fact]
+        public void ServiceTotalsLeaveOutRemovedLines()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StrSoftName = "CARPET";
+                Form master = Program.MainWindow("CARPET");
+                var frm = OpenReport(sql, master, 2);
+                try
+                {
+                    string report = sql.Statements.Last(t => t.Contains("SUM(CarpetFactorSub.Tedad)"));
+                    Assert.Contains("CarpetFactorSub.chkDel = 0", report);
+                }
+                finally { Run(() => frm.Close()); master.Dispose(); }
+            }
+        }
+    }
+}
