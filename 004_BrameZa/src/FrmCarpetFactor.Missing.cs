@@ -99,8 +99,8 @@ namespace BrameZa
         /// جمع فاکتور: the services are the sum of FiCol over the lines not deleted; tax (when set)
         /// is worked out from the services, as the other invoice forms do; CutTotalAdd is the
         /// services plus transport, packing, increase and tax; CurTotal takes off discount and
-        /// deductions; the balance CurMandeh is CurTotal less the prepayment, as the tasvieh update
-        /// writes it (CurMandeh = CurTotal - CurPish).
+        /// deductions; the balance CurMandeh is CurTotal less the prepayment and what a settlement
+        /// already took in cash and by card, as the settle buttons work it out.
         /// </summary>
         private void SumFactor()
         {
@@ -119,7 +119,7 @@ namespace BrameZa
             CutTotalAdd.Text = add.ToString("N0");
             double total = add - Val(CurTakhfif) - Val(CurKosorat);
             CurTotal.Text = total.ToString("N0");
-            CurMandeh.Text = (total - Val(CurPish)).ToString("N0");
+            CurMandeh.Text = (total - Val(CurPish) - Val(txtCurNaghd) - Val(txtCurPoz)).ToString("N0");
         }
 
         /// <summary>

@@ -60,6 +60,54 @@ namespace Tests.Review15
             }
         }
 
+        // A settled invoice (600,000, deposit 200,000, 400,000 paid in cash, nothing due) opened from the list and saved
+        // again after passing through the deposit box: it stays settled, with its cash kept (the edit wrote cash and card
+        // 0, and the totals put the paid 400,000 back as due).
+        [Fact]
+        public void SettledInvoiceEditedKeepsWhatWasPaid()
+        {
+            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StrSoftName = "CARPET";
+                sql.Answer("From Res_SetSoft", Cols("cmbTypeNumberFactor txtStartNumberFactor chkCalcMaliyat txtDarsadMaliyat", typeof(string)), new object[] { "سالانه", "1", "False", "0" });
+                string[] head = ("IdFactorCarpet CarpetDateSabt CarpetDateFactor CarpetTimeFactor CarpetNumberFactor CarpetCodeMoshtari CarpetNameMoshtari CarpetTel CarPetMobile " +
+                    "CarpetAddress CarpetMantagheh CarpetDesc CarpetBardashtCode CarpetBardashtName MashinBardasht CarpetBardashtDate CarpetTahvilCode CarpetTahvilName MashinTahvil " +
+                    "CarpetTahvilDate chkTamas DescTamas chkBardasht chkAnjam chkTahvil chkDel CurItems CurHamle CurBastehbandi CurAfzayesh DescAfzayesh CurMaliyat CutTotalAdd " +
+                    "CurTakhfif CurKosorat DescKosorat CurTotal CurPish CurMandeh CurNaghad CurPoz CarpetAmadehDate").Split(' ');
+                object[] invoice = head.Select(c => c.StartsWith("chk") ? (object)"False" : c.StartsWith("Cu") ? "0" : "").ToArray();
+                foreach (var v in new[] { "IdFactorCarpet 12", "CarpetDateFactor 1403/05/01", "CarpetNumberFactor 5", "CarpetCodeMoshtari 7", "CarpetNameMoshtari Ali",
+                    "CurItems 600000", "CutTotalAdd 600000", "CurTotal 600000", "CurPish 200000", "CurNaghad 400000" })
+                    invoice[Array.IndexOf(head, v.Split(' ')[0])] = v.Split(' ')[1];
+                sql.Answer("Select * From CarpetFactor ", Cols(string.Join(" ", head), typeof(string)), invoice);
+                object[] sub = { "IdFactorSub", typeof(int), "R_IdFactor", typeof(int), "Radif", typeof(int), "CodeKhadamat", typeof(int), "NameKhadamat", typeof(string),
+                    "Tedad", typeof(double), "FiVahed", typeof(double), "FiTotal", typeof(double), "DescRadif", typeof(string), "CodeGroup", typeof(int), "chkDel", typeof(bool), "Metrazh", typeof(double) };
+                sql.Answer("From CarpetFactorSub", sub, new object[] { 81, 12, 1, 7, "فرش", 1.0, 100000.0, 600000.0, "", 3, false, 6.0 });
+                Form master = Program.MainWindow("CARPET");
+                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
+                var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
+                try
+                {
+                    var list = Ctl<DataGridView>(frm, "GridView");
+                    list.CurrentCell = list.Rows[0].Cells["CarpetNameMoshtari"];
+                    Run(() => Raise(frm, "GridView_Click"));
+                    var deposit = Ctl<Control>(frm, "CurPish");
+                    typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(deposit, new object[] { EventArgs.Empty });
+                    sql.Statements.Clear();
+                    Run(() => Raise(frm, "btnSave_Click"));
+                    string update = sql.Statements.Single(t => t.Contains("Update CarpetFactor Set CarpetDateSabt"));
+                    Assert.Equal(0d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(update, "@CurMandeh", 8), 0));
+                    Assert.DoesNotContain("CurNaghad=", update);
+                    Assert.DoesNotContain("CurPoz=", update);
+                }
+                finally
+                {
+                    foreach (FrmPayam p in Application.OpenForms.OfType<FrmPayam>().Except(payams).ToList()) p.Close();
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+
         // The report form from K:btnRepForosh, the given report picked.
         static FrmRepKhadamat OpenReport(SqlServerStandIn sql, Form master, int report)
         {
