@@ -262,10 +262,10 @@ namespace BrameZa
                 }
                 else
                 {
-                    // The update rewrites every column but the payments, including the
-                    // registration date and time stamped below. Editing an invoice therefore
-                    // replaces its original save stamp.
-                    v2 = "Update CarpetFactor Set CarpetDateSabt=@CarpetDateSabt, CarpetDateFactor=@CarpetDateFactor,  CarpetTimeFactor=@CarpetTimeFactor, CarpetNumberFactor=@CarpetNumberFactor,  CarpetCodeMoshtari=@CarpetCodeMoshtari, CarpetNameMoshtari=@CarpetNameMoshtari,  CarpetTel=@CarpetTel, CarPetMobile=@CarPetMobile, CarpetAddress=@CarpetAddress,  CarpetMantagheh=@CarpetMantagheh, CarpetDesc=@CarpetDesc, CarpetBardashtCode=@CarpetBardashtCode,  CarpetBardashtName=@CarpetBardashtName, MashinBardasht=@MashinBardasht,  CarpetBardashtDate=@CarpetBardashtDate, CarpetTahvilCode=@CarpetTahvilCode,  CarpetTahvilName=@CarpetTahvilName, MashinTahvil=@MashinTahvil, CarpetTahvilDate=@CarpetTahvilDate,  chkTamas=@chkTamas, DescTamas=@DescTamas, chkBardasht=@chkBardasht, chkAnjam=@chkAnjam,  chkTahvil=@chkTahvil, chkDel=@chkDel, CurItems=@CurItems, CurHamle=@CurHamle,  CurBastehbandi=@CurBastehbandi, CurAfzayesh=@CurAfzayesh, DescAfzayesh=@DescAfzayesh,  CurMaliyat=@CurMaliyat, CutTotalAdd=@CutTotalAdd, CurTakhfif=@CurTakhfif,  CurKosorat=@CurKosorat, DescKosorat=@DescKosorat, CurTotal=@CurTotal,  CurMandeh=@CurMandeh, CurPish=@CurPish,  CarpetAmadehDate=@CarpetAmadehDate Where IdFactorCarpet=@IdFactorCarpet";
+                    // The update rewrites every column, including the registration date and time
+                    // stamped below. Editing an invoice therefore replaces its original save
+                    // stamp.
+                    v2 = "Update CarpetFactor Set CarpetDateSabt=@CarpetDateSabt, CarpetDateFactor=@CarpetDateFactor,  CarpetTimeFactor=@CarpetTimeFactor, CarpetNumberFactor=@CarpetNumberFactor,  CarpetCodeMoshtari=@CarpetCodeMoshtari, CarpetNameMoshtari=@CarpetNameMoshtari,  CarpetTel=@CarpetTel, CarPetMobile=@CarPetMobile, CarpetAddress=@CarpetAddress,  CarpetMantagheh=@CarpetMantagheh, CarpetDesc=@CarpetDesc, CarpetBardashtCode=@CarpetBardashtCode,  CarpetBardashtName=@CarpetBardashtName, MashinBardasht=@MashinBardasht,  CarpetBardashtDate=@CarpetBardashtDate, CarpetTahvilCode=@CarpetTahvilCode,  CarpetTahvilName=@CarpetTahvilName, MashinTahvil=@MashinTahvil, CarpetTahvilDate=@CarpetTahvilDate,  chkTamas=@chkTamas, DescTamas=@DescTamas, chkBardasht=@chkBardasht, chkAnjam=@chkAnjam,  chkTahvil=@chkTahvil, chkDel=@chkDel, CurItems=@CurItems, CurHamle=@CurHamle,  CurBastehbandi=@CurBastehbandi, CurAfzayesh=@CurAfzayesh, DescAfzayesh=@DescAfzayesh,  CurMaliyat=@CurMaliyat, CutTotalAdd=@CutTotalAdd, CurTakhfif=@CurTakhfif,  CurKosorat=@CurKosorat, DescKosorat=@DescKosorat, CurTotal=@CurTotal,  CurMandeh=@CurMandeh, CurNaghad=@CurNaghad, CurPoz=@CurPoz, CurPish=@CurPish,  CarpetAmadehDate=@CarpetAmadehDate Where IdFactorCarpet=@IdFactorCarpet";
                 }
                 using (Con = new SqlConnection(VarPublic.StrConnection))
                 {
@@ -295,8 +295,8 @@ namespace BrameZa
                         cmd.Parameters.AddWithValue("@CarpetTahvilDate", CarpetTahvilDate.Text);
                         // chkTamas, DescTamas, chkDel, DescAfzayesh and DescKosorat are always
                         // written as fixed values. On an edit they overwrite whatever the row held
-                        // before. CurNaghad and CurPoz (0) go into a new invoice only; an edit keeps
-                        // what its settlement took.
+                        // before. CurNaghad and CurPoz are 0 for a new invoice; an edit keeps what
+                        // its settlement took (txtCurNaghd, txtCurPoz, read with the invoice).
                         cmd.Parameters.AddWithValue("@chkTamas", 0);
                         cmd.Parameters.AddWithValue("@DescTamas", "");
                         cmd.Parameters.AddWithValue("@chkBardasht", chkBardasht.Checked);
@@ -315,8 +315,8 @@ namespace BrameZa
                         cmd.Parameters.AddWithValue("@DescKosorat", "");
                         cmd.Parameters.AddWithValue("@CurTotal", Convert.ToDouble(CurTotal.Text));
                         cmd.Parameters.AddWithValue("@CurMandeh", Convert.ToDouble(CurMandeh.Text));
-                        cmd.Parameters.AddWithValue("@CurNaghad", 0);
-                        cmd.Parameters.AddWithValue("@CurPoz", 0);
+                        cmd.Parameters.AddWithValue("@CurNaghad", FlagNewRec || txtCurNaghd.Text == "" ? 0 : Convert.ToDouble(txtCurNaghd.Text));
+                        cmd.Parameters.AddWithValue("@CurPoz", FlagNewRec || txtCurPoz.Text == "" ? 0 : Convert.ToDouble(txtCurPoz.Text));
                         cmd.Parameters.AddWithValue("@CurPish", Convert.ToDouble(CurPish.Text));
                         cmd.Parameters.AddWithValue("@CarpetAmadehDate", CarpetAmadehDate.Text);
                         if (FlagNewRec == false)

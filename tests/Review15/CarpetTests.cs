@@ -96,8 +96,8 @@ namespace Tests.Review15
                     Run(() => Raise(frm, "btnSave_Click"));
                     string update = sql.Statements.Single(t => t.Contains("Update CarpetFactor Set CarpetDateSabt"));
                     Assert.Equal(0d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(update, "@CurMandeh", 8), 0));
-                    Assert.DoesNotContain("CurNaghad=", update);
-                    Assert.DoesNotContain("CurPoz=", update);
+                    Assert.Equal(400000d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(update, "@CurNaghad", 8), 0));
+                    Assert.Equal(0d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(update, "@CurPoz", 8), 0));
                 }
                 finally
                 {
