@@ -204,14 +204,14 @@ namespace BrameZa
                     CallBaseInfo();
                     string StrFamount = "";
                     // The invoice amount goes into the text only when FlagchkCurFactor is set;
-                    // otherwise an empty string is sent.
+                    // otherwise an empty string is sent. Kind 7 is the courier text (txtDescPeyk) and its amount line.
                     if (FlagchkCurFactor != false)
                     {
                         StrFamount = txtCurFactor.Text;
                     }
 
                     string[] StrInputPeyk = { "" };
-                    InsertSms.InsertSmsSql(MobileMoshtari.Text, StrFamount, true, NameMoshtari.Text, CodeMoshtari.Text, 6,"",StrInputPeyk);                    
+                    InsertSms.InsertSmsSql(MobileMoshtari.Text, StrFamount, true, NameMoshtari.Text, CodeMoshtari.Text, 7, StrFamount, StrInputPeyk);                    
                 }
             }
             catch (SqlException ex)

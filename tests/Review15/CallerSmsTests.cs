@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using BrameZa;
+using Xunit;
+using static Tests.FormAccess;
+using static Tests.Issue25.OrderAndDeliveryTests;
+
+namespace Tests.Review15
+{
+    // The caller ID and the SMS jobs of 004 tried as a user, logged in against SqlServerStandIn.
+    public class CallerSmsTests : IDisposable
+    {
+        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly int callFormRes = VarPublic.CallFormRes;
+        private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
+
+        public CallerSmsTests()
+        {
+            Assert.True(VarPublic.ClassConnectionPublic());
+        }
+
+        public void Dispose()
+        {
+            VarPublic.CallFormRes = callFormRes;
+            FrmSefareshTable.frm1 = openOrder;
+            sql.Dispose();
+        }
+
+        // SMS on with the courier SMS switch (chkSmsPeyk) and its text txtDescPeyk, sent through the SMS panel.
+        private void AnswerSmsSettings()
+        {
+            sql.Answer("From ResSmsSet", SqlServerStandIn.Cols("chkSmsOn chkSmsFactor chkSmsEshterak chkItemFactor chkCurFactor chkNameRes chkSmsPeyk chkDelFactor chkEdit", typeof(bool))
+                .Concat(SqlServerStandIn.Cols("txtDescPeyk txtTimeAs txtTimeTa txtDescEshterak cmbRavesh txtDescYadavari", typeof(string))).ToArray(),
+                new object[] { true, false, false, false, false, false, true, false, false, "{a} عزیز، سفارش شما تحویل پیک شد", "", "", "", "پنل پیامک", "" });
+        }
+
+        // R:mnuSabtSefaresh's order list: a courier given to the order (its menu "تعیین پیک") sends the customer the
+        // courier SMS, the text of txtDescPeyk (InsertSms kind 7, the one kind that reads it). It was queued as kind 6,
+        // the thanks SMS that needs four invoice values: the SMS held only the amount, or nothing.
+        [Fact]
+        public void CourierGivenToAnOrderQueuesTheCourierText()
+        {
+            AnswerSmsSettings();
+            sql.Answer("cmbSemat =N'پیک موتوری'", new object[] { "CodeDriver", typeof(int), "NameDriver", typeof(string) }, new object[] { 7, "رضا" });
+            string[] text = { "DateFactor", "TimeFactor", "NameMoshtari", "NamePeyk", "TimeRaftPeyk", "MizFactor", "PagerFactor", "TelMoshtari",
+                "MobileMoshtari", "AddressMoshtari", "GroupWorkChap", "UserNewName" };
+            string[] number = { "NumberFactor", "SumCurMenuTotal", "CurColFactor", "CurOther", "CurPoz", "CurNaghad", "CurBed", "CurBes" };
+            sql.Answer("AS CurOther From Res_Sefaresh", new object[] { "IdSefaresh", typeof(int), "ChkTasvieh", typeof(bool), "FlagCloseFactor", typeof(bool) }
+                .Concat(text.SelectMany(c => new object[] { c, typeof(string) })).Concat(number.SelectMany(c => new object[] { c, typeof(double) })).ToArray(),
+                new object[] { 57, false, false, "1403/05/01", "12:00", "علی", "", "", "", "", "", "09121111111", "", "آشپزخانه", "مدیر",
+                    3d, 250000d, 250000d, 0d, 0d, 0d, 0d, 0d });
+            VarPublic.CallFormRes = 1;
+            var frm = new FrmSefareshTable();
+            try
+            {
+                Run(() => frm.Show());
+                var list = Ctl<DataGridView>(frm, "GridViewFactor");
+                Run(() => Raise(frm, "btnRefresh_Click"));
+                list.CurrentCell = list.Rows[0].Cells["NumberFactor"];
+                Ctl<Control>(frm, "NameMoshtari").Text = "علی";   // the order on screen
+                Ctl<Control>(frm, "MobileMoshtari").Text = "09121111111";
+                Run(() => Raise(frm, "MenuPeyk_Click"));
+                Assert.Equal("", string.Join("\n", Run(() => Raise(frm, "btnPeyk01_Click"))));
+                string sms = sql.Statements.Single(t => t.Contains("Insert Into Sms_SendSave"));
+                Assert.Contains("09121111111", sms);
+                Assert.Contains("علی عزیز، سفارش شما تحویل پیک شد", sms);
+            }
+            finally { Run(() => frm.Close()); }
+        }
+    }
+}
