@@ -516,7 +516,6 @@ namespace BrameZa
             // on Height being 0 to mean hidden.
             pnlView.Height = 0;
             pnlView.Width = 0;
-            ViewBallon = true;
         }
 
         private void btnTest_Click_1(object sender, EventArgs e)

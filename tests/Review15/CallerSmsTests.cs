@@ -14,6 +14,7 @@ namespace Tests.Review15
         private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
         private readonly int callFormRes = VarPublic.CallFormRes;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
+        private readonly string[] callerSend = (string[])VarPublic.StrCallerSendToForms.Clone();
 
         public CallerSmsTests()
         {
@@ -24,6 +25,7 @@ namespace Tests.Review15
         {
             VarPublic.CallFormRes = callFormRes;
             FrmSefareshTable.frm1 = openOrder;
+            callerSend.CopyTo(VarPublic.StrCallerSendToForms, 0);
             sql.Dispose();
         }
 
@@ -67,6 +69,34 @@ namespace Tests.Review15
                 Assert.Contains("علی عزیز، سفارش شما تحویل پیک شد", sms);
             }
             finally { Run(() => frm.Close()); }
+        }
+
+        // K:btnCallerRun's Segal caller window (FrmCallerSegalHID) with "show the call notification" (chkNotifcation of
+        // FrmCallerIDSet) unticked: a call from a customer shows no pop-up. Load read the switch and then set it on again.
+        // The device stand-in reports no call, so the test hands the window the ring the box's callback gives.
+        [Fact]
+        public void SegalCallerShowsNoPopUpWhenTheNotificationIsOff()
+        {
+            sql.Answer("from tbl_CallerSet", SqlServerStandIn.Cols("IdCallerSet cmbCompanyName1 cmbCompanyName2 cmbType1 cmbType2 txtCom1 txtCom2 cmbBit1 cmbBit2 " +
+                "txtCodeLand1 txtCodeLand2 txtCity1 txtCity2 txtNum1 txtNum2", typeof(string)).Concat(new object[] { "chkNotifcation", typeof(bool) }).ToArray(),
+                new object[] { "1", "اوج سگال", "", "HID", "", "", "", "", "", "", "", "", "", "", "", false });
+            sql.Answer("from tbl_CallerSave", SqlServerStandIn.Cols("IdCaller DateTamas TimeTamas LineNum FlagRead TelNumber FlagSabt CodeMoshtarek " +
+                "NameMoshtarek AddressMoshtarek UserSabt", typeof(string)));
+            sql.Answer("from tbl_Moshtarek", SqlServerStandIn.Cols("CodeMoshtarek NameMoshtarek Address", typeof(string)), new object[] { "12", "علی", "" });
+            var frm = new FrmCallerSegalHID();
+            var before = Application.OpenForms.Cast<Form>().ToArray();
+            try
+            {
+                Assert.Equal("", string.Join("\n", Run(() => Raise(frm, "FrmCallerSegal_Load"))));
+                Assert.Equal("", string.Join("\n", Run(() => frm.CIDR_Event(1, "C09121111111,05011230"))));
+                Assert.Equal("12", VarPublic.StrCallerSendToForms[6]);
+                Assert.Empty(Application.OpenForms.OfType<AlertCustom>().Where(f => !before.Contains(f)));
+            }
+            finally
+            {
+                foreach (Form f in Application.OpenForms.OfType<AlertCustom>().Where(f => !before.Contains(f)).ToArray()) Run(() => f.Close());
+                Run(() => frm.Dispose());
+            }
         }
     }
 }
