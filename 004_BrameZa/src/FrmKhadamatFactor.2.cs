@@ -483,6 +483,23 @@ namespace BrameZa
         }
 
         /// <summary>
+        /// The caller timer that Load starts: lists a new call (VarPublic.StrCallerSendToForms) at the top of GridCaller,
+        /// as FrmKarwashFactor.timerCaller_Tick does, and empties slots 0 to 5 so it is listed once.
+        /// </summary>
+        private void timerCaller_Tick(object sender, EventArgs e)
+        {
+            timerCaller.Enabled = false;
+            if (!string.IsNullOrEmpty(VarPublic.StrCallerSendToForms[0]))
+            {
+                GridCaller.Rows.Insert(0, new string[] { "", VarPublic.StrCallerSendToForms[2], VarPublic.StrCallerSendToForms[1],
+                    VarPublic.StrCallerSendToForms[0], "", VarPublic.StrCallerSendToForms[3], "", VarPublic.StrCallerSendToForms[6],
+                    VarPublic.StrCallerSendToForms[4], VarPublic.StrCallerSendToForms[5] });
+                for (int i = 0; i < 6; i++) VarPublic.StrCallerSendToForms[i] = "";
+            }
+            if (VarPublic.FlagViewTableCaller) timerCaller.Enabled = true;
+        }
+
+        /// <summary>
         /// جمع فاکتور: the invoice total, as FrmKarwashFactor.SumFactor works it out, over this
         /// form's GridFactor (Tedad, CurTotal, FlagDel): tax from the items, then the other
         /// amounts, then the discount percent over items, other amounts and tax.

@@ -619,6 +619,7 @@ namespace BrameZa
             this.MnuNodaryaftPoz.Name = "MnuNodaryaftPoz";
             this.MnuNodaryaftPoz.Text = "عدم دریافت کارتخوان";
             this.Load += new System.EventHandler(this.FrmKhadamatFactor_Load);
+            this.timerCaller.Tick += new System.EventHandler(this.timerCaller_Tick);
             this.GridDasteh.Click += new System.EventHandler(this.GridDasteh_Click);
             this.GridList.CellMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.GridList_CellMouseClick);
             this.btnPardakhtCur.Click += new System.EventHandler(this.btnPardakhtCur_Click);

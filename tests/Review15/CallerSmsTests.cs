@@ -15,6 +15,7 @@ namespace Tests.Review15
         private readonly int callFormRes = VarPublic.CallFormRes;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
         private readonly string[] callerSend = (string[])VarPublic.StrCallerSendToForms.Clone();
+        private readonly bool viewTableCaller = VarPublic.FlagViewTableCaller;
 
         public CallerSmsTests()
         {
@@ -26,6 +27,7 @@ namespace Tests.Review15
             VarPublic.CallFormRes = callFormRes;
             FrmSefareshTable.frm1 = openOrder;
             callerSend.CopyTo(VarPublic.StrCallerSendToForms, 0);
+            VarPublic.FlagViewTableCaller = viewTableCaller;
             sql.Dispose();
         }
 
@@ -97,6 +99,30 @@ namespace Tests.Review15
                 foreach (Form f in Application.OpenForms.OfType<AlertCustom>().Where(f => !before.Contains(f)).ToArray()) Run(() => f.Close());
                 Run(() => frm.Dispose());
             }
+        }
+
+        // K:btnFactor (KHADAMAT, ARAYESH) runs the caller ID, then the services invoice, whose Load starts its caller
+        // timer: a tick lists the incoming call in the invoice's calls list, as in the other invoices (the timer had no
+        // Tick handler, so no call was ever listed).
+        [Fact]
+        public void ServicesInvoiceListsAnIncomingCall()
+        {
+            VarPublic.FlagViewTableCaller = true;
+            var frm = new FrmKhadamatFactor();
+            try
+            {
+                Run(() => frm.Show());
+                var timer = Ctl<Timer>(frm, "timerCaller");
+                Assert.True(timer.Enabled);
+                new[] { "1", "12:00", "1403/05/01", "09122222222", "علی", "", "12" }.CopyTo(VarPublic.StrCallerSendToForms, 0);
+                Assert.Equal("", string.Join("\n", Run(() => typeof(Timer).GetMethod("OnTick", System.Reflection.BindingFlags.Instance |
+                    System.Reflection.BindingFlags.NonPublic).Invoke(timer, new object[] { EventArgs.Empty }))));
+                var calls = Ctl<DataGridView>(frm, "GridCaller");
+                Assert.Equal("09122222222", calls.Rows[0].Cells["Column2"].Value);
+                Assert.Equal("12", calls.Rows[0].Cells["Column7"].Value);
+                Assert.Equal("", VarPublic.StrCallerSendToForms[0]);
+            }
+            finally { Run(() => frm.Close()); }
         }
     }
 }
