@@ -398,6 +398,7 @@ namespace BrameZa
             this.txtSearchAddress.Name = "txtSearchAddress";
             this.txtSearchAddress.Location = new Point(626, 24);
             this.txtSearchAddress.Size = new Size(100, 26);
+            this.txtSearchAddress.KeyDown += new KeyEventHandler(this.txtSearchCode_KeyDown);
             this.groupPanel1.Controls.Add(this.txtSearchAddress);
             // 
             // txtSearchTel
@@ -405,6 +406,7 @@ namespace BrameZa
             this.txtSearchTel.Name = "txtSearchTel";
             this.txtSearchTel.Location = new Point(450, 24);
             this.txtSearchTel.Size = new Size(100, 26);
+            this.txtSearchTel.KeyDown += new KeyEventHandler(this.txtSearchCode_KeyDown);
             this.groupPanel1.Controls.Add(this.txtSearchTel);
             // 
             // txtSearchName
@@ -412,6 +414,7 @@ namespace BrameZa
             this.txtSearchName.Name = "txtSearchName";
             this.txtSearchName.Location = new Point(274, 24);
             this.txtSearchName.Size = new Size(100, 26);
+            this.txtSearchName.KeyDown += new KeyEventHandler(this.txtSearchCode_KeyDown);
             this.groupPanel1.Controls.Add(this.txtSearchName);
             // 
             // txtSearchCode
@@ -798,6 +801,7 @@ namespace BrameZa
             this.txtSearchNahiyeh.Name = "txtSearchNahiyeh";
             this.txtSearchNahiyeh.Location = new Point(626, 56);
             this.txtSearchNahiyeh.Size = new Size(100, 26);
+            this.txtSearchNahiyeh.KeyDown += new KeyEventHandler(this.txtSearchMantagheh_KeyDown);
             this.groupPanel1.Controls.Add(this.txtSearchNahiyeh);
             // 
             // txtSearchMantagheh
@@ -924,6 +928,7 @@ namespace BrameZa
             this.txtDesteh.Name = "txtDesteh";
             this.txtDesteh.Location = new Point(510, 458);
             this.txtDesteh.Size = new Size(170, 26);
+            this.txtDesteh.KeyDown += new KeyEventHandler(this.txtSearchMantagheh_KeyDown);
             this.pnlMaster.Controls.Add(this.txtDesteh);
             // 
             // btnEslah

@@ -787,8 +787,10 @@ namespace BrameZa
             // reading cells.
             if (GridAshkhas.CurrentRow != null)
             {
+                FlagWriteInBox = true;
                 txtCodeMoshtarek.Text = GridAshkhas.CurrentRow.Cells["CodeMoshtarek"].Value.ToString();
                 txtNameMoshtarek.Text = GridAshkhas.CurrentRow.Cells["NameMoshtarek"].Value.ToString();
+                FlagWriteInBox = false;
                 txtDescHedyeh.Focus();
             }
         }
@@ -798,8 +800,10 @@ namespace BrameZa
             if (GridPeyk.CurrentRow != null)
             {
                 // Focus goes to Save because the driver is the last field in the entry order.
+                FlagWriteInBox = true;
                 txtCodeDriver.Text = GridPeyk.CurrentRow.Cells["CodeDriver"].Value.ToString();
                 txtNameDriver.Text = GridPeyk.CurrentRow.Cells["NameDriver"].Value.ToString();
+                FlagWriteInBox = false;
                 btnSave.Focus();
             }
         }
