@@ -116,11 +116,7 @@ namespace Tests.Review15
             sql.Answer("CurBastehbandi, CurMandeh FROM CarpetFactor", Cols("IdFactorCarpet CarpetDateFactor CarpetNumberFactor CarpetCodeMoshtari " +
                 "CarpetNameMoshtari CarpetBardashtCode CarpetBardashtName MashinBardasht CarpetBardashtDate CarpetTahvilCode CarpetTahvilName " +
                 "MashinTahvil CarpetTahvilDate CurHamle CurBastehbandi CurMandeh", typeof(string)));
-            var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmRepKhadamat>(sql, master, "btnRepForosh_Click");
-            var names = Ctl<DataGridView>(frm, "GridRepName");
-            names.CurrentCell = names.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["RepNumber"].Value) == report).Cells["RepName"];
-            Run(() => Call(frm, "GridRepName_MouseClick", names, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
-            return frm;
+            return Tests.Review14.SalonTests.PickReport(sql, master, report);
         }
 
         // Report 3 (pick-ups and deliveries) leaves out cancelled invoices (chkDel 1), as reports 1 and 2 do.
