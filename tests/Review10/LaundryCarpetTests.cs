@@ -20,17 +20,17 @@ namespace Tests.Review10
             VarPublic.StrSoftName = softName;
         }
 
-        // K:btnFactor (KHOSH): the invoice list holds invoice 12 (paid 50,000 in cash, balance as given); it is picked.
-        private static FrmLaundryFactor OpenWithInvoice(SqlServerStandIn sql, Form master, string mandeh, string naghad)
+        // K:btnFactor (KHOSH): the invoice list holds invoice 12 of 50,000 (balance, cash, card and delivery as given); it is picked.
+        internal static FrmLaundryFactor OpenWithInvoice(SqlServerStandIn sql, Form master, string mandeh, string naghad, string poz = "0", string tahvil = "False")
         {
             VarPublic.StrSoftName = "KHOSH";
             sql.Answer("From Res_SetSoft", Cols("chkCalcMaliyat chkTakhfif", typeof(bool)).Concat(Cols("txtDarsadMaliyat txtTakhfif", typeof(double)))
                 .Concat(Cols("txtTedadRoz", typeof(int))).ToArray(), new object[] { false, false, 0.0, 0.0, 2 });
             sql.Answer("SELECT * FROM Laundry_Factor ", Cols("FactorID FactorNumber FactorDate CustomerName CustomerMobile FactorCur FactorCurMandeh FlagDel CurPoz CurNaghad ChkTasvieh chkTahvil", typeof(string)),
-                new object[] { "12", "5", "1403/05/01", "Ali", "", "50000", mandeh, "False", "0", naghad, mandeh == "0" ? "True" : "False", "False" });
+                new object[] { "12", "5", "1403/05/01", "Ali", "", "50000", mandeh, "False", poz, naghad, mandeh == "0" ? "True" : "False", tahvil });
             sql.Answer("Select * From Laundry_Factor Where FactorID", Cols("FactorID FactorNumber FactorDate FactorTime CustomerCode CustomerName " +
                 "CustomerAddress CustomerTel CustomerMobile FactorDesc FactorCurEzafat FactorCurMaliyat FactorCurTakhfif FactorCurPardakhti DateFactorTahvil CurBed CurBes CurNaghad CurPoz", typeof(string)),
-                new object[] { "12", "5", "1403/05/01", "10:00", "3", "Ali", "", "", "", "", "0", "0", "0", "0", "", "0", "0", naghad, "0" });
+                new object[] { "12", "5", "1403/05/01", "10:00", "3", "Ali", "", "", "", "", "0", "0", "0", poz, "", "0", "0", naghad, poz });
             sql.Answer("Select * From Laundry_FactorSub Where R_IdFactor", Cols("IdFactorSub R_Id_Khadamat NameKhadamat Tedad CurVahed CurTotal CurTakhfif " +
                 "R_IdGroup NameGroup TedadLabel TedadCover R_chkOnlyOneRow R_IdFactor R_Num_Factor R_Date_Factor DescColor DescOther FlagAmadeh", typeof(string)),
                 new object[] { "71", "7", "پیراهن", "1", "50000", "50000", "0", "3", "شستشو", "1", "1", "False", "12", "5", "1403/05/01", "", "", "True" });

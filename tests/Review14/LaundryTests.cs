@@ -21,29 +21,6 @@ namespace Tests.Review14
             VarPublic.StrSoftName = softName;
         }
 
-        // K:btnFactor (KHOSH): the list holds invoice 12 of 50,000 (paid by card as given, delivered as given); it is picked.
-        private static FrmLaundryFactor OpenWithInvoice(SqlServerStandIn sql, Form master, string poz, string tahvil)
-        {
-            VarPublic.StrSoftName = "KHOSH";
-            string mandeh = (50000 - Convert.ToDouble(poz)).ToString();
-            sql.Answer("From Res_SetSoft", Cols("chkCalcMaliyat chkTakhfif", typeof(bool)).Concat(Cols("txtDarsadMaliyat txtTakhfif", typeof(double)))
-                .Concat(Cols("txtTedadRoz", typeof(int))).ToArray(), new object[] { false, false, 0.0, 0.0, 2 });
-            sql.Answer("SELECT * FROM Laundry_Factor ", Cols("FactorID FactorNumber FactorDate CustomerName CustomerMobile FactorCur FactorCurMandeh FlagDel CurPoz CurNaghad ChkTasvieh chkTahvil", typeof(string)),
-                new object[] { "12", "5", "1403/05/01", "Ali", "", "50000", mandeh, "False", poz, "0", "False", tahvil });
-            sql.Answer("Select * From Laundry_Factor Where FactorID", Cols("FactorID FactorNumber FactorDate FactorTime CustomerCode CustomerName " +
-                "CustomerAddress CustomerTel CustomerMobile FactorDesc FactorCurEzafat FactorCurMaliyat FactorCurTakhfif FactorCurPardakhti DateFactorTahvil CurBed CurBes CurNaghad CurPoz", typeof(string)),
-                new object[] { "12", "5", "1403/05/01", "10:00", "3", "Ali", "", "", "", "", "0", "0", "0", poz, "", "0", "0", "0", poz });
-            sql.Answer("Select * From Laundry_FactorSub Where R_IdFactor", Cols("IdFactorSub R_Id_Khadamat NameKhadamat Tedad CurVahed CurTotal CurTakhfif " +
-                "R_IdGroup NameGroup TedadLabel TedadCover R_chkOnlyOneRow R_IdFactor R_Num_Factor R_Date_Factor DescColor DescOther FlagAmadeh", typeof(string)),
-                new object[] { "71", "7", "پیراهن", "1", "50000", "50000", "0", "3", "شستشو", "1", "1", "False", "12", "5", "1403/05/01", "", "", "True" });
-            var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmLaundryFactor>(sql, master, "btnFactor_Click");
-            Run(() => Raise(frm, "btnRefresh_Click"));
-            var list = Ctl<DataGridView>(frm, "GridViewFactor");
-            list.CurrentCell = list.Rows[0].Cells["FactorNumber"];
-            Run(() => Raise(frm, "GridViewFactor_Click"));
-            return frm;
-        }
-
         // Invoice 12 (50,000) had 10,000 paid by card; the remaining 40,000 is settled in cash: the cash box
         // (tbl_Sandoq) receives the 40,000 taken, not the invoice's whole 50,000.
         [Fact]
@@ -52,7 +29,7 @@ namespace Tests.Review14
             using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
-                var frm = OpenWithInvoice(sql, master, "10000", "False");
+                var frm = Review10.LaundryCarpetTests.OpenWithInvoice(sql, master, "40000", "0", "10000");
                 try
                 {
                     Run(() => Raise(frm, "btnTahvilTasviyeh_Click"));
@@ -78,7 +55,7 @@ namespace Tests.Review14
             using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
-                var frm = OpenWithInvoice(sql, master, "0", "True");
+                var frm = Review10.LaundryCarpetTests.OpenWithInvoice(sql, master, "50000", "0", "0", "True");
                 try
                 {
                     VarPublic.ValReturnMsg = 0;
