@@ -201,10 +201,11 @@ namespace BrameZa
                                 (this.txtPelak.Text != "") ||
                                 (this.MobileMoshtari.Text != ""))
                             {
-                                // Only the mobile number is passed. A non-zero result is taken as
+                                // The car is looked up as the condition above tests it: full
+                                // plate, then txtPelak, then mobile. A non-zero result is taken as
                                 // a match, and only then are the static visit and award counts
                                 // read.
-                                if (BrameZa.ClassSabtCarWash.FindCar("", "", "", "", "", this.MobileMoshtari.Text) != 0.0)
+                                if (BrameZa.ClassSabtCarWash.FindCar(this.txtP1.Text, this.txtP2.Text, this.txtP3.Text, this.txtP4.Text, this.txtPelak.Text, this.MobileMoshtari.Text) != 0.0)
                                 {
                                     this.txtTedad.Text = BrameZa.ClassSabtCarWash.TedadColMorajeh.ToString();
                                     this.txtNumberForAward.Text = BrameZa.ClassSabtCarWash.TedadForJayezeh.ToString();
