@@ -37,23 +37,7 @@ namespace Tests.Review13
         // (5 free) and one printer of the cashier that previews every item.
         private FrmTablet OpenTablet()
         {
-            sql.Answer("From Res_Item Where ItemFound = 2", Cols("StrDesc", typeof(string)), new object[] { "سالن" });
-            sql.Answer("SELECT cmbGroup, tbl_SetPrinterGroup.Olaviyat", new object[] { "cmbGroup", typeof(string), "Olaviyat", typeof(int) }, new object[] { "آشپزخانه", 1 });
-            sql.Answer("COUNT(dbo.Res_tblGhaza.IdGhaza)", new object[] { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) }, new object[] { 3, "پیتزا", 1 });
-            sql.Answer("SELECT Res_Sefaresh.IdSefaresh, Res_Sefaresh.ChkTasvieh", new object[] { "IdSefaresh", typeof(int), "ChkTasvieh", typeof(bool) }
-                .Concat(Cols("DateFactor NumberFactor TimeFactor NameMoshtari", typeof(string))).Concat(new object[] { "SumCurMenuTotal", typeof(double) })
-                .Concat(Cols("NamePeyk TimeRaftPeyk MizFactor PagerFactor TelMoshtari MobileMoshtari AddressMoshtari", typeof(string))).ToArray());
-            sql.Answer("From Res_Miz Where cmbGroup", new object[] { "IdMiz", typeof(int), "txtNumberMiz", typeof(int) }, new object[] { 12, 4 }, new object[] { 13, 5 });
-            sql.Answer("from Res_tblGhaza Where NamayeshMenu = 0", new object[] { "Num", typeof(long), "IdGhaza", typeof(int), "NameGhaza", typeof(string), "MablaghGhaza", typeof(int),
-                "GroupChap", typeof(string), "DarsadTakhfif", typeof(int), "chkNoTakhfif", typeof(bool), "chkNoMaliyat", typeof(bool) },
-                new object[] { 1L, 11, "پیتزا مخصوص", 250000, "آشپزخانه", 0, false, false });
-            sql.Answer("From Res_SetSoft", Cols("chkZamanEjbari chkRound chkCalcService chkCalcMaliyat chkTakhfifAfterMaliyat chkServiceInMaliyat chkSyaerInMaliyat chkVajeh", typeof(bool))
-                .Concat(new object[] { "txtRound", typeof(int), "txtDarsadService", typeof(double), "txtDarsadMaliyat", typeof(double), "cmbTypeNumberFactor", typeof(string), "txtStartNumberFactor", typeof(int) }).ToArray(),
-                new object[] { false, false, true, false, false, false, false, false, 0, 10d, 0d, "روزانه", 1 });
-            sql.Answer("Max(NumberFactor)", new object[] { "MaxNumberFactor", typeof(int) }, new object[] { 3 });
-            sql.Answer("SCOPE_IDENTITY", new object[] { "Id", typeof(int) }, new object[] { 58 });
-            sql.Answer("From tbl_SetPrinter Where cmbGroup", new object[] { "cmbGroupChap", typeof(string), "txtPath", typeof(string), "cmbPrinter", typeof(string),
-                "txtTedad", typeof(int), "chkSendPrinter", typeof(bool) }, new object[] { "", "", "", 1, false });
+            Review5.TabletDeliveryTests.AnswerTablet(sql, 10, openTable: false);
             var frm = Review3.MonoBehaviourTests.Opens<FrmTablet>(sql, master, "btnSerfaresh03_Click");
             Run(() => Raise(frm, "btnGroup01_Click"));
             return frm;

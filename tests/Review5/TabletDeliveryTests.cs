@@ -26,7 +26,9 @@ namespace Tests.Review5
             sql.Dispose();
         }
 
-        private void AnswerTablet()
+        // The tablet form's answers: one hall, one category with one item, tables 4 and 5, a cashier's printer; with
+        // openTable, table 4 holds today's order 57; service is the settings' service percent (off when 0).
+        internal static void AnswerTablet(SqlServerStandIn sql, double service = 0, bool openTable = true)
         {
             sql.Answer("From Res_Item Where ItemFound = 2", Cols("StrDesc", typeof(string)), new object[] { "سالن" });
             sql.Answer("SELECT cmbGroup, tbl_SetPrinterGroup.Olaviyat", new object[] { "cmbGroup", typeof(string), "Olaviyat", typeof(int) }, new object[] { "آشپزخانه", 1 });
@@ -34,15 +36,16 @@ namespace Tests.Review5
             sql.Answer("SELECT Res_Sefaresh.IdSefaresh, Res_Sefaresh.ChkTasvieh", new object[] { "IdSefaresh", typeof(int), "ChkTasvieh", typeof(bool) }
                 .Concat(Cols("DateFactor NumberFactor TimeFactor NameMoshtari", typeof(string))).Concat(new object[] { "SumCurMenuTotal", typeof(double) })
                 .Concat(Cols("NamePeyk TimeRaftPeyk MizFactor PagerFactor TelMoshtari MobileMoshtari AddressMoshtari", typeof(string))).ToArray(),
-                new object[] { 57, false, "1403/05/01", "3", "12:00", "", 500000d, "", "", "سالن 4", "", "", "", "" });
+                openTable ? new[] { new object[] { 57, false, "1403/05/01", "3", "12:00", "", 500000d, "", "", "سالن 4", "", "", "", "" } } : new object[0][]);
             sql.Answer("From Res_Miz Where cmbGroup", new object[] { "IdMiz", typeof(int), "txtNumberMiz", typeof(int) }, new object[] { 12, 4 }, new object[] { 13, 5 });
-            sql.Answer("Select * From Res_Sefaresh Where DateFactor", new object[] { "IdSefaresh", typeof(int), "NumberFactor", typeof(int), "IdMiz", typeof(int) }, new object[] { 57, 3, 12 });
+            if (openTable)
+                sql.Answer("Select * From Res_Sefaresh Where DateFactor", new object[] { "IdSefaresh", typeof(int), "NumberFactor", typeof(int), "IdMiz", typeof(int) }, new object[] { 57, 3, 12 });
             sql.Answer("from Res_tblGhaza Where NamayeshMenu = 0", new object[] { "Num", typeof(long), "IdGhaza", typeof(int), "NameGhaza", typeof(string), "MablaghGhaza", typeof(int),
                 "GroupChap", typeof(string), "DarsadTakhfif", typeof(int), "chkNoTakhfif", typeof(bool), "chkNoMaliyat", typeof(bool) },
                 new object[] { 1L, 11, "پیتزا مخصوص", 250000, "آشپزخانه", 0, false, false });
             sql.Answer("From Res_SetSoft", Cols("chkZamanEjbari chkRound chkCalcService chkCalcMaliyat chkTakhfifAfterMaliyat chkServiceInMaliyat chkSyaerInMaliyat chkVajeh", typeof(bool))
                 .Concat(new object[] { "txtRound", typeof(int), "txtDarsadService", typeof(double), "txtDarsadMaliyat", typeof(double), "cmbTypeNumberFactor", typeof(string), "txtStartNumberFactor", typeof(int) }).ToArray(),
-                new object[] { false, false, false, false, false, false, false, false, 0, 0d, 0d, "روزانه", 1 });
+                new object[] { false, false, service > 0, false, false, false, false, false, 0, service, 0d, "روزانه", 1 });
             sql.Answer("Max(NumberFactor)", new object[] { "MaxNumberFactor", typeof(int) }, new object[] { 3 });
             sql.Answer("SCOPE_IDENTITY", new object[] { "Id", typeof(int) }, new object[] { 58 });
             sql.Answer("From tbl_SetPrinter Where cmbGroup", new object[] { "cmbGroupChap", typeof(string), "txtPath", typeof(string), "cmbPrinter", typeof(string),
@@ -55,7 +58,7 @@ namespace Tests.Review5
         [Fact]
         public void OrderSavedAfterTheTabletManagerAddedToAnOpenTableIsTheUsers()
         {
-            AnswerTablet();
+            AnswerTablet(sql);
             object[] temp = { "IdRec", typeof(int), "R_Id_User", typeof(int), "R_Id_Menu", typeof(int), "R_Id_Miz", typeof(int), "Tedad", typeof(double), "DescMenu", typeof(string) };
             sql.Answer("FROM Res_TabletTemp", temp, new object[] { 1, 9, 11, 12, 2.0, "" });
             sql.Answer("From SecUserMaster", Cols("UserNameSecu", typeof(string)), new object[] { "مریم" });
