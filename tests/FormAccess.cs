@@ -29,4 +29,21 @@ namespace Tests
             Call(form, handler, null, EventArgs.Empty);
         }
     }
+
+    // The values of VarPublic's static fields when made; Restore gives them back (the forms a test drives set many of them).
+    internal sealed class VarPublicSnapshot
+    {
+        private readonly System.Collections.Generic.Dictionary<FieldInfo, object> values = new System.Collections.Generic.Dictionary<FieldInfo, object>();
+
+        internal VarPublicSnapshot()
+        {
+            foreach (FieldInfo f in typeof(BrameZa.VarPublic).GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                if (!f.IsInitOnly && !f.IsLiteral) values[f] = f.GetValue(null);
+        }
+
+        internal void Restore()
+        {
+            foreach (var field in values) field.Key.SetValue(null, field.Value);
+        }
+    }
 }

@@ -19,13 +19,11 @@ namespace Tests.Issue26
     public class StockFollowUpTests : IDisposable
     {
         // The forms below set many VarPublic fields (the receipt's payment step, the return flag ...): all are given back.
-        private readonly Dictionary<FieldInfo, object> varPublic = typeof(VarPublic)
-            .GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-            .Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+        private readonly VarPublicSnapshot varPublic = new VarPublicSnapshot();
 
         public void Dispose()
         {
-            foreach (var field in varPublic) field.Key.SetValue(null, field.Value);
+            varPublic.Restore();
         }
 
         private static readonly object[] Header = { "IdResidStore", typeof(string), "txtNumberSanad", typeof(string), "txtDateSanad", typeof(string),

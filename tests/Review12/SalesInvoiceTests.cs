@@ -17,14 +17,12 @@ namespace Tests.Review12
     public class SalesInvoiceTests : IDisposable
     {
         // The steps set many VarPublic fields (the login's connection, the invoice flags ...): all are given back.
-        private readonly Dictionary<FieldInfo, object> varPublic = typeof(VarPublic)
-            .GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-            .Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+        private readonly VarPublicSnapshot varPublic = new VarPublicSnapshot();
 
         public void Dispose()
         {
             VarPublic.conPublic?.Close();
-            foreach (var field in varPublic) field.Key.SetValue(null, field.Value);
+            varPublic.Restore();
         }
 
         // The user's sales settings (Opt_tbl_Setting has no writer here): system numbering, warehouse 1, the default

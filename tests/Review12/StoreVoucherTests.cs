@@ -16,9 +16,7 @@ namespace Tests.Review12
     // receipt whose discount is typed after its lines, a saved line edited twice, a saved line's gift edited.
     public class StoreVoucherTests : IDisposable
     {
-        private readonly Dictionary<FieldInfo, object> varPublic = typeof(VarPublic)
-            .GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-            .Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+        private readonly VarPublicSnapshot varPublic = new VarPublicSnapshot();
         private readonly Form[] before = Application.OpenForms.Cast<Form>().ToArray();
         private readonly SqlServerStandIn sql = Tests.Issue24.MarsConnectionTests.LoggedIn();
 
@@ -26,7 +24,7 @@ namespace Tests.Review12
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray()) f.Close();
             sql.Dispose();
-            foreach (var field in varPublic) field.Key.SetValue(null, field.Value);
+            varPublic.Restore();
         }
 
         private static readonly object[] Header = SqlServerStandIn.Cols("IdResidStore txtNumberSanad txtDateSanad cmbVazeyat cmbAnbar txtCodeAnbar " +

@@ -15,14 +15,12 @@ namespace Tests.Review5
     public class SalesTests : IDisposable
     {
         // The forms below set many VarPublic fields (the login's connection, the invoice flags ...): all are given back.
-        private readonly Dictionary<FieldInfo, object> varPublic = typeof(VarPublic)
-            .GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
-            .Where(f => !f.IsInitOnly && !f.IsLiteral).ToDictionary(f => f, f => f.GetValue(null));
+        private readonly VarPublicSnapshot varPublic = new VarPublicSnapshot();
 
         public void Dispose()
         {
             VarPublic.conPublic?.Close();
-            foreach (var field in varPublic) field.Key.SetValue(null, field.Value);
+            varPublic.Restore();
         }
 
         // S:tolFactor's invoice form with the sales settings' temporary-invoice code 99: the code printed on temporary
