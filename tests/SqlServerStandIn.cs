@@ -226,9 +226,10 @@ namespace Tests
         }
 
         // The request's text read at both byte alignments, so that the statement and every string
-        // parameter stand whole in one of the two.
+        // parameter stand whole in one of the two; a zero byte after the request keeps its last byte (a bit value) in the reading it ends.
         private byte[] Reply(byte[] request)
         {
+            Array.Resize(ref request, request.Length + 1);
             string text = Encoding.Unicode.GetString(request) + "\n" + Encoding.Unicode.GetString(request, 1, request.Length - 1);
             DataTable table = null;
             lock (answers)
