@@ -35,7 +35,7 @@ namespace BrameZa
             // The filters are tried in a fixed order. A full four-part plate wins over
             // CarPelakOther, which wins over the mobile number. A null part passes the != "" test,
             // because null is not "", but it is then sent as "". If all inputs are empty, strP
-            // stays "" and the query has no WHERE clause.
+            // stays "" and no query is run, so 0 is returned.
             if(P1 != "" && P2 != "" && P3 !="" && P4 != "" )
             {
                 strP = " Where CarP1 = @CarP1 And CarP2 = @CarP2 And CarP3 = @CarP3 And CarP4 = @CarP4";
@@ -49,6 +49,8 @@ namespace BrameZa
                 strP = " Where MobileEshterak = @MobileEshterak";
             }
 
+            if (strP == "") return result;
+
             SqlConnection cn = null;
             SqlDataReader DR = null;
             try
@@ -56,7 +58,7 @@ namespace BrameZa
                 using (cn = new SqlConnection(VarPublic.StrConnection))
                 {
                     string strQuery = null;
-                    // With no WHERE clause this reads every row of KarvashCarSpecifications.
+                    // strP always holds one of the WHERE clauses above at this point.
                     strQuery = "Select * From KarvashCarSpecifications " + strP;
                     cn.Open();
 
@@ -109,7 +111,7 @@ namespace BrameZa
 
         /// <summary>
         /// Records one more visit for the car chosen by the same filter order as FindCar. When no
-        /// filter applies, the UPDATE has no WHERE clause and touches every row.
+        /// filter applies, nothing is updated.
         /// </summary>
         public static void AddTedad(string P1, string P2, string P3, string P4, string P5, string NumMobile, bool Havejayezeh)
         {
@@ -128,6 +130,8 @@ namespace BrameZa
             {
                 strP = " Where MobileEshterak = @MobileEshterak";
             }
+
+            if (strP == "") return;
 
             SqlConnection cn = null;
             try
@@ -452,7 +456,7 @@ namespace BrameZa
             int CodePer, string NamePer, double PorsantDarsad, double PorsantCur, double DarsadTakhfif, double CurTakhfif )
         {
             SqlConnection cn = null;
-            string strQuery = "Update KarvashFactorSub Set INSERT INTO KarvashFactorSub(R_IdFactor, R_NumberFactor, R_DateFactor,  Id_Khadamat, NameKhadamat, R_IdGroup, R_NameGroup, TedadMenu, CurMenu, TotalCur, IsKala,  FlagDel, DescRow, IdPer, NamePer, DarsadPorsant, CurPorsant, IsJayezeh Where IdFactorSub=@IdFactorSub";
+            string strQuery = "Update KarvashFactorSub Set Id_Khadamat=@CodeKhadamat, NameKhadamat=@DescKhadamat, TedadMenu=@Tedad, CurMenu=@FiVahed, TotalCur=@CurTotal, DescRow=@DescRadif, IdPer=@CodePer, NamePer=@NamePer, DarsadPorsant=@PorsantDarsad, CurPorsant=@PorsantCur Where IdKarvashSub=@IdFactorSub";
 
             cn = new SqlConnection(VarPublic.StrConnection);
             try
