@@ -3,7 +3,7 @@
 # (every image that Properties/Resources.Designer.cs names) and <Form>.resx for each form whose
 # designer reads a ComponentResourceManager. Each holds blank placeholders (a 1x1 transparent
 # image, a 1x1 icon, an empty string) under the names the code asks for. Run from anywhere:
-#   python3 004_BrameZa/tools/make-resx.py
+#   python3 BrameZa/tools/make-resx.py
 import base64, os, re, struct, zlib
 
 SRC = os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', 'src')
