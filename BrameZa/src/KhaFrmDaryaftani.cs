@@ -5,7 +5,7 @@ namespace BrameZa
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:403,
     /// FrmMasterKhadamat.cs:692, KhaFrmNoePardakht.cs:354, OpticFrmMaster.cs:751, FrmMasterRes.cs:696,
-    /// FrmMasterAmlak.cs:624, FrmCarpetFactor.4.cs:164.
+    /// FrmMasterAmlak.cs:624, FrmCarpetFactor.AccountForms.cs:164.
     /// It keeps the received documents and cheques, KhaDaryaftany rows: HesabAshkhas takes
     /// MablaghDaryaftany off the balance of IdCompany by DateSanadDaryaftany, and adds it to IdNameVagozar's
     /// when chkVagozar is set (by DateVagozari).

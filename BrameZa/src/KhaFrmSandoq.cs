@@ -5,7 +5,7 @@ namespace BrameZa
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:465,
     /// FrmMasterKhadamat.cs:710, OpticFrmMaster.cs:829, FrmMasterRes.cs:660, FrmMasterAmlak.cs:618,
-    /// FrmCarpetFactor.4.cs:130.
+    /// FrmCarpetFactor.AccountForms.cs:130.
     /// It keeps the cash-box entries made by hand, tbl_Sandoq rows with R_Id = 0 (the invoices write theirs
     /// with their own id): HesabAshkhas adds txtCurHazineh to txtCodeAmelHazineh's balance for cmbNoe
     /// "برداشت" and takes it off otherwise, while FlagClose is 0; OpticFrmRepDaryafti sums them by date.

@@ -5,7 +5,7 @@ namespace BrameZa
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:393,
     /// FrmMasterKhadamat.cs:620, OpticFrmMaster.cs:764, FrmMasterRes.cs:714, FrmMasterAmlak.cs:648,
-    /// FrmCarpetFactor.4.cs:147.
+    /// FrmCarpetFactor.AccountForms.cs:147.
     /// It keeps the deposits made by hand, KhaVarizHesab rows with IsAutoSanad = 0 (the card-terminal payments
     /// write theirs with 1): HesabAshkhas takes MablaghVariz off R_CodeVariz's balance by DateVariz.
     /// </summary>
