@@ -6,7 +6,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Data access for sale invoice headers in Sale_tbl_Factor and their lines in Sale_tbl_FactorSub,
-    /// written from its callers (SaleFrmFactorBarcode.4.cs, FrmSodorSanadAnbar.cs, FrmLaundryFactor.2/.3.cs)
+    /// written from its callers (SaleFrmFactorBarcode.4.cs, FrmSodorSanadAnbar.cs, FrmLaundryFactor.CustomerItems.cs, FrmLaundryFactor.Save.cs)
     /// after its neighbour ClassSabtFactorPish, which does the same for pre-invoices. The columns are
     /// those that the callers' own SQL on these tables names. Errors are reported the same way:
     /// a message and VarPublic.FlagErrAction, or VarPublic.FlagErrorResult where the caller reads that.
@@ -66,7 +66,7 @@ namespace BrameZa
 
         /// <summary>
         /// Returns the next laundry invoice number (Laundry_Factor.FactorNumber) of the fiscal year,
-        /// for FrmLaundryFactor.2.cs:468 and .3.cs:126. An empty year starts at 1.
+        /// for FrmLaundryFactor.CustomerItems.cs:468 and FrmLaundryFactor.Save.cs:126. An empty year starts at 1.
         /// </summary>
         public static int FactorNumberLaundry(string strDateFactor)
         {
