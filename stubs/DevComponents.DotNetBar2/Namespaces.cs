@@ -13,5 +13,5 @@ namespace DevComponents.AdvTree { internal static class NamespaceMarker { } }
 namespace DevComponents.Schedule { internal static class NamespaceMarker { } }
 namespace DevComponents.Editors.DateTimeAdv { internal static class NamespaceMarker { } }
 namespace DevComponents.Editors.ComboTree { internal static class NamespaceMarker { } }
-// Lower-case "Devcomponents": named by one using line (FrmMahak.5.cs) and filled by no file.
+// Lower-case "Devcomponents": named by one using line (FrmMahak.Events.cs) and filled by no file.
 namespace Devcomponents.DataAccess { internal static class NamespaceMarker { } }
