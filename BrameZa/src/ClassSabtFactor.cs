@@ -208,7 +208,7 @@ namespace BrameZa
         /// <summary>
         /// Inserts one line linked to its header by R_IdDactor. Besides the pre-invoice columns it
         /// writes txtCurKharid, FlagBargashtSub and DescRadif, which SaleFrmFactorBarcode.4.cs's own
-        /// update of Sale_tbl_FactorSub and FrmManageTable.2.cs name.
+        /// update of Sale_tbl_FactorSub and FrmManageTable.Changes1402.cs name.
         /// </summary>
         public static void SabtItemFactorNew(int R_IdDactor, string R_DateFactor, int R_NumFactor, int Radif, double CodeKala, string DescKala, double Tedad, double FiVahed,
                double CurTedad, double DarsadTakhfif, double CurTakhfif, double CurTotal, double txtCurKharid, bool FlagBargashtSub, string DescRadif)

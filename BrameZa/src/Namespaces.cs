@@ -19,7 +19,7 @@ namespace BrameZa.ServiceCal { }
 namespace BrameZa.ServicePeltavex { }
 namespace BrameZa.Store { }
 namespace BrameZa.TQMSService { }
-// The program's own class library, named only in a using line (FrmManageTable.5.cs).
+// The program's own class library, named only in a using line (FrmManageTable.Changes1399.cs).
 namespace BrameZaClassLibrary { }
 
 // Namespaces of outside libraries that the files name only in `using` lines, with no type of them
