@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: FrmMasterRes.2.cs:1044,
-    /// FrmMasterKhadamat.2.cs:219.
+    /// FrmMasterKhadamat.MenuButtons.cs:219.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmCloseSale : Form
