@@ -394,7 +394,7 @@ namespace BrameZa
         /// <summary>
         /// Inserts an issue line and moves the stock by it (MojodiMasraf). Every caller passes the same
         /// quantity three times and "" for the second unit. The real rate and amount start at 0, as the
-        /// rial reset leaves them (FrmMasterRes.3.cs:79); R_is_oldMS and FlagSanadMS are 0, which the item
+        /// rial reset leaves them (FrmMasterRes.AccountingButtons.cs:79); R_is_oldMS and FlagSanadMS are 0, which the item
         /// card, the item report and the stock rebuild join and count on.
         /// </summary>
         public static void SabtNewItemMasraf(int R_idSanadMS, int NumberSanad, int RadifMS, double CodeKalaMS, string SharhKalaMS, string VahedSangeshMS,

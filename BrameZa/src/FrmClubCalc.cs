@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// The customer club credits in ComClupTakhfif (FrmMasterRes.3.cs:581, FrmMasterKhadamat.MenuButtons.cs:390). The invoice
+    /// The customer club credits in ComClupTakhfif (FrmMasterRes.AccountingButtons.cs:581, FrmMasterKhadamat.MenuButtons.cs:390). The invoice
     /// (FrmSefareshTable.10.cs) sums curTakhfif of the rows of a club mobile (strCode) with Used = 0 and dateEnd on or
     /// after its date, then marks them used and writes the leftover as a new row.
     /// </summary>

@@ -4,10 +4,10 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Master and detail rows chosen by VarPublic.FlagSazman, which the callers set first. False (FrmMasterRes.2.cs:915):
+    /// Master and detail rows chosen by VarPublic.FlagSazman, which the callers set first. False (FrmMasterRes.MenuButtons.cs:915):
     /// the contract prices Res_Gharardad (DateGharar, R_CodeMoshtari or the customer group txtDasteh, chkEnd) and
     /// their Res_GharardadSub rows (CodeMenu, CurMenu) that FrmSefareshTable and FrmStandMenu price an item from.
-    /// True (FrmMasterRes.3.cs:452, btnSabtKarmandi): the staff meals Res_Sazman and Res_SazmanSub (CodeMenu,
+    /// True (FrmMasterRes.AccountingButtons.cs:452, btnSabtKarmandi): the staff meals Res_Sazman and Res_SazmanSub (CodeMenu,
     /// NameMenu, Tedad) that FrmRepForoshArayesh sums by date.
     /// </summary>
     public partial class FrmGharardad : Form

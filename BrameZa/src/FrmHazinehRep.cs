@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:763,
-    /// FrmMasterKhadamat.cs:528, FrmMasterRes.2.cs:771, FrmMasterAmlak.cs:685.
+    /// FrmMasterKhadamat.cs:528, FrmMasterRes.MenuButtons.cs:771, FrmMasterAmlak.cs:685.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmHazinehRep : Form

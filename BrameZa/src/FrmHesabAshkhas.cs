@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: FrmMasterKhadamat.cs:728,
-    /// FrmMasterRes.3.cs:546.
+    /// FrmMasterRes.AccountingButtons.cs:546.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmHesabAshkhas : Form

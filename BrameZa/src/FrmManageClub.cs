@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers, which only create and show it: FrmMasterRes.3.cs:564, FrmMasterKhadamat.MenuButtons.cs:408.
+    /// Written from its callers, which only create and show it: FrmMasterRes.AccountingButtons.cs:564, FrmMasterKhadamat.MenuButtons.cs:408.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmManageClub : Form

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// The tables in Res_Miz (FrmMasterRes.2.cs:151, btnMiz). FrmSelectMiz and FrmTablet show a hall's tables by
+    /// The tables in Res_Miz (FrmMasterRes.MenuButtons.cs:151, btnMiz). FrmSelectMiz and FrmTablet show a hall's tables by
     /// cmbGroup, the hall's Res_Item StrDesc (ItemFound = 2) as text, in txtNumberMiz order, and read
     /// txtNumberMiz and txtZarfiyat as numbers.
     /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers, which only create and show it: FrmMasterRes.2.cs:449 (btnPeykMotori).
+    /// Written from its callers, which only create and show it: FrmMasterRes.MenuButtons.cs:449 (btnPeykMotori).
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmPeykGroup : Form

@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:493,
-    /// FrmMasterKhadamat.MenuButtons.cs:249, FrmMasterRes.3.cs:182, FrmCarpetFactor.4.cs:181.
+    /// FrmMasterKhadamat.MenuButtons.cs:249, FrmMasterRes.AccountingButtons.cs:182, FrmCarpetFactor.4.cs:181.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmRepAshkhas : Form

@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: FrmMasterKhadamat.cs:746,
-    /// FrmMasterRes.2.cs:611, FrmMasterRes.2.cs:1007, FrmMasterKhadamat.MenuButtons.cs:197,
+    /// FrmMasterRes.MenuButtons.cs:611, FrmMasterRes.MenuButtons.cs:1007, FrmMasterKhadamat.MenuButtons.cs:197,
     /// FrmMasterAmlak.cs:612.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>

@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:884,
-    /// FrmMasterRes.3.cs:336, FrmMasterAmlak.cs:751.
+    /// FrmMasterRes.AccountingButtons.cs:336, FrmMasterAmlak.cs:751.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmRepDafater : Form

@@ -7,7 +7,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:938,
-    /// FrmMasterRes.3.cs:265, FrmMasterAmlak.cs:795.
+    /// FrmMasterRes.AccountingButtons.cs:265, FrmMasterAmlak.cs:795.
     /// It keeps the voucher settings of the working year, the AccSettingAcc row with YearWork = SaleMali whose
     /// bits FrmSanad reads (SandNaghes ... chkMorakab); while the year has its row, the fields show it and a save
     /// updates it.

@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:782,
-    /// FrmMasterRes.2.cs:752, FrmMasterKhadamat.MenuButtons.cs:267.
+    /// FrmMasterRes.MenuButtons.cs:752, FrmMasterKhadamat.MenuButtons.cs:267.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmSodZiyan : Form

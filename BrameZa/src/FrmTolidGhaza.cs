@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// The food produced per date (FrmMasterRes.2.cs:1062): a Res_Tolid row per DateTolid and its Res_TolidSub rows
+    /// The food produced per date (FrmMasterRes.MenuButtons.cs:1062): a Res_Tolid row per DateTolid and its Res_TolidSub rows
     /// (CodeMenu, NameMenu, TedadMenu). ClassTolidCheck.MojodiTolid sums TedadMenu of a menu item on a date, less
     /// the orders, for the order forms' stock check.
     /// </summary>

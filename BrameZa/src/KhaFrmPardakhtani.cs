@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:459,
-    /// FrmMasterKhadamat.cs:656, FrmMasterRes.2.cs:54, FrmMasterAmlak.cs:636.
+    /// FrmMasterKhadamat.cs:656, FrmMasterRes.MenuButtons.cs:54, FrmMasterAmlak.cs:636.
     /// It keeps the payable documents entered by hand, KhaPardakhtani rows with IsSystemSanad = 0 (the store
     /// receipts write theirs with 1): HesabAshkhas takes CurPardakhtani off CodeAmelPardakhtani's balance.
     /// </summary>

@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:269,
-    /// FrmMasterKhadamat.cs:292, FrmMasterRes.2.cs:408, OpticFrmMaster.cs:572.
+    /// FrmMasterKhadamat.cs:292, FrmMasterRes.MenuButtons.cs:408, OpticFrmMaster.cs:572.
     /// It keeps the warehouses, Store_AnbarName rows (IdAnbarName, AnbarName), that the store forms and
     /// the barcode invoice list by AnbarName.
     /// </summary>

@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Written from its callers, which only create and show it: SaleFrmMasterSale.cs:288,
-    /// FrmMasterKhadamat.cs:394, FrmMasterRes.2.cs:265, OpticFrmMaster.cs:698.
+    /// FrmMasterKhadamat.cs:394, FrmMasterRes.MenuButtons.cs:265, OpticFrmMaster.cs:698.
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class StoreFrmBarcode : Form

@@ -10,7 +10,7 @@ namespace Tests.Restaurant2
     // server first (SecurityUser.AccSecurity), which is not reachable here.
     public class RestaurantJobsTests
     {
-        // btnSerfaresh03 (FrmMasterRes.2.cs:132): new FrmTablet().Show(). The form is built with its five
+        // btnSerfaresh03 (FrmMasterRes.MenuButtons.cs:132): new FrmTablet().Show(). The form is built with its five
         // pages (the invoice page holds the order grid); Load reaches for the halls and the print groups and
         // shows each server error, then FillGridDasteh's query (which catches nothing) fails on the server.
         [Fact]
@@ -31,7 +31,7 @@ namespace Tests.Restaurant2
             finally { R2.Run(() => frm.Close()); }
         }
 
-        // btnMenuSub (FrmMasterRes.2.cs:1026) opens FrmMenuSub by new FrmMenuSub().Show() (FrmMenu is opened
+        // btnMenuSub (FrmMasterRes.MenuButtons.cs:1026) opens FrmMenuSub by new FrmMenuSub().Show() (FrmMenu is opened
         // through tolMenu in tests/AreaA/JobTests). Its Load reads the server first.
         [Fact]
         public void RecipeFormOpensAndReachesTheServer()
@@ -104,8 +104,8 @@ namespace Tests.Restaurant2
 
 namespace Tests.Restaurant2
 {
-    // btnRepRes, btnRepPeyk, btnRepTaghirFactor (FrmMasterRes.2.cs:79/713/733) and btnManageSazmani
-    // (FrmMasterRes.3.cs:445): VarPublic.CallFormRep 1 to 4, then new FrmRepForoshArayesh().Show().
+    // btnRepRes, btnRepPeyk, btnRepTaghirFactor (FrmMasterRes.MenuButtons.cs:79/713/733) and btnManageSazmani
+    // (FrmMasterRes.AccountingButtons.cs:445): VarPublic.CallFormRep 1 to 4, then new FrmRepForoshArayesh().Show().
     public class SalesReportJobsTests
     {
         [Theory]
