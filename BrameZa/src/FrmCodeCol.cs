@@ -7,7 +7,7 @@ namespace BrameZa
 {
     /// <summary>
     /// The general (Col) accounts behind the "کد کل و معین" items: written from its callers
-    /// (SaleFrmMasterSale.cs:932, FrmMasterRes.AccountingButtons.cs:273, FrmMasterAmlak.cs:733, and FrmSanad.5.cs:687,
+    /// (SaleFrmMasterSale.cs:932, FrmMasterRes.AccountingButtons.cs:273, FrmMasterAmlak.cs:733, and FrmSanad.Save.cs:687,
     /// which reloads its codes after the dialog) and from FrmCodeMoeen, which waits for its opener to
     /// fill R_Col and DescCol. It lists AccCodeCol; a double-click opens that account's FrmCodeMoeen.
     /// btnNew, btnSave and btnDel add, edit and delete the accounts as FrmCodeMoeen does for its codes:

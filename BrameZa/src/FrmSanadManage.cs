@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers: SaleFrmMasterSale.cs:872, FrmSanad.4.cs:463, FrmMasterRes.AccountingButtons.cs:354,
+    /// Written from its callers: SaleFrmMasterSale.cs:872, FrmSanad.LineGrid.cs:463, FrmMasterRes.AccountingButtons.cs:354,
     /// FrmMasterAmlak.cs:727, FrmStartEnd.cs:510. It lists the vouchers of the working year
     /// (AccMaster, YearWork = SaleMali); a double-click puts the voucher's id in VarAcc.IdSanadAcc.
     /// Opened by FrmSanad's btnViewAsnad (CallViewAsFormSanad) it then closes and FrmSanad loads that

@@ -6,7 +6,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Posting of accounting vouchers: headers in AccMaster, rows in AccSubMaster. Written from its
-    /// callers (FrmSanad.5.cs, FrmStartEnd.cs, frmRepNarMainSub.cs, FrmRepNarMain.Navigation.cs); the columns
+    /// callers (FrmSanad.Save.cs, FrmStartEnd.cs, frmRepNarMainSub.cs, FrmRepNarMain.Navigation.cs); the columns
     /// are those that the callers' own SQL on these tables reads and writes. The callers read the
     /// outcome from FlagSodorSandOk, FlagNumSandTekrari and newRecordId.
     /// </summary>
