@@ -204,7 +204,7 @@ namespace BrameZa
 
         private System.ComponentModel.IContainer components = null;
 
-#if false // repeat of the control fields in FrmStandMenu.2.Designer.cs (same 108 names and types); built from there
+#if false // repeat of the control fields in FrmStandMenu.Controls.Designer.cs (same 108 names and types); built from there
         private DevComponents.DotNetBar.ButtonX btnDasteh01;
         private DevComponents.DotNetBar.ButtonX btnDasteh02;
         private DevComponents.DotNetBar.ButtonX btnDasteh03;

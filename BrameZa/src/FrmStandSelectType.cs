@@ -7,7 +7,7 @@ using PosBankLib.Class;
 namespace BrameZa
 {
     /// <summary>
-    /// The stand's payment dialog (FrmStandMenu.4.cs:42). The caller passes the total in
+    /// The stand's payment dialog (FrmStandMenu.Payment.cs:42). The caller passes the total in
     /// VarPublic.ValCurFactor and reads back FlagCancelDaryaft and the card terminal's account
     /// (IdBankForPoz, ValCodePoz, StrNamePoz); the stand books the payment itself (InsertRecInBank).
     /// </summary>

@@ -5,7 +5,7 @@ namespace BrameZa
 {
     /// <summary>
     /// The stand's start screen. The main windows (btnSerfaresh04) show it modally, and
-    /// FrmStandMenu's cancel closes the menu and shows it again (FrmStandMenu.2.cs:104), so it
+    /// FrmStandMenu's cancel closes the menu and shows it again (FrmStandMenu.CarWashGroups.cs:104), so it
     /// is the way into FrmStandMenu, which nothing else opens.
     /// </summary>
     public partial class FrmStandStart : Form
