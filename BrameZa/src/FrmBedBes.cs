@@ -5,9 +5,9 @@ namespace BrameZa
 {
     /// <summary>
     /// A customer's debit or credit rows in Res_BedBes. The callers set VarPublic.StrSelect01 (amount), 02 (customer
-    /// code) and 03 (invoice number) before ShowDialog: FrmSefareshTable.2.Designer.cs:262, .5.cs:620 and
+    /// code) and 03 (invoice number) before ShowDialog: FrmSefareshTable.PrintAndList.Designer.cs:262, .Printing.cs:620 and
     /// FrmStandMenu.5.cs:650 pass the negative balance left after an invoice (the customer's credit), MenuBedBes the
-    /// invoice sum; the toolbars (FrmSefareshTable.9.cs:142, FrmKarwashFactor.7.cs:925, frmLaundryFactor.Designer.cs:530)
+    /// invoice sum; the toolbars (FrmSefareshTable.MenuMouse.cs:142, FrmKarwashFactor.7.cs:925, frmLaundryFactor.Designer.cs:530)
     /// pass "0" for a free entry. The invoices add CurBedBes of the customer's rows with FlagPardakht = 0,
     /// TypeBedBes 1 as debit and 0 as credit, and set FlagPardakht once the invoice takes them.
     /// </summary>

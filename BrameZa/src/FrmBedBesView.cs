@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Shows a customer's balance before an invoice (FrmSefareshTable.2.cs:143,
+    /// Shows a customer's balance before an invoice (FrmSefareshTable.OrderRows.cs:143,
     /// FrmLaundryFactor.2.cs:65, FrmKarwashFactor.4.cs:230). CalcBedBes leaves the amount in
     /// VarPublic.StrSelect01 and "بدهکار"/"بستانکار" in StrSelect03, the caller the name in
     /// StrSelect02. The caller keeps the balance while StrSelect03 is not empty after the dialog,

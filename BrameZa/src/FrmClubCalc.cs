@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// The customer club credits in ComClupTakhfif (FrmMasterRes.3.cs:581, FrmMasterKhadamat.2.cs:390). The invoice
-    /// (FrmSefareshTable.10.cs) sums curTakhfif of the rows of a club mobile (strCode) with Used = 0 and dateEnd on or
+    /// (FrmSefareshTable.Club.cs) sums curTakhfif of the rows of a club mobile (strCode) with Used = 0 and dateEnd on or
     /// after its date, then marks them used and writes the leftover as a new row.
     /// </summary>
     public partial class FrmClubCalc : Form

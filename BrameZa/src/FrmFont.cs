@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// The fonts in ComTableFont (FrmSefareshTable.9.cs:699, btnFont). FrmSefareshTable reads the row of
+    /// The fonts in ComTableFont (FrmSefareshTable.MenuMouse.cs:699, btnFont). FrmSefareshTable reads the row of
     /// NumberSoft = 2 for each NumberForm (1, 2) and NumberSection (1 the group grid, 2 the menu grid): NameFont,
     /// SizeFont, ColorFont and TypeFont ("Bold", "Italic", else regular).
     /// </summary>

@@ -25,7 +25,7 @@ namespace BrameZa
             {
                 Rows.Column("DescGroup", VarPublic.CallFormItem == 2 ? "محل چاپ" : "گروه کاری");
                 Rows.Column("Olaviyat", "اولویت");
-                // The work group's options, which the order forms and the tablet manager read as it prints (FrmSefareshTable.5.cs:293).
+                // The work group's options, which the order forms and the tablet manager read as it prints (FrmSefareshTable.Printing.cs:293).
                 if (VarPublic.CallFormItem == 1)
                     foreach (string[] c in new[] { new[] { "chkMaliyat", "مالیات" }, new[] { "chkService", "حق سرویس" }, new[] { "chkCurBastehBandi", "هزینه بسته بندی" },
                         new[] { "chkFormDaryaft", "فرم دریافت وجه" }, new[] { "chkHamle", "هزینه حمل" } })

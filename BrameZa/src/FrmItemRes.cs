@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Res_Item rows in the mode VarPublic.CallFormItem that the callers set first (FrmMasterRes.3.cs:251/471,
-    /// FrmMenu.cs:1018, FrmSefareshTable.9.cs:274). 100: the hall names (ItemFound = 2, in Olaviyat order) that
+    /// FrmMenu.cs:1018, FrmSefareshTable.MenuMouse.cs:274). 100: the hall names (ItemFound = 2, in Olaviyat order) that
     /// FrmSelectMiz, FrmTablet and FrmMiz list. Otherwise the description sentences (ItemFound = 1) of menu item
     /// VarPublic.CodeMenuForDesc, kept in Olaviyat (0 = for every item), that the order forms offer by IdDesc/StrDesc.
     /// </summary>
