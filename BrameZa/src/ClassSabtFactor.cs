@@ -6,7 +6,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Data access for sale invoice headers in Sale_tbl_Factor and their lines in Sale_tbl_FactorSub,
-    /// written from its callers (SaleFrmFactorBarcode.4.cs, FrmSodorSanadAnbar.cs, FrmLaundryFactor.2/.3.cs)
+    /// written from its callers (SaleFrmFactorBarcode.SaveInvoice.cs, FrmSodorSanadAnbar.cs, FrmLaundryFactor.2/.3.cs)
     /// after its neighbour ClassSabtFactorPish, which does the same for pre-invoices. The columns are
     /// those that the callers' own SQL on these tables names. Errors are reported the same way:
     /// a message and VarPublic.FlagErrAction, or VarPublic.FlagErrorResult where the caller reads that.
@@ -15,7 +15,7 @@ namespace BrameZa
     {
         /// <summary>
         /// Returns the next invoice number for the period picked by the numbering mode, as
-        /// ClassSabtFactorPish.FactorNumber does on Sale_tbl_FactorPish. SaleFrmFactorBarcode.4.cs
+        /// ClassSabtFactorPish.FactorNumber does on Sale_tbl_FactorPish. SaleFrmFactorBarcode.SaveInvoice.cs
         /// reads VarPublic.FlagErrorResult right after it.
         /// </summary>
         public static int FactorNumber(bool flagBargasht, string dorehNumFactor, string strDateFactor)
@@ -207,7 +207,7 @@ namespace BrameZa
 
         /// <summary>
         /// Inserts one line linked to its header by R_IdDactor. Besides the pre-invoice columns it
-        /// writes txtCurKharid, FlagBargashtSub and DescRadif, which SaleFrmFactorBarcode.4.cs's own
+        /// writes txtCurKharid, FlagBargashtSub and DescRadif, which SaleFrmFactorBarcode.SaveInvoice.cs's own
         /// update of Sale_tbl_FactorSub and FrmManageTable.2.cs name.
         /// </summary>
         public static void SabtItemFactorNew(int R_IdDactor, string R_DateFactor, int R_NumFactor, int Radif, double CodeKala, string DescKala, double Tedad, double FiVahed,

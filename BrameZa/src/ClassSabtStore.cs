@@ -8,7 +8,7 @@ namespace BrameZa
     /// Store documents: receipts (Store_SanadResid / Store_SanadResidSub), issues (Store_SanadMasraf /
     /// Store_SanadMasrafSub) and the stock per item and warehouse (Store_Mojodi). Written from its
     /// callers (StoreFrmSanadResid.4.cs, StoreFrmSanadMasraf.cs, StoreFrmAnbarMojodi.cs,
-    /// FrmSodorSanadAnbar.cs, SaleFrmFactorBarcode.3/.4.cs, StoreFrmKala.2/.3.cs, FrmKarwashFactor.7.cs);
+    /// FrmSodorSanadAnbar.cs, SaleFrmFactorBarcode.SaveButtons/.SaveInvoice.cs, StoreFrmKala.2/.3.cs, FrmKarwashFactor.7.cs);
     /// the columns are those that the callers' own SQL on these tables reads and writes (FrmSanadPrint.cs:365-475
     /// reads them all, in the order the parameters here follow). A receipt
     /// line adds its quantity to the stock and an issue line takes it off (a return line adds it back), as the callers' delete
@@ -80,7 +80,7 @@ namespace BrameZa
             }
         }
 
-        /// <summary>Stock of an item in a warehouse (the query SaleFrmFactorBarcode.2.cs:531 runs).</summary>
+        /// <summary>Stock of an item in a warehouse (the query SaleFrmFactorBarcode.Rows.cs:531 runs).</summary>
         public static double MojodiKala(double CodeKala, int CodeAnbar)
         {
             try

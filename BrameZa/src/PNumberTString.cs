@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// Persian number to string: the amount in words that the invoice prints fill into their
-    /// "CurToAlpha" report variable (SaleFrmFactorBarcode.6.cs:746, FrmSefareshTable.5.cs:631,
+    /// "CurToAlpha" report variable (SaleFrmFactorBarcode.Printing.cs:746, FrmSefareshTable.5.cs:631,
     /// FrmCarpetFactor.2.cs:716). Written from those callers; only the whole part of the number is
     /// spelled, and a minus sign is spelled out in front.
     /// </summary>
