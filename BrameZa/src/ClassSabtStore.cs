@@ -8,7 +8,7 @@ namespace BrameZa
     /// Store documents: receipts (Store_SanadResid / Store_SanadResidSub), issues (Store_SanadMasraf /
     /// Store_SanadMasrafSub) and the stock per item and warehouse (Store_Mojodi). Written from its
     /// callers (StoreFrmSanadResid.4.cs, StoreFrmSanadMasraf.cs, StoreFrmAnbarMojodi.cs,
-    /// FrmSodorSanadAnbar.cs, SaleFrmFactorBarcode.SaveButtons/.SaveInvoice.cs, StoreFrmKala.2/.3.cs, FrmKarwashFactor.7.cs);
+    /// FrmSodorSanadAnbar.cs, SaleFrmFactorBarcode.SaveButtons/.SaveInvoice.cs, StoreFrmKala.BarcodesGifts/.LastPrice.cs, FrmKarwashFactor.7.cs);
     /// the columns are those that the callers' own SQL on these tables reads and writes (FrmSanadPrint.cs:365-475
     /// reads them all, in the order the parameters here follow). A receipt
     /// line adds its quantity to the stock and an issue line takes it off (a return line adds it back), as the callers' delete
