@@ -7,12 +7,12 @@ namespace BrameZa
     /// <summary>
     /// Store documents: receipts (Store_SanadResid / Store_SanadResidSub), issues (Store_SanadMasraf /
     /// Store_SanadMasrafSub) and the stock per item and warehouse (Store_Mojodi). Written from its
-    /// callers (StoreFrmSanadResid.4.cs, StoreFrmSanadMasraf.cs, StoreFrmAnbarMojodi.cs,
+    /// callers (StoreFrmSanadResid.Save.cs, StoreFrmSanadMasraf.cs, StoreFrmAnbarMojodi.cs,
     /// FrmSodorSanadAnbar.cs, SaleFrmFactorBarcode.SaveButtons/.SaveInvoice.cs, StoreFrmKala.BarcodesGifts/.LastPrice.cs, FrmKarwashFactor.7.cs);
     /// the columns are those that the callers' own SQL on these tables reads and writes (FrmSanadPrint.cs:365-475
     /// reads them all, in the order the parameters here follow). A receipt
     /// line adds its quantity to the stock and an issue line takes it off (a return line adds it back), as the callers' delete
-    /// paths undo (StoreFrmSanadResid.4.cs:498, StoreFrmSanadMasraf.cs:1408). Errors are reported as
+    /// paths undo (StoreFrmSanadResid.Save.cs:498, StoreFrmSanadMasraf.cs:1408). Errors are reported as
     /// ClassSabtFactorPish does: a message and VarPublic.FlagErrAction.
     /// </summary>
     class ClassSabtStore
@@ -188,7 +188,7 @@ namespace BrameZa
                     cmd.Parameters.AddWithValue("@txtSaleMali", VarPublic.SaleMali);
                     cmd.Parameters.AddWithValue("@NameSanad", NameSanad);
                     cmd.Parameters.AddWithValue("@NumberNameSanad", NumberNameSanad);
-                    // Returns to the supplier (3) have their own number series (StoreFrmSanadResid.4.cs:128).
+                    // Returns to the supplier (3) have their own number series (StoreFrmSanadResid.Save.cs:128).
                     cmd.Parameters.AddWithValue("@FlagSanadBargasht", NumberNameSanad == 3);
                     cnn.Open();
                     IdSabtSanad = Convert.ToInt32(cmd.ExecuteScalar());
@@ -282,7 +282,7 @@ namespace BrameZa
 
         /// <summary>
         /// Rewrites a receipt line and moves the stock by the change from the quantity saved
-        /// before (MeghdarSabtEdit: new minus old quantity and gift, StoreFrmSanadResid.2.cs), the other way for a
+        /// before (MeghdarSabtEdit: new minus old quantity and gift, StoreFrmSanadResid.RowEntry.cs), the other way for a
         /// return line (FlagKalaBargasht).
         /// </summary>
         public static void SabtEditItemResid(int Radif, double TedadEnter, double TedadAsli, double TedadFaree, double TedadEshantion,
