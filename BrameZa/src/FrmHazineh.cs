@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers, which only create and show it: frmSabtPeyk.5.cs:503,
+    /// Written from its callers, which only create and show it: frmSabtPeyk.RoutesDrivers.cs:503,
     /// SaleFrmMasterSale.cs:757, FrmMasterKhadamat.cs:510, FrmMasterRes.2.cs:284,
     /// OpticFrmMaster.cs:305, FrmMasterAmlak.cs:691.
     /// It keeps the expenses, tbl_Hazineh rows: HesabAshkhas adds CurHazineh to CodePardakht's balance and

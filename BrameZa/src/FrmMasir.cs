@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// The routes in tbl_Masir (frmSabtPeyk.4.cs:170, MasirToolStripButton, which reloads its route grid after it).
-    /// A new route takes Max(CodeMasir) + 1 as frmSabtPeyk.5.cs numbers its own; the grid of frmSabtPeyk.2.cs
+    /// The routes in tbl_Masir (frmSabtPeyk.Toolbar.cs:170, MasirToolStripButton, which reloads its route grid after it).
+    /// A new route takes Max(CodeMasir) + 1 as frmSabtPeyk.RoutesDrivers.cs numbers its own; the grid of frmSabtPeyk.Lookups.cs
     /// shows the name, the normal, special and cheap prices.
     /// </summary>
     public partial class FrmMasir : Form

@@ -4,7 +4,7 @@ namespace BrameZa
 {
     /// <summary>
     /// The couriers and drivers in tbl_Driver (FrmMasterRes.cs:498, FrmMasterAmlak.cs:545, FrmHedyeh.cs:743,
-    /// frmSabtPeyk.4.cs:163). FrmDriverResume, FrmHedyeh, FrmBarnameh and FrmCarpetFactor find a driver by the
+    /// frmSabtPeyk.Toolbar.cs:163). FrmDriverResume, FrmHedyeh, FrmBarnameh and FrmCarpetFactor find a driver by the
     /// code typed in (CodeDriver) and show NameDriver and MobileDriver; FrmCarpetFactor lists only chkRaked = 0.
     /// The order form offers as couriers the rows whose cmbSemat is پیک موتوری; DarsadDriver is the driver's percent.
     /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers (frmSabtPeyk.5.cs:51/63, SaleFrmMasterSale.cs:206). The driver
+    /// Written from its callers (frmSabtPeyk.RoutesDrivers.cs:51/63, SaleFrmMasterSale.cs:206). The driver
     /// list sets VarPublic.CallFormRep (1 one customer, 2 driver work) and the title in
     /// StrSelect01 first. Nothing in the files describes more of it.
     /// </summary>

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// Written from its callers, which only create and show it: frmSabtPeyk.4.cs:1014 (RepStripButton).
+    /// Written from its callers, which only create and show it: frmSabtPeyk.Toolbar.cs:1014 (RepStripButton).
     /// Nothing in the files describes it beyond its name, so it holds no screen of its own.
     /// </summary>
     public partial class FrmReportPayk : Form

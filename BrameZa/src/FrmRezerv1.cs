@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace BrameZa
 {
     /// <summary>
-    /// The reservations in ComRezerve (FrmMasterKhadamat.cs:909, btnSerfaresh01; frmSabtPeyk.5.cs:698, tolRezerv).
+    /// The reservations in ComRezerve (FrmMasterKhadamat.cs:909, btnSerfaresh01; frmSabtPeyk.RoutesDrivers.cs:698, tolRezerv).
     /// frmSabtPeyk's reminder timer and FrmSmsDoreh's SMS take the rows of a RezervDate with chkAnjam, chkCancel and
     /// chkDel all 0 (a NULL matches none of them), and send to MobileMoshtari with the code, name and time.
     /// </summary>

@@ -1030,7 +1030,7 @@ namespace BrameZa
             this.GridAddress.Name = "GridAddress";
             this.GridAddress.AllowUserToAddRows = false;
             this.pnlAddress.Controls.Add(this.GridAddress);
-            // pnlAddress: the sent addresses, a popup that the address key lays beside pnlMaster (frmSabtPeyk.5.cs)
+            // pnlAddress: the sent addresses, a popup that the address key lays beside pnlMaster (frmSabtPeyk.RoutesDrivers.cs)
             this.pnlAddress.Name = "pnlAddress";
             this.pnlAddress.Size = new System.Drawing.Size(450, 150);
             // 

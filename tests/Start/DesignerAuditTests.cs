@@ -52,7 +52,7 @@ namespace Tests.Start
             }
         }
 
-        // The delivery window's Load reads the caller check time as a number (frmSabtPeyk.2.cs:770, after the
+        // The delivery window's Load reads the caller check time as a number (frmSabtPeyk.Lookups.cs:770, after the
         // lists it reads from the server): the list starts with the values FrmSetSoft offers, one chosen.
         [Fact]
         public void DeliveryCallerCheckTimeIsANumber()
