@@ -11,8 +11,8 @@ using Peltavex.ViewModels.Communication;
 using static Peltavex.Business.CommunicationDb;
 using HostContext = Peltavex.Communication.Host.Infrastructure.HostContext;
 
-// The services FrmCommunicationManager.7.cs works through. They read and write the same tables
-// as the *BLL classes of the older pieces, under the names .7 uses.
+// The services FrmCommunicationManager.Services.cs works through. They read and write the same tables
+// as the *BLL classes of the older pieces, under the names .Services uses.
 namespace Peltavex.Business.BusinessLogic.Communication
 {
     public class CommunicationTemplateService
@@ -478,7 +478,7 @@ namespace Peltavex.Business.BusinessLogic.Communication
 
 namespace Peltavex.Business.BusinessLogic.Queue
 {
-    /// <summary>The queue (table CommunicationQueue) as FrmCommunicationManager.7.cs lists it.</summary>
+    /// <summary>The queue (table CommunicationQueue) as FrmCommunicationManager.Services.cs lists it.</summary>
     public class QueuedSmsService
     {
         /// <summary>

@@ -1,4 +1,4 @@
-// Namespaces that FrmCommunicationManager.5.cs imports without using anything of them.
+// Namespaces that FrmCommunicationManager.Advertising.cs imports without using anything of them.
 namespace Peltavex.Framework.UI.App
 {
     internal static class NamespaceMarker { }

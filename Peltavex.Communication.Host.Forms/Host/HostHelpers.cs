@@ -11,7 +11,7 @@ using Peltavex.ViewModels;
 
 namespace Peltavex.Communication.Host.Forms
 {
-    /// <summary>Messages of FrmCommunicationManager.7.cs, through the program's message forms.</summary>
+    /// <summary>Messages of FrmCommunicationManager.Services.cs, through the program's message forms.</summary>
     internal static class clsUIHep
     {
         public static DialogResult ShowLocalMessage(string message, string header, XtraMessageBoxButtons buttons, DefaultBoolean allowHtml)

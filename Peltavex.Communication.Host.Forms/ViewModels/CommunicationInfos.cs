@@ -69,7 +69,7 @@ namespace Peltavex.ViewModels.Communication
         public string CreateUser { get; set; }
         public string EditUser { get; set; }
 
-        // The names FrmCommunicationManager.7.cs reads the same event by.
+        // The names FrmCommunicationManager.Services.cs reads the same event by.
         [Browsable(false)]
         public int CommunicationEventID => IdCommunicationEvent;
         [Browsable(false)]
@@ -92,7 +92,7 @@ namespace Peltavex.ViewModels.Communication
         public string CreateUser { get; set; }
         public string EditUser { get; set; }
 
-        // The names FrmCommunicationManager.7.cs reads the same template by.
+        // The names FrmCommunicationManager.Services.cs reads the same template by.
         [Browsable(false)]
         public int CommunicationTemplateID => IdCommunicationTemplate;
         [Browsable(false)]
@@ -120,7 +120,7 @@ namespace Peltavex.ViewModels.Communication
         public string CreateUser { get; set; }
         public string EditUser { get; set; }
 
-        // The names FrmCommunicationManager.7.cs reads and sets the same rule by; ProviderID is the
+        // The names FrmCommunicationManager.Services.cs reads and sets the same rule by; ProviderID is the
         // provider's id where the older pieces keep its key.
         [Browsable(false)]
         public int ID => IdCommunicationRule;
@@ -202,7 +202,7 @@ namespace Peltavex.ViewModels.Communication
         public string SourceKey { get; set; }
         public string SourceTitle { get; set; }
 
-        // What FrmCommunicationManager.7.cs keeps per recipient: the same person and number under
+        // What FrmCommunicationManager.Services.cs keeps per recipient: the same person and number under
         // its names, the message made for this recipient, and the outcome of reading it.
         [Browsable(false)]
         public string Name { get => PersonName; set => PersonName = value; }

@@ -83,7 +83,7 @@ namespace Peltavex.ViewModels
         Notification
     }
 
-    /// <summary>A queue item as the queue grid of FrmCommunicationManager.7.cs shows it.</summary>
+    /// <summary>A queue item as the queue grid of FrmCommunicationManager.Services.cs shows it.</summary>
     public class QueuedSmsInfo
     {
         public int QueuedSmsID { get; set; }
@@ -105,7 +105,7 @@ namespace Peltavex.ViewModels
         public int TopRowIndex { get; set; }
     }
 
-    /// <summary>A person as the advertising code of FrmCommunicationManager.7.cs reads it.</summary>
+    /// <summary>A person as the advertising code of FrmCommunicationManager.Services.cs reads it.</summary>
     public class PersonInfo
     {
         public int ObjectID { get; set; }
@@ -157,7 +157,7 @@ namespace Peltavex.ViewModels
         public string Description { get; set; }
     }
 
-    /// <summary>The SMS settings FrmCommunicationManager.7.cs binds to the settings tab.</summary>
+    /// <summary>The SMS settings FrmCommunicationManager.Services.cs binds to the settings tab.</summary>
     public enum SettingKeyEnum
     {
         IsSmsEnabled,

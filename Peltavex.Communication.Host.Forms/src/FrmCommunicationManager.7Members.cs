@@ -10,7 +10,7 @@ using Peltavex.ViewModels.Communication;
 
 namespace Peltavex.Communication.Host.Forms
 {
-    // Members that FrmCommunicationManager.7.cs uses and no piece defines.
+    // Members that FrmCommunicationManager.Services.cs uses and no piece defines.
     public partial class FrmCommunicationManager : DevExpress.XtraBars.ToolbarForm.ToolbarForm
     {
         private readonly CommunicationLogService _communicationLogService = new CommunicationLogService();

@@ -1218,7 +1218,7 @@ namespace Peltavex.Communication.Host.Forms
         /// The queue timer, the form itself (its controls, size and title) and its Load and
         /// closing hookups; then the layouts suspended in InitializeComponent are resumed. Load
         /// runs the older pieces' FrmCommunicationManager_Load, then CommunicationManager_Load of
-        /// FrmCommunicationManager.7.cs for the steps the older one does not do.
+        /// FrmCommunicationManager.Services.cs for the steps the older one does not do.
         /// </summary>
         private void InitializeComponentPart4()
         {

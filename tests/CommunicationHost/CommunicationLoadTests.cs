@@ -15,7 +15,7 @@ using static Tests.FormAccess;
 
 namespace Tests.CommunicationHost
 {
-    // The steps FrmCommunicationManager.7.cs adds to the form's load, and the services they reach, against
+    // The steps FrmCommunicationManager.Services.cs adds to the form's load, and the services they reach, against
     // the SQL Server stand-in.
     public class CommunicationLoadTests : IDisposable
     {
@@ -64,7 +64,7 @@ namespace Tests.CommunicationHost
                 {
                     Call(frm, "OnLoad", EventArgs.Empty);
 
-                    // The older Load ran before .7's steps, up to its SMS panel login (Sms_Base).
+                    // The older Load ran before .Services' steps, up to its SMS panel login (Sms_Base).
                     int smsBase = server.Statements.FindIndex(s => s.Contains("FROM Sms_Base"));
                     int backfill = server.Statements.FindIndex(s => s.Contains("UPDATE q SET q.RecipientAddress = l.Recipient"));
                     Assert.InRange(smsBase, 0, backfill - 1);

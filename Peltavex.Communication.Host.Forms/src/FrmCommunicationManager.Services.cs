@@ -43,7 +43,7 @@ namespace Peltavex.Communication.Host.Forms
         /// </summary>
         private List<QueuedSmsInfo> _queueItems = new List<QueuedSmsInfo>();
         private List<PersonInfo> _advertisingPersons = new List<PersonInfo>();
-        // Nothing fills this list: the bulk-SMS code fills advertisingRecipients, which .7's readers use.
+        // Nothing fills this list: the bulk-SMS code fills advertisingRecipients, which .Services' readers use.
         private List<AdvertisingRecipientInfo> _advertisingRecipients = new List<AdvertisingRecipientInfo>();
         private List<SettingInfo> _smsSettings = new List<SettingInfo>();
         private List<ProviderInfo> _providers = new List<ProviderInfo>();
@@ -986,7 +986,7 @@ namespace Peltavex.Communication.Host.Forms
             cmbRuleProvider.SelectedIndex = 0;
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .4 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .Rules (those copies are built)
         /// <summary>
         /// Each tab reloads its data from the services on every visit, so edits made elsewhere show
         /// up on return.
@@ -1142,7 +1142,7 @@ namespace Peltavex.Communication.Host.Forms
             }
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .3, .4, .6 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .QueueProcessor, .Rules, .RecipientsSettings (those copies are built)
         /// <summary>
         /// The combo position maps to a status: 0 shows all (None), 1 Pending, 2 Processing, 3
         /// Failed. The combo items must stay in that order.
@@ -1341,7 +1341,7 @@ namespace Peltavex.Communication.Host.Forms
             UpdateApplicationSkinSelectionState();
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .6 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .RecipientsSettings (those copies are built)
         private void cmbApplicationSkin_SelectedIndexChanged(object sender, EventArgs e)
         {
             UpdateApplicationSkinSelectionState();
@@ -1365,7 +1365,7 @@ namespace Peltavex.Communication.Host.Forms
                 !string.Equals(_savedApplicationSkinName, _applicationSkinService.GetDefaultSkinName(), StringComparison.OrdinalIgnoreCase);
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .6 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .RecipientsSettings (those copies are built)
         private void btnSaveApplicationSkin_Click(object sender, EventArgs e)
         {
             ApplicationSkinOptionInfo _selectedApplicationSkin = GetSelectedApplicationSkin();
@@ -1448,7 +1448,7 @@ namespace Peltavex.Communication.Host.Forms
             }
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .5, .6, .SmsProviders (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .Advertising, .RecipientsSettings, .SmsProviders (those copies are built)
         private void rgAdvertisingRecipientSource_SelectedIndexChanged(object sender, EventArgs e)
         {
             SetAdvertisingRecipientSource(GetSelectedAdvertisingRecipientSource());
@@ -1491,7 +1491,7 @@ namespace Peltavex.Communication.Host.Forms
             memAdvertisingMessage.Focus();
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .5 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .Advertising (those copies are built)
         /// <summary>
         /// BeginUpdate and EndUpdate in finally repaint the grid once and release it even if a row
         /// throws. Only rows visible in the view are walked, and invalid recipients are never
@@ -1650,7 +1650,7 @@ namespace Peltavex.Communication.Host.Forms
         #endregion
 
         #region Seetting
-#if REPEATS_OF_OLD_PIECES // repeat of .6 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .RecipientsSettings (those copies are built)
         /// <summary>
         /// Keeps only the SMS keys listed here. A key missing from the store leaves its control
         /// showing whatever it had before.
@@ -1766,7 +1766,7 @@ namespace Peltavex.Communication.Host.Forms
         #endregion
 
         #region Provider
-#if REPEATS_OF_OLD_PIECES // repeat of .2 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .Providers (those copies are built)
         /// <summary>
         /// The settings grid shows every setting, not just SMS ones. Provider details load only
         /// when a provider is already chosen.
@@ -1797,7 +1797,7 @@ namespace Peltavex.Communication.Host.Forms
             LoadProviderSenders();
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .4, .5 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .Rules, .Advertising (those copies are built)
         private void LoadProviderEndpoints()
         {
             ProviderInfo _objProvider = cmbProvider.GetSelectedDataRow() as ProviderInfo;
@@ -1845,7 +1845,7 @@ namespace Peltavex.Communication.Host.Forms
             txtSenderDescription.Text = _objProviderSender.Description;
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .2, .5 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .Providers, .Advertising (those copies are built)
         /// <summary>
         /// Saves a new provider straight away with blank code, title and credentials, 60 messages
         /// per minute and active status. The form fields are reset to match. The channel follows
@@ -2339,7 +2339,7 @@ namespace Peltavex.Communication.Host.Forms
             chkEventIsActive.Checked = _objCommunicationEvent.IsActive;
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .3 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .QueueProcessor (those copies are built)
         /// <summary>
         /// Creates the event from whatever the edit fields hold. The same fields serve both new and
         /// update.
@@ -2423,7 +2423,7 @@ namespace Peltavex.Communication.Host.Forms
         }
 
 
-#if REPEATS_OF_OLD_PIECES // repeat of .3 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .QueueProcessor (those copies are built)
         private void btnSaveTemplate_Click(object sender, EventArgs e)
         {
             CommunicationTemplateInfo _objCommunicationTemplate = GetSelectedRow(gridCommunicationTemplate, viewCommunicationTemplate, "CommunicationTemplateID") as CommunicationTemplateInfo;
@@ -2542,7 +2542,7 @@ namespace Peltavex.Communication.Host.Forms
             if (_communicationRules.Count > 0) LoadSelectedRule();
         }
 
-#if REPEATS_OF_OLD_PIECES // repeat of .4 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .Rules (those copies are built)
         private void LoadSelectedRule()
         {
             if (gridViewCommunicationRules.FocusedRowHandle < 0) return;
@@ -2649,7 +2649,7 @@ namespace Peltavex.Communication.Host.Forms
         #endregion
 
         #region Role
-#if REPEATS_OF_OLD_PIECES // repeat of .4 (those copies are built)
+#if REPEATS_OF_OLD_PIECES // repeat of .Rules (those copies are built)
         /// <summary>
         /// Refreshes the grid after the service creates its default rules.
         /// </summary>
