@@ -69,14 +69,14 @@ namespace BrameZa
             if (this.GridView.RowCount <= 0) return;
 
             string cmdText = "";
-            double num1 = 0.0;
+            double newPrice = 0.0;
             bool flag = true;
-            double num2 = Convert.ToDouble(this.txtDarsadAfzayesh.Text);
+            double increasePercent = Convert.ToDouble(this.txtDarsadAfzayesh.Text);
             SqlDataReader sqlDataReader = null;
 
             foreach (DataGridViewRow row in this.GridView.Rows)
             {
-                num1 = 0.0;
+                newPrice = 0.0;
                 flag = true;
 
                 // With chkNoCur checked, only rows whose current sale price is zero are repriced.
@@ -100,14 +100,14 @@ namespace BrameZa
                         // An item with no receipt line keeps its current sale price.
                         if (sqlDataReader.Read())
                         {
-                            var num4 = Convert.ToDouble(sqlDataReader["CurVahed"]);
-                            num1 = num4 + num4 * (num2 / 100.0);
+                            var lastCost = Convert.ToDouble(sqlDataReader["CurVahed"]);
+                            newPrice = lastCost + lastCost * (increasePercent / 100.0);
                             // Truncate drops the fraction, so a price is never rounded up. For
                             // example, 1255 with 10% gives 1380.5 and is stored as 1380.
-                            num1 = Math.Truncate(num1);
+                            newPrice = Math.Truncate(newPrice);
                             VarPublic.UpdateRecord(
                                 "Update Store_tbl_Kala Set txtCurForosh = " +
-                                num1 +
+                                newPrice +
                                 " Where IdKala = " + Convert.ToInt32(row.Cells["IdKala"].Value));
                         }
                     }
