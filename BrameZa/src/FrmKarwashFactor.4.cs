@@ -293,7 +293,7 @@ namespace BrameZa
             {
                 sqlConnection = new SqlConnection(VarPublic.StrConnection);
                 sqlConnection.Open();
-                double num = 0.0;
+                double result = 0.0;
                 string text = " Select Sum(CurBedBes) As SumBed From Res_BedBes Where R_CodeMoshtari = @CodeMoshtari And FlagPardakht = 0 And TypeBedBes = 1";
                 using (SqlCommand sqlCommand = new SqlCommand(text, sqlConnection))
                 {
@@ -304,37 +304,37 @@ namespace BrameZa
                     if (obj is DBNull)
                         obj = 0;
                     else
-                        num = System.Convert.ToDouble(obj);
-                    this.CurBedCalc = num;
+                        result = System.Convert.ToDouble(obj);
+                    this.CurBedCalc = result;
                 }
                 text = " Select Sum(CurBedBes) As SumBes From Res_BedBes Where R_CodeMoshtari = @CodeMoshtari And FlagPardakht = 0 And TypeBedBes = 0";
                 using (SqlCommand sqlCommand2 = new SqlCommand(text, sqlConnection))
                 {
                     sqlCommand2.Parameters.AddWithValue("@CodeMoshtari", ValCodeMoshtarek);
-                    object obj2 = sqlCommand2.ExecuteScalar();
-                    // On DBNull the value is replaced by 0, so CurBesCalc becomes 0 and num is
+                    object obj = sqlCommand2.ExecuteScalar();
+                    // On DBNull the value is replaced by 0, so CurBesCalc becomes 0 and result is
                     // left unchanged.
-                    if (obj2 is DBNull)
-                        obj2 = 0;
+                    if (obj is DBNull)
+                        obj = 0;
                     else
-                        num -= System.Convert.ToDouble(obj2);
-                    this.CurBesCalc = System.Convert.ToDouble(obj2);
+                        result -= System.Convert.ToDouble(obj);
+                    this.CurBesCalc = System.Convert.ToDouble(obj);
                 }
                 // A balance of exactly zero leaves the label empty and the amount "0", and the
                 // caller skips on that "0".
                 VarPublic.StrSelect03 = "";
-                if (num < 0.0)
+                if (result < 0.0)
                 {
                     VarPublic.StrSelect03 = "بستانکار";
                 }
-                if (num > 0.0)
+                if (result > 0.0)
                 {
                     VarPublic.StrSelect03 = "بدهکار";
                 }
                 // The sign has already been turned into the label, so only the magnitude is kept.
-                if (num < 0.0)
-                    num *= -1.0;
-                VarPublic.StrSelect01 = num.ToString();
+                if (result < 0.0)
+                    result *= -1.0;
+                VarPublic.StrSelect01 = result.ToString();
             }
             catch (SqlException ex)
             {
