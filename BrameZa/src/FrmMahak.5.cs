@@ -862,7 +862,7 @@ namespace BrameZa
 
                 newVer = 65535 - newVer;
                 numberOfLines = allLines.Length / 2;
-                numberOfPackets = numberOfLines / 10;
+                numberOfPackets = numberOfLines / NUMBER_OF_LINES_IN_ONE_PACKET;
                 #endregion
 
                 #region New Method 1
@@ -922,7 +922,7 @@ namespace BrameZa
                                         {
                                             dataLine = "";
                                             dataLine2 = "";
-                                            for (int i = 0; i < 10; i++)
+                                            for (int i = 0; i < NUMBER_OF_LINES_IN_ONE_PACKET; i++)
                                             {
                                                 if (lineIndex < numberOfLines)
                                                 {
