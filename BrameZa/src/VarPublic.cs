@@ -142,8 +142,7 @@ namespace BrameZa
             }
             catch
             {
-                string str1 = "";
-                return str1;
+                return "";
             }
         }
 
@@ -162,8 +161,7 @@ namespace BrameZa
             }
             catch
             {
-                string str1 = "";
-                return str1;
+                return "";
             }
         }
 
