@@ -268,7 +268,7 @@ namespace BrameZa
             frmMessage.imgSoal.Visible = true;
             // The dialog reports its answer through VarPublic.ValReturnMsg. It is zeroed first so
             // a value left by an earlier dialog is not read as a Yes.
-            VarPublic.ValReturnMsg = (int)0;
+            VarPublic.ValReturnMsg = 0;
             frmMessage.ShowDialog();
             // Only 1 counts as confirmation. Any other value leaves the form and its buttons as
             // they were.

@@ -593,7 +593,7 @@ namespace BrameZa
                     else //if image not exist(Reezi)
                     {
                         //---------------------------
-                        byte[] data1 = new byte[Convert.ToInt32(0)];
+                        byte[] data1 = new byte[0];
                         // With no image, a zero-length array is stored rather than NULL.
                         // GridView_Click then finds a non-DBNull value, FromStream throws on it,
                         // and the catch leaves the picture empty.
@@ -655,7 +655,7 @@ namespace BrameZa
             }
             else //if image not exist(Reezi)
             {
-                byte[] data1 = new byte[Convert.ToInt32(0)];
+                byte[] data1 = new byte[0];
                 cmd.Parameters.AddWithValue("@photo", data1);
             }
         }
