@@ -14,10 +14,10 @@ namespace BrameZa
         /// </summary>
         private void btnMenu_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(7);
+            int accessLevel = SecurityUser.AccSecurity(7);
             // A result of 0 blocks the option and shows the denial message. Any other value counts
             // as granted. Every handler in this form follows this rule, each with its own code.
-            if (num == 0)
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -60,8 +60,8 @@ namespace BrameZa
             // user must pass it before FrmUser opens.
             if (VarPublic.StrUserName != "برنامه نویس")
             {
-                int num = SecurityUser.AccSecurity(0x56);
-                if (num == 0)
+                int accessLevel = SecurityUser.AccSecurity(0x56);
+                if (accessLevel == 0)
                 {
                     FrmMessage message = new FrmMessage();
                     message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -77,8 +77,8 @@ namespace BrameZa
 
         private void btnSetSoft_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x38);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x38);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -96,8 +96,8 @@ namespace BrameZa
 
         private void btnCaller_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x39);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x39);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -114,8 +114,8 @@ namespace BrameZa
 
         private void btnSmsSet_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x3a);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x3a);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -132,8 +132,8 @@ namespace BrameZa
 
         private void btnPrinter_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x3b);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x3b);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -156,8 +156,8 @@ namespace BrameZa
 
         private void btnResid_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(20);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(20);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -191,8 +191,8 @@ namespace BrameZa
 
         private void btnMasraf_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x17);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x17);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -224,8 +224,8 @@ namespace BrameZa
 
         private void btnRialiKala_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x1f);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x1f);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -242,8 +242,8 @@ namespace BrameZa
 
         private void btnKardeks_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x1d);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x1d);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -260,8 +260,8 @@ namespace BrameZa
 
         private void btnMojodi_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x1c);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x1c);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -278,8 +278,8 @@ namespace BrameZa
 
         private void btnAnbar_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x19);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x19);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -298,8 +298,8 @@ namespace BrameZa
         {
             // This shares code 0x19 with btnAnbar_Click, btnType_Click and btnGroup_Click, so
             // granting one of these screens grants all four.
-            int num = SecurityUser.AccSecurity(0x19);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x19);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -320,8 +320,8 @@ namespace BrameZa
 
         private void btnType_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x19);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x19);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -341,8 +341,8 @@ namespace BrameZa
 
         private void btnGroup_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x19);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x19);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -362,8 +362,8 @@ namespace BrameZa
 
         private void btnKala_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x1a);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x1a);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -380,8 +380,8 @@ namespace BrameZa
 
         private void btnBarcode_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x1b);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x1b);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -400,8 +400,8 @@ namespace BrameZa
         {
             // This uses code 0x1f, the same code as btnRialiKala_Click and btnAnbarRiali_Click.
             // Any user allowed to open those screens can also run this year-wide reset.
-            int num = SecurityUser.AccSecurity(0x1f);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x1f);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -478,8 +478,8 @@ namespace BrameZa
 
         private void btnAnbarRiali_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x1f);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x1f);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -496,8 +496,8 @@ namespace BrameZa
 
         private void btnSabtHazineh_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x4c);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x4c);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -514,8 +514,8 @@ namespace BrameZa
 
         private void btnRepHazineh_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x4d);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x4d);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -532,8 +532,8 @@ namespace BrameZa
 
         private void btnNoeVajeh_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x33);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x33);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -552,8 +552,8 @@ namespace BrameZa
 
         private void btnDastehCheck_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x30);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x30);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -570,8 +570,8 @@ namespace BrameZa
 
         private void btnHesab_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x31);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x31);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -588,8 +588,8 @@ namespace BrameZa
 
         private void btnBank_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(50);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(50);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -606,8 +606,8 @@ namespace BrameZa
 
         private void btnVariz_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x2d);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x2d);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -624,8 +624,8 @@ namespace BrameZa
 
         private void btnBardasht_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x2e);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x2e);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -642,8 +642,8 @@ namespace BrameZa
 
         private void btnPardakhtani_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x2f);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x2f);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -660,8 +660,8 @@ namespace BrameZa
 
         private void btnSodorCheck_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x2b);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x2b);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -678,8 +678,8 @@ namespace BrameZa
 
         private void btnDaryaftani_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x2c);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x2c);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -696,8 +696,8 @@ namespace BrameZa
 
         private void btnSandogh_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(40);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(40);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -714,8 +714,8 @@ namespace BrameZa
 
         private void btnCloseSandogh_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(70);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(70);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -732,8 +732,8 @@ namespace BrameZa
 
         private void btnRepSandogh_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x29);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x29);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -750,8 +750,8 @@ namespace BrameZa
 
         private void buttonItem30_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x57);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x57);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -768,8 +768,8 @@ namespace BrameZa
 
         private void btnAmalKardUser_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x58);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x58);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -783,8 +783,8 @@ namespace BrameZa
         {
             // This uses 0x38, the same code as btnSetSoft_Click, so the settings screen and
             // FrmTasbitDate are granted together.
-            int num = SecurityUser.AccSecurity(0x38);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x38);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -815,8 +815,8 @@ namespace BrameZa
 
         private void btnDelData_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(90);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(90);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -887,8 +887,8 @@ namespace BrameZa
 
         private void btnRepForosh_Click(object sender, EventArgs e)
         {
-            int num = SecurityUser.AccSecurity(0x42);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(0x42);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -914,8 +914,8 @@ namespace BrameZa
         {
             // An invoice needs code 8, which is separate from code 7, the code that guards the
             // service list in btnMenu_Click.
-            int num = SecurityUser.AccSecurity(8);
-            if (num == 0)
+            int accessLevel = SecurityUser.AccSecurity(8);
+            if (accessLevel == 0)
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "کاربر جاری امکان دسترسی به صدور فاکتور خدمات را ندارد";
