@@ -52,12 +52,12 @@ namespace BrameZa
                 // Example: total 1,500,000, cash 1,000,000, card 500,000 gives Mande 0 and the
                 // invoice is marked settled. Cash 1,000,000 alone leaves Mande 500,000.
                 Mande = Convert.ToDouble(txtCurFactor.Text) - (MandehDaryaft + PozDaryaft);
-                bool flag;
-                flag = true;
+                bool chkTasviehOk;
+                chkTasviehOk = true;
                 // The comparison is exact, so an overpayment (negative Mande) also leaves
                 // ChkTasvieh false.
                 if (Mande != 0)
-                    flag = false;
+                    chkTasviehOk = false;
 
                 string StrSqlTasvieh = "";
 
@@ -82,7 +82,7 @@ namespace BrameZa
                             cmd.Parameters.AddWithValue("@CurPoz", PozDaryaft);
                             cmd.Parameters.AddWithValue("@CodePoz", VarPublic.ValCodePoz);
                             cmd.Parameters.AddWithValue("@NamePoz", VarPublic.StrNamePoz);
-                            cmd.Parameters.AddWithValue("@ChkTasvieh", flag);
+                            cmd.Parameters.AddWithValue("@ChkTasvieh", chkTasviehOk);
                             cmd.Parameters.AddWithValue("@IdFactor", VarPublic.IdFactor);                       
                             cmd.ExecuteNonQuery();
                             // The grid is reloaded first so it shows the new settled state. After
