@@ -70,23 +70,23 @@ namespace BrameZa
 
             string cmdText = "";
             double newPrice = 0.0;
-            bool flag = true;
+            bool reprice = true;
             double increasePercent = Convert.ToDouble(this.txtDarsadAfzayesh.Text);
             SqlDataReader sqlDataReader = null;
 
             foreach (DataGridViewRow row in this.GridView.Rows)
             {
                 newPrice = 0.0;
-                flag = true;
+                reprice = true;
 
                 // With chkNoCur checked, only rows whose current sale price is zero are repriced.
                 if (this.chkNoCur.Checked)
                 {
                     var curForosh = Convert.ToDouble(row.Cells["txtCurForosh"].Value);
-                    if (curForosh != 0.0) flag = false;
+                    if (curForosh != 0.0) reprice = false;
                 }
 
-                if (!flag) continue;
+                if (!reprice) continue;
 
                 try
                 {
