@@ -163,20 +163,20 @@ namespace BrameZa
                 // typing continue.
                 txtBedehkar.SelectionStart = txtBedehkar.Text.Length;
             } else {
-                double V1; string Val2; 
+                double wholeValue; string formatted; 
                 string[] splits = txtBedehkar.Text.Split('.');
                 // Only the part before the first dot is grouped; anything after a second dot is
                 // dropped.
-                string Text1 = splits[0]; V1 = double.Parse(Text1, System.Globalization.NumberStyles.Currency); string Text2 = "";
+                string wholePart = splits[0]; wholeValue = double.Parse(wholePart, System.Globalization.NumberStyles.Currency); string fraction = "";
                 if (splits.ElementAtOrDefault(1) != null) {
-                    Text2 = splits[1];
+                    fraction = splits[1];
                     // The fraction is cut, not rounded, to two digits: "1234.567" becomes
                     // "1,234.56". A trailing dot survives as "." so the user can go on typing
                     // decimals.
-                    if (Text2.Length > 2) { Text2 = splits[1].Substring(0, 2); }
-                    Text2 = "." + Text2;
-                } Val2 = V1.ToString("#,#") + Text2;
-                txtBedehkar.Text = Val2;
+                    if (fraction.Length > 2) { fraction = splits[1].Substring(0, 2); }
+                    fraction = "." + fraction;
+                } formatted = wholeValue.ToString("#,#") + fraction;
+                txtBedehkar.Text = formatted;
                 txtBedehkar.SelectionStart = txtBedehkar.Text.Length;
             }
         }
@@ -187,15 +187,15 @@ namespace BrameZa
                 txtBestankar.Text = Val.ToString("#,#");
                 txtBestankar.SelectionStart = txtBestankar.Text.Length;
             } else {
-                double V1; string Val2;
+                double wholeValue; string formatted;
                 string[] splits = txtBestankar.Text.Split('.');
-                string Text1 = splits[0]; V1 = double.Parse(Text1, System.Globalization.NumberStyles.Currency); string Text2 = "";
+                string wholePart = splits[0]; wholeValue = double.Parse(wholePart, System.Globalization.NumberStyles.Currency); string fraction = "";
                 if (splits.ElementAtOrDefault(1) != null) {
-                    Text2 = splits[1];
-                    if (Text2.Length > 2) { Text2 = splits[1].Substring(0, 2); }
-                    Text2 = "." + Text2;
-                } Val2 = V1.ToString("#,#") + Text2;
-                txtBestankar.Text = Val2;
+                    fraction = splits[1];
+                    if (fraction.Length > 2) { fraction = splits[1].Substring(0, 2); }
+                    fraction = "." + fraction;
+                } formatted = wholeValue.ToString("#,#") + fraction;
+                txtBestankar.Text = formatted;
                 txtBestankar.SelectionStart = txtBestankar.Text.Length;
             }
         }
