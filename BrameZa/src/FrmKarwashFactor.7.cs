@@ -844,21 +844,21 @@ namespace BrameZa
             var rep = new KhaFrmNoePardakht();
             rep.ShowDialog();
 
-            var val1 = 0.0;
-            var val2 = 0.0;
-            var val3 = 0.0;
-            var val4 = 0.0;
-            val3 = VarPublic.ValCurDaryaftNaghd;
-            val2 = VarPublic.ValCurDaryaftPoz;
-            val1 = VarPublic.ValCurDaryaftFactor;
+            var curDaryaftFactor = 0.0;
+            var curPoz = 0.0;
+            var curNaghd = 0.0;
+            var curMandeh = 0.0;
+            curNaghd = VarPublic.ValCurDaryaftNaghd;
+            curPoz = VarPublic.ValCurDaryaftPoz;
+            curDaryaftFactor = VarPublic.ValCurDaryaftFactor;
             // Remaining = invoice total - (cash + card). Example: 300000 - (100000 + 150000) =
             // 50000.
-            val4 = Convert.ToDouble(txtCurFactor.Text) - (val3 + val2);
+            curMandeh = Convert.ToDouble(txtCurFactor.Text) - (curNaghd + curPoz);
 
             // The invoice counts as settled only when the remaining amount is exactly 0.
             // Overpaying gives a negative remainder and also leaves it unsettled.
             var chkTasviehOk = true;
-            if (val4 != 0)
+            if (curMandeh != 0)
                 chkTasviehOk = false;
 
             var strSql = "Update KarvashFactor Set " +
@@ -878,9 +878,9 @@ namespace BrameZa
                     {
                         conn.Open();
 
-                        dal.Parameters.AddWithValue("@txtCurPardakhti", val3);
-                        dal.Parameters.AddWithValue("@txtCurMandeh", val4);
-                        dal.Parameters.AddWithValue("@CurPoz", val2);
+                        dal.Parameters.AddWithValue("@txtCurPardakhti", curNaghd);
+                        dal.Parameters.AddWithValue("@txtCurMandeh", curMandeh);
+                        dal.Parameters.AddWithValue("@CurPoz", curPoz);
                         dal.Parameters.AddWithValue("@CodePoz", VarPublic.ValCodePoz);
                         dal.Parameters.AddWithValue("@NamePoz", VarPublic.StrNamePoz);
                         dal.Parameters.AddWithValue("@ChkTasvieh", chkTasviehOk);
