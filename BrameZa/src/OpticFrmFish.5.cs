@@ -400,8 +400,8 @@ namespace BrameZa
                             // These flags are set only inside the loop and never reset. The fields
                             // they test do not change between copies, so every copy gets the same
                             // result.
-                            var falg1 = false;
-                            var falg2 = false;
+                            var blankDistance = false;
+                            var blankNear = false;
                             // txtTedad copies are printed, and the report is reloaded from txtPath
                             // for each copy so every copy starts from the template's own variable
                             // values. A count of zero or less prints nothing but still disables
@@ -416,16 +416,16 @@ namespace BrameZa
                                 // printed.
                                 if (SPH_D_R.Text == "0.00" && SPH_D_L.Text == "0.00")
                                     if (CYL_D_R.Text == "0.00" && CYL_D_L.Text == "0.00")
-                                        falg1 = true;
+                                        blankDistance = true;
                                 if (SPH_N_R.Text == "0.00" && SPH_N_L.Text == "0.00")
                                     if (CYL_N_R.Text == "0.00" && CYL_N_L.Text == "0.00")
-                                        falg2 = true;
+                                        blankNear = true;
 
                                 // Report variables are addressed by position: 0/1 right and left
                                 // sphere, 4/5 cylinder, 8/9 axis and 12 PD for distance. The near
                                 // section uses 2/3, 6/7, 10/11 and 13. The report template's
                                 // variable order must match these indexes.
-                                if (falg1)
+                                if (blankDistance)
                                 {
                                     ((StiExpression)stiReport1.Dictionary.Variables[0]).Value = "";
                                     ((StiExpression)stiReport1.Dictionary.Variables[1]).Value = "";
@@ -446,7 +446,7 @@ namespace BrameZa
                                     ((StiExpression)stiReport1.Dictionary.Variables[12]).Value = PD_D.Text;
                                 }
 
-                                if (falg2)
+                                if (blankNear)
                                 {
                                     ((StiExpression)stiReport1.Dictionary.Variables[2]).Value = "";
                                     ((StiExpression)stiReport1.Dictionary.Variables[3]).Value = "";
