@@ -5,9 +5,9 @@ using BrameZa;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
 using static Tests.AreaB.StoreDocumentTests;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.AreaB
 {

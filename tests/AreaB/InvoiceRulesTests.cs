@@ -3,8 +3,8 @@ using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.AreaB
 {

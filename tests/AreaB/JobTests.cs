@@ -5,8 +5,8 @@ using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.AreaB
 {

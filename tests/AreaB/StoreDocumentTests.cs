@@ -6,9 +6,10 @@ using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Tests.Support;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.AreaB
 {

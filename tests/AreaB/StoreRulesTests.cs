@@ -2,8 +2,8 @@ using System.Reflection;
 using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.AreaB
 {

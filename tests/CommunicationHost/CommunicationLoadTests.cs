@@ -10,8 +10,9 @@ using Peltavex.Communication.Host.Forms;
 using Peltavex.Communication.Host.Infrastructure;
 using Peltavex.ViewModels;
 using Peltavex.ViewModels.Communication;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.CommunicationHost
 {

@@ -5,9 +5,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
-using Tests.Restaurant2;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Issue25
 {
@@ -39,12 +39,12 @@ namespace Tests.Issue25
             sql.Dispose();
         }
 
-        // R2.Run (closes the modal windows a step opens, keeps the errors it lets go) on the stand-in's connection.
+        // NoServerStep.Run (closes the modal windows a step opens, keeps the errors it lets go) on the stand-in's connection.
         internal static List<Exception> Run(Action step)
         {
             var errors = new List<Exception>();
             string con = VarPublic.StrConnection;
-            R2.Run(() => { VarPublic.StrConnection = con; step(); }, errors);
+            NoServerStep.Run(() => { VarPublic.StrConnection = con; step(); }, errors);
             return errors;
         }
 
@@ -82,7 +82,7 @@ namespace Tests.Issue25
                 Assert.Equal("11", order.Rows[0].Cells[3].Value);
                 Assert.Equal("پیتزا مخصوص", order.Rows[0].Cells["NameMenu"].Value);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // A route chosen by its code (Enter in txtCodeMasir) totals its price, rounded by the step FrmSetSoft saved in
@@ -109,7 +109,7 @@ namespace Tests.Issue25
                 Run(() => Call(frm, "txtCodeMasir_KeyDown", null, new KeyEventArgs(Keys.Return)));
                 Assert.Equal(total, Ctl<Control>(frm, "txtCurSum").Text);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // FrmPerson saves a courier with its role and percent; the role chosen is the one the order form's courier list
@@ -143,7 +143,7 @@ namespace Tests.Issue25
                     Assert.Equal("رضا", Ctl<Control>(order, "btnPeyk01").Text);
                 }
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // FrmMiz saves a table whose capacity is left empty with capacity 0 (an int parameter; a NULL goes as nvarchar),
@@ -166,7 +166,7 @@ namespace Tests.Issue25
                 Assert.Contains("Insert Into Res_Miz(txtNumberMiz,cmbGroup,txtZarfiyat)", insert);
                 Assert.Contains("@p2 int", insert);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
     }
 }

@@ -5,11 +5,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar.Controls;
+using Tests.Support;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
+using static Tests.Support.FormDriver;
 using Tests.AreaB;
 using static Tests.AreaB.StoreDocumentTests;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Issue26
 {

@@ -11,8 +11,9 @@ using Peltavex.Business.Communication;
 using Peltavex.Communication.Host.Forms;
 using Peltavex.Communication.Host.Infrastructure;
 using SmsPanel;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Issue28
 {

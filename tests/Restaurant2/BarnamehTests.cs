@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.Restaurant2
@@ -25,7 +26,7 @@ namespace Tests.Restaurant2
         public void WaybillOpensBrowsingAndNewOpensItsFields()
         {
             var frm = new FrmBarnameh();
-            R2.Run(() => frm.Show());
+            NoServerStep.Run(() => frm.Show());
             try
             {
                 Assert.True(frm.Visible);

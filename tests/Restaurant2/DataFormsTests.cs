@@ -5,9 +5,10 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.Restaurant2
 {
@@ -129,7 +130,7 @@ namespace Tests.Restaurant2
                 boxes.Add(new DataColumn("txtRound", typeof(int)), new TextBox { Text = "2" });
                 MethodInfo save = typeof(FrmTableRowSet).GetMethod("btnSave_Click", own);
                 Form[] before = Application.OpenForms.Cast<Form>().ToArray();
-                List<string> shown = R2.Run(() => save.Invoke(frm, new object[] { null, EventArgs.Empty }));
+                List<string> shown = NoServerStep.Run(() => save.Invoke(frm, new object[] { null, EventArgs.Empty }));
                 Assert.NotEmpty(shown);
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmPayam && !before.Contains(f));
             }

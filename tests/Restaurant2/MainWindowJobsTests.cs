@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.Restaurant2
@@ -17,10 +18,10 @@ namespace Tests.Restaurant2
             Form master = Program.MainWindow("RES");
             try
             {
-                R2.Run(() => FormAccess.Call(master, "FrmMasterRes_Load", null, System.EventArgs.Empty));
+                NoServerStep.Run(() => FormAccess.Call(master, "FrmMasterRes_Load", null, System.EventArgs.Empty));
                 var mgr = Application.OpenForms["FrmManageTabletAndroid"];
                 Assert.NotNull(mgr);
-                R2.Run(() => mgr.Close());
+                NoServerStep.Run(() => mgr.Close());
             }
             finally { VarPublic.StrTablet = old; master.Dispose(); }
         }

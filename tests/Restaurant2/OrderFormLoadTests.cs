@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
-using Tests.AreaB;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.Restaurant2
@@ -37,7 +37,7 @@ namespace Tests.Restaurant2
         {
             VarPublic.CallFormRes = callFormRes;
             var frm = new FrmSefareshTable();
-            R2.Run(() => frm.Show(), errors);
+            NoServerStep.Run(() => frm.Show(), errors);
             return frm;
         }
 
@@ -58,7 +58,7 @@ namespace Tests.Restaurant2
                 Assert.Contains(errors, e => e.StackTrace.Contains("FrmSefareshTable.FillGridDasteh"));
                 Assert.Same(frm, FrmSefareshTable.frm1);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // With the caller table on (FlagViewTableCaller), an incoming call is listed in the open order.
@@ -74,11 +74,11 @@ namespace Tests.Restaurant2
                 // loaded machine, or go to another open form polling the same shared fields.
                 Assert.True(FormAccess.Ctl<Timer>(frm, "timerCaller").Enabled);
                 call.CopyTo(VarPublic.StrCallerSendToForms, 0);
-                R2.Run(() => FormAccess.Raise(frm, "timerCaller_Tick"));
+                NoServerStep.Run(() => FormAccess.Raise(frm, "timerCaller_Tick"));
                 var grid = FormAccess.Ctl<DataGridView>(frm, "GridCaller");
                 Assert.Equal("09120000001", grid.Rows[0].Cells[3].Value);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // R:btnScaleSet opens FrmMahak; a restaurant sale from the scale goes to the open order (its filter panel
@@ -91,14 +91,14 @@ namespace Tests.Restaurant2
             var scale = new FrmMahak();
             try
             {
-                R2.Run(() => scale.Show());
+                NoServerStep.Run(() => scale.Show());
                 var filter = FormAccess.Ctl<Control>(order, "pnlFilter");
                 filter.Visible = true;
                 var sale = new List<object[]> { new object[] { 1, "1230", 1, "2001", 0, 0, 0, "1.5", 0, 0, 0, 0, 0, 0, 0 } };
-                R2.Run(() => FormAccess.Call(scale, "AppendSale_ReceiveHandler", sale));
+                NoServerStep.Run(() => FormAccess.Call(scale, "AppendSale_ReceiveHandler", sale));
                 Assert.False(filter.Visible);
             }
-            finally { R2.Run(() => { scale.Close(); order.Close(); }); }
+            finally { NoServerStep.Run(() => { scale.Close(); order.Close(); }); }
         }
 
         // The stand's card dialog (FrmStandMenu.btnPardakht) sends the total to the POS account's reader and books
@@ -117,7 +117,7 @@ namespace Tests.Restaurant2
                 VarPublic.ValCurFactor = 120000;
                 VarPublic.FlagCancelDaryaft = false;
                 var dlg = new FrmStandSelectType();
-                string text = AreaBHelpers.ReadMessage(() => FormAccess.Raise(dlg, "btnPoz_Click"));
+                string text = FormDriver.ReadMessage(() => FormAccess.Raise(dlg, "btnPoz_Click"));
                 Assert.StartsWith("پرداخت با شکست مواجه شد", text);
                 Assert.Equal(120000d, VarPublic.ValCurFactor);
                 Assert.True(VarPublic.FlagCancelDaryaft);
@@ -131,9 +131,9 @@ namespace Tests.Restaurant2
         public void TabletRefusesASaveWithoutTableOrLines()
         {
             var frm = new FrmTablet();
-            Assert.Equal("میز سفارش انتخاب نشده است", AreaBHelpers.ReadMessage(() => FormAccess.Raise(frm, "btnSave_Click")));
+            Assert.Equal("میز سفارش انتخاب نشده است", FormDriver.ReadMessage(() => FormAccess.Raise(frm, "btnSave_Click")));
             FormAccess.Ctl<Control>(frm, "txtIdMizSelect").Text = "12";
-            Assert.Equal("اقلام فاکتور برای ثبت تعیین نشده است", AreaBHelpers.ReadMessage(() => FormAccess.Raise(frm, "btnSave_Click")));
+            Assert.Equal("اقلام فاکتور برای ثبت تعیین نشده است", FormDriver.ReadMessage(() => FormAccess.Raise(frm, "btnSave_Click")));
             frm.Dispose();
         }
     }

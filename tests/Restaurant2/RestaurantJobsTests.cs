@@ -2,6 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.Restaurant2
@@ -21,14 +22,14 @@ namespace Tests.Restaurant2
             Assert.Equal(5, tabs.Tabs.Count);
             Assert.Same(FormAccess.Ctl<Control>(frm, "tabControlPanel4"), FormAccess.Ctl<Control>(frm, "GridFactor").Parent);
             var errors = new System.Collections.Generic.List<System.Exception>();
-            var shown = R2.Run(() => frm.Show(), errors);
+            var shown = NoServerStep.Run(() => frm.Show(), errors);
             try
             {
                 Assert.True(frm.Visible);
                 Assert.Equal(2, shown.Count);
                 Assert.IsType<System.Data.SqlClient.SqlException>(Assert.Single(errors));
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // btnMenuSub (FrmMasterRes.2.cs:1026) opens FrmMenuSub by new FrmMenuSub().Show() (FrmMenu is opened
@@ -38,13 +39,13 @@ namespace Tests.Restaurant2
         {
             var frm = new FrmMenuSub();
             var errors = new System.Collections.Generic.List<System.Exception>();
-            R2.Run(() => frm.Show(), errors);
+            NoServerStep.Run(() => frm.Show(), errors);
             try
             {
                 Assert.True(frm.Visible);
                 Assert.IsType<System.Data.SqlClient.SqlException>(errors[0]);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // FrmKarTolidi (production jobs) is opened by nothing and no item names it: opened directly.
@@ -52,9 +53,9 @@ namespace Tests.Restaurant2
         public void ProductionJobsFormOpens()
         {
             var frm = new FrmKarTolidi();
-            R2.Run(() => frm.Show());
+            NoServerStep.Run(() => frm.Show());
             try { Assert.True(frm.Visible); }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // FrmSefareshTable.btnPager_Click: the pager dialog; with no settings read every pager stays
@@ -64,7 +65,7 @@ namespace Tests.Restaurant2
         {
             VarPublic.StrNumberPager = "";
             FrmSelectPager frm = new FrmSelectPager();
-            R2.Run(() => frm.ShowDialog());
+            NoServerStep.Run(() => frm.ShowDialog());
             Assert.False(FormAccess.Ctl<Control>(frm, "btn01").Enabled);
             Assert.Equal("", VarPublic.StrNumberPager);
         }
@@ -74,7 +75,7 @@ namespace Tests.Restaurant2
         public void TableDialogClosedWithoutChoiceLeavesNoTable()
         {
             VarPublic.lblMizName = VarPublic.lblMizNumber = VarPublic.txtIdMizSelect = "";
-            var shown = R2.Run(() => new FrmSelectMiz().ShowDialog());
+            var shown = NoServerStep.Run(() => new FrmSelectMiz().ShowDialog());
             Assert.Contains("FrmSelectMiz", shown);
             Assert.Equal("", VarPublic.txtIdMizSelect);
         }
@@ -118,7 +119,7 @@ namespace Tests.Restaurant2
             VarPublic.CallFormRep = callFormRep;
             VarPublic.StrDateTasbit = "1403/05/01";
             var frm = new FrmRepForoshArayesh();
-            R2.Run(() => frm.Show());
+            NoServerStep.Run(() => frm.Show());
             try
             {
                 Assert.True(frm.Visible);

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.Restaurant2

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
+using static Tests.Support.FormDriver;
 
 namespace Tests.Restaurant2
 {

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.Restaurant2
@@ -79,7 +80,7 @@ namespace Tests.Restaurant2
 
             // the second tap moves the orders (the server error shows) and leaves change mode
             FormAccess.Ctl<Control>(frm, "txtMiz15").Text = "15";
-            R2.Run(() => FormAccess.Raise(frm, "btn15_Click"));
+            NoServerStep.Run(() => FormAccess.Raise(frm, "btn15_Click"));
             Assert.False(FormAccess.Ctl<bool>(frm, "FlagChangeMiz"));
             Assert.Equal(0, FormAccess.Ctl<int>(frm, "IdMizFirstForChange"));
             frm.Dispose();

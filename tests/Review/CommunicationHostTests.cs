@@ -8,8 +8,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using Peltavex.Communication.Host.Forms;
 using Peltavex.Communication.Host.Infrastructure;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review
 {

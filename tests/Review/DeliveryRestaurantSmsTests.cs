@@ -4,9 +4,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
-using Tests.Restaurant2;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review
 {
@@ -65,7 +65,7 @@ namespace Tests.Review
                 Assert.Single(sql.Statements, t => t.Contains("Update tbl_EntezarDriver Set Radif"));
                 Assert.Contains(sql.Statements, t => t.Contains("Update tbl_EntezarDriver Set Radif = 1 Where IdEntezarN = 4"));
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
 
         // A route not yet in tbl_Masir: Enter in the route name finds no row in the route list and sets code 0 and
@@ -88,7 +88,7 @@ namespace Tests.Review
                 Assert.Equal("0", Ctl<Control>(frm, "txtCodeMasir").Text);
                 Assert.Equal("0", Ctl<Control>(frm, "txtCurAsli").Text);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
     }
 }

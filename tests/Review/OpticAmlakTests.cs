@@ -5,9 +5,10 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.Review
 {

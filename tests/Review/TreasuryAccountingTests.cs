@@ -2,8 +2,9 @@ using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
+using static Tests.Support.FormDriver;
 
 namespace Tests.Review
 {

@@ -2,8 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review10
 {
@@ -83,7 +84,7 @@ namespace Tests.Review10
                 }
             };
             Application.Idle += cashier;
-            try { AreaB.AreaBHelpers.ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")); }
+            try { FormDriver.ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")); }
             finally { Application.Idle -= cashier; frm.Dispose(); }
             Assert.Contains(sql.Statements, t => t.Contains("INSERT INTO tbl_Sandoq"));
             Assert.Equal(0, VarPublic.ValCurDaryaftPoz);
@@ -110,7 +111,7 @@ namespace Tests.Review10
                 }
             };
             Application.Idle += cashier;
-            try { AreaB.AreaBHelpers.ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")); }
+            try { FormDriver.ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")); }
             finally { Application.Idle -= cashier; frm.Dispose(); }
             string cash = sql.Statements.Single(t => t.Contains("INSERT INTO tbl_Sandoq"));
             Assert.Equal(300000, BitConverter.ToDouble(Review4.AccountingTests.Value(cash, "@txtCurDaryaft", 8), 0));

@@ -1,11 +1,12 @@
 using System;
 using System.Linq;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
-using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
-using static Tests.SqlServerStandIn;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
+using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Review11
 {

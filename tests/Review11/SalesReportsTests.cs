@@ -2,8 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review11
 {
@@ -50,7 +51,7 @@ namespace Tests.Review11
                 }
             };
             Application.Idle += user;
-            try { AreaB.AreaBHelpers.ReadMessage(() => Raise(master, "mnuGhatee_Click"), yes: true); }
+            try { FormDriver.ReadMessage(() => Raise(master, "mnuGhatee_Click"), yes: true); }
             finally
             {
                 Application.Idle -= user;
@@ -116,7 +117,7 @@ namespace Tests.Review11
                 }
             };
             Application.Idle += user;
-            try { AreaB.AreaBHelpers.ReadMessage(() => Raise(master, "mnuGhatee_Click"), yes: true); }
+            try { FormDriver.ReadMessage(() => Raise(master, "mnuGhatee_Click"), yes: true); }
             finally
             {
                 Application.Idle -= user;

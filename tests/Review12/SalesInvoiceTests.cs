@@ -5,11 +5,12 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar.Controls;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Review3.MonoBehaviourTests;
-using static Tests.SqlServerStandIn;
+using static Tests.Support.FormAccess;
+using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Review12
 {

@@ -5,10 +5,11 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar.Controls;
+using Tests.Support;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
 using static Tests.AreaB.StoreDocumentTests;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.Review12
 {

@@ -3,10 +3,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
 using static Tests.Issue25.OrderAndDeliveryTests;
-using static Tests.SqlServerStandIn;
+using static Tests.Support.FormAccess;
+using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Review13
 {
@@ -76,7 +77,7 @@ namespace Tests.Review13
             Assert.Equal("", string.Join("\n", Run(() => Raise(frm, "btnSave_Click"))));
             OrderOneItem(frm);
             lock (sql.Statements) sql.Statements.Clear();
-            Assert.Equal("میز سفارش انتخاب نشده است", AreaB.AreaBHelpers.ReadMessage(() => Raise(frm, "btnSave_Click")));
+            Assert.Equal("میز سفارش انتخاب نشده است", FormDriver.ReadMessage(() => Raise(frm, "btnSave_Click")));
             lock (sql.Statements) Assert.DoesNotContain(sql.Statements, t => t.Contains("INSERT INTO Res_Sefaresh"));
         }
 

@@ -2,9 +2,10 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
 using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review15
 {

@@ -3,9 +3,9 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.FormAccess;
 using static Tests.Issue25.OrderAndDeliveryTests;
-using static Tests.SqlServerStandIn;
+using static Tests.Support.FormAccess;
+using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Review16
 {

@@ -4,11 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar.Controls;
+using Tests.Support;
 using Xunit;
-using static Tests.AreaB.AreaBHelpers;
-using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
-using static Tests.SqlServerStandIn;
+using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
+using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Review4
 {

@@ -2,10 +2,11 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
 using static Tests.Issue24.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review4
 {

@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
 using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review4
 {
@@ -121,7 +122,7 @@ namespace Tests.Review4
             Assert.Empty(Step(() => Call(stand, "GridFactor_CellClick", Grid, new DataGridViewCellEventArgs(19, 0))));
             Assert.Equal(new[] { "1", "1" }, Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["TedadSefaresh"].Value.ToString()));
             Assert.Equal("450,000", Ctl<Control>(stand, "txtCurFactor").Text);
-            AreaB.AreaBHelpers.ReadMessage(() => Call(stand, "GridFactor_CellClick", Grid, new DataGridViewCellEventArgs(17, 1)), true);
+            FormDriver.ReadMessage(() => Call(stand, "GridFactor_CellClick", Grid, new DataGridViewCellEventArgs(17, 1)), true);
             Assert.Equal("250,000", Ctl<Control>(stand, "txtCurFactor").Text);
             var order = stand;
             lock (sql.Statements) sql.Statements.Clear();

@@ -3,9 +3,10 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
-using static Tests.SqlServerStandIn;
+using static Tests.Support.FormAccess;
+using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Review5
 {

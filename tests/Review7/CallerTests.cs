@@ -4,9 +4,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
-using Tests.Restaurant2;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review7
 {
@@ -61,7 +61,7 @@ namespace Tests.Review7
                 Assert.Equal("0", Ctl<Control>(frm, "txtCode").Text);
                 Assert.Equal("09122222222", Ctl<Control>(frm, "txtMobile").Text);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
     }
 }

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using BrameZa;
-using Tests.Restaurant2;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review8
 {
@@ -54,7 +54,7 @@ namespace Tests.Review8
                 Assert.Equal("رضا", Ctl<Control>(frm, "txtNamePeyk").Text);
                 Assert.Equal("6037", Ctl<Control>(frm, "txtNumberKartBank").Text);
             }
-            finally { R2.Run(() => frm.Close()); }
+            finally { NoServerStep.Run(() => frm.Close()); }
         }
     }
 }

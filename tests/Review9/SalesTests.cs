@@ -5,10 +5,11 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar.Controls;
+using Tests.Support;
 using Xunit;
-using static Tests.FormAccess;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Review3.MonoBehaviourTests;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Review9
 {

@@ -1,8 +1,9 @@
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Support;
 using Xunit;
 using static Tests.Services2.Services2Helpers;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Services2
 {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Xunit;
 using static Tests.Services2.Services2Helpers;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Services2
 {

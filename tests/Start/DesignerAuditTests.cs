@@ -4,7 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
 namespace Tests.Start
 {

@@ -1,4 +1,5 @@
 using BrameZa;
+using Tests.Support;
 using Xunit;
 
 namespace Tests.Start

@@ -8,7 +8,7 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 
-namespace Tests
+namespace Tests.Support
 {
     // A SQL Server stand-in on 127.0.0.1 for the tests: it speaks just enough TDS for Mono's SqlClient
     // (pre-login without encryption, login, batches and sp_executesql calls; with MultipleActiveResultSets, the

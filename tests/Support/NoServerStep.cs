@@ -5,11 +5,11 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 
-namespace Tests.Restaurant2
+namespace Tests.Support
 {
     // Closes every modal window (FrmMessage, the SQL error box) a
     // step opens, as soon as it shows. The server is never reachable here: the jobs run their own error path.
-    internal static class R2
+    internal static class NoServerStep
     {
         internal const string NoServer = "Data Source=127.0.0.1,1;Initial Catalog=BrameZa;User ID=sa;Password=x;Connect Timeout=1";
 

@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 
-namespace Tests
+namespace Tests.Support
 {
     // Reaches the forms' private controls, fields and handlers by name: the tests drive the program's own forms.
     internal static class FormAccess

@@ -4,12 +4,12 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
-using static Tests.FormAccess;
+using static Tests.Support.FormAccess;
 
-namespace Tests.AreaB
+namespace Tests.Support
 {
     // Reaches the forms' private controls and handlers, and closes the modal FrmMessage a handler shows.
-    internal static class AreaBHelpers
+    internal static class FormDriver
     {
         // No SQL Server here: the jobs reach this machine's (absent) server and take their own error path at once.
         internal static void NoServer()
