@@ -13,7 +13,7 @@ namespace Tests.Issue31
     // (CallFormRes 1), its save with the payment step, its order list and a courier given from that list.
     public class OrderFormSaveTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly int callFormRes = VarPublic.CallFormRes;
         private readonly string licence = VarPublic.SoftLicens;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;

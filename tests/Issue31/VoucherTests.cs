@@ -21,7 +21,7 @@ namespace Tests.Issue31
             VarPublic.StratDateSal = "1403/01/01";
             VarPublic.EndDateSal = "1403/12/29";
             VarAcc.IdSanadAcc = 0;
-            using (var sql = Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 sql.Answer("From AccSettingAcc", new object[] { "SandNaghes", typeof(bool), "SanadNumber", typeof(bool), "NumMovDaily", typeof(bool),
                     "SanadDate", typeof(bool), "DescSanad", typeof(bool), "DescRadifSanad", typeof(bool), "chkMorakab", typeof(bool) },

@@ -34,7 +34,7 @@ namespace Tests.Issue34
         [Fact]
         public void ClosingVoucherClosesTheTickedAccountsAndPostsTheNetAndTheListedOneIsDeleted()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 sql.Answer("FlagCloseSanad = 1", new object[] { "IdSanad", typeof(int), "NumberSanad", typeof(int), "DateSanad", typeof(string) },
                     new object[] { 55, 90, "1403/12/29" });
@@ -101,10 +101,10 @@ namespace Tests.Issue34
         [Fact]
         public void OrderSectionReceiptsItemOpensTheReceiptsReport()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("OPTIC");
-                var frm = Review3.MonoBehaviourTests.Opens<OpticFrmRepDaryafti>(sql, master, "mnuSubCurSefaresh_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<OpticFrmRepDaryafti>(sql, master, "mnuSubCurSefaresh_Click");
                 Issue25.OrderAndDeliveryTests.Run(() => frm.Close());
                 master.Dispose();
             }

@@ -26,7 +26,7 @@ namespace Tests.Review
         // The login's connection to the stand-in; SecurityUser.AccSecurity reads the user's rights through VarPublic.conPublic.
         private static SqlServerStandIn LoggedIn()
         {
-            var sql = Tests.Issue24.MarsConnectionTests.LoggedIn();
+            var sql = Tests.Database.MarsConnectionTests.LoggedIn();
             Assert.True(VarPublic.ClassConnectionPublic());
             sql.Answer("From SecUserMasterSub", new object[] { "TypeAccess", typeof(string) }, new object[] { "دسترسی کامل" });
             return sql;

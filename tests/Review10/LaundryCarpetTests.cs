@@ -35,7 +35,7 @@ namespace Tests.Review10
             sql.Answer("Select * From Laundry_FactorSub Where R_IdFactor", Cols("IdFactorSub R_Id_Khadamat NameKhadamat Tedad CurVahed CurTotal CurTakhfif " +
                 "R_IdGroup NameGroup TedadLabel TedadCover R_chkOnlyOneRow R_IdFactor R_Num_Factor R_Date_Factor DescColor DescOther FlagAmadeh", typeof(string)),
                 new object[] { "71", "7", "پیراهن", "1", "50000", "50000", "0", "3", "شستشو", "1", "1", "False", "12", "5", "1403/05/01", "", "", "True" });
-            var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmLaundryFactor>(sql, master, "btnFactor_Click");
+            var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmLaundryFactor>(sql, master, "btnFactor_Click");
             Run(() => Raise(frm, "btnRefresh_Click"));
             var list = Ctl<DataGridView>(frm, "GridViewFactor");
             list.CurrentCell = list.Rows[0].Cells["FactorNumber"];
@@ -49,7 +49,7 @@ namespace Tests.Review10
         [Fact]
         public void LaundryUndoSettleClearsWhatWasPaid()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
                 var frm = OpenWithInvoice(sql, master, "0", "50000");
@@ -75,7 +75,7 @@ namespace Tests.Review10
         [Fact]
         public void LaundryCancelRecordsItsDate()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
                 var frm = OpenWithInvoice(sql, master, "50000", "0");

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.ControlBehaviour.ComboBoxReselectTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
-using static Tests.Review3.MonoBehaviourTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 

@@ -11,7 +11,7 @@ namespace Tests.Review10
     // Review of the treasury jobs (the Kha* forms, the payment dialogs), logged in against SqlServerStandIn.
     public class TreasuryTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string soft = VarPublic.StrSoftName;
 
         public TreasuryTests()

@@ -12,7 +12,7 @@ namespace Tests.Review11
     // logged in against SqlServerStandIn.
     public class SalesReportsTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
 
         public SalesReportsTests()
         {
@@ -77,7 +77,7 @@ namespace Tests.Review11
             sql.Answer("FROM Store_SanadMasraf INNER JOIN", issues, new object[] { "1403/02/05", "2", "فروش", "ماست", 4.0, 1000.0, 4000.0 },
                 new object[] { "1403/02/06", "3", "فروش", "پنیر", 5.0, 3000.0, 15000.0 });
             Form master = Program.MainWindow("SALE");
-            var frm = Review3.MonoBehaviourTests.Opens<FrmRepKala>(sql, master, "mnuRepRiali_Click");
+            var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmRepKala>(sql, master, "mnuRepRiali_Click");
             try
             {
                 Ctl<Control>(frm, "txtCodeKala").Text = "7";
@@ -138,7 +138,7 @@ namespace Tests.Review11
                 .Concat(SqlServerStandIn.Cols("TedadAsli CurVahed CurTotal", typeof(double))).ToArray(),
                 new object[] { "1403/02/01", "1", "پخش", "ماست", 10.0, 1000.0, 10000.0 });
             Form master = Program.MainWindow("SALE");
-            var frm = Review3.MonoBehaviourTests.Opens<FrmRepKala>(sql, master, "mnuRepRiali_Click");
+            var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmRepKala>(sql, master, "mnuRepRiali_Click");
             try
             {
                 Ctl<CheckBox>(frm, "chkEbteda").Checked = false;

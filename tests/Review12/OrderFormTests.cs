@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
@@ -39,7 +39,7 @@ namespace Tests.Review12
         private void Open()
         {
             sql.Answer("COUNT(dbo.Res_tblGhaza.IdGhaza)", new object[] { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) });
-            order = Review3.MonoBehaviourTests.Opens<FrmSefareshTable>(sql, master, "mnuSabtSefaresh_Click");
+            order = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmSefareshTable>(sql, master, "mnuSabtSefaresh_Click");
         }
 
         // The line of a weighed item read from a scale barcode (prefix 20, item 12301, weight 01.250) costs its weight times

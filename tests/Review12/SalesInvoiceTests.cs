@@ -7,8 +7,8 @@ using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Tests.Support;
 using Xunit;
+using static Tests.ControlBehaviour.ComboBoxReselectTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
-using static Tests.Review3.MonoBehaviourTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
@@ -55,7 +55,7 @@ namespace Tests.Review12
         [Fact]
         public void InvoiceWithTheCustomerEmptiedIsSavedForTheDefaultCustomerWithItsName()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Settings(sql, codeDefault: 7);
                 sql.Answer("From tbl_Moshtarek Where CodeMoshtarek = @txtCode", Columns(typeof(int), "IdMoshtarek").Concat(Columns(typeof(string), "DateEshterak"))
@@ -86,7 +86,7 @@ namespace Tests.Review12
         [Fact]
         public void LineOfSeveralUnitsIsTaxedOnItsAmountAfterDiscount()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Settings(sql, codeTmp: "99", maliyat: 9);
                 Item(sql, darsad: 10);
@@ -121,7 +121,7 @@ namespace Tests.Review12
         [InlineData("btnCurChange_Click")]
         public void LineChangedOnASavedInvoiceIsUpdatedByTheSave(string change)
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Settings(sql);
                 Item(sql);

@@ -19,7 +19,7 @@ namespace Tests.Review12
     {
         private readonly VarPublicSnapshot varPublic = new VarPublicSnapshot();
         private readonly Form[] before = Application.OpenForms.Cast<Form>().ToArray();
-        private readonly SqlServerStandIn sql = Tests.Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
 
         public void Dispose()
         {
@@ -52,7 +52,7 @@ namespace Tests.Review12
                 new object[] { 1, "", 101.0, "کالا", "عدد", 0, "3000" });
             sql.Answer("Sum(Tedad)", new object[] { "SumTedad", typeof(double) }, new object[] { 10.0 });
             Form master = Program.MainWindow("SALE");
-            try { return Tests.Review3.MonoBehaviourTests.Opens<StoreFrmSanadResid>(sql, master, "mnuResid_Click"); }
+            try { return Tests.ControlBehaviour.ComboBoxReselectTests.Opens<StoreFrmSanadResid>(sql, master, "mnuResid_Click"); }
             finally { master.Dispose(); }
         }
 

@@ -18,7 +18,7 @@ namespace Tests.Review12
         [Fact]
         public void ThirdFloatingLevelCountsItsOwnLines()
         {
-            using (var sql = Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 sql.Answer("from AccExpName", new object[] { "IdExp", typeof(int), "Olaviyat", typeof(int), "NameExp", typeof(string) },
                     new object[] { 1, 1, "شناور سه" });
@@ -31,7 +31,7 @@ namespace Tests.Review12
                 Form master = Program.MainWindow("RES");
                 try
                 {
-                    var frm = Review3.MonoBehaviourTests.Opens<FrmRepNarMain>(sql, master, "btnrepMoror_Click");
+                    var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmRepNarMain>(sql, master, "btnrepMoror_Click");
                     try
                     {
                         ReadMessage(() => Raise(frm, "GridExpName_Click"));

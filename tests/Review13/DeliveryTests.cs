@@ -14,7 +14,7 @@ namespace Tests.Review13
     // The delivery window (frmSabtPeyk, PAYK's and TAXI's main window) tried as a dispatcher, logged in against SqlServerStandIn.
     public class DeliveryTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string soft = VarPublic.StrSoftName;
         private readonly Form[] before = Application.OpenForms.Cast<Form>().ToArray();
 

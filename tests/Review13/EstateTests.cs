@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
@@ -31,7 +31,7 @@ namespace Tests.Review13
             sql.Answer("From Amlak_Gharardad", Contract.SelectMany(c => new object[] { c, typeof(string) }).ToArray(),
                 Contract.Select(c => c == "idGharardad" ? "5" : c == "GharardadDate" ? "1403/05/01" : c == "cmbTypeGharardad" ? "اجاره نامه"
                     : c.Contains("Name") ? "علی" : c == "CurMalek" || c == "CurMoteghazi" ? "500000" : "0").ToArray<object>());
-            var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmAmlakGharardad>(sql, master, "btnSoratMali_Click");
+            var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmAmlakGharardad>(sql, master, "btnSoratMali_Click");
             Run(() => Raise(frm, "GridView_Click"));
             return frm;
         }

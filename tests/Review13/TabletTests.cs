@@ -15,7 +15,7 @@ namespace Tests.Review13
     // turns the waiters' tablet orders (Res_TabletTemp) into invoices and kitchen tickets.
     public class TabletTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string date = VarPublic.StrDateTasbit;
         private readonly Form master = Program.MainWindow("RES");
         private readonly System.Collections.Generic.List<Form> before = Application.OpenForms.Cast<Form>().ToList();
@@ -39,7 +39,7 @@ namespace Tests.Review13
         private FrmTablet OpenTablet()
         {
             Review5.TabletDeliveryTests.AnswerTablet(sql, 10, openTable: false);
-            var frm = Review3.MonoBehaviourTests.Opens<FrmTablet>(sql, master, "btnSerfaresh03_Click");
+            var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmTablet>(sql, master, "btnSerfaresh03_Click");
             Run(() => Raise(frm, "btnGroup01_Click"));
             return frm;
         }

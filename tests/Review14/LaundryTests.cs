@@ -27,7 +27,7 @@ namespace Tests.Review14
         [Fact]
         public void LaundryCashSettleBooksTheCashTaken()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
                 var frm = Review10.LaundryCarpetTests.OpenWithInvoice(sql, master, "40000", "0", "10000");
@@ -53,7 +53,7 @@ namespace Tests.Review14
         [Fact]
         public void LaundryDeliveredInvoiceAsksBeforeTakingTheDeliveryBack()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
                 var frm = Review10.LaundryCarpetTests.OpenWithInvoice(sql, master, "50000", "0", "0", "True");
@@ -78,14 +78,14 @@ namespace Tests.Review14
         [Fact]
         public void LaundryItemsReportLeavesOutRemovedLines()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "KHOSH";
                 sql.Answer("INNER JOIN Laundry_FactorSub ON", Cols("FactorID FactorNumber FactorDate FactorTime CustomerCode CustomerName DateTahvil " +
                     "R_Id_Khadamat NameKhadamat R_IdGroup NameGroup Tedad FlagAmadeh chkTahvil", typeof(string)),
                     new object[] { "12", "5", "1403/05/01", "10:00", "3", "Ali", "", "7", "پیراهن", "3", "شستشو", "1", "False", "False" });
                 Form master = Program.MainWindow("KHOSH");
-                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmRepKhadamat>(sql, master, "btnRepForosh_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmRepKhadamat>(sql, master, "btnRepForosh_Click");
                 try
                 {
                     var reports = Ctl<DataGridView>(frm, "GridRepName");

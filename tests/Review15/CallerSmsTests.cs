@@ -12,7 +12,7 @@ namespace Tests.Review15
     // The caller ID and the SMS jobs of 004 tried as a user, logged in against SqlServerStandIn.
     public class CallerSmsTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly int callFormRes = VarPublic.CallFormRes;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
         private readonly string[] callerSend = (string[])VarPublic.StrCallerSendToForms.Clone();

@@ -28,14 +28,14 @@ namespace Tests.Review15
         [Fact]
         public void DepositTypedAfterTheLinesIsTakenOffTheBalance()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "CARPET";
                 sql.Answer("From Res_SetSoft", Cols("cmbTypeNumberFactor txtStartNumberFactor chkCalcMaliyat txtDarsadMaliyat", typeof(string)), new object[] { "سالانه", "1", "False", "0" });
                 sql.Answer("SELECT SCOPE_IDENTITY()", Cols("Id", typeof(decimal)), new object[] { 41m });
                 sql.Answer("Select * From CarpetFactor ", Cols("IdFactorCarpet CarpetDateFactor CarpetNumberFactor CarpetNameMoshtari CarpetTel CarPetMobile CurTotal CurNaghad CurPoz", typeof(string)));
                 Form master = Program.MainWindow("CARPET");
-                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
                 var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
                 try
                 {
@@ -67,7 +67,7 @@ namespace Tests.Review15
         [Fact]
         public void SettledInvoiceEditedKeepsWhatWasPaid()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "CARPET";
                 sql.Answer("From Res_SetSoft", Cols("cmbTypeNumberFactor txtStartNumberFactor chkCalcMaliyat txtDarsadMaliyat", typeof(string)), new object[] { "سالانه", "1", "False", "0" });
@@ -84,7 +84,7 @@ namespace Tests.Review15
                     "Tedad", typeof(double), "FiVahed", typeof(double), "FiTotal", typeof(double), "DescRadif", typeof(string), "CodeGroup", typeof(int), "chkDel", typeof(bool), "Metrazh", typeof(double) };
                 sql.Answer("From CarpetFactorSub", sub, new object[] { 81, 12, 1, 7, "فرش", 1.0, 100000.0, 600000.0, "", 3, false, 6.0 });
                 Form master = Program.MainWindow("CARPET");
-                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
                 var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
                 try
                 {
@@ -124,7 +124,7 @@ namespace Tests.Review15
         [Fact]
         public void PickupsAndDeliveriesLeaveOutCancelledInvoices()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "CARPET";
                 Form master = Program.MainWindow("CARPET");
@@ -143,7 +143,7 @@ namespace Tests.Review15
         [Fact]
         public void ServiceTotalsLeaveOutRemovedLines()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "CARPET";
                 Form master = Program.MainWindow("CARPET");

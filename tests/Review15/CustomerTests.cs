@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
@@ -31,7 +31,7 @@ namespace Tests.Review15
                 sql.Answer("Max(CodeMoshtarek)", Cols("MaxNF", typeof(double)));
                 sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek txtDarajeh", typeof(int)).Concat(Cols("CodeMoshtarek CurHamle", typeof(double)))
                     .Concat(Cols(Text, typeof(string))).Concat(Cols("IsGood IsBad IsRaked chkCurVizheh chkCurArzan", typeof(bool))).ToArray());
-                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmCompany>(sql, Program.MainWindow("RES"), "tolCompany_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmCompany>(sql, Program.MainWindow("RES"), "tolCompany_Click");
                 try
                 {
                     var box = Ctl<Control>(frm, "txtSearchName");

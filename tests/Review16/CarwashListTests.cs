@@ -25,7 +25,7 @@ namespace Tests.Review16
         [Fact]
         public void CarwashCustomerCodeReadsTheTypedPlatesVisits()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "KARVASH";
                 sql.Answer("From ViwCarForKarvash", Cols("Idcar R_Code_Moshtarek CarP1 CarP2 CarP3 CarP4 CarPelakOther CarName Mobile NameMoshtarek NumberTedadKol NumberForAward", typeof(string)));
@@ -33,7 +33,7 @@ namespace Tests.Review16
                     new object[] { "1", "7", "", "رضایی", "", "" });
                 sql.Answer("From KarvashCarSpecifications", Cols("R_Code_Moshtarek NumberTedadKol NumberForAward", typeof(int)), new object[] { 7, 4, 3 });
                 Form master = Program.MainWindow("KARVASH");
-                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmKarwashFactor>(sql, master, "btnFactor_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmKarwashFactor>(sql, master, "btnFactor_Click");
                 try
                 {
                     Run(() =>

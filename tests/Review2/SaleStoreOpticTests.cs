@@ -27,7 +27,7 @@ namespace Tests.Review2
         [Fact]
         public void ItemScannedAgainOnASavedInvoiceUpdatesItsLine()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Assert.True(VarPublic.ClassConnectionPublic());
                 sql.Answer("From SecUserMasterSub", new object[] { "TypeAccess", typeof(string) }, new object[] { "دسترسی کامل" });

@@ -21,7 +21,7 @@ namespace Tests.Review3
         [Fact]
         public void LaundryInvoicePickedIsSettledInCashAndDelivered()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Assert.True(VarPublic.ClassConnectionPublic());
                 sql.Answer("From Res_SetSoft", Cols("chkCalcMaliyat chkTakhfif", typeof(bool)).Concat(Cols("txtDarsadMaliyat txtTakhfif", typeof(double)))

@@ -13,7 +13,7 @@ namespace Tests.Review3
     // (the stand, R:btnSerfaresh04, is in Review4.StandTests).
     public class OrderFormTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly int callFormRes = VarPublic.CallFormRes;
         private readonly string licence = VarPublic.SoftLicens;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;

@@ -49,7 +49,7 @@ namespace Tests.Review4
         [Fact]
         public void FinalizingNumbersTheListedVouchersAfterTheLargest()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 sql.Answer("DateSanad < @DateAz", Columns(typeof(int), "IdSanad"));
                 sql.Answer("SanadIsMovazeneh = 0", Columns(typeof(int), "IdSanad"));
@@ -86,7 +86,7 @@ namespace Tests.Review4
         [Fact]
         public void ClosingVoucherPostsEachBalanceOnTheOtherSide()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 sql.Answer("سود و زیانی", Columns(typeof(string), "CodeColSanad"));
                 sql.Answer("dbo.AccSubMaster.CodeTabagheSh1, dbo.AccSubMaster.CodeShOne", Columns(typeof(string), "CodeColSanad", "CodeMoeenSanad",
@@ -125,7 +125,7 @@ namespace Tests.Review4
         [Fact]
         public void FourColumnTrialBalanceSplitsTheBalance()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 sql.Answer("SecYearTotal", new object[] { "YearAccount", typeof(int), "StartDate", typeof(string), "EndDate", typeof(string) },
                     new object[] { 1403, "1403/01/01", "1403/12/30" });

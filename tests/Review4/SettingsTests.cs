@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 

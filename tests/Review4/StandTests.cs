@@ -14,7 +14,7 @@ namespace Tests.Review4
     // logged in against SqlServerStandIn.
     public class StandTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string soft = VarPublic.StrSoftName;
         private FrmStandMenu stand;
 

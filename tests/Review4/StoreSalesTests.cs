@@ -30,7 +30,7 @@ namespace Tests.Review4
         [Fact]
         public void LineOfANewIssueVoucherIsEditedBeforeItsSave()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.SaleMali = 1403;
                 VarPublic.CallFormAnbar = 4;

@@ -13,7 +13,7 @@ namespace Tests.Review5
     // Review of the card terminals and the SMS sender, through the program's own forms, logged in against SqlServerStandIn.
     public class PosSmsTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string soft = VarPublic.StrSoftName;
 
         public PosSmsTests()

@@ -29,7 +29,7 @@ namespace Tests.Review5
         [Fact]
         public void TemporaryInvoiceCodeScannedOnAnInvoiceBringsInItsLines()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Assert.True(VarPublic.ClassConnectionPublic());
                 VarPublic.IdFactor = 0;

@@ -12,7 +12,7 @@ namespace Tests.Review5
 {
     public class TabletDeliveryTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string date = VarPublic.StrDateTasbit;
 
         public TabletDeliveryTests()

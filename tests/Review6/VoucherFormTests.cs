@@ -15,7 +15,7 @@ namespace Tests.Review6
     {
         private readonly string start = VarPublic.StratDateSal, end = VarPublic.EndDateSal;
         private readonly int saleMali = VarPublic.SaleMali, idSanad = VarAcc.IdSanadAcc, answer = VarPublic.ValReturnMsg;
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
 
         private static readonly string[] LineColumns = { "IdSanadSub", "NumberRadif", "CodeColSanad", "CodeMoeenSanad", "CodeShOne", "CodeShTwo",
             "CodeShThree", "CodeMarkazSanad", "DescRadif", "Bedehkar", "Bestankar", "R_NumberSanad", "CodeTafsiliSanad", "CodeJozeSanad", "Etf",

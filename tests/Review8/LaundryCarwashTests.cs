@@ -49,7 +49,7 @@ namespace Tests.Review8
         [Fact]
         public void CarwashNewCustomersCarIsRegisteredWithItsPlate()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Assert.True(VarPublic.ClassConnectionPublic());
                 VarPublic.StrSoftName = "KARVASH";

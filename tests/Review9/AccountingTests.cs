@@ -5,7 +5,7 @@ using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
@@ -28,7 +28,7 @@ namespace Tests.Review9
                 sql.Answer("Select * from AccCodeShOne", Cols("JozeOne DescriptionJozeOne", typeof(string)), new object[] { "000001", "علی رضایی" });
                 sql.Answer("Max(JozeOne)", Columns(typeof(int), "MaxSh"), new object[] { 1 });
                 Form master = Program.MainWindow("SALE");
-                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmCodeSh>(sql, master, "tolShenavar_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmCodeSh>(sql, master, "tolShenavar_Click");
                 try
                 {
                     Run(() => Call(Ctl<CheckBox>(frm, "opt01"), "OnClick", EventArgs.Empty));

@@ -14,7 +14,7 @@ namespace Tests.Review9
     // Review of the delivery window and the self-service stand, logged in against SqlServerStandIn.
     public class RestaurantTests : IDisposable
     {
-        private readonly SqlServerStandIn sql = Issue24.MarsConnectionTests.LoggedIn();
+        private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string soft = VarPublic.StrSoftName;
         private readonly List<Form> opened = new List<Form>();
 

@@ -7,8 +7,8 @@ using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Tests.Support;
 using Xunit;
+using static Tests.ControlBehaviour.ComboBoxReselectTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
-using static Tests.Review3.MonoBehaviourTests;
 using static Tests.Support.FormAccess;
 
 namespace Tests.Review9
@@ -32,7 +32,7 @@ namespace Tests.Review9
         [InlineData("tolFactorTmp_Click")]
         public void InvoiceSavedAfterAPreInvoiceWindowOpensStaysAnInvoice(string other)
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 sql.Answer("From Store_AnbarName", new object[] { "IdAnbarName", typeof(int), "AnbarName", typeof(string) }, new object[] { 1, "انبار مرکزی" });
                 sql.Answer("INSERT INTO Sale_tbl_Factor(", new object[] { "Id", typeof(int) }, new object[] { 12 });

@@ -28,7 +28,7 @@ namespace Tests.Review9
         [Fact]
         public void CarwashPrizeFreesTheFirstTwoItems()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "KARVASH";
                 Review8.LaundryCarwashTests.AnswerSettings(sql, "دو آیتم اول فاکتور رایگان");
@@ -45,7 +45,7 @@ namespace Tests.Review9
                     new object[] { "5", "شستشو", "32", "شستشو", "5", "موتور", "200000", "1", "1", "0", "False", "False", "False", "False" },
                     new object[] { "5", "شستشو", "33", "شستشو", "5", "داخل", "90000", "1", "1", "0", "False", "False", "False", "False" });
                 Form master = Program.MainWindow("KARVASH");
-                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmKarwashFactor>(sql, master, "btnFactor_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmKarwashFactor>(sql, master, "btnFactor_Click");
                 try
                 {
                     Run(() => Raise(frm, "btnNew_Click"));
@@ -76,7 +76,7 @@ namespace Tests.Review9
         [Fact]
         public void CarpetMonthlyNumberIsLookedUpOverTheMonth()
         {
-            using (var sql = Tests.Issue24.MarsConnectionTests.LoggedIn())
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "CARPET";
                 VarPublic.StrDateTasbit = "1403/05/12";
@@ -84,7 +84,7 @@ namespace Tests.Review9
                 sql.Answer("SELECT SCOPE_IDENTITY()", Cols("Id", typeof(decimal)), new object[] { 41m });
                 sql.Answer("Select * From CarpetFactor ", Cols("IdFactorCarpet CarpetDateFactor CarpetNumberFactor CarpetNameMoshtari CarpetTel CarPetMobile CurTotal CurNaghad CurPoz", typeof(string)));
                 Form master = Program.MainWindow("CARPET");
-                var frm = Tests.Review3.MonoBehaviourTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmCarpetFactor>(sql, master, "btnFactor_Click");
                 try
                 {
                     var lines = Ctl<DataGridView>(frm, "GridFactor");

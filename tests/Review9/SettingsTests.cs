@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
@@ -49,7 +49,7 @@ namespace Tests.Review9
                     Assert.Contains(sql.Statements, s => s.Contains("Update com_SetTarazo") && s.Contains("20"));
 
                     sql.Answer("From com_SetTarazo", columns, new object[] { 1, true, 20, 5, 5, 3, 0, 10, "888888", false, 0.0, "", "ریال" });
-                    order = Tests.Review3.MonoBehaviourTests.Opens<FrmSefareshTable>(sql, master, "mnuSabtSefaresh_Click");
+                    order = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmSefareshTable>(sql, master, "mnuSabtSefaresh_Click");
                     var barcode = Ctl<Control>(order, "txtBarcode");
                     barcode.Text = "201230101250";
                     Run(() => Call(order, "txtBarcode_KeyDown", barcode, new KeyEventArgs(Keys.Return)));

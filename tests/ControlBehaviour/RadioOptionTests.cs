@@ -3,11 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review2
+namespace Tests.ControlBehaviour
 {
     // The DotNetBar radio-style CheckBoxX stays checked when the user clicks it again, so a form keeps its choice.
     public class RadioOptionTests

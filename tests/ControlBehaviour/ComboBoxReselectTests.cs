@@ -4,15 +4,15 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue24.MarsConnectionTests;
+using static Tests.Database.MarsConnectionTests;
 using static Tests.Issue25.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review3
+namespace Tests.ControlBehaviour
 {
     // Jobs whose first-commit code relies on the .NET ComboBox: text set to "" leaves no item selected, so the user's
     // next pick of the item chosen before shows it (Mono keeps the index and ignores the same pick).
-    public class MonoBehaviourTests
+    public class ComboBoxReselectTests
     {
 
         // The form a main-window item opens (logged in, full access).

@@ -8,7 +8,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Issue24
+namespace Tests.Database
 {
     // Jobs that run a command on a connection while a reader is still open on it, over the connection string the
     // login builds (FrmLogin.ConnectionString, MultipleActiveResultSets on) pointed at SqlServerStandIn.
