@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Xunit;
 using static Tests.Database.MarsConnectionTests;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
 namespace Tests.ControlBehaviour

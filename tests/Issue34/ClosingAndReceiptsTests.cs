@@ -105,7 +105,7 @@ namespace Tests.Issue34
             {
                 Form master = Program.MainWindow("OPTIC");
                 var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<OpticFrmRepDaryafti>(sql, master, "mnuSubCurSefaresh_Click");
-                Issue25.OrderAndDeliveryTests.Run(() => frm.Close());
+                Tests.Restaurant.OrderAndDeliveryTests.Run(() => frm.Close());
                 master.Dispose();
             }
         }

@@ -43,7 +43,7 @@ namespace Tests.Review10
             };
             VarPublic.FlagSendDirectShpping = 1;
             Application.Idle += cashier;
-            try { Issue25.OrderAndDeliveryTests.Run(() => Raise(frm, "btnPardakhtCur_Click")); }
+            try { Tests.Restaurant.OrderAndDeliveryTests.Run(() => Raise(frm, "btnPardakhtCur_Click")); }
             finally { Application.Idle -= cashier; frm.Dispose(); }
             Assert.False(leftOpen);
             Assert.Contains(sql.Statements, t => t.Contains("INSERT INTO tbl_Sandoq"));

@@ -82,14 +82,14 @@ namespace Tests.Review11
             {
                 Ctl<Control>(frm, "txtCodeKala").Text = "7";
                 Ctl<CheckBox>(frm, "chkHavleh").Checked = true;
-                Issue25.OrderAndDeliveryTests.Run(() => Raise(frm, "btnRefresh_Click"));
+                Tests.Restaurant.OrderAndDeliveryTests.Run(() => Raise(frm, "btnRefresh_Click"));
                 var grid = Ctl<DataGridView>(frm, "GridView");
                 Assert.Equal(new[] { "ماست", "ماست" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DescKala"].Value.ToString()));
                 Assert.Equal(4000, Convert.ToDouble(Ctl<Control>(frm, "lblSum02").Text));
             }
             finally
             {
-                Issue25.OrderAndDeliveryTests.Run(() => frm.Close());
+                Tests.Restaurant.OrderAndDeliveryTests.Run(() => frm.Close());
                 master.Dispose();
             }
         }
@@ -142,14 +142,14 @@ namespace Tests.Review11
             try
             {
                 Ctl<CheckBox>(frm, "chkEbteda").Checked = false;
-                Issue25.OrderAndDeliveryTests.Run(() => Raise(frm, "btnRefresh_Click"));
+                Tests.Restaurant.OrderAndDeliveryTests.Run(() => Raise(frm, "btnRefresh_Click"));
                 var grid = Ctl<DataGridView>(frm, "GridView");
                 Assert.Equal(1, grid.RowCount);
                 Assert.True(grid.Columns["CurVahed"].Visible && grid.Columns["CurTotal"].Visible);
             }
             finally
             {
-                Issue25.OrderAndDeliveryTests.Run(() => frm.Close());
+                Tests.Restaurant.OrderAndDeliveryTests.Run(() => frm.Close());
                 master.Dispose();
             }
         }

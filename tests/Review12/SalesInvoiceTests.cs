@@ -8,7 +8,7 @@ using DevComponents.DotNetBar.Controls;
 using Tests.Support;
 using Xunit;
 using static Tests.ControlBehaviour.ComboBoxReselectTests;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 

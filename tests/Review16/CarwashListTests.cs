@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 

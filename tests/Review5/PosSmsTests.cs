@@ -61,7 +61,7 @@ namespace Tests.Review5
                 }
             };
             Application.Idle += cashier;
-            try { Issue25.OrderAndDeliveryTests.Run(() => Raise(frm, "btnPardakhtCur_Click")); }
+            try { Tests.Restaurant.OrderAndDeliveryTests.Run(() => Raise(frm, "btnPardakhtCur_Click")); }
             finally { Application.Idle -= cashier; frm.Dispose(); }
             Assert.StartsWith("پرداخت با شکست مواجه شد", declined);
             Assert.Equal(0, VarPublic.ValCurDaryaftPoz);

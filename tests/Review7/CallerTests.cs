@@ -36,7 +36,7 @@ namespace Tests.Review7
             sql.Dispose();
         }
 
-        private static List<Exception> Run(Action step) => Tests.Issue25.OrderAndDeliveryTests.Run(step);
+        private static List<Exception> Run(Action step) => Tests.Restaurant.OrderAndDeliveryTests.Run(step);
 
         // The delivery window (frmSabtPeyk): a call from an unknown number (code 0, as the caller form FrmCallerSegalHID
         // writes line, time, date, number, name, address, code) double-clicked starts a new invoice with the number in

@@ -8,16 +8,16 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review
+namespace Tests.Delivery
 {
     // Review of the delivery window (frmSabtPeyk), against SqlServerStandIn: its lists hold the rows read, no blank new row.
-    public class DeliveryRestaurantSmsTests : IDisposable
+    public class CourierQueueAndRouteTests : IDisposable
     {
         private readonly SqlServerStandIn sql = new SqlServerStandIn();
         private readonly SqlConnection conBefore = VarPublic.conPublic;
         private readonly int tedadViewCall = VarPublic.TedadViewCall;
 
-        public DeliveryRestaurantSmsTests()
+        public CourierQueueAndRouteTests()
         {
             VarPublic.StrConnection = sql.ConnectionString;
             VarPublic.conPublic = new SqlConnection(sql.ConnectionString);   // the connection the login opens
@@ -32,7 +32,7 @@ namespace Tests.Review
             sql.Dispose();
         }
 
-        private static List<Exception> Run(Action step) => Tests.Issue25.OrderAndDeliveryTests.Run(step);
+        private static List<Exception> Run(Action step) => Tests.Restaurant.OrderAndDeliveryTests.Run(step);
 
         // The couriers' queue (tab "نوبت پیک ها"): sending out the waiting courier marks its row gone and numbers the rows
         // left in the queue (CalcRadifNumber) by their place, one UPDATE per courier row and none for a blank row.

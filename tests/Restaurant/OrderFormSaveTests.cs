@@ -4,10 +4,10 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Issue31
+namespace Tests.Restaurant
 {
     // Issue 31 against SqlServerStandIn, logged in as FrmLogin connects: the order form as R:mnuSabtSefaresh opens it
     // (CallFormRes 1), its save with the payment step, its order list and a courier given from that list.

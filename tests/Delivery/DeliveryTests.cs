@@ -7,7 +7,7 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review8
+namespace Tests.Delivery
 {
     // Review of the delivery window (frmSabtPeyk, the TAXI product's main window), against SqlServerStandIn.
     public class DeliveryTests : IDisposable
@@ -29,7 +29,7 @@ namespace Tests.Review8
             sql.Dispose();
         }
 
-        private static List<Exception> Run(Action step) => Tests.Issue25.OrderAndDeliveryTests.Run(step);
+        private static List<Exception> Run(Action step) => Tests.Restaurant.OrderAndDeliveryTests.Run(step);
 
         // Typing a courier's name and Enter takes the courier highlighted in the courier list and fills his details from
         // tbl_Driver, the card number from NumberKartBank as the form's other read of the courier (FindPaykDesc) does.

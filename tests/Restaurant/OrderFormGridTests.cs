@@ -5,10 +5,10 @@ using BrameZa;
 using Tests.Support;
 using Xunit;
 using static Tests.Database.MarsConnectionTests;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Issue31
+namespace Tests.Restaurant
 {
     // Issue 31: the order form as the restaurant window opens it, logged in against SqlServerStandIn, with two menu
     // groups (one item; three items).

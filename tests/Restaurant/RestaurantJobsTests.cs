@@ -5,7 +5,7 @@ using DevComponents.DotNetBar;
 using Tests.Support;
 using Xunit;
 
-namespace Tests.Restaurant2
+namespace Tests.Restaurant
 {
     // One test per job, opening the form as its caller does: FrmMasterRes's items check the user's access on the
     // server first (SecurityUser.AccSecurity), which is not reachable here.

@@ -4,18 +4,18 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review5
+namespace Tests.Restaurant
 {
-    public class TabletDeliveryTests : IDisposable
+    public class TabletOpenTableTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string date = VarPublic.StrDateTasbit;
 
-        public TabletDeliveryTests()
+        public TabletOpenTableTests()
         {
             Assert.True(VarPublic.ClassConnectionPublic());
             VarPublic.StrDateTasbit = "1403/05/01";

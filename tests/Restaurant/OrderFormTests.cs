@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review3
+namespace Tests.Restaurant
 {
     // The restaurant order form as R:mnuSabtSefaresh opens it (grid mode), logged in against SqlServerStandIn
-    // (the stand, R:btnSerfaresh04, is in Review4.StandTests).
+    // (the stand, R:btnSerfaresh04, is in Tests.Restaurant.StandTests).
     public class OrderFormTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();

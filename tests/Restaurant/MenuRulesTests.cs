@@ -4,7 +4,7 @@ using BrameZa;
 using Tests.Support;
 using Xunit;
 
-namespace Tests.Restaurant2
+namespace Tests.Restaurant
 {
     // The checks before anything reaches the database: the menu editor (a new item needs its category; a
     // save needs the category, its code, the display priority and the name), the recipe form (a line needs

@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review4
+namespace Tests.Restaurant
 {
     // The self-service stand as a customer uses it (R/K:btnSerfaresh04 -> FrmStandStart -> Start -> FrmStandMenu),
     // logged in against SqlServerStandIn.

@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review13
+namespace Tests.Restaurant
 {
     // The restaurant's table service: the cashier's tablet order form (R:btnSerfaresh03) and the tablet manager that
     // turns the waiters' tablet orders (Res_TabletTemp) into invoices and kitchen tickets.
@@ -38,7 +38,7 @@ namespace Tests.Review13
         // (5 free) and one printer of the cashier that previews every item.
         private FrmTablet OpenTablet()
         {
-            Review5.TabletDeliveryTests.AnswerTablet(sql, 10, openTable: false);
+            Tests.Restaurant.TabletOpenTableTests.AnswerTablet(sql, 10, openTable: false);
             var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmTablet>(sql, master, "btnSerfaresh03_Click");
             Run(() => Raise(frm, "btnGroup01_Click"));
             return frm;

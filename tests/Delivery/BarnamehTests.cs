@@ -4,7 +4,7 @@ using BrameZa;
 using Tests.Support;
 using Xunit;
 
-namespace Tests.Restaurant2
+namespace Tests.Delivery
 {
     // FrmBarnameh (the waybill): nothing in the program opens it, so it is opened directly.
     public class BarnamehTests

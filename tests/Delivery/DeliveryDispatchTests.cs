@@ -5,20 +5,20 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review13
+namespace Tests.Delivery
 {
     // The delivery window (frmSabtPeyk, PAYK's and TAXI's main window) tried as a dispatcher, logged in against SqlServerStandIn.
-    public class DeliveryTests : IDisposable
+    public class DeliveryDispatchTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string soft = VarPublic.StrSoftName;
         private readonly Form[] before = Application.OpenForms.Cast<Form>().ToArray();
 
-        public DeliveryTests()
+        public DeliveryDispatchTests()
         {
             Assert.True(VarPublic.ClassConnectionPublic());
         }

@@ -3,7 +3,7 @@ using BrameZa;
 using Tests.Support;
 using Xunit;
 
-namespace Tests.Restaurant2
+namespace Tests.Restaurant
 {
     // The rules of the tablet order form that run without the server: line amounts and discounts, the
     // service charge on the total, and the table taps (order, add to an open table, change of table).

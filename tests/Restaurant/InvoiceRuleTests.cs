@@ -5,7 +5,7 @@ using BrameZa;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.AreaA
+namespace Tests.Restaurant
 {
     /// <summary>
     /// The invoice totals of the restaurant and services jobs, as their forms work them out from

@@ -4,7 +4,7 @@ using BrameZa;
 using Tests.Support;
 using Xunit;
 
-namespace Tests.Restaurant2
+namespace Tests.Restaurant
 {
     // The sales report's rules that run before any query: printing needs rows, closing the books needs a
     // user and refuses invoices already closed.

@@ -3,7 +3,7 @@ using BrameZa;
 using Tests.Support;
 using Xunit;
 
-namespace Tests.Restaurant2
+namespace Tests.Restaurant
 {
     // The restaurant window's own start-up job (its items' handlers are run in tests/AreaA/JobTests).
     public class MainWindowJobsTests

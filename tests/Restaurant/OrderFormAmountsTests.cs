@@ -5,13 +5,13 @@ using BrameZa;
 using Tests.Support;
 using Xunit;
 using static Tests.Database.MarsConnectionTests;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review12
+namespace Tests.Restaurant
 {
     // The restaurant order form as R:mnuSabtSefaresh opens it, logged in against SqlServerStandIn.
-    public class OrderFormTests : IDisposable
+    public class OrderFormAmountsTests : IDisposable
     {
         private readonly SqlServerStandIn sql = LoggedIn();
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
@@ -20,7 +20,7 @@ namespace Tests.Review12
         private readonly Form master = Program.MainWindow("RES");
         private FrmSefareshTable order;
 
-        public OrderFormTests()
+        public OrderFormAmountsTests()
         {
             VarPublic.SoftLicens = "Professional";
         }

@@ -9,7 +9,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review10
+namespace Tests.Restaurant
 {
     // The restaurant window's side jobs (menus, related menus, gifts), tried as a user would against SqlServerStandIn.
     public class RestaurantSideTests

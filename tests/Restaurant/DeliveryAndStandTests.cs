@@ -5,20 +5,20 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Issue25.OrderAndDeliveryTests;
+using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review9
+namespace Tests.Restaurant
 {
     // Review of the delivery window and the self-service stand, logged in against SqlServerStandIn.
-    public class RestaurantTests : IDisposable
+    public class DeliveryAndStandTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string soft = VarPublic.StrSoftName;
         private readonly List<Form> opened = new List<Form>();
 
-        public RestaurantTests()
+        public DeliveryAndStandTests()
         {
             Assert.True(VarPublic.ClassConnectionPublic());
         }
@@ -67,7 +67,7 @@ namespace Tests.Review9
         // hands it back; the start screen it then shows gets Start pressed). Today's invoices end at 41, so this one is 42.
         private void PayOneItemAtTheStand()
         {
-            Review4.StandTests.AnswerSettings(sql);
+            Tests.Restaurant.StandTests.AnswerSettings(sql);
             sql.Answer("COUNT(dbo.Res_tblGhaza.IdGhaza)", new object[] { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) },
                 new object[] { 3, "پیتزا", 1 });
             sql.Answer("CodeMenu = 3", new object[] { "IdGhaza", typeof(int), "NameGhaza", typeof(string), "MablaghGhaza", typeof(int),

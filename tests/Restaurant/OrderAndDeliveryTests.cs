@@ -9,7 +9,7 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Issue25
+namespace Tests.Restaurant
 {
     // Issue 25 against SqlServerStandIn: the order form in grid mode, the delivery total's rounding, the courier's
     // role from FrmPerson to the order form's courier list, and a table's empty capacity.

@@ -7,7 +7,7 @@ using BrameZa;
 using Tests.Support;
 using Xunit;
 
-namespace Tests.Restaurant2
+namespace Tests.Restaurant
 {
     // The restaurant order form FrmSefareshTable as FrmMasterRes opens it (mnuSabtSefaresh: CallFormRes 1,
     // buttonItem15: CallFormRes 2, then new FrmSefareshTable().Show()), the scale and caller-ID readings that
