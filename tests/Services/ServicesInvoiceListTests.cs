@@ -10,7 +10,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Issue27
+namespace Tests.Services
 {
     // FrmKhadamatFactor (K:btnFactor) against SqlServerStandIn, its list tab not shown: the search by number and the
     // cancel reload the invoice list themselves.

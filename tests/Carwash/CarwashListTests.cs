@@ -7,7 +7,7 @@ using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review16
+namespace Tests.Carwash
 {
     // The car-wash invoice (FrmKarwashFactor, K:btnFactor for KARVASH): the car's visit counts read when a customer
     // code is entered.

@@ -2,10 +2,10 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.Services2.Services2Helpers;
+using static Tests.Services.NoServerForms;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Services2
+namespace Tests.Services
 {
     // The services invoice on the free licence: a new invoice is refused once the year holds more than
     // TedadFactorFree invoices, and nothing is written.

@@ -9,7 +9,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review14
+namespace Tests.Laundry
 {
     // The laundry invoice (FrmLaundryFactor, K:btnFactor for KHOSH) and its reports, as a cashier uses them,
     // against SqlServerStandIn.
@@ -30,7 +30,7 @@ namespace Tests.Review14
             using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
-                var frm = Review10.LaundryCarpetTests.OpenWithInvoice(sql, master, "40000", "0", "10000");
+                var frm = Tests.Laundry.LaundryUndoAndCancelTests.OpenWithInvoice(sql, master, "40000", "0", "10000");
                 try
                 {
                     Run(() => Raise(frm, "btnTahvilTasviyeh_Click"));
@@ -56,7 +56,7 @@ namespace Tests.Review14
             using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
-                var frm = Review10.LaundryCarpetTests.OpenWithInvoice(sql, master, "50000", "0", "0", "True");
+                var frm = Tests.Laundry.LaundryUndoAndCancelTests.OpenWithInvoice(sql, master, "50000", "0", "0", "True");
                 try
                 {
                     VarPublic.ValReturnMsg = 0;

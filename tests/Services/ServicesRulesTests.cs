@@ -4,10 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.Services2.Services2Helpers;
+using static Tests.Services.NoServerForms;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Services2
+namespace Tests.Services
 {
     // Rules of the services jobs that run without SQL Server: amounts and report date ranges.
     public class ServicesRulesTests

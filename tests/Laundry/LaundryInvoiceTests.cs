@@ -8,10 +8,10 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Review
+namespace Tests.Laundry
 {
     // The services invoices that K:btnFactor opens, against SqlServerStandIn with the login's MARS connection.
-    public class ServicesTests
+    public class LaundryInvoiceTests
     {
         private static readonly object[] Categories = { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) };
         private static readonly object[] Services = { "IdMenu", typeof(int), "TypeMenu", typeof(string), "IdKhadamat", typeof(int), "GroupKhadamat", typeof(string),

@@ -4,10 +4,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.Services2.Services2Helpers;
+using static Tests.Services.NoServerForms;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Services2
+namespace Tests.Services
 {
     // The invoice forms K:btnFactor opens, driven through their own buttons with no SQL Server behind
     // the connection: the services invoice's lines, save and new; the laundry card button; the laundry

@@ -10,7 +10,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review2
+namespace Tests.Services
 {
     // The laundry and carpet invoices (K:btnFactor for KHOSH and CARPET) after the login, against SqlServerStandIn:
     // a save whose line list drops a row while it goes through the grid's rows.

@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using BrameZa;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Services2
+namespace Tests.Services
 {
     // Reaches the forms' private controls and handlers; opens a job form as its main-window item does
     // (new, Show) with no SQL Server behind the connection, closing the dialogs its error path shows.
-    internal static class Services2Helpers
+    internal static class NoServerForms
     {
         // A local address where no SQL Server listens: the forms' queries fail at once.
         internal const string NoServer = "Data Source=127.0.0.1,1;Initial Catalog=BrameZa;User ID=sa;Password=x;Connect Timeout=1";

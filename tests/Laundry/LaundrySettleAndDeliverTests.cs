@@ -8,11 +8,11 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review3
+namespace Tests.Laundry
 {
     // Review of the optics, delivery and laundry jobs, each through the program's own forms on SqlServerStandIn
     // with the login's connection.
-    public class OpticDeliveryLaundryTests
+    public class LaundrySettleAndDeliverTests
     {
 
         // A laundry invoice picked from the list (nothing paid yet) is settled in cash with its delivery

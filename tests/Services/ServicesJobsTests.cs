@@ -4,10 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
 using Xunit;
-using static Tests.Services2.Services2Helpers;
+using static Tests.Services.NoServerForms;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Services2
+namespace Tests.Services
 {
     // The jobs of the services (FrmMasterKhadamat) and real-estate (FrmMasterAmlak) windows: each item's handler
     // opens its form (new X(); Show()). With no SQL Server the forms' Load takes its own error path and the form

@@ -9,10 +9,10 @@ using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review9
+namespace Tests.Services
 {
     // The services window (FrmMasterKhadamat) against SqlServerStandIn.
-    public class ServicesTests : IDisposable
+    public class CarwashPrizeAndCarpetNumberTests : IDisposable
     {
         private readonly string softName = VarPublic.StrSoftName;
         private readonly string dateTasbit = VarPublic.StrDateTasbit;
@@ -31,7 +31,7 @@ namespace Tests.Review9
             using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 VarPublic.StrSoftName = "KARVASH";
-                Review8.LaundryCarwashTests.AnswerSettings(sql, "دو آیتم اول فاکتور رایگان");
+                Tests.Carwash.CarwashCustomerCarTests.AnswerSettings(sql, "دو آیتم اول فاکتور رایگان");
                 sql.Answer("SELECT * FROM KarvashFactor ", Cols("DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName", typeof(string))
                     .Concat(Cols("IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad", typeof(double)))
                     .Concat(Cols("FlagDel ChkTasvieh", typeof(bool))).ToArray());

@@ -10,10 +10,10 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review3
+namespace Tests.Carpet
 {
     // Review of the real-estate, salon, car-wash and carpet jobs after the login, against SqlServerStandIn.
-    public class EstateServicesTests
+    public class CarpetEditTests
     {
 
         // A saved carpet invoice of two lines opened from the list: the first line ticked for removal and a line added

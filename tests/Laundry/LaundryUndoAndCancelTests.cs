@@ -9,10 +9,10 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review10
+namespace Tests.Laundry
 {
     // The laundry invoice (FrmLaundryFactor, K:btnFactor for KHOSH) against SqlServerStandIn.
-    public class LaundryCarpetTests : IDisposable
+    public class LaundryUndoAndCancelTests : IDisposable
     {
         private readonly string softName = VarPublic.StrSoftName;
 

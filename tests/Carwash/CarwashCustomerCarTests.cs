@@ -9,11 +9,11 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review8
+namespace Tests.Carwash
 {
     // The car-wash invoice (FrmKarwashFactor, K:btnFactor for KARVASH) through its own form after the login,
     // against SqlServerStandIn.
-    public class LaundryCarwashTests : IDisposable
+    public class CarwashCustomerCarTests : IDisposable
     {
         private readonly string softName = VarPublic.StrSoftName;
 

@@ -9,7 +9,7 @@ using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review15
+namespace Tests.Carpet
 {
     // The carpet invoice FrmCarpetFactor (K:btnFactor under CARPET) and its reports FrmRepKhadamat (K:btnRepForosh),
     // opened from the main window against SqlServerStandIn.
@@ -117,7 +117,7 @@ namespace Tests.Review15
             sql.Answer("CurBastehbandi, CurMandeh FROM CarpetFactor", Cols("IdFactorCarpet CarpetDateFactor CarpetNumberFactor CarpetCodeMoshtari " +
                 "CarpetNameMoshtari CarpetBardashtCode CarpetBardashtName MashinBardasht CarpetBardashtDate CarpetTahvilCode CarpetTahvilName " +
                 "MashinTahvil CarpetTahvilDate CurHamle CurBastehbandi CurMandeh", typeof(string)));
-            return Tests.Review14.SalonTests.PickReport(sql, master, report);
+            return Tests.Salon.SalonTests.PickReport(sql, master, report);
         }
 
         // Report 3 (pick-ups and deliveries) leaves out cancelled invoices (chkDel 1), as reports 1 and 2 do.
