@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BrameZa;
+using Tests.Store;
 using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;

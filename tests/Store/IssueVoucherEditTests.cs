@@ -4,15 +4,15 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
-using static Tests.AreaB.StoreDocumentTests;
+using static Tests.Store.StoreDocumentTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review4
+namespace Tests.Store
 {
     // The store forms beyond invoices (stock, stock card, issue vouchers), tried as a user would against SqlServerStandIn.
-    public class StoreSalesTests : IDisposable
+    public class IssueVoucherEditTests : IDisposable
     {
         private readonly int callFormAnbar = VarPublic.CallFormAnbar, saleMali = VarPublic.SaleMali;
         private readonly string startDate = VarPublic.StratDateSal, endDate = VarPublic.EndDateSal;

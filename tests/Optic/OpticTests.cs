@@ -9,7 +9,7 @@ using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review5
+namespace Tests.Optic
 {
     // Review of the optics jobs (OpticFrmMaster's items), each opened from the main window after the login's connection to
     // SqlServerStandIn, as a new user drives them.

@@ -11,7 +11,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Store
 {
     // StoreFrmSanadResid's print and sale-price buttons and its locked voucher, the stock direction of issue and return
     // lines, and FrmSodorSanadAnbar's single-invoice store document.

@@ -10,7 +10,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Review
+namespace Tests.Optic
 {
     // Review of the optics (OpticFrmMaster, Optic* forms) and real-estate (FrmMasterAmlak, FrmAmlak*) jobs, each through
     // the program's own forms on SqlServerStandIn.

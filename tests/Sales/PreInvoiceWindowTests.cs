@@ -11,10 +11,10 @@ using static Tests.ControlBehaviour.ComboBoxReselectTests;
 using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review9
+namespace Tests.Sales
 {
     // The sales product's invoice window (SaleFrmFactorBarcode) opened from the sales main window, against SqlServerStandIn.
-    public class SalesTests : IDisposable
+    public class PreInvoiceWindowTests : IDisposable
     {
         // The steps set many VarPublic fields (the login's connection, the invoice flags ...): all are given back.
         private readonly VarPublicSnapshot varPublic = new VarPublicSnapshot();

@@ -9,7 +9,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review
+namespace Tests.Sales
 {
     // The sales product's invoice form and the store forms, tried as a user would against SqlServerStandIn.
     public class SaleStoreTests : IDisposable

@@ -8,7 +8,7 @@ using static Tests.Database.MarsConnectionTests;
 using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review13
+namespace Tests.RealEstate
 {
     // Review of the real-estate window's jobs (FrmMasterAmlak: contracts, their payments, the contract report), each
     // through the form its main-window item opens, against SqlServerStandIn.

@@ -6,7 +6,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Sales
 {
     // SaleFrmFactorBarcode: a sale invoice's row amounts, discounts, tax, extras and rounding, and the checks before saving.
     public class InvoiceRulesTests

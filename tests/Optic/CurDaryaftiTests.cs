@@ -6,7 +6,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Optic
 {
     // OpticFrmCurDaryafti: payments received against an invoice's remaining balance (no server needed to add rows).
     public class CurDaryaftiTests

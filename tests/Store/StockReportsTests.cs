@@ -6,15 +6,15 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review11
+namespace Tests.Store
 {
     // Review of the sales window's items beside the invoice (persons, items, stock reports, final/rial documents),
     // logged in against SqlServerStandIn.
-    public class SalesReportsTests : IDisposable
+    public class StockReportsTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
 
-        public SalesReportsTests()
+        public StockReportsTests()
         {
             Assert.True(VarPublic.ClassConnectionPublic());
             sql.Answer("From SecUserMasterSub", new object[] { "TypeAccess", typeof(string) }, new object[] { "دسترسی کامل" });

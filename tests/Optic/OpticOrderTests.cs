@@ -11,7 +11,7 @@ using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review14
+namespace Tests.Optic
 {
     // Review of the optics order form (O:mnuGhabz, OpticFrmFish) as an optician fills it, against SqlServerStandIn.
     public class OpticOrderTests

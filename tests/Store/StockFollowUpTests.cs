@@ -8,11 +8,10 @@ using DevComponents.DotNetBar.Controls;
 using Tests.Support;
 using Xunit;
 using static Tests.Support.FormDriver;
-using Tests.AreaB;
-using static Tests.AreaB.StoreDocumentTests;
+using static Tests.Store.StoreDocumentTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Issue26
+namespace Tests.Store
 {
     // Live stock as the stock rebuild counts it: an issue line's edit moves stock by the change, a receipt line's gift
     // quantity counts with it, a line removed in a receipt's edit gives its stock back; the customer-return invoice with

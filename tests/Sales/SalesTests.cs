@@ -10,7 +10,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review5
+namespace Tests.Sales
 {
     // The sales invoice form's jobs beyond those of Review..Review4, tried as a user would against SqlServerStandIn.
     public class SalesTests : IDisposable

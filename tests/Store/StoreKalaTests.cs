@@ -6,7 +6,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Issue26
+namespace Tests.Store
 {
     // StoreFrmKala, the item editor, against SqlServerStandIn: save (new, then edited), the list's row click, delete and search.
     public class StoreKalaTests

@@ -9,7 +9,7 @@ using static Tests.Database.MarsConnectionTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Review6
+namespace Tests.RealEstate
 {
     // Review of the real-estate jobs (FrmMasterAmlak's contract form, FrmAmlakGharardad) after the login, against SqlServerStandIn.
     public class RealEstateTests

@@ -5,11 +5,11 @@ using BrameZa;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
-using static Tests.AreaB.StoreDocumentTests;
+using static Tests.Store.StoreDocumentTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Sales
 {
     // SaleFrmFactorBarcode's layout as its code moves it: the invoice grid taking the caller table's place, the popups,
     // and the key and twin button that start the save.

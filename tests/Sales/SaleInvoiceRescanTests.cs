@@ -8,10 +8,10 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review2
+namespace Tests.Sales
 {
     // The sales invoice form (S:tolFactor), tried as a user would against SqlServerStandIn.
-    public class SaleStoreOpticTests : IDisposable
+    public class SaleInvoiceRescanTests : IDisposable
     {
         private readonly bool flagPishFactor = VarPublic.FlagPishFactor;
         private readonly int idFactor = VarPublic.IdFactor;

@@ -5,7 +5,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Store
 {
     // StoreFrmSanadResid: the lines of a store receipt (2) and of an opening-inventory document (1), and the document total.
     public class StoreRulesTests

@@ -5,11 +5,11 @@ using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Tests.Support;
 using Xunit;
-using static Tests.AreaB.StoreDocumentTests;
+using static Tests.Store.StoreDocumentTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Issue26
+namespace Tests.Store
 {
     // A return to the supplier (StoreFrmSanadResid, kind 3) takes its lines off Store_Mojodi and its delete gives them back;
     // a receipt line's edit moves the stock by the change; SaleFrmFactorBarcode with manual numbering saves the typed number.

@@ -12,7 +12,7 @@ using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review12
+namespace Tests.Sales
 {
     // The sales invoice window (SaleFrmFactorBarcode, S:tolFactor) tried as a cashier would, against SqlServerStandIn.
     public class SalesInvoiceTests : IDisposable

@@ -10,11 +10,11 @@ using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review10
+namespace Tests.Optic
 {
     // Review of the optics jobs (OpticFrmMaster's items), each opened from the main window after the login's connection to
     // SqlServerStandIn, as a new user drives them.
-    public class OpticTests
+    public class OpticLensAndReadySmsTests
     {
         // O:mnuSubCurSefaresh (OpticFrmRepDaryafti), report 4: a bifocal lens in the second slot is listed with the right
         // eye's cylinder beside the right eye's sphere, as the same lens in the first slot is.

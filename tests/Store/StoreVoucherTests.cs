@@ -7,11 +7,11 @@ using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Tests.Support;
 using Xunit;
-using static Tests.AreaB.StoreDocumentTests;
+using static Tests.Store.StoreDocumentTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Review12
+namespace Tests.Store
 {
     // S:mnuResid's purchase receipt (StoreFrmSanadResid) tried as a storekeeper would against SqlServerStandIn: the total of a
     // receipt whose discount is typed after its lines, a saved line edited twice, a saved line's gift edited.
