@@ -50,7 +50,7 @@ namespace Tests.Carpet
                     sql.Statements.Clear();
                     Run(() => Raise(frm, "btnSave_Click"));
                     string insert = sql.Statements.Single(t => t.Contains("Insert Into CarpetFactor("));
-                    Assert.Equal(400000d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(insert, "@CurMandeh", 8), 0));
+                    Assert.Equal(400000d, BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(insert, "@CurMandeh", 8), 0));
                 }
                 finally
                 {
@@ -96,9 +96,9 @@ namespace Tests.Carpet
                     sql.Statements.Clear();
                     Run(() => Raise(frm, "btnSave_Click"));
                     string update = sql.Statements.Single(t => t.Contains("Update CarpetFactor Set CarpetDateSabt"));
-                    Assert.Equal(0d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(update, "@CurMandeh", 8), 0));
-                    Assert.Equal(400000d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(update, "@CurNaghad", 8), 0));
-                    Assert.Equal(0d, BitConverter.ToDouble(Tests.Review4.AccountingTests.Value(update, "@CurPoz", 8), 0));
+                    Assert.Equal(0d, BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(update, "@CurMandeh", 8), 0));
+                    Assert.Equal(400000d, BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(update, "@CurNaghad", 8), 0));
+                    Assert.Equal(0d, BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(update, "@CurPoz", 8), 0));
                 }
                 finally
                 {

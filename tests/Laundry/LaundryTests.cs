@@ -38,7 +38,7 @@ namespace Tests.Laundry
                     sql.Statements.Clear();
                     ReadMessage(() => Raise(frm, "btnNaghad_Click"), true);
                     string cash = sql.Statements.Single(t => t.Contains("INSERT INTO tbl_Sandoq"));
-                    Assert.Equal(40000, BitConverter.ToDouble(Review4.AccountingTests.Value(cash, "@txtCurDaryaft", 8), 0));
+                    Assert.Equal(40000, BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(cash, "@txtCurDaryaft", 8), 0));
                 }
                 finally
                 {

@@ -55,7 +55,7 @@ namespace Tests.RealEstate
                     Run(() => Raise(frm, "btnSaveP_Click"));
                     string update = sql.Statements.Single(t => t.Contains("Update Amlak_GharardadCur"));
                     // nvarchar after the status, type and max length: collation (5), length (2), then the UTF-16 value
-                    Assert.Equal((byte)'1', Tests.Review4.AccountingTests.Value(update, "@VarizType", 9)[7]);
+                    Assert.Equal((byte)'1', Tests.Accounting.AccountingTests.Value(update, "@VarizType", 9)[7]);
                 }
                 finally { Run(() => frm.Close()); master.Dispose(); }
             }

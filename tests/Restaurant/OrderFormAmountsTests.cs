@@ -88,7 +88,7 @@ namespace Tests.Restaurant
             Run(() => Call(order, "txtBarcode_KeyDown", barcode, new KeyEventArgs(Keys.Return)));
         }
 
-        private static double Amount(string request, string parameter) => BitConverter.ToDouble(Review4.AccountingTests.Value(request, parameter, 8), 0);
+        private static double Amount(string request, string parameter) => BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(request, parameter, 8), 0);
 
         // The delivery print group (btnPrint01 "پیک", Ctrl+F1), whose tbl_SetPrinterGroup row takes the delivery and packaging
         // charges, saves the order with the charges of the restaurant settings.

@@ -7,9 +7,9 @@ using BrameZa;
 using DevComponents.DotNetBar.Controls;
 using Tests.Support;
 using Xunit;
-using static Tests.Support.FormDriver;
 using static Tests.Store.StoreDocumentTests;
 using static Tests.Support.FormAccess;
+using static Tests.Support.FormDriver;
 
 namespace Tests.Store
 {

@@ -60,7 +60,7 @@ namespace Tests.Store
             }
             Assert.True(opened);
             string insert = sql.Statements.Single(t => t.Contains("Insert Into Store_FIFO"));
-            Assert.Equal(7000, BitConverter.ToDouble(Review4.AccountingTests.Value(insert, "@CurKharidVahed", 8), 0));
+            Assert.Equal(7000, BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(insert, "@CurKharidVahed", 8), 0));
         }
 
         // S:mnuRepRiali (FrmRepKala), the documents report for item 7 with issues included: it lists item 7's issue only

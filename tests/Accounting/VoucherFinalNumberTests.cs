@@ -6,10 +6,10 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Review
+namespace Tests.Accounting
 {
     // Treasury and accounting jobs tried as a new user would, against SqlServerStandIn.
-    public class TreasuryAccountingTests
+    public class VoucherFinalNumberTests
     {
         // FrmGhatee numbers the vouchers it finalizes from the year's "SELECT MAX(NumberGhatee)", cast straight to int:
         // a voucher saved with NumberGhatee NULL makes the year's first finalization throw. A new voucher is provisional,

@@ -5,7 +5,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Accounting
 {
     // FrmSanad, FrmStartEnd, FrmCloseHesab: the checks accounting vouchers pass before anything is written.
     public class VoucherRulesTests

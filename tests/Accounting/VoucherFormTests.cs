@@ -8,7 +8,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review6
+namespace Tests.Accounting
 {
     // FrmSanad on a saved voucher (number 7, id 42, two lines) against SqlServerStandIn, as a user works on it.
     public class VoucherFormTests : IDisposable

@@ -9,10 +9,10 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review5
+namespace Tests.Customers
 {
     // The reports and side jobs of the services and restaurant windows, tried as a user would against SqlServerStandIn.
-    public class ReportsTests
+    public class GiftAndLaundryServiceTests
     {
         // PAYK:HedyehStripButton (FrmHedyeh): a gift saved, then a second one of the same kind picked again from the list
         // (New emptied the list's text): both are saved with that kind.

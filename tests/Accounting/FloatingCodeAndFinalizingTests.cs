@@ -11,11 +11,11 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review9
+namespace Tests.Accounting
 {
     // Accounting jobs tried as a new user would, logged in against SqlServerStandIn: floating codes (FrmCodeSh) and
     // finalizing vouchers (FrmGhatee).
-    public class AccountingTests
+    public class FloatingCodeAndFinalizingTests
     {
         // S:tolShenavar (FrmCodeSh): a code clicked in the list, its description changed and saved is written to
         // AccCodeShOne under the code it was loaded with.

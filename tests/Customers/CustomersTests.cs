@@ -9,7 +9,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review6
+namespace Tests.Customers
 {
     // The customer records (FrmCompany), the club and the debts, tried as a user would against SqlServerStandIn.
     public class CustomersTests

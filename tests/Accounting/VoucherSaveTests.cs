@@ -6,10 +6,10 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Issue31
+namespace Tests.Accounting
 {
     // FrmSanad as the accounting item R:btnSanad opens it, against SqlServerStandIn.
-    public class VoucherTests
+    public class VoucherSaveTests
     {
         // Two vouchers saved one after the other in one window: after the first save btnNew shows the first type again
         // (BlankObject empties the box, then btnNew sets its index), so the second is saved with its type too.

@@ -9,7 +9,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Issue27
+namespace Tests.Treasury
 {
     // KhaFrmBankHesab against SqlServerStandIn: a card-terminal account saved with its port fields left empty, then
     // read by KhaPozManage as the card payment reads it.

@@ -7,7 +7,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Issue27
+namespace Tests.Accounting
 {
     // FrmSanad against SqlServerStandIn: the delete of a voucher and the balance flag its save writes.
     public class VoucherTests

@@ -4,7 +4,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Treasury
 {
     // KhaFrmNoePardakht: an invoice settled partly by card terminal and partly in cash; frmSendAmountToPos: the terminal.
     public class PaymentRulesTests

@@ -9,7 +9,7 @@ using static Tests.Database.MarsConnectionTests;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Review7
+namespace Tests.Treasury
 {
     // Review of the treasury jobs (FrmMasterAmlak's Kha* items) after the login, against SqlServerStandIn.
     public class TreasuryTests

@@ -8,7 +8,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Accounting
 {
     // Voucher posting, the general codes and the voucher list, run against SqlServerStandIn: each INSERT is read against the
     // CREATE TABLE that FrmManageTable itself sends for that table.

@@ -6,15 +6,15 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review10
+namespace Tests.Treasury
 {
     // Review of the treasury jobs (the Kha* forms, the payment dialogs), logged in against SqlServerStandIn.
-    public class TreasuryTests : IDisposable
+    public class CashPaymentTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
         private readonly string soft = VarPublic.StrSoftName;
 
-        public TreasuryTests()
+        public CashPaymentTests()
         {
             Assert.True(VarPublic.ClassConnectionPublic());
         }
@@ -114,7 +114,7 @@ namespace Tests.Review10
             try { FormDriver.ReadMessage(() => Raise(frm, "btnPardakhtCur_Click")); }
             finally { Application.Idle -= cashier; frm.Dispose(); }
             string cash = sql.Statements.Single(t => t.Contains("INSERT INTO tbl_Sandoq"));
-            Assert.Equal(300000, BitConverter.ToDouble(Review4.AccountingTests.Value(cash, "@txtCurDaryaft", 8), 0));
+            Assert.Equal(300000, BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(cash, "@txtCurDaryaft", 8), 0));
         }
     }
 }

@@ -8,7 +8,7 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review7
+namespace Tests.CallerId
 {
     // Review of what a caller-ID call leads to, against SqlServerStandIn: the call the form's caller timer lists,
     // double-clicked, fills the customer for the order.

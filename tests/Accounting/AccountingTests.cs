@@ -9,7 +9,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review4
+namespace Tests.Accounting
 {
     // Accounting jobs of the main window's accounting items tried as a new user would, logged in against
     // SqlServerStandIn: finalizing vouchers (FrmGhatee), the closing voucher (FrmStartEnd), the trial balance (FrmRepTaraz).

@@ -7,7 +7,7 @@ using Xunit;
 using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review15
+namespace Tests.CallerId
 {
     // The caller ID and the SMS jobs of 004 tried as a user, logged in against SqlServerStandIn.
     public class CallerSmsTests : IDisposable

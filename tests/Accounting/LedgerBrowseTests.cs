@@ -6,7 +6,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Issue27
+namespace Tests.Accounting
 {
     // FrmRepNarMain (ledger browse) shown against SqlServerStandIn: a report of two levels, general then subsidiary.
     public class LedgerBrowseTests

@@ -8,7 +8,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review12
+namespace Tests.Accounting
 {
     // Accounting vouchers and the account review (ledger) tried as an accountant would, logged in against SqlServerStandIn.
     public class VoucherLedgerTests

@@ -9,10 +9,10 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review15
+namespace Tests.Customers
 {
     // The customer jobs (customer form, gifts), tried as a user would against SqlServerStandIn.
-    public class CustomerTests
+    public class CustomerSearchAndGiftTests
     {
         static readonly string Text = "DateEshterak NameMoshtarek Telphone Mobile Address Mantagheh Nahiyeh DescMoshtarek DateTavolad CodeMelli " +
             "codeEkhesadi DescForUser TakhfifDarsad AddDarsad cmbGender txtAge txtKartNumber cmbDasteh1 cmbDasteh2 cmbShT CodeTSh CodeHesabdari DescCodeHesabdari";

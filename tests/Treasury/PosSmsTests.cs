@@ -8,7 +8,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review5
+namespace Tests.Treasury
 {
     // Review of the card terminals and the SMS sender, through the program's own forms, logged in against SqlServerStandIn.
     public class PosSmsTests : IDisposable
