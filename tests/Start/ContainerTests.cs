@@ -8,7 +8,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Start
 {
     // The written designers: each field stands in the container that the form's code shows, hides, locks or moves.
     public class ContainerTests

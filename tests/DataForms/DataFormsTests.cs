@@ -7,7 +7,7 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.DataForms
 {
     // The store, treasury, accounting-settings and optics forms that keep the rows of one table (TableRowsEdit),
     // opened as their main-window items open them (new, Show).

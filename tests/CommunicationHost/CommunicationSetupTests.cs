@@ -15,7 +15,7 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Issue28
+namespace Tests.CommunicationHost
 {
     // The communication host on a new database (Program's start creates the Communication* tables), and the
     // sending worker's SMS lines in CommunicationLog, against the SQL Server and SMS-panel stand-ins.

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Xunit;
 
-namespace Tests.AreaA
+namespace Tests.Jobs
 {
     /// <summary>
     /// The restaurant (FrmMasterRes), delivery (frmSabtPeyk) and services (FrmMasterKhadamat) items that open their

@@ -10,12 +10,12 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Restaurant2
+namespace Tests.DataForms
 {
     // The forms that keep the rows of one table (issue 20), opened as their callers open them: the caller's mode set
     // first, then new and Show. With no server the list fails at once; save and delete reach their SQL and show
     // their own error.
-    public class DataFormsTests
+    public class RestaurantDataFormsTests
     {
         private static void Reset()
         {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Xunit;
 
-namespace Tests.AreaA
+namespace Tests.Jobs
 {
     /// <summary>
     /// The restaurant, delivery, services and real-estate jobs whose main-window items sit behind

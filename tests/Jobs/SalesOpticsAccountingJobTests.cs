@@ -8,11 +8,11 @@ using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 
-namespace Tests.AreaB
+namespace Tests.Jobs
 {
     // One test per job of the sales, store, optics, accounting and treasury area: the main-window item opens its form.
     // Items behind SecurityUser.AccSecurity need the server (SecUserMasterSub), so their forms are opened directly.
-    public class JobTests
+    public class SalesOpticsAccountingJobTests
     {
         private static void AssertOpens(string softName, string handler, string form)
         {

@@ -11,7 +11,7 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review4
+namespace Tests.Admin
 {
     // Review of the administration jobs after the login, against SqlServerStandIn: users and their rights, the
     // password, the fiscal year, backup, deleting data and the working calendar reach the database.

@@ -8,10 +8,10 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review11
+namespace Tests.Admin
 {
     // Review of the administration jobs reached from the main windows, against SqlServerStandIn.
-    public class AdminTests : IDisposable
+    public class WorkingCalendarTests : IDisposable
     {
         private readonly int saleMali = VarPublic.SaleMali;
 

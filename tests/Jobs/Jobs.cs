@@ -6,7 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using BrameZa;
 
-namespace Tests.AreaA
+namespace Tests.Jobs
 {
     /// <summary>
     /// Runs a main-window item's handler as its click would, and returns the names of the forms it

@@ -8,7 +8,7 @@ using static Tests.Database.MarsConnectionTests;
 using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review4
+namespace Tests.Settings
 {
     // Settings forms saved as a user saves them, logged in against SqlServerStandIn; then the row they wrote is read back
     // by its readers.

@@ -9,10 +9,10 @@ using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
 using static Tests.Support.SqlServerStandIn;
 
-namespace Tests.Review9
+namespace Tests.Settings
 {
     // A setting chosen in the settings form that a main window opens, then the form that reads it acting on it.
-    public class SettingsTests : IDisposable
+    public class ScaleBarcodeSettingsTests : IDisposable
     {
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
         private readonly int callFormRes = VarPublic.CallFormRes;

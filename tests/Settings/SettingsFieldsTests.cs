@@ -5,7 +5,7 @@ using BrameZa;
 using Xunit;
 using static Tests.Support.FormDriver;
 
-namespace Tests.Restaurant2
+namespace Tests.Settings
 {
     // The year's settings forms offer, before any row is read, the column a reader reads: FrmTablet.CallSetting's
     // service charge in FrmSetRes, FrmKhadamatFactor.CallSetting's commission basis (its two values) in FrmKhadamatSet.

@@ -12,7 +12,7 @@ using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 
-namespace Tests.Review
+namespace Tests.CommunicationHost
 {
     // The communication host's tabs as the user "برنامه نویس" uses them, against the SQL Server stand-in.
     public class CommunicationHostTests : IDisposable
