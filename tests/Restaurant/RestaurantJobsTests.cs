@@ -103,7 +103,7 @@ namespace Tests.Restaurant
     }
 }
 
-namespace Tests.Restaurant2
+namespace Tests.Restaurant
 {
     // btnRepRes, btnRepPeyk, btnRepTaghirFactor (FrmMasterRes.2.cs:79/713/733) and btnManageSazmani
     // (FrmMasterRes.3.cs:445): VarPublic.CallFormRep 1 to 4, then new FrmRepForoshArayesh().Show().
