@@ -25,8 +25,8 @@ namespace Tests.Accounting
             VarPublic.SaleMali = saleMali;
         }
 
-        private static double Amount(string line) => BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(line, "@Bedehkar", 8), 0)
-            + BitConverter.ToDouble(Tests.Accounting.AccountingTests.Value(line, "@Bestankar", 8), 0);
+        private static double Amount(string line) => BitConverter.ToDouble(AccountingTests.Value(line, "@Bedehkar", 8), 0)
+            + BitConverter.ToDouble(AccountingTests.Value(line, "@Bestankar", 8), 0);
 
         // Three income accounts after Refresh: 601 with a debit balance of 500 and 701 with a credit balance of 800 on a floating
         // code are ticked, 702 is not. Yes issues one closing voucher that closes the two on the other side and posts the net
@@ -84,11 +84,11 @@ namespace Tests.Accounting
                 }
                 Assert.Null(failed);
                 string header = sql.Statements.Single(t => t.Contains("Insert Into AccMaster"));
-                Assert.NotEqual(0, Tests.Accounting.AccountingTests.Value(header, "@FlagCloseSanad", 1)[0]);
+                Assert.NotEqual(0, AccountingTests.Value(header, "@FlagCloseSanad", 1)[0]);
                 string[] lines = sql.Statements.Where(t => t.Contains("Insert Into AccSubMaster")).ToArray();
-                Assert.Equal(new[] { false, true, false }, lines.Select(Tests.Accounting.AccountingTests.Side));
+                Assert.Equal(new[] { false, true, false }, lines.Select(AccountingTests.Side));
                 Assert.Equal(new[] { 500.0, 800.0, 300.0 }, lines.Select(Amount));
-                Assert.All(lines, t => Assert.NotEqual(0, Tests.Accounting.AccountingTests.Value(t, "@FlagCloseSanadSub", 1)[0]));
+                Assert.All(lines, t => Assert.NotEqual(0, AccountingTests.Value(t, "@FlagCloseSanadSub", 1)[0]));
                 Assert.Contains("000001", lines[1]);
                 Assert.Contains("301", lines[2]);
                 Assert.Contains("000009", lines[2]);

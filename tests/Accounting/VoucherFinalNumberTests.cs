@@ -8,7 +8,7 @@ using static Tests.Support.FormDriver;
 
 namespace Tests.Accounting
 {
-    // Treasury and accounting jobs tried as a new user would, against SqlServerStandIn.
+    // A new accounting voucher's final number, against SqlServerStandIn.
     public class VoucherFinalNumberTests
     {
         // FrmGhatee numbers the vouchers it finalizes from the year's "SELECT MAX(NumberGhatee)", cast straight to int:

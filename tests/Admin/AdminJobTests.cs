@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests.Admin
 {
-    // Skipped while that main window is not in the build yet (the start's issue brings them in).
+    // Skipped while that main window is not in the build yet.
     internal sealed class AdminWindowTheoryAttribute : TheoryAttribute
     {
         public AdminWindowTheoryAttribute(string master)

@@ -13,7 +13,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Admin
 {
-    // Review of the administration jobs after the login, against SqlServerStandIn: users and their rights, the
+    // The administration jobs after the login, against SqlServerStandIn: users and their rights, the
     // password, the fiscal year, backup, deleting data and the working calendar reach the database.
     public class AdminTests : IDisposable
     {

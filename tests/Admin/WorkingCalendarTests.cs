@@ -10,7 +10,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Admin
 {
-    // Review of the administration jobs reached from the main windows, against SqlServerStandIn.
+    // The working calendar (K:btnTaghvim) reached from the main window, against SqlServerStandIn.
     public class WorkingCalendarTests : IDisposable
     {
         private readonly int saleMali = VarPublic.SaleMali;

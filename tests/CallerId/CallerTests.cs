@@ -10,7 +10,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.CallerId
 {
-    // Review of what a caller-ID call leads to, against SqlServerStandIn: the call the form's caller timer lists,
+    // What a caller-ID call leads to, against SqlServerStandIn: the call the form's caller timer lists,
     // double-clicked, fills the customer for the order.
     public class CallerTests : IDisposable
     {

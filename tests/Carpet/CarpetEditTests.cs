@@ -12,7 +12,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Carpet
 {
-    // Review of the real-estate, salon, car-wash and carpet jobs after the login, against SqlServerStandIn.
+    // A saved carpet invoice (FrmCarpetFactor) edited after the login, against SqlServerStandIn.
     public class CarpetEditTests
     {
 

@@ -10,7 +10,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.ControlBehaviour
 {
-    // Jobs whose first-commit code relies on the .NET ComboBox: text set to "" leaves no item selected, so the user's
+    // Jobs whose code relies on the .NET ComboBox: text set to "" leaves no item selected, so the user's
     // next pick of the item chosen before shows it (Mono keeps the index and ignores the same pick).
     public class ComboBoxReselectTests
     {

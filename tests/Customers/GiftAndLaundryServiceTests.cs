@@ -11,7 +11,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Customers
 {
-    // The reports and side jobs of the services and restaurant windows, tried as a user would against SqlServerStandIn.
+    // Side jobs of the delivery and services windows (gifts, the laundry's services), tried as a user would against SqlServerStandIn.
     public class GiftAndLaundryServiceTests
     {
         // PAYK:HedyehStripButton (FrmHedyeh): a gift saved, then a second one of the same kind picked again from the list

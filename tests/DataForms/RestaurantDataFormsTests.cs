@@ -12,7 +12,7 @@ using static Tests.Support.FormDriver;
 
 namespace Tests.DataForms
 {
-    // The forms that keep the rows of one table (issue 20), opened as their callers open them: the caller's mode set
+    // The restaurant and delivery forms that keep the rows of one table, opened as their callers open them: the caller's mode set
     // first, then new and Show. With no server the list fails at once; save and delete reach their SQL and show
     // their own error.
     public class RestaurantDataFormsTests

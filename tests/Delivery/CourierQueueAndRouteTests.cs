@@ -10,7 +10,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.Delivery
 {
-    // Review of the delivery window (frmSabtPeyk), against SqlServerStandIn: its lists hold the rows read, no blank new row.
+    // The delivery window (frmSabtPeyk), against SqlServerStandIn: its lists hold the rows read, no blank new row.
     public class CourierQueueAndRouteTests : IDisposable
     {
         private readonly SqlServerStandIn sql = new SqlServerStandIn();

@@ -9,7 +9,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.Delivery
 {
-    // Review of the delivery window (frmSabtPeyk, the TAXI product's main window), against SqlServerStandIn.
+    // The delivery window (frmSabtPeyk, the TAXI product's main window), against SqlServerStandIn.
     public class DeliveryTests : IDisposable
     {
         private readonly SqlServerStandIn sql = new SqlServerStandIn();

@@ -6,8 +6,8 @@ namespace Tests.Jobs
 {
     /// <summary>
     /// The restaurant (FrmMasterRes), delivery (frmSabtPeyk) and services (FrmMasterKhadamat) items that open their
-    /// form without an access check: the item's handler opens it (the services items the Services2 tests run are
-    /// not repeated). Items behind SecurityUser.AccSecurity need the login to SQL Server; their forms are in FormTests.
+    /// form without an access check: the item's handler opens it (the services items that Services.ServicesJobsTests runs
+    /// are not repeated). Items behind SecurityUser.AccSecurity need the login to SQL Server; their forms are in FormTests.
     /// </summary>
     public class JobTests
     {

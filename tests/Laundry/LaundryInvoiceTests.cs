@@ -10,7 +10,7 @@ using static Tests.Support.FormDriver;
 
 namespace Tests.Laundry
 {
-    // The services invoices that K:btnFactor opens, against SqlServerStandIn with the login's MARS connection.
+    // The laundry invoice that K:btnFactor opens for KHOSH, against SqlServerStandIn with the login's MARS connection.
     public class LaundryInvoiceTests
     {
         private static readonly object[] Categories = { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) };

@@ -10,7 +10,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Laundry
 {
-    // Review of the optics, delivery and laundry jobs, each through the program's own forms on SqlServerStandIn
+    // The laundry invoice (FrmLaundryFactor) settled and delivered through its own form on SqlServerStandIn
     // with the login's connection.
     public class LaundrySettleAndDeliverTests
     {

@@ -30,7 +30,7 @@ namespace Tests.Laundry
             using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
-                var frm = Tests.Laundry.LaundryUndoAndCancelTests.OpenWithInvoice(sql, master, "40000", "0", "10000");
+                var frm = LaundryUndoAndCancelTests.OpenWithInvoice(sql, master, "40000", "0", "10000");
                 try
                 {
                     Run(() => Raise(frm, "btnTahvilTasviyeh_Click"));
@@ -56,7 +56,7 @@ namespace Tests.Laundry
             using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
                 Form master = Program.MainWindow("KHOSH");
-                var frm = Tests.Laundry.LaundryUndoAndCancelTests.OpenWithInvoice(sql, master, "50000", "0", "0", "True");
+                var frm = LaundryUndoAndCancelTests.OpenWithInvoice(sql, master, "50000", "0", "0", "True");
                 try
                 {
                     VarPublic.ValReturnMsg = 0;

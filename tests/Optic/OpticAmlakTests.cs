@@ -12,7 +12,7 @@ using static Tests.Support.FormDriver;
 
 namespace Tests.Optic
 {
-    // Review of the optics (OpticFrmMaster, Optic* forms) and real-estate (FrmMasterAmlak, FrmAmlak*) jobs, each through
+    // The optics (OpticFrmMaster, Optic* forms) and real-estate (FrmMasterAmlak, FrmAmlak*) jobs, each through
     // the program's own forms on SqlServerStandIn.
     public class OpticAmlakTests : IDisposable
     {

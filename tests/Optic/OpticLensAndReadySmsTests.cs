@@ -12,7 +12,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Optic
 {
-    // Review of the optics jobs (OpticFrmMaster's items), each opened from the main window after the login's connection to
+    // The optics jobs (OpticFrmMaster's items), each opened from the main window after the login's connection to
     // SqlServerStandIn, as a new user drives them.
     public class OpticLensAndReadySmsTests
     {

@@ -13,7 +13,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Optic
 {
-    // Review of the optics order form (O:mnuGhabz, OpticFrmFish) as an optician fills it, against SqlServerStandIn.
+    // The optics order form (O:mnuGhabz, OpticFrmFish) as an optician fills it, against SqlServerStandIn.
     public class OpticOrderTests
     {
         // Leaves a box as moving the focus away does: its Leave event with the handlers the form wired to it.

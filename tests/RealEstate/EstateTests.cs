@@ -10,7 +10,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.RealEstate
 {
-    // Review of the real-estate window's jobs (FrmMasterAmlak: contracts, their payments, the contract report), each
+    // The real-estate window's jobs (FrmMasterAmlak: contracts, their payments, the contract report), each
     // through the form its main-window item opens, against SqlServerStandIn.
     public class EstateTests
     {

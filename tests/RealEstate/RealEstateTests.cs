@@ -11,7 +11,7 @@ using static Tests.Support.FormDriver;
 
 namespace Tests.RealEstate
 {
-    // Review of the real-estate jobs (FrmMasterAmlak's contract form, FrmAmlakGharardad) after the login, against SqlServerStandIn.
+    // The real-estate jobs (FrmMasterAmlak's contract form, FrmAmlakGharardad) after the login, against SqlServerStandIn.
     public class RealEstateTests
     {
 

@@ -11,7 +11,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Restaurant
 {
-    // Review of the delivery window and the self-service stand, logged in against SqlServerStandIn.
+    // The delivery window (PAYK) and the self-service stand, logged in against SqlServerStandIn.
     public class DeliveryAndStandTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();
@@ -67,7 +67,7 @@ namespace Tests.Restaurant
         // hands it back; the start screen it then shows gets Start pressed). Today's invoices end at 41, so this one is 42.
         private void PayOneItemAtTheStand()
         {
-            Tests.Restaurant.StandTests.AnswerSettings(sql);
+            StandTests.AnswerSettings(sql);
             sql.Answer("COUNT(dbo.Res_tblGhaza.IdGhaza)", new object[] { "IdMenu", typeof(int), "TypeMenu", typeof(string), "CountMenu", typeof(int) },
                 new object[] { 3, "پیتزا", 1 });
             sql.Answer("CodeMenu = 3", new object[] { "IdGhaza", typeof(int), "NameGhaza", typeof(string), "MablaghGhaza", typeof(int),

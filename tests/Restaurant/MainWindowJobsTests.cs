@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.Restaurant
 {
-    // The restaurant window's own start-up job (its items' handlers are run in tests/AreaA/JobTests).
+    // The restaurant window's own start-up job (its items' handlers are run in tests/Jobs/JobTests).
     public class MainWindowJobsTests
     {
         // On a tablet install (StrTablet "TABLET") the restaurant window's Load opens the tablet manager.

@@ -11,7 +11,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.Restaurant
 {
-    // Issue 25 against SqlServerStandIn: the order form in grid mode, the delivery total's rounding, the courier's
+    // Against SqlServerStandIn: the order form in grid mode, the delivery total's rounding, the courier's
     // role from FrmPerson to the order form's courier list, and a table's empty capacity.
     public class OrderAndDeliveryTests : IDisposable
     {

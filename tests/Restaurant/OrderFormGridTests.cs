@@ -10,7 +10,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.Restaurant
 {
-    // Issue 31: the order form as the restaurant window opens it, logged in against SqlServerStandIn, with two menu
+    // The order form as the restaurant window opens it, logged in against SqlServerStandIn, with two menu
     // groups (one item; three items).
     public class OrderFormGridTests : IDisposable
     {

@@ -9,7 +9,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.Restaurant
 {
-    // Issue 31 against SqlServerStandIn, logged in as FrmLogin connects: the order form as R:mnuSabtSefaresh opens it
+    // Against SqlServerStandIn, logged in as FrmLogin connects: the order form as R:mnuSabtSefaresh opens it
     // (CallFormRes 1), its save with the payment step, its order list and a courier given from that list.
     public class OrderFormSaveTests : IDisposable
     {

@@ -10,7 +10,7 @@ using static Tests.Support.FormAccess;
 namespace Tests.Restaurant
 {
     // The restaurant order form as R:mnuSabtSefaresh opens it (grid mode), logged in against SqlServerStandIn
-    // (the stand, R:btnSerfaresh04, is in Tests.Restaurant.StandTests).
+    // (the stand, R:btnSerfaresh04, is in StandTests).
     public class OrderFormTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();

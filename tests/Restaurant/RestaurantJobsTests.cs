@@ -33,7 +33,7 @@ namespace Tests.Restaurant
         }
 
         // btnMenuSub (FrmMasterRes.2.cs:1026) opens FrmMenuSub by new FrmMenuSub().Show() (FrmMenu is opened
-        // through tolMenu in tests/AreaA/JobTests). Its Load reads the server first.
+        // through tolMenu in tests/Jobs/JobTests). Its Load reads the server first.
         [Fact]
         public void RecipeFormOpensAndReachesTheServer()
         {

@@ -38,7 +38,7 @@ namespace Tests.Restaurant
         // (5 free) and one printer of the cashier that previews every item.
         private FrmTablet OpenTablet()
         {
-            Tests.Restaurant.TabletOpenTableTests.AnswerTablet(sql, 10, openTable: false);
+            TabletOpenTableTests.AnswerTablet(sql, 10, openTable: false);
             var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmTablet>(sql, master, "btnSerfaresh03_Click");
             Run(() => Raise(frm, "btnGroup01_Click"));
             return frm;

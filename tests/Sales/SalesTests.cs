@@ -12,7 +12,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Sales
 {
-    // The sales invoice form's jobs beyond those of Review..Review4, tried as a user would against SqlServerStandIn.
+    // The sales invoice form's temporary-invoice code, tried as a user would against SqlServerStandIn.
     public class SalesTests : IDisposable
     {
         // The forms below set many VarPublic fields (the login's connection, the invoice flags ...): all are given back.

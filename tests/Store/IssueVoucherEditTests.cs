@@ -11,7 +11,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Store
 {
-    // The store forms beyond invoices (stock, stock card, issue vouchers), tried as a user would against SqlServerStandIn.
+    // The store's issue voucher (S:mnuMasraf), tried as a user would against SqlServerStandIn.
     public class IssueVoucherEditTests : IDisposable
     {
         private readonly int callFormAnbar = VarPublic.CallFormAnbar, saleMali = VarPublic.SaleMali;

@@ -8,8 +8,8 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.Store
 {
-    // Review of the sales window's items beside the invoice (persons, items, stock reports, final/rial documents),
-    // logged in against SqlServerStandIn.
+    // The sales window's stock items beside the invoice (the rial documents' FIFO and final tally, the stock
+    // documents report), logged in against SqlServerStandIn.
     public class StockReportsTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();

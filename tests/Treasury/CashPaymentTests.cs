@@ -8,7 +8,7 @@ using static Tests.Support.FormAccess;
 
 namespace Tests.Treasury
 {
-    // Review of the treasury jobs (the Kha* forms, the payment dialogs), logged in against SqlServerStandIn.
+    // Invoices settled in cash in the payment dialogs, logged in against SqlServerStandIn.
     public class CashPaymentTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();

@@ -10,7 +10,7 @@ using static Tests.Support.SqlServerStandIn;
 
 namespace Tests.Treasury
 {
-    // Review of the card terminals and the SMS sender, through the program's own forms, logged in against SqlServerStandIn.
+    // The card terminals and the SMS sender, through the program's own forms, logged in against SqlServerStandIn.
     public class PosSmsTests : IDisposable
     {
         private readonly SqlServerStandIn sql = Tests.Database.MarsConnectionTests.LoggedIn();

@@ -11,7 +11,7 @@ using static Tests.Support.FormDriver;
 
 namespace Tests.Treasury
 {
-    // Review of the treasury jobs (FrmMasterAmlak's Kha* items) after the login, against SqlServerStandIn.
+    // The treasury jobs (FrmMasterAmlak's Kha* items) after the login, against SqlServerStandIn.
     public class TreasuryTests
     {
 
