@@ -8,8 +8,8 @@ using static Tests.Support.FormDriver;
 
 namespace Tests.Start
 {
-    // Faults found by the audit of the code the sessions wrote, each through the program's own forms.
-    public class PlaceholderAuditTests
+    // The shared message box and the sentence picker, each through the program's own forms.
+    public class SharedDialogTests
     {
         // A delete question closed with the window's close box deletes nothing, even after an earlier question got yes.
         [Fact]
