@@ -239,7 +239,7 @@ namespace Peltavex.Business.BusinessLogic.Communication
     /// order-ready (chkSmsPeyk) once every item of an undelivered invoice is ready, and the reminder
     /// (chkYadavari) every txtDayYadavari days while a ready invoice stays uncollected. Laundry_Factor's
     /// FlagSendSMS and DateLastSms record what was queued. Text, provider and template come from the
-    /// active rule of the event. The thanks SMS (chkThanks) is not queued here: 004 sends it itself
+    /// active rule of the event. The thanks SMS (chkThanks) is not queued here: BrameZa sends it itself
     /// when an invoice is saved (InsertSms kinds 2 and 6) and keeps no record of who is due one.
     /// </summary>
     public class ActiveMessageBackgroundService
