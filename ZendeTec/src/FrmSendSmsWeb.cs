@@ -144,26 +144,26 @@ namespace ZendeTec
                     {
                         using (var fs = new FileStream(Application.StartupPath + @"\ConfigDatabase.txt", FileMode.Open, FileAccess.Read, FileShare.None))
                         {
-                            var streamWriter = new StreamReader(fs);
+                            var streamReader = new StreamReader(fs);
                             // Lines are read in a fixed order: server, database, login type, SQL
                             // user, SQL password. A shorter file leaves the later settings at
                             // their previous values.
-                            while (streamWriter.EndOfStream == false)
+                            while (streamReader.EndOfStream == false)
                             {
                                 if (i == 1)
-                                    VarPublic.StrServerName = streamWriter.ReadLine().ToString();
+                                    VarPublic.StrServerName = streamReader.ReadLine().ToString();
                                 if (i == 2)
-                                    VarPublic.StrDataBaseName = streamWriter.ReadLine().ToString();
+                                    VarPublic.StrDataBaseName = streamReader.ReadLine().ToString();
 
                                 if (i == 3)
-                                    StrLoginType = streamWriter.ReadLine().ToString();
+                                    StrLoginType = streamReader.ReadLine().ToString();
 
                                 if (i == 4)
-                                    VarPublic.StrSqlUser = streamWriter.ReadLine().ToString();
+                                    VarPublic.StrSqlUser = streamReader.ReadLine().ToString();
 
                                 if (i == 5)
                                 {
-                                    VarPublic.StrSqlPass = streamWriter.ReadLine().ToString();
+                                    VarPublic.StrSqlPass = streamReader.ReadLine().ToString();
                                 }
 
                                 i += 1;
@@ -173,7 +173,7 @@ namespace ZendeTec
                                 }
                             }
 
-                            streamWriter.Close();
+                            streamReader.Close();
                             fs.Close();
                             // Only this exact text selects SQL authentication. Any other value,
                             // including a missing line, uses Windows integrated security.
@@ -198,20 +198,20 @@ namespace ZendeTec
                     try
                     {
                         var fs = new FileStream(@"C:\TempSh\ConfigDatabase.txt", FileMode.Open, FileAccess.Read, FileShare.None);
-                        var streamWriter = new StreamReader(fs);
-                        while (streamWriter.EndOfStream == false)
+                        var streamReader = new StreamReader(fs);
+                        while (streamReader.EndOfStream == false)
                         {
                             if (i == 1)
-                                VarPublic.StrServerName = streamWriter.ReadLine().ToString();
+                                VarPublic.StrServerName = streamReader.ReadLine().ToString();
                             if (i == 2)
-                                VarPublic.StrDataBaseName = streamWriter.ReadLine().ToString();
+                                VarPublic.StrDataBaseName = streamReader.ReadLine().ToString();
                             if (i == 3)
-                                StrLoginType = streamWriter.ReadLine().ToString();
+                                StrLoginType = streamReader.ReadLine().ToString();
                             if (i == 4)
-                                VarPublic.StrSqlUser = streamWriter.ReadLine().ToString();
+                                VarPublic.StrSqlUser = streamReader.ReadLine().ToString();
                             if (i == 5)
                             {
-                                VarPublic.StrSqlPass = streamWriter.ReadLine().ToString();
+                                VarPublic.StrSqlPass = streamReader.ReadLine().ToString();
                             }
 
                             i += 1;
@@ -221,7 +221,7 @@ namespace ZendeTec
                             }
                         }
 
-                        streamWriter.Close();
+                        streamReader.Close();
                         fs.Close();
                         if (StrLoginType == "SQL Server Authentication")
                         {
