@@ -433,8 +433,8 @@ namespace ZendeTec
                         string sender = Receptor;
                         string receptor = Sender;
                         string message = Message;
-                        var SendWithKavenegar = new KavenegarApi(txtApiKey);
-                        SendResult result = SendWithKavenegar.Send(sender, receptor, message);
+                        var api = new KavenegarApi(txtApiKey);
+                        SendResult result = api.Send(sender, receptor, message);
                         MessageItem = Convert.ToInt32(result.Messageid);
                         SqlConnection conn = new SqlConnection(VarPublic.StrConnection);
                         try
