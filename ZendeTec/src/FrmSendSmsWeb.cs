@@ -551,8 +551,7 @@ namespace ZendeTec
                 {
                     // The timer is stopped before the synchronous send so ticks cannot pile up
                     // during it. The send methods turn it back on when they finish.
-                    var withBlock = timerSendOne;
-                    withBlock.Enabled = false;
+                    timerSendOne.Enabled = false;
                     if (StrRaveshErsaleSMS == "کاوه نگار")
                         SendWithKavenegar();
                     else
@@ -573,8 +572,7 @@ namespace ZendeTec
         private void ShowErr(int ErrNum)
         {
             {
-                var withBlock = grpMaster;
-                withBlock.BackColor = Color.Red;
+                grpMaster.BackColor = Color.Red;
                 switch (ErrNum)
                 {
                     case 0:
@@ -695,7 +693,6 @@ namespace ZendeTec
                     {
                         var s = new Send();
                         string[] smsTo = { Sender };
-                        string messagebody = Message;
                         string expiretime = "0";
                         string[] result = s.SendSMS(login, smsTo, Message, expiretime, username, password);
                         SqlConnection conn = new SqlConnection(VarPublic.StrConnection);
@@ -768,9 +765,8 @@ namespace ZendeTec
             catch (Exception)
             {
                 {
-                    var withBlock = grpMaster;
-                    withBlock.Text = "اتصال اینترنت برقرار نمی باشد";
-                    withBlock.BackColor = Color.Red;
+                    grpMaster.Text = "اتصال اینترنت برقرار نمی باشد";
+                    grpMaster.BackColor = Color.Red;
                     timerInternetchk.Enabled = true;
                     return false;
                 }
@@ -816,9 +812,8 @@ namespace ZendeTec
             catch (KavenegarException exp)
             {
                 {
-                    var withBlock = grpMaster;
-                    withBlock.Text = exp.Message;
-                    withBlock.BackColor = Color.Red;
+                    grpMaster.Text = exp.Message;
+                    grpMaster.BackColor = Color.Red;
                     timerSendOne.Enabled = false;
                     return;
                 }
@@ -1018,8 +1013,7 @@ namespace ZendeTec
             if (CheckForInternetConnection() == true)
             {
                 {
-                    var withBlock = grpMaster;
-                    withBlock.BackColor = Color.Transparent;
+                    grpMaster.BackColor = Color.Transparent;
                     timerSendOne.Enabled = true;
                 }
             }
