@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors
 
         public string ToolTip { get; set; }
 
-        public new LabelAutoSizeMode AutoSizeMode
+        public LabelAutoSizeMode AutoSizeMode
         {
             get => autoSizeMode;
             set
