@@ -498,11 +498,11 @@ namespace ZendeTec
                 com.CommandText = Qq;
                 com.Connection = con;
                 var da = new SqlDataAdapter();
-                var ds1 = new DataTable();
+                var table = new DataTable();
                 da.SelectCommand = com;
-                da.Fill(ds1);
+                da.Fill(table);
                 var bs = new BindingSource();
-                bs.DataSource = ds1;
+                bs.DataSource = table;
                 GridListSms.DataSource = bs;
                 int CountColumn = GridListSms.ColumnCount;
                 int Id;
