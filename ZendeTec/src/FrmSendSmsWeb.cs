@@ -151,19 +151,19 @@ namespace ZendeTec
                             while (streamReader.EndOfStream == false)
                             {
                                 if (i == 1)
-                                    VarPublic.StrServerName = streamReader.ReadLine().ToString();
+                                    VarPublic.StrServerName = streamReader.ReadLine();
                                 if (i == 2)
-                                    VarPublic.StrDataBaseName = streamReader.ReadLine().ToString();
+                                    VarPublic.StrDataBaseName = streamReader.ReadLine();
 
                                 if (i == 3)
-                                    StrLoginType = streamReader.ReadLine().ToString();
+                                    StrLoginType = streamReader.ReadLine();
 
                                 if (i == 4)
-                                    VarPublic.StrSqlUser = streamReader.ReadLine().ToString();
+                                    VarPublic.StrSqlUser = streamReader.ReadLine();
 
                                 if (i == 5)
                                 {
-                                    VarPublic.StrSqlPass = streamReader.ReadLine().ToString();
+                                    VarPublic.StrSqlPass = streamReader.ReadLine();
                                 }
 
                                 i += 1;
@@ -202,16 +202,16 @@ namespace ZendeTec
                         while (streamReader.EndOfStream == false)
                         {
                             if (i == 1)
-                                VarPublic.StrServerName = streamReader.ReadLine().ToString();
+                                VarPublic.StrServerName = streamReader.ReadLine();
                             if (i == 2)
-                                VarPublic.StrDataBaseName = streamReader.ReadLine().ToString();
+                                VarPublic.StrDataBaseName = streamReader.ReadLine();
                             if (i == 3)
-                                StrLoginType = streamReader.ReadLine().ToString();
+                                StrLoginType = streamReader.ReadLine();
                             if (i == 4)
-                                VarPublic.StrSqlUser = streamReader.ReadLine().ToString();
+                                VarPublic.StrSqlUser = streamReader.ReadLine();
                             if (i == 5)
                             {
-                                VarPublic.StrSqlPass = streamReader.ReadLine().ToString();
+                                VarPublic.StrSqlPass = streamReader.ReadLine();
                             }
 
                             i += 1;
