@@ -1436,7 +1436,10 @@ namespace Peltavex.Communication.Host.Forms
         /// </summary>
         private void SetAdvertisingRecipientSource(CommunicationRecipientSourceEnum recipientSource)
         {
-            rgAdvertisingRecipientSource.SelectedIndex = recipientSource == CommunicationRecipientSourceEnum.ExistingPerson ? 0 : 1;
+            if (GetSelectedAdvertisingRecipientSource() != recipientSource)
+            {
+                rgAdvertisingRecipientSource.SelectedIndex = recipientSource == CommunicationRecipientSourceEnum.ExistingPerson ? 0 : 1;
+            }
             pnlAdvertisingPersons.Visible = recipientSource == CommunicationRecipientSourceEnum.ExistingPerson;
             pnlAdvertisingExcel.Visible = recipientSource == CommunicationRecipientSourceEnum.ExcelFile;
             pnlAdvertisingManual.Visible = recipientSource == CommunicationRecipientSourceEnum.ManualInput;
@@ -1564,7 +1567,7 @@ namespace Peltavex.Communication.Host.Forms
         /// <summary>
         /// A recipient counts as valid only when it is not a duplicate, not marked invalid, has
         /// message text, and its segment total is within the maximum-character-count value held in
-        /// _smsSettings. A null recipient is never valid.
+        /// _smsSettings, where that setting is held. A null recipient is never valid.
         /// </summary>
         private bool GetIsValidAdvertisingRecipient(AdvertisingRecipientInfo recipient)
         {
@@ -1578,10 +1581,11 @@ namespace Peltavex.Communication.Host.Forms
                     _smsPartCount += GetAdvertisingCharacterCount(recipient.MessageText, _segmentText);
                 }
             }
+            SettingInfo _maximumCharacterCount = _smsSettings.FindFirst((x) => x.SettingKey == SettingKeyEnum.SmsSettingMaximumCharacterCount);
             return !recipient.IsDuplicate
                 && !recipient.IsInvalid
                 && !string.IsNullOrWhiteSpace(recipient.MessageText)
-                && _smsPartCount <= _smsSettings.FindFirst((x) => x.SettingKey == SettingKeyEnum.SmsSettingMaximumCharacterCount).AsInt();
+                && (_maximumCharacterCount == null || _smsPartCount <= _maximumCharacterCount.AsInt());
         }
 
         /// <summary>
@@ -1774,6 +1778,13 @@ namespace Peltavex.Communication.Host.Forms
         private void LoadProviderSettings()
         {
             _providers = _providerService.GetProviders(false, CommunicationChannelEnum.Sms);
+            cmbRuleProvider.Properties.Items.Clear();
+            cmbRuleProvider.Properties.Items.Add("<بدون ارائهدهنده>");
+            foreach (ProviderInfo _objRuleProvider in _providers)
+            {
+                cmbRuleProvider.Properties.Items.Add(_objRuleProvider.Title);
+            }
+            cmbRuleProvider.SelectedIndex = 0;
             _providerSettings = _settingService.GetSettings();
             gridProviderSettings.DataSource = _providerSettings;
             viewProviderSettings.RefreshData();
