@@ -43,7 +43,7 @@ namespace BrameZa
                     StrDateEnd = (VarPublic.Left(strDateFactor, 5)).ToString() + StrMahValue + "/31";
                     StrSql = "Select Max(txtNumFactor) As MaxNF From Sale_tbl_FactorPish " + "Where txtDateFactor Between @DateStart And @DateEnd";
                 }
-                if (VarSet.DorehNumFactor == "سالیانه")
+                if (dorehNumFactor == "سالیانه")
                 {
                     StrSql = "Select Max(txtNumFactor) As MaxNF From Sale_tbl_FactorPish Where SaleMali = " + VarPublic.SaleMali;
                 }
