@@ -99,7 +99,7 @@ namespace BrameZa
             }
 
             // txtCodeEnteghal is the first code of the inactive range, and 0 means it is unset.
-            // This block only raises the flag and the message; the flag makes the final result 0.
+            // This block only raises the flag and the message; the flag skips the insert and gives 0.
             if (CodeEnteghal == 0)
             {
                 VarPublic.FlagErrAction = true;
@@ -175,6 +175,8 @@ namespace BrameZa
                 conn?.Close();
                 DR?.Close();
             }
+
+            if (VarPublic.FlagErrAction) return 0;
 
             try
             {
@@ -441,6 +443,7 @@ namespace BrameZa
                         {
                             CodeEnteghal = System.Convert.ToDouble(DR["txtCodeEnteghal"]);
                         }
+                        DR.Close();
                     }
                     // This return leaves the using block, so the connection is closed and FrmPayam
                     // is not shown.
