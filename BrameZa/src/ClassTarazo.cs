@@ -17,7 +17,7 @@ namespace BrameZa
             try
             {
                 // If the constructor throws, PosScale stays null. If ConnectToScale throws, none
-                // of the handlers below get attached. In both cases the catch hides the error.
+                // of the handlers below get attached. In both cases the error goes on to the caller.
                 PosScale = new PosScaleDevice(PortNames, 9600);
                 PosScale.ConnectToScale();
                 PosScale.DeviceConnected += MainForm_DeviceConnected;
@@ -28,6 +28,7 @@ namespace BrameZa
             }
             catch
             {
+                throw;
                 
             }
         }
