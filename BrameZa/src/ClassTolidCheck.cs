@@ -35,6 +35,7 @@ namespace BrameZa
                             TedadT += System.Convert.ToDouble(DR["TedadMenu"]);
                         }
                     }
+                    DR.Close();
                     SqlComd.Dispose();
                 }
 
