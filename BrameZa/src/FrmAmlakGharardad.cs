@@ -172,6 +172,10 @@ namespace BrameZa
                 {
                     MessageBox.Show(exception.Message);
                 }
+                catch (FormatException exception)
+                {
+                    MessageBox.Show(exception.Message);
+                }
             }
         }
 
@@ -210,9 +214,10 @@ namespace BrameZa
             if ((this.GharardadCur.Text != "") && (this.GharardadCur.Text != "0"))
             {
                 // NumberStyles.Currency accepts the group separators this handler adds, so
-                // "1,250,000" parses back to 1250000. A typed letter makes this throw
-                // FormatException.
-                decimal num = decimal.Parse(this.GharardadCur.Text, NumberStyles.Currency);
+                // "1,250,000" parses back to 1250000. A typed letter leaves the text as it
+                // is.
+                decimal num;
+                if (!decimal.TryParse(this.GharardadCur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 // Format "#,#" adds group separators and drops the fraction by rounding, so
                 // 1250000.6 becomes "1,250,001". It would turn 0 into an empty string, which is
                 // why the check above leaves "0" as it is.
@@ -227,7 +232,8 @@ namespace BrameZa
         {
             if ((this.CurMalek.Text != "") && (this.CurMalek.Text != "0"))
             {
-                decimal num = decimal.Parse(this.CurMalek.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.CurMalek.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.CurMalek.Text = num.ToString("#,#");
                 this.CurMalek.SelectionStart = this.CurMalek.Text.Length;
             }
@@ -237,7 +243,8 @@ namespace BrameZa
         {
             if ((this.CurMoteghazi.Text != "") && (this.CurMoteghazi.Text != "0"))
             {
-                decimal num = decimal.Parse(this.CurMoteghazi.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.CurMoteghazi.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.CurMoteghazi.Text = num.ToString("#,#");
                 this.CurMoteghazi.SelectionStart = this.CurMoteghazi.Text.Length;
             }
@@ -247,7 +254,8 @@ namespace BrameZa
         {
             if ((this.CurAmlak.Text != "") && (this.CurAmlak.Text != "0"))
             {
-                decimal num = decimal.Parse(this.CurAmlak.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.CurAmlak.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.CurAmlak.Text = num.ToString("#,#");
                 this.CurAmlak.SelectionStart = this.CurAmlak.Text.Length;
             }
@@ -257,7 +265,8 @@ namespace BrameZa
         {
             if ((this.CurDaryafti.Text != "") && (this.CurDaryafti.Text != "0"))
             {
-                decimal num = decimal.Parse(this.CurDaryafti.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.CurDaryafti.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.CurDaryafti.Text = num.ToString("#,#");
                 this.CurDaryafti.SelectionStart = this.CurDaryafti.Text.Length;
             }
@@ -267,7 +276,8 @@ namespace BrameZa
         {
             if ((this.CurMandeh.Text != "") && (this.CurMandeh.Text != "0"))
             {
-                decimal num = decimal.Parse(this.CurMandeh.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.CurMandeh.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.CurMandeh.Text = num.ToString("#,#");
                 this.CurMandeh.SelectionStart = this.CurMandeh.Text.Length;
             }
@@ -277,7 +287,8 @@ namespace BrameZa
         {
             if ((this.Modir1Cur.Text != "") && (this.Modir1Cur.Text != "0"))
             {
-                decimal num = decimal.Parse(this.Modir1Cur.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.Modir1Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.Modir1Cur.Text = num.ToString("#,#");
                 this.Modir1Cur.SelectionStart = this.Modir1Cur.Text.Length;
             }
@@ -287,7 +298,8 @@ namespace BrameZa
         {
             if ((this.Modir2Cur.Text != "") && (this.Modir2Cur.Text != "0"))
             {
-                decimal num = decimal.Parse(this.Modir2Cur.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.Modir2Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.Modir2Cur.Text = num.ToString("#,#");
                 this.Modir2Cur.SelectionStart = this.Modir2Cur.Text.Length;
             }
@@ -297,7 +309,8 @@ namespace BrameZa
         {
             if ((this.Modir3Cur.Text != "") && (this.Modir3Cur.Text != "0"))
             {
-                decimal num = decimal.Parse(this.Modir3Cur.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.Modir3Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.Modir3Cur.Text = num.ToString("#,#");
                 this.Modir3Cur.SelectionStart = this.Modir3Cur.Text.Length;
             }
@@ -307,7 +320,8 @@ namespace BrameZa
         {
             if ((this.MoshaverCur.Text != "") && (this.MoshaverCur.Text != "0"))
             {
-                decimal num = decimal.Parse(this.MoshaverCur.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.MoshaverCur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.MoshaverCur.Text = num.ToString("#,#");
                 this.MoshaverCur.SelectionStart = this.MoshaverCur.Text.Length;
             }
@@ -317,7 +331,8 @@ namespace BrameZa
         {
             if ((this.MoshaverCur1.Text != "") && (this.MoshaverCur1.Text != "0"))
             {
-                decimal num = decimal.Parse(this.MoshaverCur1.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.MoshaverCur1.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.MoshaverCur1.Text = num.ToString("#,#");
                 this.MoshaverCur1.SelectionStart = this.MoshaverCur1.Text.Length;
             }
@@ -327,7 +342,8 @@ namespace BrameZa
         {
             if ((this.MoshaverCur2.Text != "") && (this.MoshaverCur2.Text != "0"))
             {
-                decimal num = decimal.Parse(this.MoshaverCur2.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.MoshaverCur2.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.MoshaverCur2.Text = num.ToString("#,#");
                 this.MoshaverCur2.SelectionStart = this.MoshaverCur2.Text.Length;
             }
@@ -337,7 +353,8 @@ namespace BrameZa
         {
             if ((this.MoshaverCur3.Text != "") && (this.MoshaverCur3.Text != "0"))
             {
-                decimal num = decimal.Parse(this.MoshaverCur3.Text, NumberStyles.Currency);
+                decimal num;
+                if (!decimal.TryParse(this.MoshaverCur3.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
                 this.MoshaverCur3.Text = num.ToString("#,#");
                 this.MoshaverCur3.SelectionStart = this.MoshaverCur3.Text.Length;
             }
