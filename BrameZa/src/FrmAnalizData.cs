@@ -1,6 +1,7 @@
 using Atf.UI;
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
@@ -258,7 +259,7 @@ namespace BrameZa
                             // Tax is 9% of the summed line totals, and the balance is sum plus
                             // tax. A sum of 100000 gives tax 9000 and balance 109000.
                             maliyat = curmandeh * 0.09;
-                            VarPublic.UpdateRecord("Update Res_Sefaresh Set CurMaliyat = " + maliyat + ", CurMandeh = " + (curmandeh + maliyat) + " Where IdSefaresh = " + Convert.ToInt32(dr.Cells["R_IdSefaresh"].Value));
+                            VarPublic.UpdateRecord("Update Res_Sefaresh Set CurMaliyat = " + maliyat.ToString(CultureInfo.InvariantCulture) + ", CurMandeh = " + (curmandeh + maliyat).ToString(CultureInfo.InvariantCulture) + " Where IdSefaresh = " + Convert.ToInt32(dr.Cells["R_IdSefaresh"].Value));
                             IdSefaresh2 = Convert.ToInt32(dr.Cells["R_IdSefaresh"].Value);
                         }
                     }
@@ -288,6 +289,7 @@ namespace BrameZa
             // Cleared on each click so an earlier selection does not leak into this query.
             StrSelectDasteh = "";
             StrSelectCodeDasteh = "";
+            GridTedad.Rows.Clear();
             foreach (DataGridViewRow dr in GridList.Rows)
             {
                 if (Convert.ToBoolean(dr.Cells["chkTasviyeh"].Value))
@@ -305,7 +307,8 @@ namespace BrameZa
                     tedadchk += 1;
                 }
             }
-            StrSelectDasteh = StrSelectDasteh + ")";
+            if (StrSelectDasteh != "")
+                StrSelectDasteh = StrSelectDasteh + ")";
             if (tedadchk == 0)
             {
                 MessageBox.Show("یک گروه را برای عملیات انتخاب نمایید");
@@ -395,13 +398,17 @@ namespace BrameZa
             int idf = 0;
             foreach (DataGridViewRow dr2 in grdView.Rows)
             {
-                if (GridTedad.Rows[1].Cells["Tedad"].Value.ToString() == "")
-                    GridTedad.Rows[1].Cells["Tedad"].Value = "0";
+                if (dr2.IsNewRow)
+                    continue;
 
                 idf = Convert.ToInt32(dr2.Cells["IdDesc"].Value);
-                foreach (DataGridViewRow dr in grdView.Rows)
+                foreach (DataGridViewRow dr in GridTedad.Rows)
                 {
-                    GridTedad.Rows[1].Cells["Tedad"].Value = Convert.ToDouble(GridTedad.Rows[1].Cells["Tedad"].Value) + Convert.ToDouble(dr.Cells["TedadSefaresh"].Value);
+                    if (Convert.ToString(dr.Cells[0].Value) != idf.ToString())
+                        continue;
+                    if (Convert.ToString(dr.Cells["Tedad"].Value) == "")
+                        dr.Cells["Tedad"].Value = "0";
+                    dr.Cells["Tedad"].Value = Convert.ToDouble(dr.Cells["Tedad"].Value) + Convert.ToDouble(dr2.Cells["TedadSefaresh"].Value);
                 }
             }
             lblTedad.Text = "تعداد پرس های فروش رفته: " + (grdView.RowCount - 1);
