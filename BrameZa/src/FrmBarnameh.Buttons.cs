@@ -135,9 +135,9 @@ namespace BrameZa
                            "txtCurDesc=@txtCurDesc, txtCurTotal=@txtCurTotal, txtCurDriver=@txtCurDriver, " +
                            "UserEdit=@UserEdit, DateEdit=@DateEdit Where idBarnameh = @idBarnameh";
             }
-            // The next waybill number is MAX + 1 within one year. The year is the first four
-            // characters of the waybill date, so numbering starts again each year. If the highest
-            // number stored for that year is 57, the new waybill gets 58.
+            // The next waybill number is MAX + 1 within one year. The year is VarPublic.SaleMali,
+            // the same value stored with the waybill, so numbering starts again each year. If the
+            // highest number stored for that year is 57, the new waybill gets 58.
             if (FlagNewRec)
             {
                 var StrQ = "";
@@ -148,7 +148,7 @@ namespace BrameZa
                     {
                         using (var cmd = new SqlCommand(StrQ, con))
                         {
-                            cmd.Parameters.AddWithValue("@SaleMali", VarPublic.Left(txtDateBar.Text, 4));
+                            cmd.Parameters.AddWithValue("@SaleMali", VarPublic.SaleMali);
                             con.Open();
                             var result = cmd.ExecuteScalar();
                             // MAX over a year with no rows yields NULL, which arrives as DBNull.
@@ -176,8 +176,8 @@ namespace BrameZa
                 txtTime.Text = txtTime.Text + aa;
             }
             if (txtCurBar.Text == "") { txtCurBar.Text = "0"; }
-            // Only SqlException is handled below. Exceptions from the Convert calls while building
-            // parameters are not caught by this handler.
+            // SqlException and FormatException are handled below. A FormatException from the
+            // Convert calls while building parameters shows its message and saves nothing.
             try
             {
                 using (con = new SqlConnection(VarPublic.StrConnection))
@@ -279,8 +279,8 @@ namespace BrameZa
                             sqlComm.Parameters.AddWithValue("@FlagResidan", false);
                             sqlComm.Parameters.AddWithValue("@FlagTasviyehBarnameh", false);
                             sqlComm.Parameters.AddWithValue("@FlagTasviyehDriver", false);
-                            // The stored year comes from VarPublic.SaleMali, while the numbering
-                            // query above filtered on the year taken from the waybill date.
+                            // The stored year comes from VarPublic.SaleMali, the same year the
+                            // numbering query above filtered on.
                             sqlComm.Parameters.AddWithValue("@SaleMali", VarPublic.SaleMali);
                         }
                         if (FlagEditRec)
@@ -322,6 +322,10 @@ namespace BrameZa
                 }
             }
             catch (SqlException ee)
+            {
+                MessageBox.Show(ee.Message);
+            }
+            catch (FormatException ee)
             {
                 MessageBox.Show(ee.Message);
             }
@@ -431,11 +435,11 @@ namespace BrameZa
             frm1.ShowDialog();
             if (VarPublic.ValReturnMsg == 1)
             {
-                // FlagNoErr is set to true before the call, so its value afterwards reflects this
-                // delete alone.
+                // deleteRow sets FlagErrorResult only when the delete fails, so the form is
+                // cleared after a successful delete alone.
                 VarPublic.FlagNoErr = true;
                 VarPublic.deleteRow("tbl_Barnameh", "idBarnameh", txtidBarnameh.Text);
-                if (VarPublic.FlagNoErr == false) { BlankObject(); }
+                if (VarPublic.FlagErrorResult == false) { BlankObject(); }
             }
         }
         #endregion Button
