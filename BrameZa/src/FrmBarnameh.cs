@@ -31,7 +31,7 @@ namespace BrameZa
                         {
                             con.Open();
                             // The code is sent as a double, so the text must parse as a number in
-                            // the current culture. Only SqlException is caught below.
+                            // the current culture. Text that does not parse is reported as not found.
                             CommandKar2.Parameters.AddWithValue("@CodeDriver", Convert.ToDouble(txCodeDriver1.Text));
 
                             var Kr2 = CommandKar2.ExecuteReader();
@@ -75,6 +75,15 @@ namespace BrameZa
                     frmMessage.ShowDialog();
                     // The provider's raw message is shown after the dialog closes.
                     MessageBox.Show(ex.Message);
+                    return;
+                }
+                catch (FormatException)
+                {
+                    var frmMessage = new FrmMessage();
+                    frmMessage.lblMessage.Text = "کد وارد شده برای راننده اول شناسایی نشد، کد صحیح را وارد نماید";
+                    frmMessage.picAlarm.Visible = true;
+                    frmMessage.btnOk.Visible = true;
+                    frmMessage.ShowDialog();
                     return;
                 }
                 finally
@@ -136,6 +145,15 @@ namespace BrameZa
                     frmMessage.btnOk.Visible = true;
                     frmMessage.ShowDialog();
                     MessageBox.Show(ex.Message);
+                    return;
+                }
+                catch (FormatException)
+                {
+                    var frmMessage = new FrmMessage();
+                    frmMessage.lblMessage.Text = "کد وارد شده برای راننده دوم شناسایی نشد، کد صحیح را وارد نماید";
+                    frmMessage.picAlarm.Visible = true;
+                    frmMessage.btnOk.Visible = true;
+                    frmMessage.ShowDialog();
                     return;
                 }
                 finally
