@@ -186,6 +186,19 @@ namespace BrameZa
 
             try
             {
+                int tedadView;
+                if (!int.TryParse(txtTedadCall.Text, out tedadView))
+                {
+                    FrmMessage frmMassage1 = new FrmMessage();
+                    frmMassage1.lblMessage.Text = "تعداد نمایش را به صورت عدد وارد نمایید";
+
+                    frmMassage1.picAlarm.Visible = true;
+                    frmMassage1.btnOk.Visible = true;
+
+                    frmMassage1.ShowDialog();
+                    return;
+                }
+
                 using (dbConn = new SqlConnection(VarPublic.StrConnection))
                 {
                     dbConn.Open();
@@ -221,9 +234,9 @@ namespace BrameZa
                             cmd1.Parameters.AddWithValue("@chkNotifcation", chkNotifcation.Checked);
 
                             // Stored as an int here but as text on insert. Empty or non-digit text
-                            // raises FormatException, which the SqlException catch below does not
-                            // handle. MaxLength 2 on the box limits valid values to 0–99.
-                            cmd1.Parameters.AddWithValue("@txtTedadView", Convert.ToInt32(txtTedadCall.Text));
+                            // is rejected with a message before the connection is opened.
+                            // MaxLength 2 on the box limits valid values to 0–99.
+                            cmd1.Parameters.AddWithValue("@txtTedadView", tedadView);
                             cmd1.ExecuteNonQuery();
                         }
                     }
