@@ -177,7 +177,7 @@ namespace BrameZa
         private void Column_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) &&
-                  (e.KeyChar == 'n'))
+                  (e.KeyChar != '.'))
             {
                 e.Handled = true;
             }
@@ -309,6 +309,18 @@ namespace BrameZa
                 CarpetTahvilName.Text = "";
                 return;
             }
+            double codeTahvil;
+            if (!double.TryParse(CarpetTahvilCode.Text, out codeTahvil))
+            {
+                FrmMessage fMessage = new FrmMessage();
+                fMessage.lblMessage.Text = "کد پرسنل وارد شده صحیح نمی باشد";
+                fMessage.picAlarm.Visible = true;
+                fMessage.btnOk.Visible = true;
+                fMessage.ShowDialog();
+                CarpetTahvilCode.Text = "";
+                CarpetTahvilCode.Focus();
+                return;
+            }
             using (SqlConnection scon = new SqlConnection(VarPublic.StrConnection))
             {
                 scon.Open();
@@ -317,7 +329,7 @@ namespace BrameZa
                 que = "Select * From tbl_Driver Where CodeDriver = @txtCode And chkRaked = 0";
                 using (SqlCommand cmd = new SqlCommand(que, scon))
                 {
-                    cmd.Parameters.AddWithValue("@txtCode", Convert.ToDouble(CarpetTahvilCode.Text));
+                    cmd.Parameters.AddWithValue("@txtCode", codeTahvil);
                     SqlDataReader dr = cmd.ExecuteReader();
                     if (dr.Read())
                     {
@@ -351,6 +363,18 @@ namespace BrameZa
                 CarpetBardashtName.Text = "";
                 return;
             }
+            double codeBardasht;
+            if (!double.TryParse(CarpetBardashtCode.Text, out codeBardasht))
+            {
+                FrmMessage fMessage = new FrmMessage();
+                fMessage.lblMessage.Text = "کد پرسنل وارد شده صحیح نمی باشد";
+                fMessage.picAlarm.Visible = true;
+                fMessage.btnOk.Visible = true;
+                fMessage.ShowDialog();
+                CarpetBardashtCode.Text = "";
+                CarpetBardashtCode.Focus();
+                return;
+            }
             using (SqlConnection scon = new SqlConnection(VarPublic.StrConnection))
             {
                 scon.Open();
@@ -359,7 +383,7 @@ namespace BrameZa
                 que = "Select * From tbl_Driver Where CodeDriver = @txtCode And chkRaked = 0";
                 using (SqlCommand cmd = new SqlCommand(que, scon))
                 {
-                    cmd.Parameters.AddWithValue("@txtCode", Convert.ToDouble(CarpetBardashtCode.Text));
+                    cmd.Parameters.AddWithValue("@txtCode", codeBardasht);
                     SqlDataReader dr = cmd.ExecuteReader();
                     if (dr.Read())
                     {
@@ -594,6 +618,7 @@ namespace BrameZa
                             dtFactorSub.Columns.Add("chkDel");
                             dtFactorSub.Columns.Add("Metrazh");
 
+                            bool FlagOnlineSent = false;
                             // Each printer setting row for this user is handled on its own, with
                             // its own template path, printer, copy count and choice between
                             // printing and previewing.
@@ -617,6 +642,7 @@ namespace BrameZa
                                         // prints nothing for this row.
                                         for (int i = 0; i < countPrint; i++)
                                         {
+                                            dtFactor.Clear();
 
                                             #region Rec Head Factor
                                             try
@@ -738,11 +764,12 @@ namespace BrameZa
                                                 // OnlinechkLink is set.
                                                 if (VarPublic.StrOnline == "ONLINE" && CarPetMobile.Text != "")
                                                 {
-                                                    if (OnlinechkLink)
+                                                    if (OnlinechkLink && FlagOnlineSent == false)
                                                     {
                                                         // The file is named after the order id, so printing
                                                         // the same order again overwrites it. The export and
-                                                        // the insert below run once per copy.
+                                                        // the insert below run once per print.
+                                                        FlagOnlineSent = true;
                                                         stiR1.ExportDocument(StiExportFormat.Pdf, OnlinetxtPath + "\\" + IdFactorCarpet.Text + ".pdf");
                                                         // Text values have single quotes doubled before they
                                                         // go into the statement. The order id goes through
