@@ -23,8 +23,10 @@ namespace BrameZa
                 btnSave.PerformClick();
                 FlagPrintToPrinter = false;
             }
-            catch (Exception)
+            catch (Exception EX)
             {
+                FlagPrintToPrinter = false;
+                MessageBox.Show(Environment.NewLine + EX);
                 
             }
             finally
@@ -356,6 +358,7 @@ namespace BrameZa
                             fm.btnOk.Visible = true;
                             fm.ShowDialog();
                             MessageBox.Show(Environment.NewLine + EX);
+                            return;
                         }
 
                         //ثبت مالی
@@ -566,7 +569,7 @@ namespace BrameZa
                                     // The stored card total is the earlier card amount plus what
                                     // the dialog reports.
                                     cmd.Parameters.AddWithValue("@CurPoz", TPoz + Convert.ToDouble(txtCurPoz.Text));
-                                    cmd.Parameters.AddWithValue("@FactorCurPardakhti", TPoz + TotalNaghad);
+                                    cmd.Parameters.AddWithValue("@FactorCurPardakhti", TPoz + Convert.ToDouble(txtCurPoz.Text) + TotalNaghad);
                                     cmd.Parameters.AddWithValue("@CodePoz", (VarPublic.ValCodePoz));
                                     cmd.Parameters.AddWithValue("@NamePoz", VarPublic.StrNamePoz);
                                     cmd.Parameters.AddWithValue("@ChkTasvieh", ChkTasvieh);
