@@ -60,8 +60,9 @@ namespace BrameZa
         {
             // "0" is skipped because the "#,#" format turns zero into an empty string.
             if (txtCurPozT.Text == "" || txtCurPozT.Text == "0") return;
-            // Text that is not numeric makes Parse throw a FormatException.
-            decimal k = decimal.Parse(txtCurPozT.Text, NumberStyles.Currency);
+            // Text that is not numeric is left as typed.
+            decimal k;
+            if (!decimal.TryParse(txtCurPozT.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out k)) return;
             // Setting Text re-enters this handler. The second pass produces the same text, so it
             // stops there. For example, 1234567 becomes 1,234,567 with the current culture's group
             // separator.
@@ -74,7 +75,8 @@ namespace BrameZa
         private void txtCurNaghadT_TextChanged(object sender, EventArgs e)
         {
             if (txtCurNaghadT.Text == "" || txtCurNaghadT.Text == "0") return;
-            decimal k = decimal.Parse(txtCurNaghadT.Text, NumberStyles.Currency);
+            decimal k;
+            if (!decimal.TryParse(txtCurNaghadT.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out k)) return;
             txtCurNaghadT.Text = k.ToString("#,#");
             txtCurNaghadT.SelectionStart = txtCurNaghadT.Text.Length;
         }
@@ -100,7 +102,8 @@ namespace BrameZa
         private void txtCurNaghd_TextChanged(object sender, EventArgs e)
         {
             if (txtCurNaghd.Text == "" || txtCurNaghd.Text == "0") return;
-            decimal k = decimal.Parse(txtCurNaghd.Text, NumberStyles.Currency);
+            decimal k;
+            if (!decimal.TryParse(txtCurNaghd.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out k)) return;
             txtCurNaghd.Text = k.ToString("#,#");
             txtCurNaghd.SelectionStart = txtCurNaghd.Text.Length;
         }
@@ -108,7 +111,8 @@ namespace BrameZa
         private void txtCurPoz_TextChanged(object sender, EventArgs e)
         {
             if (txtCurPoz.Text == "" || txtCurPoz.Text == "0") return;
-            decimal k = decimal.Parse(txtCurPoz.Text, NumberStyles.Currency);
+            decimal k;
+            if (!decimal.TryParse(txtCurPoz.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out k)) return;
             txtCurPoz.Text = k.ToString("#,#");
             txtCurPoz.SelectionStart = txtCurPoz.Text.Length;
         }
