@@ -233,7 +233,7 @@ namespace BrameZa
                 using (con = new SqlConnection(VarPublic.StrConnection))
                 {
                     con.Open();
-                    using (SqlCommand cmd = new SqlCommand("Select * From dbo.AccCodeTabagheh" + " Where R_Sh1 = 'شناور 1'", con))
+                    using (SqlCommand cmd = new SqlCommand("Select * From dbo.AccCodeTabagheh" + " Where R_Sh1 = N'شناور 1'", con))
                     {
                         rdr = cmd.ExecuteReader();
                         if (rdr.HasRows)
@@ -282,7 +282,7 @@ namespace BrameZa
                 using (con = new SqlConnection(VarPublic.StrConnection))
                 {
                     con.Open();
-                    using (SqlCommand cmd = new SqlCommand("Select * From dbo.AccCodeTabagheh" + " Where R_Sh1 = 'شناور 2'", con))
+                    using (SqlCommand cmd = new SqlCommand("Select * From dbo.AccCodeTabagheh" + " Where R_Sh1 = N'شناور 2'", con))
                     {
                         rdr = cmd.ExecuteReader();
                         if (rdr.HasRows)
@@ -321,7 +321,7 @@ namespace BrameZa
                 using (con = new SqlConnection(VarPublic.StrConnection))
                 {
                     con.Open();
-                    using (SqlCommand cmd = new SqlCommand("Select * From dbo.AccCodeTabagheh" + " Where R_Sh1 = 'شناور 3'", con))
+                    using (SqlCommand cmd = new SqlCommand("Select * From dbo.AccCodeTabagheh" + " Where R_Sh1 = N'شناور 3'", con))
                     {
                         rdr = cmd.ExecuteReader();
                         if (rdr.HasRows)
@@ -362,7 +362,7 @@ namespace BrameZa
                 {
                     con.Open();
                     using (SqlCommand cmd = new SqlCommand(
-                        "Select * From dbo.AccCodeTabagheh" + " Where (R_Sh1 = 'مراکز' OR R_Sh1 = 'مراكز')", con))
+                        "Select * From dbo.AccCodeTabagheh" + " Where (R_Sh1 = N'مراکز' OR R_Sh1 = N'مراكز')", con))
                     {
                         rdr = cmd.ExecuteReader();
                         if (rdr.HasRows)
@@ -442,6 +442,9 @@ namespace BrameZa
                 // StrMoeenEdit keeps the loaded code as the update key while the user edits Moeen.
                 StrMoeenEdit = GridCode.CurrentRow.Cells["Moeen"].Value.ToString();
                 DescriptionMoeen.Text = GridCode.CurrentRow.Cells["DescriptionMoeen"].Value.ToString();
+                DescNaghad.SelectedIndex = DescNaghad.FindStringExact(GridCode.CurrentRow.Cells["DescNaghad"].Value.ToString());
+                DescGroup.SelectedIndex = DescGroup.FindStringExact(GridCode.CurrentRow.Cells["DescGroup"].Value.ToString());
+                DescGroupSub.SelectedIndex = DescGroupSub.FindStringExact(GridCode.CurrentRow.Cells["DescGroupSub"].Value.ToString());
 
                 try
                 {
@@ -814,7 +817,8 @@ namespace BrameZa
                                 // miss the row after a rename.
                                 string StrSql = "Update AccCodeMoeen Set Moeen=@Moeen, DescriptionMoeen=@DescriptionMoeen, DescNaghad=@DescNaghad, "
                                     + " FlagNaghad=@FlagNaghad, CodeGroup=@CodeGroup, DescGroup=@DescGroup, CodeGroupSub=@CodeGroupSub, "
-                                    + " DescGroupSub=@DescGroupSub Where R_Col=@R_Col And Moeen=@StrMoeen";
+                                    + " DescGroupSub=@DescGroupSub Where R_Col=@R_Col And Moeen=@StrMoeen; "
+                                    + " Update AccCodeMoeenSub Set R_Moeen=@Moeen Where R_Col=@R_Col And R_Moeen=@StrMoeen";
 
                                 con = new SqlConnection(VarPublic.StrConnection);
                                 using (con)
@@ -1358,8 +1362,9 @@ namespace BrameZa
                 // The code's links in AccCodeMoeenSub are removed before the AccCodeMoeen row
                 // itself. Single quotes are doubled in both clauses because deleteRowWithWhere
                 // receives raw SQL text.
-                VarPublic.deleteRowWithWhere("AccCodeMoeenSub", " Where R_Col = '" + R_Col.Text.Replace("'", "''") + "' And R_Moeen = '" + Moeen.Text.Replace("'", "''") + "'");
-                VarPublic.deleteRowWithWhere("AccCodeMoeen", " Where R_Col = '" + R_Col.Text.Replace("'", "''") + "' And Moeen = '" + Moeen.Text.Replace("'", "''") + "'");
+                string StrMoeenDel = FlagNewMoeen ? Moeen.Text : StrMoeenEdit;
+                VarPublic.deleteRowWithWhere("AccCodeMoeenSub", " Where R_Col = '" + R_Col.Text.Replace("'", "''") + "' And R_Moeen = '" + StrMoeenDel.Replace("'", "''") + "'");
+                VarPublic.deleteRowWithWhere("AccCodeMoeen", " Where R_Col = '" + R_Col.Text.Replace("'", "''") + "' And Moeen = '" + StrMoeenDel.Replace("'", "''") + "'");
             }
 
             // The list is reloaded and the form reset whether or not the delete was confirmed.
