@@ -53,9 +53,9 @@ namespace BrameZa
             con.Open();
             var cmd = new SqlCommand();
             string StrSql = "", StrWhereDisposiotion = "";
-            if (opt01.Checked) StrWhereDisposiotion = "Where R_Sh1 = 'شناور 1'";
-            if (opt02.Checked) StrWhereDisposiotion = "Where R_Sh1 = 'شناور 2'";
-            if (opt03.Checked) StrWhereDisposiotion = "Where R_Sh1 = 'شناور 3'";
+            if (opt01.Checked) StrWhereDisposiotion = "Where R_Sh1 = N'شناور 1'";
+            if (opt02.Checked) StrWhereDisposiotion = "Where R_Sh1 = N'شناور 2'";
+            if (opt03.Checked) StrWhereDisposiotion = "Where R_Sh1 = N'شناور 3'";
             if (opt04.Checked) StrWhereDisposiotion = "Where R_Sh1 = N'مراکز'";
             // When set, this value replaces the whole filter chosen above, so it has to carry its
             // own Where keyword. When it is empty, the filter from the radio buttons is kept.
@@ -130,6 +130,7 @@ namespace BrameZa
             var dt = new DataTable();
             da.SelectCommand = cmd;
             da.Fill(dt);
+            con.Close();
             GridSh.DataSource = null;
             GridSh.Refresh();
             var bsTotal = new BindingSource();
@@ -499,11 +500,11 @@ namespace BrameZa
                         con.Open();
                         //////CheckSaveSh
                         using (var command = new SqlCommand("Select TOP (1) * From AccSubMaster " +
-                        "Where (CodeTabagheSh1 = @Tabagheh OR CodeTabagheSh2 = @Tabagheh OR CodeTabagheSh3 = @Tabagheh)", con))
+                        "Where (CodeTabagheSh1 = @Tabagheh OR CodeTabagheSh2 = @Tabagheh OR CodeTabagheSh3 = @Tabagheh OR CodeTabagheMarkaz = @Tabagheh)", con))
                         {
-                            // A category counts as in use when any of the three CodeTabagheSh
-                            // columns of a document row refers to it. One match is enough, hence
-                            // TOP (1).
+                            // A category counts as in use when any of the CodeTabagheSh columns or
+                            // CodeTabagheMarkaz of a document row refers to it. One match is
+                            // enough, hence TOP (1).
                             command.Parameters.AddWithValue("@Tabagheh", txtTabagheh.Text);
                             rdr = command.ExecuteReader();
                             if (rdr.HasRows)
