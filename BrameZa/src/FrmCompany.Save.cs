@@ -54,6 +54,16 @@ namespace BrameZa
             if (txtAddDarsad.Text == "") txtAddDarsad.Text = "0";
             // The defaults are set before branching so both insert and update get numeric text.
             if (CurHamle.Text == "") CurHamle.Text = "0";
+            if (txtDarajeh.Text == "") txtDarajeh.Text = "0";
+            int vDarajeh;
+            if (!int.TryParse(txtDarajeh.Text, out vDarajeh))
+            {
+                var frmMess = new FrmMessage {lblMessage = {Text = "اشکالی در ثبت اطلاعات بوجود آمده است"}};
+                frmMess.picAlarm.Visible = true;
+                frmMess.btnOk.Visible = true;
+                frmMess.ShowDialog();
+                return;
+            }
 
             // Only new records get the duplicate-code and repeated-phone checks; the update branch
             // writes CodeMoshtarek and the phone fields without checking them again.
@@ -164,7 +174,7 @@ namespace BrameZa
                         myCon.Parameters.AddWithValue("@DateTavolad", txtDateBirth.Text);
                         myCon.Parameters.AddWithValue("@CodeMelli", txtCodeMelli.Text);
                         myCon.Parameters.AddWithValue("@codeEkhesadi", txtCodeEghtesadi.Text);
-                        myCon.Parameters.AddWithValue("@IsRaked", chkRaked.Checked);
+                        myCon.Parameters.AddWithValue("@IsRaked", chkRakedM.Checked);
                         myCon.Parameters.AddWithValue("@DescForUser", txtDescForUser.Text);
                         myCon.Parameters.AddWithValue("@TakhfifDarsad", txtTakhfifDarsad.Text);
                         myCon.Parameters.AddWithValue("@AddDarsad", txtAddDarsad.Text);
@@ -189,9 +199,7 @@ namespace BrameZa
                         myCon.Parameters.AddWithValue("@txtShar", "");
                         myCon.Parameters.AddWithValue("@CodePosti", "");
                         myCon.Parameters.AddWithValue("@CodeMaliyati", "");
-                        // Requires txtDarajeh to hold an integer. It gets no default like the
-                        // percent fields, and a FormatException is not handled by the SqlException
-                        // catch.
+                        // txtDarajeh holds an integer here; the save stops above when it does not.
                         myCon.Parameters.AddWithValue("@txtDarajeh", Convert.ToInt32(txtDarajeh.Text));
                         myCon.Parameters.AddWithValue("@chkCurArzan", chkCurArzan.Checked);
                         myCon.Parameters.AddWithValue("@cmbShT", cmbShT.Text);
@@ -272,8 +280,8 @@ namespace BrameZa
                         myCon.Parameters.AddWithValue("@DateTavolad", txtDateBirth.Text);
                         myCon.Parameters.AddWithValue("@CodeMelli", txtCodeMelli.Text);
                         myCon.Parameters.AddWithValue("@codeEkhesadi", txtCodeEghtesadi.Text);
-                        // The update takes IsRaked from chkRakedM, while the insert takes it from
-                        // chkRaked, which also refreshes the grid when toggled.
+                        // Both the update and the insert take IsRaked from chkRakedM, not from the
+                        // chkRaked list filter, which refreshes the grid when toggled.
                         myCon.Parameters.AddWithValue("@IsRaked", chkRakedM.Checked);
                         myCon.Parameters.AddWithValue("@DescForUser", txtDescForUser.Text);
                         myCon.Parameters.AddWithValue("@TakhfifDarsad", txtTakhfifDarsad.Text);
