@@ -329,9 +329,10 @@ namespace BrameZa
             else { strWhere = " Where IsRaked = 0 "; }
             // An empty search box adds no condition. With all boxes empty, every row with the
             // chosen IsRaked value is listed.
-            if (txtSearchCode.Text != "")
+            double searchCode;
+            if (txtSearchCode.Text != "" && double.TryParse(txtSearchCode.Text, out searchCode))
             {
-                strWhere = strWhere + " And CodeMoshtarek = " + Convert.ToDouble(txtSearchCode.Text);
+                strWhere = strWhere + " And CodeMoshtarek = " + searchCode;
             }
             if (txtSearchName.Text != "")
             {
