@@ -410,7 +410,7 @@ namespace BrameZa
                         // CurMaliyat becomes 90 and CurMandeh becomes 1090.
                         mal = Convert.ToDouble(Red["SumCur"]) * 0.09;
                         sumMal = Convert.ToDouble(Red["SumCur"]) + mal;
-                        VarPublic.UpdateRecord("Update Res_Sefaresh Set CurMandeh =" + sumMal.ToString() + ", CurMaliyat = " + mal.ToString() + " Where IdSefaresh = " + Convert.ToInt32(Red["R_IdSefaresh"]).ToString());
+                        VarPublic.UpdateRecord("Update Res_Sefaresh Set CurMandeh =" + sumMal.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", CurMaliyat = " + mal.ToString(System.Globalization.CultureInfo.InvariantCulture) + " Where IdSefaresh = " + Convert.ToInt32(Red["R_IdSefaresh"]).ToString());
                     }
                     FrmPayam frm =new FrmPayam();
                     frm.Show();
