@@ -274,6 +274,11 @@ namespace BrameZa
 
             txtNumGhabz.Text = "";
         }
+        private static bool IsInteger(string text)
+        {
+            int value;
+            return int.TryParse(text, out value);
+        }
         #region KeyPress
 
         private void txtCodeDriver_KeyPress(object sender, KeyPressEventArgs e)
@@ -359,6 +364,15 @@ namespace BrameZa
                                             msg.ShowDialog();
                                         }
                                         else
+                                        if (!IsInteger(txtNumGhabz.Text))
+                                        {
+                                            FrmMessage msg = new FrmMessage();
+                                            msg.lblMessage.Text = "شماره قبض را به صورت عددی وارد نمایید";
+                                            msg.picAlarm.Visible = true;
+                                            msg.btnOk.Visible = true;
+                                            msg.ShowDialog();
+                                        }
+                                        else
                                         {
                                             SqlConnection con = null;
                                             SqlDataReader dataReader = null;
@@ -425,9 +439,14 @@ namespace BrameZa
                                             }
                                             catch (SqlException sqlError)
                                             {
-                                                // Only SqlException is caught here. The message is
-                                                // shown and execution continues below.
+                                                // A database error is only shown, and execution
+                                                // continues below.
                                                 MessageBox.Show(sqlError.Message);
+                                            }
+                                            catch (FormatException formatError)
+                                            {
+                                                MessageBox.Show(formatError.Message);
+                                                return;
                                             }
                                             finally
                                             {
@@ -575,7 +594,7 @@ namespace BrameZa
         {
             if (txtCodeMoshtarek.TextLength > 0)
             {
-                if (Convert.ToInt32(txtCodeMoshtarek.Text) > 0)
+                if (IsInteger(txtCodeMoshtarek.Text) && Convert.ToInt32(txtCodeMoshtarek.Text) > 0)
                 {
                 }
             }
@@ -606,7 +625,7 @@ namespace BrameZa
         {
             if (txtCodeDriver.TextLength > 0)
             {
-                if (Convert.ToInt32(txtCodeDriver.Text) > 0)
+                if (IsInteger(txtCodeDriver.Text) && Convert.ToInt32(txtCodeDriver.Text) > 0)
                 {
                 }
             }
