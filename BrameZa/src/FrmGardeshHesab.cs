@@ -73,7 +73,8 @@ namespace BrameZa
             if (txtSearchCode7.Text != "")
                 whereString = whereString + " And (R_NumberSanad = @Code)";
 
-            if (txtSearchCur.Text != "")
+            double searchCur;
+            if (txtSearchCur.Text != "" && double.TryParse(txtSearchCur.Text, out searchCur))
             {
                 // These strings must match the cmbBedBes items exactly. While no side is selected,
                 // Text is empty and no amount condition is added.
@@ -167,7 +168,7 @@ namespace BrameZa
 
                                 if (reader.HasRows)
                                 {
-                                    while (reader.Read())
+                                    while (reader.Read() && !reader.IsDBNull(reader.GetOrdinal("Mande")))
                                     {
                                         mandeh = Convert.ToDouble(reader["Mande"]);
                                         DataRow d = dt.NewRow();
