@@ -31,6 +31,12 @@ namespace BrameZa
         /// </summary>
         private void btnYear_Click(object sender, EventArgs e)
         {
+            if (optGhatee.Checked)
+            {
+                txtDateFactorAz.Text = VarPublic.EndDateSal;
+                txtDateFactorTa.Text = VarPublic.StratDateSal;
+                return;
+            }
             txtDateFactorAz.Text = VarPublic.StratDateSal;
             txtDateFactorTa.Text = VarPublic.EndDateSal;
         }
@@ -121,6 +127,7 @@ namespace BrameZa
         {
             if (optMovaghat.Checked)
             {
+                ClearGrid();
                 FilterData();
                 pnlGhatee.Visible = true;
                 btnBarghashtGhatee.Visible = false;
