@@ -304,8 +304,9 @@ namespace BrameZa
                                 " Where CodeMoshtarek = @CodeMoshtarek", Conn))
                             {
                                 cmd.Parameters.AddWithValue("@CodeMoshtarek", Convert.ToDouble(txtCodeMoshtarek.Text));
+                                txtNameMoshtarek.Text = "";
                                 SqlDataReader reader = cmd.ExecuteReader();
-                                // With no match the name box keeps its previous text. With several
+                                // The name box is cleared first, so with no match it stays empty. With several
                                 // matches the last one read wins. The write also triggers a
                                 // name-filtered lookup refresh.
                                 while (reader.Read())
@@ -381,6 +382,16 @@ namespace BrameZa
                 MsgForm.ShowDialog();
                 return;
             }
+            // A name typed without picking it from the list leaves its code box empty.
+            if (txtCodeMoshtarek.Text == "" || txtCodeDriver.Text == "")
+            {
+                FrmMessage MsgForm = new FrmMessage();
+                MsgForm.lblMessage.Text = txtCodeMoshtarek.Text == "" ? "مشترک را وارد نمایید" : "پرسنل را وارد نمایید";
+                MsgForm.picAlarm.Visible = true;
+                MsgForm.btnOk.Visible = true;
+                MsgForm.ShowDialog();
+                return;
+            }
 
             SqlConnection Conn = null;
             SqlDataReader rs = null;
@@ -426,6 +437,7 @@ namespace BrameZa
             catch (SqlException ex)
             {
                 MessageBox.Show(ex.Message);
+                return;
             }
             finally
             {
@@ -704,6 +716,7 @@ namespace BrameZa
                                 " Where CodeDriver = @CodeDriver", Conn))
                             {
                                 cmd.Parameters.AddWithValue("@CodeDriver", Convert.ToDouble(txtCodeDriver.Text));
+                                txtNameDriver.Text = "";
                                 SqlDataReader reader = cmd.ExecuteReader();
                                 while (reader.Read())
                                 {
@@ -764,10 +777,10 @@ namespace BrameZa
         {
             // A click switches to edit mode. The flag keeps the code and name writes in RsToText
             // from requerying the lookup grids.
-            FlagNewH = false;
-            FlagWriteInBox = true;
             if (GridView.RowCount < 1)
                 return;
+            FlagNewH = false;
+            FlagWriteInBox = true;
             RsToText();
             FlagWriteInBox = false;
         }
