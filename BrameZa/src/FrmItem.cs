@@ -103,7 +103,7 @@ namespace BrameZa
             }
             Cm = new SqlCommand(StrSql, Cn);
             if (txtSearchDesc.Text != "")
-                Cm.Parameters.AddWithValue("@Search", "% " + txtSearchDesc.Text + "%");
+                Cm.Parameters.AddWithValue("@Search", "%" + txtSearchDesc.Text + "%");
             SqlDataAdapter adapter = new SqlDataAdapter();
 
             DataTable tbl = new DataTable();
@@ -502,7 +502,7 @@ namespace BrameZa
             if (VarPublic.CallFormItem == 0)
             {
                 //واحد شمارش
-                VarPublic.deleteRow("tbl_Vahed", "IdDesc", txtId.Text);
+                VarPublic.deleteRow("tbl_Vahed", "idItem", txtId.Text);
             }
             else if (VarPublic.CallFormItem == 2)
             {
