@@ -457,7 +457,8 @@ namespace BrameZa
             cmbCalc.Items.Add("ساده");
             cmbCalc.Items.Add("میانگین");
             cmbCalc.Items.Add("فایفو");
-            cmbVahedAsli.SelectedIndex = 0;
+            if (cmbVahedAsli.Items.Count > 0)
+                cmbVahedAsli.SelectedIndex = 0;
             cmbCalc.SelectedIndex = 2;
             txtBarCode.Text = VarPublic.StrSelect06;
             VarPublic.StrSelect06 = "";
