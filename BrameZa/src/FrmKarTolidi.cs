@@ -417,6 +417,7 @@ namespace BrameZa
                 catch (SqlException ex)
                 {
                     MessageBox.Show(ex.ErrorCode.ToString() + " " + ex.Message);
+                    return;
                 }
                 finally
                 {
@@ -709,7 +710,7 @@ namespace BrameZa
             F.imgSoal.Visible = true;
             F.ShowDialog();
 
-            if (VarPublic.ValReturnMsg == 1)
+            if (VarPublic.ValReturnMsg == 1 && GridListKar.CurrentRow != null)
             {
                 // Deletes one stage row by its own idDokhtKarSub. btnUnSelectAll deletes by
                 // R_IdKar, which removes every stage of the job.
