@@ -630,6 +630,7 @@ namespace BrameZa
         private void FillGridJayezeh()
         {
             GridSearch.Visible = false;
+            if (txtP1.Text == "" && txtPelak.Text == "" && MobileMoshtari.Text == "") return;
             con = new SqlConnection();
             con.ConnectionString = VarPublic.StrConnection;
             con.Open();
@@ -646,8 +647,8 @@ namespace BrameZa
             else if (txtPelak.Text != "")
             {
                 CommandText = "SELECT * From KarvashFactor Where (txtPelak = @Pelak";
-                // Invoices with no txtPelak value are included too.
-                CommandText += " OR txtPelak IS NULL) Order By DateFactor Desc"; 
+                // Only invoices with this exact txtPelak value are included.
+                CommandText += ") Order By DateFactor Desc"; 
             }
             else if (MobileMoshtari.Text != "")
             {
