@@ -187,7 +187,7 @@ namespace BrameZa
 
                         }
                     }
-                    else if (txtP1.Text != "" && txtP2.Text != "" && txtP3.Text != "" && txtP4.Text != "")
+                    else if ((txtP1.Text != "" && txtP2.Text != "" && txtP3.Text != "" && txtP4.Text != "") || txtPelak.Text != "")
                     {
                         if (CodeMoshtari.Text == "" || CodeMoshtari.Text == "0")
                         {
@@ -339,7 +339,7 @@ namespace BrameZa
                     }
                 }
 
-                catch (SqlException ex)
+                catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
                     var frm = new FrmMessage();
@@ -436,9 +436,10 @@ namespace BrameZa
                 foreach (DataGridViewRow row in GridFactorTotal.Rows)
                 {
 
+                    if (VarPublic.FlagErrAction) break;
                     NumberRow += 1;
-                    // The flag is cleared for every line, so the check after the loop sees only
-                    // the outcome of the last line saved.
+                    // The flag is cleared for every line; a failed line stops the loop on the
+                    // next pass, so the check after the loop sees the failure.
                     VarPublic.FlagErrAction = false;
 
                     if (row.Cells["DarsadPorsant"].Value.ToString() == "")
@@ -582,6 +583,7 @@ namespace BrameZa
                         Convert.ToDouble(row.Cells["DarsadPorsant"].Value), Convert.ToDouble(row.Cells["CurPorsant"].Value), 0, 0, Convert.ToBoolean(row.Cells["IsKala"].Value),
                         Convert.ToInt32(NumberFactor.Text), DateFactor.Text, Convert.ToInt32(row.Cells["R_IdGroup"].Value), row.Cells["R_NameGroup"].Value.ToString(),
                     Convert.ToBoolean(row.Cells["ChkJayezeh"].Value), Convert.ToBoolean(row.Cells["chkNoDaramad"].Value), Convert.ToBoolean(row.Cells["chkNoPorsant"].Value));
+                        if (VarPublic.FlagErrAction) break;
 
                      
                         if (h == false)
@@ -600,7 +602,7 @@ namespace BrameZa
             }
 
 
-            // This catches a failure from the edit path, or from the last line saved on the
+            // This catches a failure from the edit path, or from a line saved on the
             // new-invoice path.
             if (VarPublic.FlagErrAction)
             {
