@@ -192,6 +192,8 @@ namespace BrameZa
                                         // the database again.
                                         while (alatenI < NumberPrint)
                                         {
+                                            dtRecord.Clear();
+
                                             #region KarvashFactor
 
                                             try
@@ -219,6 +221,8 @@ namespace BrameZa
 
                                                         while (myReader.Read())
                                                         {
+                                                            flagChkTasvieh = Convert.ToBoolean(myReader["ChkTasvieh"]);
+
                                                             dtRecord.Rows.Add(Convert.ToInt32(myReader["IdKarvashFactor"]),
                                                                 Convert.ToInt32(myReader["NumberFactor"]),
                                                                 myReader["DateFactor"].ToString(),
