@@ -305,6 +305,7 @@ namespace BrameZa
                     using (System.Data.SqlClient.SqlCommand Command = new System.Data.SqlClient.SqlCommand(SQL, connection))
                     {
 
+                        Reader.Close();
                         Reader = Command.ExecuteReader();
                         while (Reader.Read())
                         {
@@ -564,8 +565,8 @@ namespace BrameZa
             {
                 if (row.Cells["FlagDel"].Value.ToString() == "False")
                 {
-                    // An empty commission cell is set to "0" so the sum below can parse it.
-                    if (row.Cells["CurPorsant"].Value.ToString() == "")
+                    // An empty commission cell with no percentage is set to "0" so the sum below can parse it.
+                    if (row.Cells["CurPorsant"].Value.ToString() == "" && Convert.ToString(row.Cells["DarsadPorsant"].Value) == "")
                         row.Cells["CurPorsant"].Value = "0";
                     else
                     {
