@@ -241,6 +241,7 @@ namespace BrameZa
                             // wins.
                             CodeGroupKhadamat.Text = myReader["IdMenu"].ToString();
                         }
+                        myReader.Close();
                         btnOlaviyat.PerformClick();
 
                     }
@@ -260,6 +261,7 @@ namespace BrameZa
             {
                 MessageBox.Show(e1.ErrorCode + " " + e1.Message);
             }//End find Code Group Khadamat
+            finally { if (myReader != null) myReader.Close(); }
 
         }
 
@@ -369,7 +371,8 @@ namespace BrameZa
                 return;
 
             }
-            if (Olaviyat.Text == "")
+            int olaviyatVal;
+            if (Olaviyat.Text == "" || !int.TryParse(Olaviyat.Text, out olaviyatVal))
             {
                 FrmMessage d = new FrmMessage();
                 d.lblMessage.Text = "کد الویت نمایش را در دسته بندی انتخابی تعیین نمایید";
@@ -462,6 +465,7 @@ namespace BrameZa
             // CurrentRowGrid is one-based, so Rows[CurrentRowGrid - 1] is the row last clicked.
             // Above 2 the selection is restored and scrolled into view. A value of 0, meaning
             // nothing clicked since load, leaves the refilled grid as it is.
+            if (CurrentRowGrid > GridView.Rows.Count) CurrentRowGrid = GridView.Rows.Count;
             if (CurrentRowGrid > 2)
             {
                 GridView.ClearSelection();
@@ -509,7 +513,6 @@ namespace BrameZa
             FlagNewRec = false;
             BlankObject();
 
-            Olaviyat.Text = GridView.CurrentRow.Cells["Olaviyat"].Value.ToString();
             idKhadamat.Text = GridView.CurrentRow.Cells["idKhadamat"].Value.ToString();
             CodeKhadamat.Text = GridView.CurrentRow.Cells["CodeKhadamat"].Value.ToString();
             NameKhadamatF.Text = GridView.CurrentRow.Cells["NameKhadamatF"].Value.ToString();
@@ -518,6 +521,7 @@ namespace BrameZa
             CodeGroupKhadamat.Text = GridView.CurrentRow.Cells["CodeGroupKhadamat"].Value.ToString();
 
             GroupKhadamat.Text = GridView.CurrentRow.Cells["GroupKhadamat"].Value.ToString();
+            Olaviyat.Text = GridView.CurrentRow.Cells["Olaviyat"].Value.ToString();
             // RakedKhadamat is read from the row as a boolean bit value.
             RakedKhadamat.Checked = Convert.ToBoolean(GridView.CurrentRow.Cells["RakedKhadamat"].Value);
             PorsantKhadamat.Text = GridView.CurrentRow.Cells["PorsantKhadamat"].Value.ToString();
