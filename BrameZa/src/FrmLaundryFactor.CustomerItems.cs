@@ -305,6 +305,7 @@ namespace BrameZa
                 var StrCurCalcUnit = StrCurTotal.ToString(fmt);
                 if (StrCurCalcUnit == "") StrCurCalcUnit = "0";
                 if (DarsadTakhfif == "") DarsadTakhfif = "0";
+                if (string.Equals(chkNoTakhfif, "True", StringComparison.OrdinalIgnoreCase)) DarsadTakhfif = "0";
                 var StrCurTakhfif = (CurCalcUnit * (Convert.ToDouble(DarsadTakhfif) / 100)).ToString();
                 var StrCurTotalCalcItem = CurCalcUnit.ToString(fmt);
                 if (StrCurTotalCalcItem == "") StrCurTotalCalcItem = "0";
@@ -482,6 +483,8 @@ namespace BrameZa
             }
             catch (Exception ex)
             {
+                FlagPrintToPrinter = false;
+                MessageBox.Show(ex.Message);
             }
             finally
             {
