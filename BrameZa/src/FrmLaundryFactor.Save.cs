@@ -279,7 +279,7 @@ namespace BrameZa
                                              " @R_IdFactor,@R_Num_Factor,@R_Date_Factor,@Radif,@R_Id_Khadamat," +
                                              " @NameKhadamat,@R_IdGroup,@NameGroup,@Tedad,@CurVahed,@CurTotal,@CurTakhfif,@TedadLabel," +
                                              " @TedadCover,@FlagDel,@FlagAmadeh,@FlagPardakht,@CodePrivateBarcode,@R_chkOnlyOneRow," +
-                                             " @DescColor, @DescOther)";
+                                             " @DescColor, @DescOther) SELECT SCOPE_IDENTITY()";
                             #endregion
                         }
                         else
@@ -334,7 +334,10 @@ namespace BrameZa
                         
                                         }
                                         con.Open();
-                                        cmd.ExecuteNonQuery();
+                                        if (flagRowFactor)
+                                            row.Cells["IdFactorSub"].Value = Convert.ToInt32(cmd.ExecuteScalar()).ToString();
+                                        else
+                                            cmd.ExecuteNonQuery();
                                     }
                                 }
                         }
@@ -349,6 +352,7 @@ namespace BrameZa
                             // Each row runs on its own connection with no shared transaction. If
                             // this row fails, the header and all earlier rows stay saved, and the
                             // SMS, print and form reset steps are skipped.
+                            FlagNewRecFactor = false;
                             return;
                         }
                         finally
