@@ -20,11 +20,13 @@ namespace BrameZa
         private void txtCurTakhfif_TextChanged(object sender, EventArgs e)
         {
             // "#,#" renders zero as an empty string, so an empty box or a lone "0" is left as
-            // typed. Any other text is re-parsed and regrouped. For example, typing "12345" shows
-            // "12,345".
+            // typed, as is text that is not a number. Any other text is re-parsed and regrouped.
+            // For example, typing "12345" shows "12,345".
             if (txtCurTakhfif.Text == "" || txtCurTakhfif.Text == "0")
                 return;
-            decimal dis = decimal.Parse(txtCurTakhfif.Text, System.Globalization.NumberStyles.Currency);
+            decimal dis;
+            if (!decimal.TryParse(txtCurTakhfif.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out dis))
+                return;
             // Setting Text here raises TextChanged again. NumberStyles.Currency accepts the group
             // separators just added, so the second pass produces the same text and the loop
             // settles.
@@ -92,13 +94,19 @@ namespace BrameZa
             {
                 // The text must parse as an int. It is written into the SQL as a literal, not as a
                 // parameter.
-                SqlWhere = SqlWhere + " And (FactorNumber = " + Convert.ToInt32(txtSearchNum.Text) + ")";
+                int searchNum;
+                if (!int.TryParse(txtSearchNum.Text, out searchNum))
+                    return;
+                SqlWhere = SqlWhere + " And (FactorNumber = " + searchNum + ")";
             }
 
             if (txtSearchCode.Text != "")
             {
                 // The code must parse as a number and is also written into the SQL as a literal.
-                SqlWhere = SqlWhere + " And (CustomerCode = " + Convert.ToDouble(txtSearchCode.Text) + ")";
+                double searchCode;
+                if (!double.TryParse(txtSearchCode.Text, out searchCode))
+                    return;
+                SqlWhere = SqlWhere + " And (CustomerCode = " + searchCode + ")";
             }
             //-------------------
             if (cmbShamel.SelectedIndex == 0)
