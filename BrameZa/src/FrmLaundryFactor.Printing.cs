@@ -59,6 +59,7 @@ namespace BrameZa
                                 bool FlagChapFaster = false;
                                 bool FlagReportFactor = false;
                                 bool FlagTahvil = false;
+                                bool FlagOnlineSent = false;
                                 DataTable dtfactor = new DataTable();
                                 dtfactor.Columns.Add("FactorID"); //----1
                                 dtfactor.Columns.Add("FactorNumber"); //----2
@@ -296,12 +297,12 @@ namespace BrameZa
                                                     // empty customer mobile means no PDF is made.
                                                     if (VarPublic.StrOnline == "ONLINE" && MobileMoshtari.Text != "")
                                                     {
-                                                        if (OnlinechkLink == true)
+                                                        if (OnlinechkLink == true && FlagOnlineSent == false)
                                                         {
-                                                            // This runs inside the copy loop. Each copy of each
-                                                            // printer row exports to the same file named by the
-                                                            // invoice id, which overwrites it, and adds another
-                                                            // ComOnlinePDF row.
+                                                            // This runs inside the copy loop, but only once per
+                                                            // print. The file named by the invoice id is exported
+                                                            // and one ComOnlinePDF row is added.
+                                                            FlagOnlineSent = true;
                                                             report.ExportDocument(StiExportFormat.Pdf, OnlinetxtPath + "\\" + IdSefaresh.Text + ".pdf");
                                                             // Quotes in the text values are doubled so they stay
                                                             // inside their SQL literals. The id is parsed to
