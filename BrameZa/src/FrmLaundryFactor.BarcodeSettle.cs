@@ -76,14 +76,15 @@ namespace BrameZa
                 // Between is inclusive, and both bounds are passed as the raw text of the date
                 // boxes.
                 WhereSql = " Where (FactorDate Between @DateAz And @DateTa)";
-                // With an empty barcode there is no invoice-number filter, so every invoice in the
-                // date range matches.
-                if (txtTasvyehBaBarCode.Text != "")
+                // An empty or non-numeric barcode matches no invoice, so nothing is looked up or
+                // updated.
+                int FactorNumber;
+                if (txtTasvyehBaBarCode.Text != "" && int.TryParse(txtTasvyehBaBarCode.Text, out FactorNumber))
                 {
-                    // The barcode text must parse as an Int32, or Convert throws before any query
-                    // runs.
-                    WhereSql = WhereSql + " And (FactorNumber = " + Convert.ToInt32(txtTasvyehBaBarCode.Text).ToString() + ")";
+                    // The barcode text must parse as an Int32 before any query runs.
+                    WhereSql = WhereSql + " And (FactorNumber = " + FactorNumber.ToString() + ")";
                 }
+                else return;
 
                 string sql = "SELECT * FROM Laundry_Factor " + WhereSql;
 
@@ -179,7 +180,7 @@ namespace BrameZa
         }
         private void GridViewFactor_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
                 // A right-click first selects the clicked row and makes column 1 current, so the
                 // context menu acts on that row.
