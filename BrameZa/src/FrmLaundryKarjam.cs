@@ -196,6 +196,7 @@ namespace BrameZa
                                         {
                                             try
                                             {
+                                                TableInfo.Clear();
                                                 #region Table_1
                                                 Querypt = "Select * From Laundry_Factor Where FactorID=@FactorID ";
                                                 using (Conrpt = new SqlConnection(VarPublic.StrConnection))
@@ -423,10 +424,10 @@ namespace BrameZa
             {
                 // Each value is taken from the current row only when a scan has not already filled
                 // it. All four are cleared at the end, so the next action starts fresh.
-                if (StrNumMobile == "") StrNumMobile = GridFactorRiz.CurrentRow.Cells["CustomerMobile"].Value.ToString();
-                if (StrName == "") StrName = GridFactorRiz.CurrentRow.Cells["CustomerName"].Value.ToString();
-                if (StrCode == "") StrCode = GridFactorRiz.CurrentRow.Cells["R_Num_Factor"].Value.ToString();
-                if (txtR_Id_Factor.Text == "") txtR_Id_Factor.Text = GridFactorRiz.CurrentRow.Cells["R_IdFactor"].Value.ToString();
+                if (StrNumMobile == "" && GridFactorRiz.CurrentRow != null) StrNumMobile = GridFactorRiz.CurrentRow.Cells["CustomerMobile"].Value.ToString();
+                if (StrName == "" && GridFactorRiz.CurrentRow != null) StrName = GridFactorRiz.CurrentRow.Cells["CustomerName"].Value.ToString();
+                if (StrCode == "" && GridFactorRiz.CurrentRow != null) StrCode = GridFactorRiz.CurrentRow.Cells["R_Num_Factor"].Value.ToString();
+                if (txtR_Id_Factor.Text == "" && GridFactorRiz.CurrentRow != null) txtR_Id_Factor.Text = GridFactorRiz.CurrentRow.Cells["R_IdFactor"].Value.ToString();
 
                 // Barcodes are a two-character date prefix plus IdFactorSub (see FillGrid), so a
                 // count of Length - 2 matches the IdFactorSub digits. A remainder that is not a
@@ -441,6 +442,11 @@ namespace BrameZa
                     Frmg.picAlarm.Visible = true;
                     Frmg.btnOk.Visible = true;
                     Frmg.ShowDialog();
+
+                    txtR_Id_Factor.Text = "";
+                    StrName = "";
+                    StrNumMobile = "";
+                    StrCode = "";
                 }
                 else
                 {
@@ -1059,8 +1065,10 @@ namespace BrameZa
                 StrWhere = StrWhere + " And (CustomerName Like @SearchName OR CustomerAddress Like @SearchName OR CustomerTel Like @SearchName OR CustomerMobile Like @SearchName OR FactorDesc Like @SearchName)";
             }
             // One number is tried both as an invoice number and as a customer code. Text that is
-            // not a number makes Convert.ToInt32 throw.
-            if (txtSearchNum.Text != "") StrWhere = StrWhere + " And (FactorNumber = " + Convert.ToInt32(txtSearchNum.Text).ToString() + " OR CustomerCode = " + Convert.ToInt32(txtSearchNum.Text).ToString() + ")";
+            // not a number leaves the list as it is.
+            int searchNum = 0;
+            if (txtSearchNum.Text != "" && !int.TryParse(txtSearchNum.Text, out searchNum)) return;
+            if (txtSearchNum.Text != "") StrWhere = StrWhere + " And (FactorNumber = " + searchNum.ToString() + " OR CustomerCode = " + searchNum.ToString() + ")";
 
             SqlConnection conRP = null;
             strSQL = "SELECT * FROM Laundry_Factor " + StrWhere + " ORDER BY FactorNumber desc";
