@@ -406,16 +406,21 @@ namespace BrameZa
                 MessageBox.Show(SqlExc.ErrorCode + " " + SqlExc.Message);
                 return;
             }
+            catch (FormatException FmtExc)
+            {
+                MessageBox.Show(FmtExc.Message);
+                return;
+            }
             finally
             {
                 if (Conn != null) Conn.Close();
                 if (Rdr != null) Rdr.Close();
             }
             FillGridKhadamat();
-            // This restores the clicked row after the refill. A value of 3 or more reselects index
-            // CurrentRowGrid - 1 and scrolls to it; 2 selects row 0; 0 or 1 leave the default
-            // selection.
-            if (CurrentRowGrid > 2)
+            // This restores the clicked row after the refill. A value of 3 or more, up to the row
+            // count, reselects index CurrentRowGrid - 1 and scrolls to it; otherwise 2 or more
+            // selects row 0; 0 or 1 leave the default selection.
+            if (CurrentRowGrid > 2 && CurrentRowGrid <= GridView.RowCount)
             {
                 GridView.ClearSelection();
                 GridView.Rows[CurrentRowGrid - 1].Selected = true;
@@ -499,7 +504,8 @@ namespace BrameZa
             // Setting Text raises this event again, but reparsing the formatted text gives the
             // same text, so it stops after one pass.
             if (CurKhadamat.Text == "" || CurKhadamat.Text == "0") return;
-            Decimal Val = Decimal.Parse(CurKhadamat.Text, System.Globalization.NumberStyles.Currency);
+            Decimal Val;
+            if (!Decimal.TryParse(CurKhadamat.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out Val)) return;
             // The format has no decimal places, so a fraction is rounded away: "12.6" becomes
             // "13", and a trailing "." vanishes as soon as it is typed.
             CurKhadamat.Text = Val.ToString("#,#");
@@ -582,6 +588,7 @@ namespace BrameZa
             // Rows saved without a photo hold a zero-length array, not NULL, so they pass this
             // check. Image.FromStream then throws on the empty stream, and the catch below absorbs
             // it.
+            imgMenu.Image = null;
             if (GridView.CurrentRow.Cells["PictureGhaza"].Value != System.DBNull.Value)
             {
                 try
