@@ -828,7 +828,7 @@ namespace BrameZa
                             isExistNewVersion = true;
                             AllLineTemp = await GetFile(FileName);
 
-                            ExitFlag = false;
+                            ExitFlag = AllLineTemp.Length == 0;
                             string[] stringSeparators = new string[] { "\r\n" };
                             allLines = AllLineTemp.Split(stringSeparators, StringSplitOptions.None);
                         }
@@ -963,6 +963,7 @@ namespace BrameZa
                                 else
                                 {
                                     System.Console.WriteLine("Updating is stopped in _FirmwareUpdateNewContent #" + index.ToString() + "  ....................");
+                                    whileFlag = false;
                                 }
                                 index++;
                             }
