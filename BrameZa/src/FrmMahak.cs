@@ -354,6 +354,8 @@ namespace BrameZa
                     {
                         // The scale is reached on port 5000. Controls are unlocked only later,
                         // when FindScaleEvent reports a scale.
+                        if (mahakScale != null)
+                            mahakScale.Dispose();
                         mahakScale = new NewMahakScale(true, txtServerIP.Text.Trim().ToString(), 5000, "", 0, rbNewVersion.Checked, isDllWithSale, true, true);
                         // The handlers are attached before anything else is asked of the library.
                         mahakScale.ReceiveSalePacketEvent += new NewDLL.NewMahakScale.ReceiveSalePacketDelegate(AppendSale_ReceiveHandler);
@@ -391,9 +393,19 @@ namespace BrameZa
                 else
                 {
                     isNewProtocol = rbNewVersion.Checked;
-                    // cmbBaudRate.Text must be a whole number. This branch has no catch around the
-                    // conversion.
-                    mahakScale = new NewMahakScale(false, "", 0, this.cmbPort.SelectedItem.ToString(), Convert.ToInt32(this.cmbBaudRate.Text), rbNewVersion.Checked, isDllWithSale, true, true);
+                    // cmbBaudRate.Text must be a whole number, otherwise the message is shown and
+                    // nothing is connected.
+                    int baudRate;
+                    try
+                    {
+                        baudRate = Convert.ToInt32(this.cmbBaudRate.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                        return;
+                    }
+                    mahakScale = new NewMahakScale(false, "", 0, this.cmbPort.SelectedItem.ToString(), baudRate, rbNewVersion.Checked, isDllWithSale, true, true);
                     mahakScale.ReceiveSalePacketEvent += new NewMahakScale.ReceiveSalePacketDelegate(AppendSale_ReceiveHandler);
                     mahakScale.FindScaleEvent += new NewMahakScale.FindScaleDelegate(FindScale_ReceiveHandler);
                     mahakScale.FindIPEvent += new NewMahakScale.FindIPDelegate(FindIP_ReceiveHandler);
