@@ -150,13 +150,15 @@ namespace BrameZa
 				       new SqlCommand("Select * From AccCodeMahiyat", conn))
 				{
 					SqlDataReader reader = cmd.ExecuteReader();
+					bool hasRows = reader.HasRows;
+					reader.Close();
 					cmd.Dispose();
 					// The seed rows go in only when the table has no rows at all. A table with
 					// even one row, seeded or typed by a user, is never topped up. If every row is
 					// deleted, the next run inserts all fourteen again. DELETE does not reset the
 					// identity, so the new IdmahiyatCode values continue after the highest one
 					// used before.
-					if (!reader.HasRows)
+					if (!hasRows)
 					{
 						// Two sets share the Codemahiyat numbers: Noemahiyat 1 holds codes 1 to 5,
 						// and Noemahiyat 2 holds codes 1 to 9, fourteen rows in all. A code such
