@@ -510,6 +510,10 @@ namespace BrameZa
             {
                 VarPublic.FlagErrAction = false;
                 ClassSabtFactorRes.SabtItemResNew(Convert.ToInt32(IdFactorRes), Convert.ToInt32(R["Radif"]), Convert.ToInt32(R["IdMenu"]), R["NameMenu"].ToString(), Convert.ToDouble(R["TedadSefaresh"]), Convert.ToDouble(R["CurMenu"]), Convert.ToDouble(R["CurMenuTotal"]), R["DescSub"].ToString(), 0, 0, 0, R["MahalChap"].ToString());
+                if (VarPublic.FlagErrAction)
+                {
+                    return;
+                }
                 VarPublic.UpdateRecord("Update Res_TabletTemp Set ChkSendToPrinter = 1 Where IdRec = " + Convert.ToInt32(R["IdTemp"]).ToString());
             }
 
