@@ -380,7 +380,14 @@ namespace BrameZa
 
         private void btnOnLineData_Click(object sender, EventArgs e)
         {
-            Process.Start(Application.StartupPath + @"\PeltavexLink\PeltavexAPINew.exe");
+            try
+            {
+                Process.Start(Application.StartupPath + @"\PeltavexLink\PeltavexAPINew.exe");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void buttonItem27_Click(object sender, EventArgs e)
