@@ -256,7 +256,7 @@ namespace BrameZa
                 btnOlaviyat.PerformClick();
                 // In new-record mode, buttons that need a saved IdGhaza stay off, and so does
                 // Delete.
-                btnSave.Enabled = true;
+                btnSave.Enabled = Dastresi != 1;
                 btnDesc.Enabled = false;
                 btnDel.Enabled = false;
                 btnMavad.Enabled = false;
@@ -607,6 +607,11 @@ namespace BrameZa
                 MessageBox.Show(ex.ErrorCode.ToString() + " " + ex.Message);
                 return;
             }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             finally
             {
                 if (Cnn != null) Cnn.Close();
@@ -949,7 +954,8 @@ namespace BrameZa
         private void MablaghGhaza_TextChanged(object sender, EventArgs e)
         {
             if (MablaghGhaza.Text == "" || MablaghGhaza.Text == "0") return;
-            decimal painamount = decimal.Parse(MablaghGhaza.Text, System.Globalization.NumberStyles.Currency);
+            decimal painamount;
+            if (!decimal.TryParse(MablaghGhaza.Text, System.Globalization.NumberStyles.Currency, null, out painamount)) return;
             MablaghGhaza.Text = painamount.ToString("#,#");
             MablaghGhaza.SelectionStart = MablaghGhaza.Text.Length;
         }
@@ -957,7 +963,8 @@ namespace BrameZa
         private void MablaghGhaza2_TextChanged(object sender, EventArgs e)
         {
             if (MablaghGhaza2.Text == "" || MablaghGhaza2.Text == "0") return;
-            decimal painamount = decimal.Parse(MablaghGhaza2.Text, System.Globalization.NumberStyles.Currency);
+            decimal painamount;
+            if (!decimal.TryParse(MablaghGhaza2.Text, System.Globalization.NumberStyles.Currency, null, out painamount)) return;
             MablaghGhaza2.Text = painamount.ToString("#,#");
             MablaghGhaza2.SelectionStart = MablaghGhaza2.Text.Length;
         }
@@ -969,14 +976,16 @@ namespace BrameZa
         private void MablaghBaste_TextChanged(object sender, EventArgs e)
         {
             if (MablaghBaste.Text == "" || MablaghBaste.Text == "0") return;
-            decimal painamount = decimal.Parse(MablaghBaste.Text, System.Globalization.NumberStyles.Currency);
+            decimal painamount;
+            if (!decimal.TryParse(MablaghBaste.Text, System.Globalization.NumberStyles.Currency, null, out painamount)) return;
             MablaghBaste.Text = painamount.ToString("#,#");
             MablaghBaste.SelectionStart = MablaghBaste.Text.Length;
         }
         private void CurTamam_TextChanged(object sender, EventArgs e)
         {
             if (CurTamam.Text == "" || CurTamam.Text == "0") return;
-            decimal painamount = decimal.Parse(CurTamam.Text, System.Globalization.NumberStyles.Currency);
+            decimal painamount;
+            if (!decimal.TryParse(CurTamam.Text, System.Globalization.NumberStyles.Currency, null, out painamount)) return;
             CurTamam.Text = painamount.ToString("#,#");
             CurTamam.SelectionStart = CurTamam.Text.Length;
         }
