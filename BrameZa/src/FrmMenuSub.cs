@@ -269,9 +269,9 @@ namespace BrameZa
                 }
 
                 // For any method text other than the two handled above (the combo also offers a
-                // third entry), no query is built and the method returns here. The remaining rows
-                // get no cost, lblSum keeps its previous value and the cursor is not reset.
-                if (sqlKala == "") return;
+                // third entry), no query is built and the loop stops at the first row, so no
+                // row gets a cost and the total is 0.
+                if (sqlKala == "") break;
 
 
                 try
@@ -328,7 +328,7 @@ namespace BrameZa
                     if (sdrKala != null) sdrKala.Close();
                 }
 
-                // CurSum adds the line costs of every row reached before any early return. lblSum
+                // CurSum adds the line costs of every row reached. lblSum
                 // shows it with no decimals.
                 CurSum += Convert.ToDouble(row.Cells["CurKala"].Value);
             }
@@ -478,6 +478,7 @@ namespace BrameZa
             {
                 lblNameMenu.Text = GridView.CurrentRow.Cells["NameGhaza"].Value.ToString();
                 txtIdMenu.Text = GridView.CurrentRow.Cells["IdGhaza"].Value.ToString();
+                txtIdMenuSub.Text = "";
                 // The sale price is shown with N0, so it has no decimals. For example, 125000
                 // shows as 125,000 where the culture groups digits with commas.
                 lblSale.Text = Convert.ToDouble(GridView.CurrentRow.Cells["MablaghGhaza"].Value).ToString("N0");
@@ -556,6 +557,11 @@ namespace BrameZa
                 }
             }
             catch (SqlException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            catch (FormatException ex)
             {
                 MessageBox.Show(ex.Message);
                 return;
