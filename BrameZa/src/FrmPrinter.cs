@@ -640,6 +640,11 @@ namespace BrameZa
                 MessageBox.Show(sqlError.ErrorCode + " " + sqlError.Message);
                 return;
             }
+            catch (FormatException formatError)
+            {
+                MessageBox.Show(formatError.Message);
+                return;
+            }
             finally
             {
                 if (cn != null)
