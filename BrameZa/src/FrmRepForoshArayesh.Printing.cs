@@ -569,6 +569,7 @@ namespace BrameZa
                         Frm1.btnOk.Visible = true;
                         Frm1.ShowDialog();
                         MessageBox.Show(String.Format("An error occurred: {0}", ex.Message));
+                        return;
                     }
                     finally
                     {
