@@ -201,7 +201,7 @@ namespace BrameZa
 
         private void GridRep_Click(object sender, System.EventArgs e)
         {
-            if (this.RepNum == 5)
+            if (this.RepNum == 5 && GridRep.CurrentRow != null)
             {
                 System.Data.SqlClient.SqlConnection Cn = null;
                 Cn = new System.Data.SqlClient.SqlConnection(VarPublic.StrConnection);
