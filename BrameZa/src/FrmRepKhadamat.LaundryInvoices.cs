@@ -214,14 +214,14 @@ namespace BrameZa
             for (int i = 0; i < GridRep.RowCount; i++)
             {
                 lblZero();
-                lblSum01.Text = (Convert.ToDouble(lblSum01.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurItems"].Value)).ToString(fmt);
-                lblSum05.Text = (Convert.ToDouble(lblSum05.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurEzafat"].Value)).ToString(fmt);
-                lblSum06.Text = (Convert.ToDouble(lblSum06.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurMaliyat"].Value)).ToString(fmt);
+                lblSum01.Text = (Convert.ToDouble(lblSum01.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurItems"].Value)).ToString(fmt);
+                lblSum05.Text = (Convert.ToDouble(lblSum05.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurEzafat"].Value)).ToString(fmt);
+                lblSum06.Text = (Convert.ToDouble(lblSum06.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurMaliyat"].Value)).ToString(fmt);
                 // Unlike the other totals, the discount total is written without fmt.
-                lblSum08.Text = (Convert.ToDouble(lblSum08.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurTakhfif"].Value)).ToString();
-                lblSum10.Text = (Convert.ToDouble(lblSum10.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["CurPoz"].Value)).ToString(fmt);
-                lblSum11.Text = (Convert.ToDouble(lblSum11.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["CurNaghad"].Value)).ToString(fmt);
-                lblSum12.Text = (Convert.ToDouble(lblSum12.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurMandeh"].Value)).ToString(fmt);
+                lblSum08.Text = (Convert.ToDouble(lblSum08.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurTakhfif"].Value)).ToString();
+                lblSum10.Text = (Convert.ToDouble(lblSum10.Text) + CellToDouble(GridRep.Rows[i].Cells["CurPoz"].Value)).ToString(fmt);
+                lblSum11.Text = (Convert.ToDouble(lblSum11.Text) + CellToDouble(GridRep.Rows[i].Cells["CurNaghad"].Value)).ToString(fmt);
+                lblSum12.Text = (Convert.ToDouble(lblSum12.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurMandeh"].Value)).ToString(fmt);
             }
 
             lblZero();
@@ -362,13 +362,13 @@ namespace BrameZa
             for (int i = 0; i < GridRep.RowCount; i++)
             {
                 lblZero();
-                lblSum01.Text = (Convert.ToDouble(lblSum01.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurItems"].Value)).ToString(fmt);
-                lblSum05.Text = (Convert.ToDouble(lblSum05.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurEzafat"].Value)).ToString(fmt);
-                lblSum06.Text = (Convert.ToDouble(lblSum06.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurMaliyat"].Value)).ToString(fmt);
-                lblSum08.Text = (Convert.ToDouble(lblSum08.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurTakhfif"].Value)).ToString();
-                lblSum10.Text = (Convert.ToDouble(lblSum10.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["CurPoz"].Value)).ToString(fmt);
-                lblSum11.Text = (Convert.ToDouble(lblSum11.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["CurNaghad"].Value)).ToString(fmt);
-                lblSum12.Text = (Convert.ToDouble(lblSum12.Text) + Convert.ToDouble(GridRep.Rows[i].Cells["FactorCurMandeh"].Value)).ToString(fmt);
+                lblSum01.Text = (Convert.ToDouble(lblSum01.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurItems"].Value)).ToString(fmt);
+                lblSum05.Text = (Convert.ToDouble(lblSum05.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurEzafat"].Value)).ToString(fmt);
+                lblSum06.Text = (Convert.ToDouble(lblSum06.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurMaliyat"].Value)).ToString(fmt);
+                lblSum08.Text = (Convert.ToDouble(lblSum08.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurTakhfif"].Value)).ToString();
+                lblSum10.Text = (Convert.ToDouble(lblSum10.Text) + CellToDouble(GridRep.Rows[i].Cells["CurPoz"].Value)).ToString(fmt);
+                lblSum11.Text = (Convert.ToDouble(lblSum11.Text) + CellToDouble(GridRep.Rows[i].Cells["CurNaghad"].Value)).ToString(fmt);
+                lblSum12.Text = (Convert.ToDouble(lblSum12.Text) + CellToDouble(GridRep.Rows[i].Cells["FactorCurMandeh"].Value)).ToString(fmt);
             }
 
             lblZero();
@@ -380,6 +380,11 @@ namespace BrameZa
             lblSum09.Text = (Convert.ToDouble(lblSum07.Text) - Convert.ToDouble(lblSum08.Text) + Convert.ToDouble(lblSumBed.Text) - Convert.ToDouble(lblSumBes.Text)).ToString(fmt);
 
             cn.Close();
+        }
+
+        private static double CellToDouble(object value)
+        {
+            return (value == null || value is DBNull) ? 0 : Convert.ToDouble(value);
         }
     }
 }
