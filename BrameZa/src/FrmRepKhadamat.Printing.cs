@@ -1095,15 +1095,18 @@ namespace BrameZa
 
                             #endregion Dim Table
                             #region For Each
-                            // Each grid row is one line, so an invoice with several lines in the
-                            // grid is read once per line. Three grid rows for invoice 5, where
-                            // invoice 5 has four lines with FlagDel 0, give three copies of its
-                            // header and twelve line rows.
+                            // Each grid row is one line, but an invoice is read only at the first
+                            // grid row that names it. Three grid rows for invoice 5, where invoice
+                            // 5 has four lines with FlagDel 0, give one copy of its header and
+                            // four line rows.
+                            HashSet<int> ReadFactorIds = new HashSet<int>();
                             foreach (DataGridViewRow row in GridRep.Rows)
                             {
 
                                 try
                                 {
+                                    if (!ReadFactorIds.Add(Convert.ToInt32(row.Cells["R_IdFactor"].Value)))
+                                        continue;
                                     #region Table1
                                     try
                                     {
