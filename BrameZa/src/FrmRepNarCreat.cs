@@ -328,6 +328,7 @@ namespace BrameZa
             // Set before anything else, so that a Save after New always inserts rather than
             // updating the last selected report.
             FlagNewRecRep = true;
+            IdExp.Text = "";
 
             btnOlaviyat_Click(sender, e);
 
@@ -594,6 +595,17 @@ namespace BrameZa
                 btnOlaviyat_Click(sender, e);
             }
 
+            int olaviyatValue;
+            if (!int.TryParse(Olaviyat.Text, out olaviyatValue))
+            {
+                FrmMessage msgo = new FrmMessage();
+                msgo.lblMessage.Text = "الویت نمایش را به صورت عدد وارد نمایید";
+                msgo.imgEkhtar.Visible = true;
+                msgo.btnOk.Visible = true;
+                msgo.ShowDialog();
+                return;
+            }
+
             // Only the first level is required. The later levels are written only where they hold
             // a selection.
             if (cmbSelect01.Text == "")
@@ -629,9 +641,7 @@ namespace BrameZa
                             con.Open();
 
                             command.Parameters.AddWithValue("@NameExp", NameExp.Text);
-                            // Olaviyat must hold an integer here. Convert.ToInt32 throws
-                            // FormatException on other text, and the catch below handles only
-                            // SqlException.
+                            // Olaviyat holds an integer here; other text was refused above.
                             command.Parameters.AddWithValue("@Olaviyat", Convert.ToInt32(Olaviyat.Text));
                             command.Parameters.AddWithValue("@CodeUser", VarPublic.IdUser);
 
@@ -1075,6 +1085,9 @@ namespace BrameZa
 
         private void btnDel_Click(object sender, EventArgs e)
         {
+            // Only a report picked in the grid can be deleted.
+            if (IdExp.Text == "")
+                return;
 
             FrmMessage msg = new FrmMessage();
 
@@ -1116,6 +1129,7 @@ namespace BrameZa
                 msgMess.Show();
 
                 FillGrid();
+                btnNew_Click(sender, e);
 
             }
 
