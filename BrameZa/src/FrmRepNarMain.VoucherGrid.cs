@@ -40,18 +40,20 @@ namespace BrameZa
 
             if (txtSearchCur.Text != "")
             {
+                double amountCur;
+                double.TryParse(txtSearchCur.Text, out amountCur);
                 if (cmbBedBes.Text == "بدوبس")
                 {
-                    StrWhere = StrWhere + " And (Bedehkar = " + Convert.ToDouble(txtSearchCur.Text).ToString()
-                                        + " Or Bestankar = " + Convert.ToDouble(txtSearchCur.Text).ToString() + ")";
+                    StrWhere = StrWhere + " And (Bedehkar = " + amountCur.ToString()
+                                        + " Or Bestankar = " + amountCur.ToString() + ")";
                 }
                 if (cmbBedBes.Text == "بد")
                 {
-                    StrWhere = StrWhere + " And (Bedehkar = " + Convert.ToDouble(txtSearchCur.Text).ToString() + ")";
+                    StrWhere = StrWhere + " And (Bedehkar = " + amountCur.ToString() + ")";
                 }
                 if (cmbBedBes.Text == "بس")
                 {
-                    StrWhere = StrWhere + " And (Bestankar = " + Convert.ToDouble(txtSearchCur.Text).ToString() + ")";
+                    StrWhere = StrWhere + " And (Bestankar = " + amountCur.ToString() + ")";
                 }
             }
 
@@ -103,7 +105,7 @@ namespace BrameZa
                                 sdrSal = cmd2.ExecuteReader();
                                 if (sdrSal.HasRows)
                                 {
-                                    while (sdrSal.Read())
+                                    while (sdrSal.Read() && sdrSal["Mande"] != DBNull.Value)
                                     {
                                         mandeaval = Convert.ToDouble(sdrSal["Mande"]);
 
