@@ -395,6 +395,7 @@ namespace BrameZa
                 SqlConnection con = new SqlConnection();
                 con.ConnectionString = VarPublic.StrConnection;
                 con.Open();
+                con.Close();
                 DataTable dt = new DataTable();
                 dt.Columns.Add("Code");dt.Columns.Add("Desc");dt.Columns.Add("Bed");dt.Columns.Add("Bes");
                 dt.Columns.Add("Mande");dt.Columns.Add("DateRadif");
