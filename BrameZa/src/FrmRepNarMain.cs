@@ -417,7 +417,7 @@ namespace BrameZa
                     // The table AccExpTabagheh holds the levels for all floating codes and the
                     // centres. NoeShenavar picks which one each section reads. The section reading
                     // the first floating level starts txtTabagheh.
-                    strq = "Select * From AccExpTabagheh Where R_IdExpName = " + IdRepAsli.ToString() + " And NoeShenavar = 'شناور 1'";
+                    strq = "Select * From AccExpTabagheh Where R_IdExpName = " + IdRepAsli.ToString() + " And NoeShenavar = N'شناور 1'";
                     using (SqlCommand mySqlCommand3 = new SqlCommand(strq, con))
                     {
                         sstr = "";
@@ -449,7 +449,7 @@ namespace BrameZa
 
                 #region sh2
                
-                    strq = "Select * From AccExpTabagheh Where R_IdExpName = " + IdRepAsli.ToString() + " And NoeShenavar = 'شناور 2'";
+                    strq = "Select * From AccExpTabagheh Where R_IdExpName = " + IdRepAsli.ToString() + " And NoeShenavar = N'شناور 2'";
                     using (SqlCommand mySqlCommand4 = new SqlCommand(strq, con))
                     {
                         sstr = "";
@@ -485,7 +485,7 @@ namespace BrameZa
 
                 #region sh3
                
-                    strq = "Select * From AccExpTabagheh Where R_IdExpName = " + IdRepAsli.ToString() + " And NoeShenavar = 'شناور 3'";
+                    strq = "Select * From AccExpTabagheh Where R_IdExpName = " + IdRepAsli.ToString() + " And NoeShenavar = N'شناور 3'";
                     using (SqlCommand mySqlCommand5 = new SqlCommand(strq, con))
                     {
                         sstr = "";
@@ -750,12 +750,12 @@ namespace BrameZa
                                 {
                                     // The description text itself is the value compared with
                                     // NoeSabt, so the two must be stored with the same spelling.
-                                    sstr = " (NoeSabt = '" + SqlText(rdr["DescVazeSanad"].ToString()) + "')";
+                                    sstr = " (NoeSabt = N'" + SqlText(rdr["DescVazeSanad"].ToString()) + "')";
                                     dstr = rdr["DescVazeSanad"].ToString();
                                 }
                                 else
                                 {
-                                    sstr = sstr + " Or (NoeSabt = '" + SqlText(rdr["DescVazeSanad"].ToString()) + "')";
+                                    sstr = sstr + " Or (NoeSabt = N'" + SqlText(rdr["DescVazeSanad"].ToString()) + "')";
                                     dstr = dstr + "/" + rdr["DescVazeSanad"].ToString();
                                 }
                             }
