@@ -199,6 +199,7 @@ namespace BrameZa
 
             daTaraz.SelectCommand = cmdTaraz;
             daTaraz.Fill(dtTaraz);
+            cntTaraz.Close();
 
             GridView.DataSource = null;
             GridView.Columns.Clear();
@@ -304,6 +305,7 @@ namespace BrameZa
 
             daTaraz.SelectCommand = cmdTaraz;
             daTaraz.Fill(dtTaraz);
+            cntTaraz.Close();
 
             // Clears earlier columns, including MandehBes, for the same reason as in TarazCol.
             GridView.DataSource = null;
