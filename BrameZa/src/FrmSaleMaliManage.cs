@@ -54,7 +54,7 @@ namespace BrameZa
                         using (SqlCommand cmd = new SqlCommand(Com, MyCon))
                         {
                             // Convert.ToInt32 throws FormatException on empty or non-numeric text,
-                            // and only SqlException is caught below.
+                            // which is caught below along with SqlException.
                             cmd.Parameters.AddWithValue("@YearAccount", Convert.ToInt32(txtYearNew.Text));
                             dr = cmd.ExecuteReader();
                             // An existing row for this year stops before the insert. The return
@@ -68,6 +68,7 @@ namespace BrameZa
                                 frm.ShowDialog();
                                 return;
                             }
+                            dr.Close();
                         }
 
                         Com = "Insert Into SecYearTotal(YearAccount,StartAcc,EndAcc,StartDate,EndDate) Values" +
@@ -84,6 +85,16 @@ namespace BrameZa
                     }
                 }
                 catch (SqlException ex)
+                {
+                    frm = new FrmMessage();
+                    frm.lblMessage.Text = "خطایی در ایجاد سال مالی اتفاق افتاد";
+                    frm.picAlarm.Visible = true;
+                    frm.btnOk.Visible = true;
+                    frm.ShowDialog();
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+                catch (FormatException ex)
                 {
                     frm = new FrmMessage();
                     frm.lblMessage.Text = "خطایی در ایجاد سال مالی اتفاق افتاد";
