@@ -577,6 +577,7 @@ namespace BrameZa
                 // the grid as it was.
                 if (VarPublic.ValReturnMsg == 1)
                 {
+                    int CountBeforeDel = GridSanad.RowCount;
                     // A new voucher's lines are removed outright. For a reopened voucher, a row
                     // with a nonempty, nonzero IdSanadSub is not removed. It is marked FlagDelRow
                     // and hidden, so it and its id stay in the grid. Rows with no id are removed.
@@ -602,6 +603,14 @@ namespace BrameZa
 
                         }
                         BlankRow();
+                    }
+                    // Keep the pending edit pointed at the same line after a delete.
+                    if (!FlagNewItem)
+                    {
+                        if (e.RowIndex == RowNumberEdit)
+                            FlagNewItem = true;
+                        else if (e.RowIndex < RowNumberEdit & GridSanad.RowCount < CountBeforeDel)
+                            RowNumberEdit--;
                     }
                     SumSanad();
                 }
