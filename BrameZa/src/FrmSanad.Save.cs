@@ -326,9 +326,12 @@ namespace BrameZa
                                         DateSanad.Text, Convert.ToInt32(r.Cells["NumberRadif"].Value), PersonelCode, "", NameSanad.Text,
                                         Convert.ToInt32(IdSanad.Text), 0, true);
                                     // A failed row stops the loop. The header and any earlier rows
-                                    // are already saved by then.
+                                    // are removed again, so a later save starts a clean voucher.
                                     if (VarSodorSanadAcc.FlagSodorSandOk == false)
                                     {
+                                        VarSodorSanadAcc.DeleteSanadRows(Convert.ToInt32(IdSanad.Text));
+                                        if (VarSodorSanadAcc.FlagSodorSandOk == true)
+                                            VarSodorSanadAcc.DeleteSanad(Convert.ToInt32(IdSanad.Text));
                                         FrmMessage MyMessage = new FrmMessage();
                                         MyMessage.lblMessage.Text = "اشکالی در ثبت ردیف " + r.Cells["NumberRadif"].Value.ToString() + " سند حسابداری بوجود آمده است";
                                         MyMessage.picAlarm.Visible = true;
@@ -436,6 +439,7 @@ namespace BrameZa
                                         if (Convert.ToBoolean(GridSanad.Rows[i].Cells["FlagDelRow"].Value))
                                         {
                                             GridSanad.Rows.RemoveAt(i);
+                                            i--;
                                         }
                                     }
                                 }
