@@ -338,6 +338,8 @@ namespace BrameZa
         {
             var i = 0;
             var Temp = "";
+            if (txtFind.Text == "")
+                return;
             Cursor = System.Windows.Forms.Cursors.WaitCursor;
             foreach (DataGridViewRow row in GridSanad.Rows)
             {
