@@ -466,12 +466,13 @@ namespace BrameZa
                                                                     dr1["ShomarehSanadMS"].ToString(),dr1["UserTeadadiMS"].ToString(),dr1["UserRialiMS"].ToString(),dr1["VazaiatSabtMS"].ToString(),
                                         dr1["DateRialiMS"].ToString(),dr1["SumMablaghKolMS"].ToString(),dr1["BehengamResaniMS"].ToString(),dr1["RialiShodanMS"].ToString(),
                                         dr1["BargashtMS"].ToString(),dr1["idFroshandehMS"].ToString(),dr1["TozihSanadMS"].ToString(),dr1["FlagSanadMS"].ToString(),dr1["MasrafMS"].ToString(),
-                                        dr1["R_is_oldMS"].ToString(),dr1["FlagEnteghaMS"].ToString(),dr1["NumberSanadAccMS"].ToString(),dr1["CompanyCode"].ToString(),dr1["chkReplicate"].ToString(),
+                                        dr1["R_is_oldMS"].ToString(),dr1["FlagEnteghaMS"].ToString(),dr1["NumberSanadAccMS"].ToString(),dr1["CompanyCode"].ToString(),
                                             dr1["chkEditAfterRep"].ToString(),dr1["DateRep"].ToString(),dr1["UserN"].ToString(),dr1["DateN"].ToString(),dr1["UserE"].ToString(),dr1["DateE"].ToString(),
                                             dr1["UserR"].ToString(),dr1["DateR"].ToString(),dr1["CodeAnbarMS"].ToString(),
                                             dr1["CodeSanadTypeMS"].ToString(),dr1["NameSanadTypeMS"].ToString(),dr1["txtCodeGroupMS"].ToString(),dr1["CodeMarkazMasrafMS"].ToString(),dr1["MarkazMasrafMS"].ToString(),
                                         dr1["txtCodeGroupMarkazMS"].ToString(),dr1["chkIsSystem"].ToString(),dr1["FlagAccSanadBarghasht"].ToString(),dr1["NumAccSanadBarghasht"].ToString(),dr1["UserAccSanadBarghasht"].ToString(),
                                             dr1["DateAccSanadBarghasht"].ToString(),dr1["FlagGhateeTedadi"].ToString(),dr1["DateGhateeTedadi"].ToString(),dr1["UserGhateeTedadi"].ToString(),
+                                            dr1["FlagGhateeRiali"].ToString(),dr1["DateGhateeRiali"].ToString(),dr1["UserGhateeRiali"].ToString(),
                                             dr1["FalgCloseStore"].ToString()
                                     );
                             }
