@@ -211,6 +211,13 @@ namespace BrameZa
                 return;
             }
 
+            double codeMoshtari;
+            if (!double.TryParse(txtCodeMoshtari.Text, out codeMoshtari))
+            {
+                txtNameMoshtari.Text = "";
+                return;
+            }
+
             SqlConnection conn = new SqlConnection(VarPublic.StrConnection);
             SqlDataReader myReader = null;
             string strSearch = "Select * From tbl_Moshtarek Where IsRaked = 0 And CodeMoshtarek = " + Convert.ToDouble(txtCodeMoshtari.Text).ToString();
@@ -311,6 +318,14 @@ namespace BrameZa
                 return;
             }
 
+            double codeKar;
+            if (!double.TryParse(txtCodeKar.Text, out codeKar))
+            {
+                txtNameKar.Text = "";
+                txtSizeKar.Text = "";
+                return;
+            }
+
             SqlConnection conn = new SqlConnection(VarPublic.StrConnection);
             SqlDataReader myReader = null;
             string strSearch = "Select * From Dokht_Kar Where chkRaked = 0 And txtCodeKar = " + Convert.ToDouble(txtCodeKar.Text).ToString();
@@ -359,7 +374,8 @@ namespace BrameZa
                 return;
             }
 
-            if (txtCodeMoshtari.Text== "")
+            double codeMoshtari;
+            if (txtCodeMoshtari.Text== "" || !double.TryParse(txtCodeMoshtari.Text, out codeMoshtari))
             {
                 FrmMessage myFrm = new FrmMessage();
                 myFrm.lblMessage.Text = "مشتری را تعیین نمایید";
@@ -370,7 +386,8 @@ namespace BrameZa
                 return;
             }
 
-            if (txtCodeKar.Text == "")
+            double codeKar;
+            if (txtCodeKar.Text == "" || !double.TryParse(txtCodeKar.Text, out codeKar))
             {
                 FrmMessage myFrm = new FrmMessage();
                 myFrm.lblMessage.Text = "کار مورد نظر را تعیین نمایید";
@@ -381,7 +398,8 @@ namespace BrameZa
                 return;
             }
 
-            if (txtTedadKar.Text == "")
+            double tedadKar;
+            if (txtTedadKar.Text == "" || !double.TryParse(txtTedadKar.Text, out tedadKar))
             {
                 FrmMessage myFrm = new FrmMessage();
                 myFrm.lblMessage.Text = "تعداد را تعیین نمایید";
@@ -479,6 +497,7 @@ namespace BrameZa
             catch (SqlException myError)
             {
                 MessageBox.Show(myError.ErrorCode.ToString() + " " + myError.Message);
+                return;
             }
             finally
             {
@@ -715,7 +734,12 @@ namespace BrameZa
             if (txtCurVahed.Text == "" || txtCurVahed.Text == "0")
                 return;
 
-            decimal value = decimal.Parse(txtCurVahed.Text, NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(txtCurVahed.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out value))
+            {
+                txtCurVahed.Text = "";
+                return;
+            }
             txtCurVahed.Text = value.ToString("#,#");
             // Replacing Text puts the caret at the start; moving it to the end lets typing carry
             // on.
@@ -737,8 +761,10 @@ namespace BrameZa
 
         private void txtCurVahed_Leave(object sender, EventArgs e)
         {
-            // Runs only when both boxes hold text; Save recomputes the total in any case.
-            if (txtCurVahed.Text != "" && txtTedadKar.Text != "")
+            // Runs only when the unit price holds text and the quantity is a number; Save
+            // recomputes the total in any case.
+            double tedadKar;
+            if (txtCurVahed.Text != "" && double.TryParse(txtTedadKar.Text, out tedadKar))
                 txtCurTotal.Text = (Convert.ToDouble(txtCurVahed.Text) * Convert.ToDouble(txtTedadKar.Text)).ToString();
         }
 
