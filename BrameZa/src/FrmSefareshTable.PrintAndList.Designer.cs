@@ -70,6 +70,8 @@ namespace BrameZa
                         double valEdit = 0;
                         foreach (DataGridViewRow row in GridFactor.Rows)
                         {
+                            if (Convert.ToBoolean(row.Cells["FlagDel"].Value))
+                                continue;
                             try
                             {
                                 Str = "Select MablaghBaste From Res_tblGhaza Where IdGhaza = " + Convert.ToInt32(row.Cells["IdMenu"].Value);
@@ -134,6 +136,7 @@ namespace BrameZa
                         int txtTedad = 0;
                         bool FlagSendPrinter = false;
                         bool flagSave = false;
+                        bool flagBedBes = false;
 
                         System.Data.DataTable dtPrint = new System.Data.DataTable();
                         dtPrint.Columns.Add("IdMenu");
@@ -256,14 +259,18 @@ namespace BrameZa
                                             if (baghimandeh < 0)
                                             {
                                                 //فرم اضافه کردن بدهی بستانکاری
-                                                VarPublic.StrSelect01 = baghimandeh.ToString();
-                                                VarPublic.StrSelect02 = CodeMoshtari.Text;
-                                                VarPublic.StrSelect03 = NumberFactor.Text;
-                                                FrmBedBes frm = new FrmBedBes();
-                                                frm.ShowDialog();
-                                                VarPublic.StrSelect01 = "";
-                                                VarPublic.StrSelect02 = "";
-                                                VarPublic.StrSelect03 = "";
+                                                if (!flagBedBes)
+                                                {
+                                                    VarPublic.StrSelect01 = baghimandeh.ToString();
+                                                    VarPublic.StrSelect02 = CodeMoshtari.Text;
+                                                    VarPublic.StrSelect03 = NumberFactor.Text;
+                                                    FrmBedBes frm = new FrmBedBes();
+                                                    frm.ShowDialog();
+                                                    VarPublic.StrSelect01 = "";
+                                                    VarPublic.StrSelect02 = "";
+                                                    VarPublic.StrSelect03 = "";
+                                                    flagBedBes = true;
+                                                }
                                                 baghimandeh = 0;
                                             }
                                             
@@ -360,9 +367,8 @@ namespace BrameZa
             string MegDate1 = txtDateAz.GetText("yyyy") + "/" + txtDateAz.GetText("MM") + "/" + txtDateAz.GetText("dd");
             string MegDate2 = txtDateTa.GetText("yyyy") + "/" + txtDateTa.GetText("MM") + "/" + txtDateTa.GetText("dd");
             string TxtNoFactor = " Where (Res_Sefaresh.DateFactor BETWEEN N'" + MegDate1 + "' AND N'" + MegDate2 + "') ";
-            if (txtNumFact.Text != "") TxtNoFactor = TxtNoFactor + "AND (Res_Sefaresh.NumberFactor = " + Convert.ToInt32(txtNumFact.Text) + ")";
+            if (txtNumFact.Text != "") TxtNoFactor = TxtNoFactor + "AND (Res_Sefaresh.NumberFactor = @NumFact)";
             if (txtTel.Text != "") TxtNoFactor = TxtNoFactor + "AND (Res_Sefaresh.NameMoshtari Like @Tel OR Res_Sefaresh.TelMoshtari Like @Tel OR Res_Sefaresh.MobileMoshtari Like @Tel)";
-            if (txtNumFact.Text != "") TxtNoFactor = TxtNoFactor + "AND (Res_Sefaresh.NumberFactor = " + Convert.ToInt32(txtNumFact.Text) + ")";
             if (cmbPaykSearch.Text != "") TxtNoFactor = TxtNoFactor + "AND (Res_Sefaresh.NamePeyk = @Peyk)";
             if (cmbUser.Text != "") TxtNoFactor = TxtNoFactor + "AND (Res_Sefaresh.UserNewName = @UserName)";
 
@@ -385,6 +391,7 @@ namespace BrameZa
                 cmd.Parameters.AddWithValue("@Peyk", cmbPaykSearch.Text);
                 cmd.Parameters.AddWithValue("@UserName", cmbUser.Text);
                 cmd.Parameters.AddWithValue("@Code", txtCode.Text);
+                cmd.Parameters.AddWithValue("@NumFact", txtNumFact.Text.Trim());
                 SqlDataAdapter data = new SqlDataAdapter();
                 System.Data.DataTable dt = new System.Data.DataTable();
                 data.SelectCommand = cmd;
