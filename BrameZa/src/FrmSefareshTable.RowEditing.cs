@@ -81,7 +81,7 @@ namespace BrameZa
         {
             // Edits are allowed only while the order can still be saved.
             if (btnSave.Enabled == false) return;
-            if (GridFactor.RowCount > 0)
+            if (GridFactor.RowCount > 0 && GridFactor.CurrentRow != null)
             {
                 try
                 {
@@ -109,7 +109,7 @@ namespace BrameZa
         private void btnPlus_Click(object sender, EventArgs e)
         {
             if (btnSave.Enabled == false) return;
-            if (GridFactor.RowCount > 0)
+            if (GridFactor.RowCount > 0 && GridFactor.CurrentRow != null)
             {
                 GridFactor.CurrentRow.Cells["TedadSefaresh"].Value = (Convert.ToDecimal(GridFactor.CurrentRow.Cells["TedadSefaresh"].Value) + 1).ToString();
 
@@ -125,7 +125,7 @@ namespace BrameZa
         private void btnMins_Click(object sender, EventArgs e)
         {
             if (btnSave.Enabled == false) return;
-            if (GridFactor.RowCount > 0)
+            if (GridFactor.RowCount > 0 && GridFactor.CurrentRow != null)
             {
                 // The minus button never takes a quantity below 1. At 1 it does nothing, and the
                 // line has to be removed with the delete button instead.
