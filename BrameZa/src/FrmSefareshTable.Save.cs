@@ -347,13 +347,13 @@ namespace BrameZa
                         }
                     }
 
-                    catch (SqlException ex)
+                    catch (SqlException)
                     {
-                        MessageBox.Show(ex.Message);
+                        throw;
                     }
 
                 }
-                catch (SqlException ex)
+                catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
 
@@ -416,16 +416,18 @@ namespace BrameZa
 
                 int Rntb = 0;
                 string strAsefaresh = "";
+                bool FlagErrItem = false;
                 foreach (DataGridViewRow dgr in GridFactor.Rows)
                 {
                     // Row numbers start at 1 and follow grid order.
                     Rntb = Rntb + 1;
 
-                    // The flag is cleared before each line, so the check after the loop sees the
-                    // result of the last line saved.
+                    // The flag is cleared before each line, and any failed line is recorded in
+                    // FlagErrItem for the check after the loop.
                     VarPublic.FlagErrAction = false;
 
                     ClassSabtFactorRes.SabtItemResNew(ClassSabtFactorRes.IdSabtFactorRes, Rntb, Convert.ToInt32(dgr.Cells["IdMenu"].Value), dgr.Cells["NameMenu"].Value.ToString(), Convert.ToDouble(dgr.Cells["TedadSefaresh"].Value), Convert.ToDouble(dgr.Cells["CurMenu"].Value), Convert.ToDouble(dgr.Cells["CurMenuTotal"].Value), dgr.Cells["DescSub"].Value.ToString(), 0, 0, 0, dgr.Cells["MahalChap"].Value.ToString());
+                    if (VarPublic.FlagErrAction) FlagErrItem = true;
 
                     // The item list for the text message has one line per item: the name followed
                     // by its quantity.
@@ -434,6 +436,8 @@ namespace BrameZa
                     else
                         strAsefaresh = strAsefaresh + Environment.NewLine + dgr.Cells["NameMenu"].Value.ToString() + " تعداد: " + dgr.Cells["TedadSefaresh"].Value.ToString();
                 }
+
+                if (FlagErrItem) VarPublic.FlagErrAction = true;
 
                 // The text message is sent only for a new invoice and only when the line saves
                 // left no error.
@@ -544,6 +548,8 @@ namespace BrameZa
 
                             RntbEdit = RntbEdit + 1;
 
+                            if (dgr.Visible == false) continue;
+
                             // An empty or zero IdSefareshSub marks a line that has no database row
                             // yet, so it is inserted rather than updated.
                             if (dgr.Cells["IdSefareshSub"].Value.ToString() == "" || dgr.Cells["IdSefareshSub"].Value.ToString() == "0")
@@ -615,6 +621,11 @@ namespace BrameZa
                         frm_msg.picAlarm.Visible = true;
                         frm_msg.btnOk.Visible = true;
                         frm_msg.ShowDialog();
+                    }
+                    else
+                    {
+                        VarPublic.FlagErrAction = true;
+                        MessageBox.Show(ex.Message);
                     }
                 }
 
