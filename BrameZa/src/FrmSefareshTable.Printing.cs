@@ -354,6 +354,8 @@ namespace BrameZa
                         double Mablagh = 0;
                         foreach (DataGridViewRow Row in GridFactor.Rows)
                         {
+                            if (Convert.ToBoolean(Row.Cells["FlagDel"].Value))
+                                continue;
                             try
                             {
                                 cSelect = "Select MablaghBaste From Res_tblGhaza Where IdGhaza = " + Convert.ToInt32(Row.Cells["IdMenu"].Value).ToString();
@@ -440,6 +442,7 @@ namespace BrameZa
                         bool FlagForRecord = false;
                         bool FlagForItem = false;
                         double Qnt_Item = 0;
+                        bool FlagBedBes = false;
 
                         // Columns added by name only are string columns, so every value, including
                         // the double from CurMenuTotal, is stored as text.
@@ -486,6 +489,12 @@ namespace BrameZa
                                                                         Row.Cells["CurMenu"].Value,
                                                                         Convert.ToDouble(Row.Cells["CurMenuTotal"].Value),
                                                                         Row.Cells["DescSub"].Value});
+                                                try
+                                                {
+                                                    Qnt_Item = Convert.ToDouble(Row.Cells["TedadSefaresh"].Value);
+                                                }
+                                                catch (Exception)
+                                                { }
                                                 FlagForRecord = true;
                                             }
                                         }
@@ -500,7 +509,7 @@ namespace BrameZa
 
                                             try
                                             {
-                                                // Only in the unfiltered branch: Qnt_Item holds the
+                                                // Qnt_Item holds the
                                                 // quantity of the last row added. A value that
                                                 // cannot be converted leaves the previous value.
                                                 Qnt_Item = Convert.ToDouble(Row.Cells["TedadSefaresh"].Value);
@@ -610,18 +619,22 @@ namespace BrameZa
                                     CurCustomer = CurCustomer + CurBedCalc - CurBesCalc;
 
                                     // A negative balance is sent to FrmBedBes through the shared
-                                    // StrSelect fields. These are cleared afterwards, and the
-                                    // print shows 0.
+                                    // StrSelect fields, once for all printers. These are cleared
+                                    // afterwards, and the print shows 0.
                                     if (CurCustomer < 0)
                                     {
-                                        VarPublic.StrSelect01 = CurCustomer.ToString();
-                                        VarPublic.StrSelect02 = CodeMoshtari.Text;
-                                        VarPublic.StrSelect03 = NumberFactor.Text;
-                                        FrmBedBes FrmB = new FrmBedBes();
-                                        FrmB.ShowDialog();
-                                        VarPublic.StrSelect01 = "";
-                                        VarPublic.StrSelect02 = "";
-                                        VarPublic.StrSelect03 = "";
+                                        if (!FlagBedBes)
+                                        {
+                                            VarPublic.StrSelect01 = CurCustomer.ToString();
+                                            VarPublic.StrSelect02 = CodeMoshtari.Text;
+                                            VarPublic.StrSelect03 = NumberFactor.Text;
+                                            FrmBedBes FrmB = new FrmBedBes();
+                                            FrmB.ShowDialog();
+                                            VarPublic.StrSelect01 = "";
+                                            VarPublic.StrSelect02 = "";
+                                            VarPublic.StrSelect03 = "";
+                                            FlagBedBes = true;
+                                        }
                                         CurCustomer = 0;
                                     }
 
