@@ -325,6 +325,8 @@ namespace BrameZa
         {
             if (GridList.CurrentRow == null)
                 return;
+            if (e.RowIndex < 0)
+                return;
 
             // Stock is checked only when both flags are set. An item with zero or negative stock
             // cannot be added at all.
@@ -335,9 +337,15 @@ namespace BrameZa
                     if (Convert.ToDouble(GridList.Rows[e.RowIndex].Cells["Mojodi"].Value) <= 0)
                         return;
                     double Mojodigj = Convert.ToDouble(GridList.Rows[e.RowIndex].Cells["Mojodi"].Value);
-                    // When stock is at or below TedadSefaresh in the current GridFactor row, the
-                    // menu row is greyed and frozen, and nothing is added.
-                    if (Mojodigj <= Convert.ToDouble(GridFactor.CurrentRow.Cells["TedadSefaresh"].Value))
+                    // When stock is at or below the TedadSefaresh already ordered for this item in
+                    // GridFactor, the menu row is greyed and frozen, and nothing is added.
+                    double TedadGhabli = 0;
+                    foreach (DataGridViewRow RowF in GridFactor.Rows)
+                    {
+                        if (Convert.ToString(RowF.Cells["IdMenu"].Value) == Convert.ToString(GridList.Rows[e.RowIndex].Cells["IdGhaza"].Value))
+                            TedadGhabli += Convert.ToDouble(RowF.Cells["TedadSefaresh"].Value);
+                    }
+                    if (Mojodigj <= TedadGhabli)
                     {
                         GridList.CurrentRow.DefaultCellStyle.BackColor = Color.Gray;
                         GridList.CurrentRow.Frozen = true;
