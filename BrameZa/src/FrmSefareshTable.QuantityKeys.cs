@@ -38,6 +38,8 @@ namespace BrameZa
             // FrmMessage reports the answer through the shared VarPublic.ValReturnMsg. Only 1 lets
             // the cancellation go ahead; every other value leaves the order untouched.
             if (VarPublic.ValReturnMsg != 1) return;
+            double CurDaryaft;
+            if (!double.TryParse(txtCurFactor.Text, out CurDaryaft)) return;
             try
             {
                 // The three statements run as separate commands on the shared connection, in this
@@ -72,10 +74,9 @@ namespace BrameZa
                     // The till entry points back to the order through its IdSefaresh.
                     Com.Parameters.AddWithValue("@R_Id_Factor", Convert.ToInt32(IdSefaresh.Text));
                     Com.Parameters.AddWithValue("@txtDateCur", DatePersianCur);
-                    // Only SqlException is caught by this handler. A non-numeric IdSefaresh or
-                    // txtCurFactor makes Convert throw out of the handler after any earlier
-                    // updates have run.
-                    Com.Parameters.AddWithValue("@txtCurDaryaft", Convert.ToDouble(txtCurFactor.Text));
+                    // Only SqlException is caught by this handler. A non-numeric IdSefaresh
+                    // makes Convert throw out of the handler before any update has run.
+                    Com.Parameters.AddWithValue("@txtCurDaryaft", CurDaryaft);
                     Com.Parameters.AddWithValue("@cmbVajeh", "نقدی");
                     Com.Parameters.AddWithValue("@cmbDaryaft", "");
                     Com.Parameters.AddWithValue("@txtKart", "");
@@ -125,7 +126,7 @@ namespace BrameZa
             // The keypad edits quantities only while saving is enabled.
             if (!btnSave.Enabled) return;
             // With no rows there is no CurrentRow to edit.
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
             // Unlike the other digits, 0 ignores FlagUseNumFirst and always appends. A fresh
             // quantity of "1" becomes "10", not "0".
             GridFactor.CurrentRow.Cells["TedadSefaresh"].Value = GridFactor.CurrentRow.Cells["TedadSefaresh"].Value + "0";
@@ -142,7 +143,7 @@ namespace BrameZa
         private void btn01_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             // The first digit after FlagUseNumFirst is set replaces the quantity, and later digits
             // append. For example, "1", then 3, then 5 gives "3", then "35".
@@ -167,7 +168,7 @@ namespace BrameZa
         private void btn02_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             if (FlagUseNumFirst)
             {
@@ -190,7 +191,7 @@ namespace BrameZa
         private void btn03_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             if (FlagUseNumFirst)
             {
@@ -213,7 +214,7 @@ namespace BrameZa
         private void btn04_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             if (FlagUseNumFirst)
             {
@@ -236,7 +237,7 @@ namespace BrameZa
         private void btn05_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             if (FlagUseNumFirst)
             {
@@ -259,7 +260,7 @@ namespace BrameZa
         private void btn06_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             if (FlagUseNumFirst)
             {
@@ -282,7 +283,7 @@ namespace BrameZa
         private void btn07_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             if (FlagUseNumFirst)
             {
@@ -305,7 +306,7 @@ namespace BrameZa
         private void btn08_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             if (FlagUseNumFirst)
             {
@@ -328,7 +329,7 @@ namespace BrameZa
         private void btn09_Click(object sender, EventArgs e)
         {
             if (!btnSave.Enabled) return;
-            if (GridFactor.RowCount <= 0) return;
+            if (GridFactor.RowCount <= 0 || GridFactor.CurrentRow == null) return;
 
             if (FlagUseNumFirst)
             {
@@ -475,7 +476,7 @@ namespace BrameZa
             else if (e.KeyCode == Keys.Return && e.Modifiers == Keys.Control)
             {
                 //فقط تعداد
-                if (GridFactor.RowCount > 0)
+                if (GridFactor.RowCount > 0 && GridFactor.CurrentRow != null && txtBarcode.Text != "")
                 {
                     GridFactor.CurrentRow.Cells["TedadSefaresh"].Value = txtBarcode.Text;
                     GridFactor.CurrentRow.Cells["CurMenuTotal"].Value =
