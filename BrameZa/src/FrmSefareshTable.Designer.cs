@@ -554,6 +554,7 @@ namespace BrameZa
                     }
 
                 }
+                Rd2.Close();
 
             }
             Cmd.Dispose();
@@ -671,6 +672,7 @@ namespace BrameZa
                 }
                 Cnt++;
             }
+            Rd2.Close();
             Cmd.Dispose();
 
 
