@@ -618,6 +618,7 @@ namespace BrameZa
                     }
                     i++;
                 }
+                dr1.Close();
                 // Both groups are made visible only in button mode, and they are shown even when
                 // the query returns no rows.
                 grpDasteh.Visible = true;
