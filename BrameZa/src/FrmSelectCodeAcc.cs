@@ -206,10 +206,9 @@ namespace BrameZa
                                             using (SqlCommand Myco = new SqlCommand(StrQuery, Conn))
                                             {
                                                 Myco.Parameters.AddWithValue("@Col", VarPublic.StrSelect04 ?? "");
-                                                // Only this join uses the zero-padded code. The
-                                                // existence check above matches StrSelect05 exactly
-                                                // as the caller supplied it.
-                                                Myco.Parameters.AddWithValue("@Moeen", CodeMoeenCom);
+                                                // Like the existence check above, this join matches
+                                                // StrSelect05 exactly as the caller supplied it.
+                                                Myco.Parameters.AddWithValue("@Moeen", VarPublic.StrSelect05 ?? "");
                                                 MyRd = Myco.ExecuteReader();
                                                 if (MyRd.HasRows)
                                                 {
@@ -440,8 +439,8 @@ namespace BrameZa
 
         private void FillTabagheh()
         {
-            // This must run before StrWhare is built, because it refreshes StrCodeTSh1, which is
-            // read on the next lines.
+            // This must run before StrWhare is built, because it refreshes the StrCodeTSh fields,
+            // which are read on the next lines.
             SelectCodeMoeen(VarPublic.StrSelect05);
             SqlConnection Cnn = new SqlConnection();
             Cnn.ConnectionString = VarPublic.StrConnection;
@@ -450,7 +449,8 @@ namespace BrameZa
 
             string StrQuery = "";
             string StrWhare = "";
-            StrWhare = StrCodeTSh1;
+            StrWhare = VarPublic.CallFormCodeAcc == 6 ? StrCodeTSh2 : VarPublic.CallFormCodeAcc == 7 ? StrCodeTSh3 :
+                VarPublic.CallFormCodeAcc == 8 ? StrCodeTSh4 : StrCodeTSh1;
             StrWhare = StrWhare + " And (AccCodeMoeen.R_Col = @Col) And (AccCodeMoeen.Moeen = @Moeen)";
 
             StrQuery = "SELECT AccCodeMoeen.R_Col, AccCodeMoeen.Moeen, AccCodeMoeen.DescriptionMoeen, AccCodeMoeenSub.R_CodeTabagheh, "+
@@ -643,7 +643,7 @@ namespace BrameZa
 
                 StrQuery = "Select * From dbo.AccCodeShThree " + StrWhare + " Order By JozeThree";
             }
-            if (GridTabgheh.CurrentRow.Cells["R_Sh1"].Value.ToString() == "مراکز")
+            if (GridTabgheh.CurrentRow.Cells["R_Sh1"].Value.ToString() == "مراکز" || GridTabgheh.CurrentRow.Cells["R_Sh1"].Value.ToString() == "مراكز")
             {
                 if (txtSearch.Text != "")
                     StrWhare += " And (Markaz Like N'%' + @Search + N'%' OR DescriptionMarkaz Like N'%' + @Search + N'%')";
@@ -719,6 +719,7 @@ namespace BrameZa
         /// </summary>
         private void GridView_DoubleClick(object sender, EventArgs e)
         {
+            if (GridView.CurrentRow == null) return;
             if (VarPublic.CallFormCodeAcc == 1)
             {
                 VarPublic.StrSelect01 = GridView.CurrentRow.Cells[0].Value.ToString();
@@ -824,8 +825,8 @@ namespace BrameZa
                     FillJoze();
                 // For levels 5 to 8, Enter refreshes only the code list for the selected group.
                 // The group list stays as loaded.
-                if (VarPublic.CallFormCodeAcc == 5 || VarPublic.CallFormCodeAcc == 6 ||
-                VarPublic.CallFormCodeAcc == 7 || VarPublic.CallFormCodeAcc == 8)
+                if ((VarPublic.CallFormCodeAcc == 5 || VarPublic.CallFormCodeAcc == 6 ||
+                VarPublic.CallFormCodeAcc == 7 || VarPublic.CallFormCodeAcc == 8) && GridTabgheh.RowCount > 0)
                 {
                     if (VarPublic.StrSelect04 == "All")
                         FillShenavarAll();
