@@ -238,8 +238,15 @@ namespace BrameZa
             // not retried from here.
             timer1.Enabled = false;
             // If no active terminal account was found, txtIdHesab1 is still empty and
-            // Convert.ToInt32 throws a FormatException.
-            SendDataToPoz(Convert.ToInt32(txtIdHesab1));
+            // nothing is sent to the reader.
+            int idHesab;
+            if (!int.TryParse(txtIdHesab1, out idHesab))
+            {
+                VarPublic.PozIsOkForCur = false;
+                lblAlarm.Text = "پرداخت با شکست مواجه شد";
+                return;
+            }
+            SendDataToPoz(idHesab);
         }
 
         void SendDataToPoz(int IdHesabBank)
