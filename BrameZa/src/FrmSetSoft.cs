@@ -196,6 +196,11 @@ namespace BrameZa
                     MessageBox.Show("در خواندن فایل مربوط به آی پی شبکه مشکلی ایجاد شده است " + iexp.Message);
                     Application.Exit();
                 }
+                catch (UnauthorizedAccessException uexp)
+                {
+                    MessageBox.Show("در خواندن فایل مربوط به آی پی شبکه مشکلی ایجاد شده است " + uexp.Message);
+                    Application.Exit();
+                }
             }
             else if (!chkNetLock.Checked)
             {
@@ -266,8 +271,8 @@ namespace BrameZa
                         cmd.Parameters.AddWithValue("@cmbDorehNumFactor", cmbDorehNumFactor.Text);
                         cmd.Parameters.AddWithValue("@txtDarsadMaliyat", txtDarsadMaliyat.Text);
                         // Precondition: these integer boxes contain digits only and are not empty.
-                        // An empty box makes Convert.ToInt32 throw a FormatException, which the
-                        // SqlException handler below does not catch.
+                        // An empty box makes Convert.ToInt32 throw a FormatException, which is
+                        // caught and shown below.
                         cmd.Parameters.AddWithValue("@txtTedadCaller", Convert.ToInt32(txtTedadCaller.Text));
                         cmd.Parameters.AddWithValue("@cmbTimeCaller", cmbTimeCaller.Text);
                         cmd.Parameters.AddWithValue("@cmbVahedCur", cmbVahedCur.Text);
@@ -304,6 +309,14 @@ namespace BrameZa
                 }
             }
             catch (SqlException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            catch (FormatException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+            }
+            catch (OverflowException ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
