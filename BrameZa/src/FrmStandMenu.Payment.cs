@@ -149,8 +149,9 @@ namespace BrameZa
                                         if (rdr != null) rdr.Close();
                                     }
                                 }
-                                // Written even if a row failed, so the charge then covers only the
-                                // rows that were read.
+                                // A failed row stops the save, so the charge is written only when
+                                // every row was read.
+                                if (VarPublic.FlagErrAction == true) return;
                                 CurPakage.Text = SumVal.ToString();
                             }
 
@@ -230,12 +231,13 @@ namespace BrameZa
                         }
                         catch (SqlException exMax)
                         {
-                            // This failure is only shown. NumberFactor keeps its earlier value and
-                            // the save goes on.
+                            // This failure is shown and then passed to the outer handler, which
+                            // stops the save.
                             MessageBox.Show(exMax.Message);
+                            throw;
                         }
                     }
-                    catch (SqlException ex)
+                    catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message);
                         FrmMessage frmErr = new FrmMessage();
@@ -278,6 +280,7 @@ namespace BrameZa
                         RowCount = RowCount + 1;
                         VarPublic.FlagErrAction = false;
                         ClassSabtFactorRes.SabtItemResNew(ClassSabtFactorRes.IdSabtFactorRes, RowCount, Convert.ToInt32(row.Cells["IdMenu"].Value), row.Cells["NameMenu"].Value.ToString(), Convert.ToDouble(row.Cells["TedadSefaresh"].Value), Convert.ToDouble(row.Cells["CurMenu"].Value), Convert.ToDouble(row.Cells["CurMenuTotal"].Value), row.Cells["DescSub"].Value.ToString(), 0, 0, 0, row.Cells["MahalChap"].Value.ToString());
+                        if (VarPublic.FlagErrAction == true) break;
                         if (ListSearch == "") ListSearch = row.Cells["NameMenu"].Value.ToString() + " تعداد: " + row.Cells["TedadSefaresh"].Value.ToString();
                         else ListSearch = ListSearch + Environment.NewLine + row.Cells["NameMenu"].Value.ToString() + " تعداد: " + row.Cells["TedadSefaresh"].Value.ToString();
                     }
@@ -476,7 +479,7 @@ namespace BrameZa
                     }
                 }
             }
-            catch (SqlException ex)
+            catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
                 FrmMessage frmErr = new FrmMessage();
@@ -518,6 +521,7 @@ namespace BrameZa
                 // NumberFactor must parse as an integer, because each item stores the invoice
                 // number and date as well as the header id.
                 ClassSabtCarWash.SabtItemCarWashNew(ClassSabtCarWash.IdSabtFactorCarWash, CountRow, Convert.ToInt32(row.Cells["IdMenu"].Value), row.Cells["NameMenu"].Value.ToString(), Convert.ToDouble(row.Cells["TedadSefaresh"].Value), Convert.ToDouble(row.Cells["CurMenu"].Value), Convert.ToDouble(row.Cells["CurMenuTotal"].Value), "", 0, "", 0, 0, 0, 0, false, Convert.ToInt32(NumberFactor), DateFactor, Convert.ToInt32(row.Cells["MahalChap"].Value), row.Cells["DarsadTakhfif"].Value.ToString(), false, false, false);
+                if (VarPublic.FlagErrAction == true) break;
             }
             //##### Save Last Information ##################
             if (VarPublic.FlagErrAction == true)
