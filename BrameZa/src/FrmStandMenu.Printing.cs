@@ -160,6 +160,7 @@ namespace BrameZa
                                             // printed data always comes from the database.
                                             for (int q = 0; q < intTedad; q++)
                                             {
+                                                dtHesabFactor.Clear();
                                                 try
                                                 {
                                                     strSelect = "Select * From KarvashFactor Where IdKarvashFactor=@IdKarvashFactor ";
@@ -507,6 +508,7 @@ namespace BrameZa
                             string strDescCur = "";
                             bool FlagSendToPrinter = false;
                             bool FlagRecFound = false;
+                            bool FlagBedBes = false;
 
                             DataTable dtHesabFactorSub = new DataTable();
 
@@ -641,17 +643,20 @@ namespace BrameZa
                                             // FrmBedBes receives the negative amount, the customer
                                             // code and the invoice number through StrSelect01 to
                                             // StrSelect03. These are cleared after the dialog
-                                            // closes, and the printed amount becomes 0. This runs
-                                            // once for each printer with matching items, so the
-                                            // dialog can open more than once.
-                                            VarPublic.StrSelect01 = Cur.ToString();
-                                            VarPublic.StrSelect02 = CodeMoshtari;
-                                            VarPublic.StrSelect03 = NumberFactor;
-                                            FrmBedBes frm = new FrmBedBes();
-                                            frm.ShowDialog();
-                                            VarPublic.StrSelect01 = "";
-                                            VarPublic.StrSelect02 = "";
-                                            VarPublic.StrSelect03 = "";
+                                            // closes, and the printed amount becomes 0. The
+                                            // dialog opens once for all printers.
+                                            if (!FlagBedBes)
+                                            {
+                                                VarPublic.StrSelect01 = Cur.ToString();
+                                                VarPublic.StrSelect02 = CodeMoshtari;
+                                                VarPublic.StrSelect03 = NumberFactor;
+                                                FrmBedBes frm = new FrmBedBes();
+                                                frm.ShowDialog();
+                                                VarPublic.StrSelect01 = "";
+                                                VarPublic.StrSelect02 = "";
+                                                VarPublic.StrSelect03 = "";
+                                                FlagBedBes = true;
+                                            }
                                             Cur = 0;
                                         }
 
