@@ -856,6 +856,7 @@ namespace BrameZa
                 Row++;
             }
 
+            R.Close();
             com.Dispose();
         }
 
