@@ -433,6 +433,7 @@ namespace BrameZa
                         btnMenu21.Visible = true;
                     }
                 }
+                drMenu1.Close();
             }
 
             if (VarPublic.StrSoftName == "KARVASH")
@@ -819,6 +820,7 @@ namespace BrameZa
                         btnMenu21.Visible = true;
                     }
                 }
+                drMenu1.Close();
             }
             // Disposes the command on every path. Both branches reassign sqlComMenu, so this is
             // the command that actually ran.
