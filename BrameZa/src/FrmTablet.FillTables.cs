@@ -585,6 +585,8 @@ namespace BrameZa
             {
                 if (rdr != null)
                     rdr.Close();
+
+                con.Dispose();
             }
         }
         /// <summary>
