@@ -689,7 +689,7 @@ namespace BrameZa
         {
             double W = GridFactor.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(w => w.Visible == true).Sum(t => System.Convert.ToDouble(t.Cells["TedadSefaresh"].Value));
             double OserNoAdd = GridFactor.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(w => w.Visible == true).Sum(t => System.Convert.ToDouble(t.Cells["CurMenuTotal"].Value));
-            double R1 = 0;
+            double R1 = OserNoAdd;
             double MaliyatR = 0;
             if (FlagMaliyat)
             {
