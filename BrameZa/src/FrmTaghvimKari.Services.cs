@@ -354,7 +354,7 @@ namespace BrameZa
                 if (optRoz.Checked == true)
                 {
                     #region  -------------------> بررسی نمودن وجود یک فیلد عددی در قسمت تعیین روز
-                    if (txtRoz.Text == "")
+                    if (txtRoz.Text == "" || Convert.ToInt32(txtRoz.Text) < 1)
                     {
                         FrmMessage frm = new FrmMessage();
                         frm.lblMessage.Text = "تعداد روز را وارد نمایید";
@@ -545,20 +545,24 @@ namespace BrameZa
                     int SMonth = Convert.ToInt32(VarPublic.Mid(SsDate, 5, 2));
                     SsDate = dateEnd.Text;
                     int EndMonth = Convert.ToInt32(VarPublic.Mid(SsDate, 5, 2));
+                    int SYear = Convert.ToInt32(VarPublic.Left(dateStart.Text, 4));
+                    int EndYear = Convert.ToInt32(VarPublic.Left(dateEnd.Text, 4));
 
                     int LastId = 0;
                     string MyMonth = "";
                     int NewIdForTekrar = ClassSabtTaghvim.FindNewIdForTekrar();
 
                     //-------------> حلقه درج سرویس در هر ماه برای یک محدوده از تقویم
-                    for (int i = SMonth; i < EndMonth; i++)
+                    for (int i = SYear * 12 + SMonth - 1; i < EndYear * 12 + EndMonth; i++)
                     {
-
-                        if (i < 10) MyMonth = "0" + i.ToString(); else MyMonth = i.ToString();
-                        // The year is always the financial year, and the day is padded to two
+                        int m = i % 12 + 1;
+                        if (m < 10) MyMonth = "0" + m.ToString(); else MyMonth = m.ToString();
+                        // The year and month come from the loop, and the day is padded to two
                         // digits, so 5 becomes 05.
-                        TempDate = VarPublic.SaleMali + "/" + MyMonth + "/" + Convert.ToInt32(txtMonth.Text).ToString("00");
+                        TempDate = (i / 12).ToString() + "/" + MyMonth + "/" + Convert.ToInt32(txtMonth.Text).ToString("00");
+                        if (string.CompareOrdinal(TempDate, dateStart.Text) < 0 || string.CompareOrdinal(TempDate, dateEnd.Text) >= 0) continue;
                         LastId = VarPublic.FindRecID("Select * From ComTaghvimKari Where rozTaghvimShamsi = '" + TempDate + "'", 0);
+                        if (LastId == 0) continue;
 
                         ClassSabtTaghvim.NewRecTaghvimSub(LastId, Convert.ToDouble(CodeMoshtari.Text), NameMoshtari.Text, timeAz.Text, timeTa.Text, txtKhadamat.Text,
                             txtDesc.Text, Convert.ToInt32(txtPer.Text), txtNamePer.Text, chkCancel.Checked, txtDescCancel.Text, TempDate, NewIdForTekrar, 0);
