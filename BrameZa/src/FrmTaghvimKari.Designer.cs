@@ -228,7 +228,8 @@ namespace BrameZa
             }
             else
             {
-                decimal val = decimal.Parse(txtCurPish.Text, System.Globalization.NumberStyles.Currency);
+                decimal val;
+                if (!decimal.TryParse(txtCurPish.Text, System.Globalization.NumberStyles.Currency, null, out val)) return;
                 txtCurPish.Text = val.ToString("#,#");
                 txtCurPish.SelectionStart = txtCurPish.Text.Length;
             }
