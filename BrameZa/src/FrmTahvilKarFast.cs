@@ -490,7 +490,7 @@ namespace BrameZa
                 f.btnOk.Visible = true;
                 f.ShowDialog();
             }
-            else if (Convert.ToDouble(txtTedad.Text) + Convert.ToDouble(txtSumAnjam.Text) > Convert.ToDouble(txtR_Tedad.Text))
+            else if (txtR_Tedad.Text != "" && Convert.ToDouble(txtTedad.Text) + Convert.ToDouble(txtSumAnjam.Text) > Convert.ToDouble(txtR_Tedad.Text))
             {
                 FrmMessage f = new FrmMessage();
                 f.lblMessage.Text = "تعداد کار انجام شده با تعداد سفارش مطابقت ندارد";
@@ -541,13 +541,13 @@ namespace BrameZa
                         cmd.Parameters.AddWithValue("@R_txtTedadMarhaleh", Convert.ToDouble(R_txtTedadMarhaleh.Text));
                         cmd.Parameters.AddWithValue("@txtCurVahed", Convert.ToDouble(txtCurVahed.Text));
                         cmd.Parameters.AddWithValue("@txtCurTotal", Convert.ToDouble(txtCurTotal.Text));
-                        cmd.Parameters.AddWithValue("@R_IdSefareshSub", Convert.ToInt32(R_IdSefareshSub.Text));
+                        if (FlagNewRec) cmd.Parameters.AddWithValue("@R_IdSefareshSub", Convert.ToInt32(R_IdSefareshSub.Text));
                         cmd.Parameters.AddWithValue("@chkTasviyeh", chkTasviyeh.Checked);
                         // DateTasviyeh is always written as an empty string from this form.
                         cmd.Parameters.AddWithValue("@DateTasviyeh", "");
 
                         // Only the Update statement uses @IdTahvilKar. The Update text does not
-                        // set R_IdSefareshSub, so that parameter is unused there.
+                        // set R_IdSefareshSub, so that parameter is added for the Insert only.
                         if (!FlagNewRec) cmd.Parameters.AddWithValue("@IdTahvilKar", Convert.ToInt32(IdTahvilKar.Text));
 
                         cmd.ExecuteNonQuery();
@@ -565,6 +565,10 @@ namespace BrameZa
                 catch (SqlException ex)
                 {
                     System.Windows.Forms.MessageBox.Show(ex.Message);
+                }
+                finally
+                {
+                    CN.Close();
                 }
             }
         }
@@ -592,8 +596,9 @@ namespace BrameZa
             {
                 BlankObject();
 
-                // This loads the clicked entry for editing or deletion. FlagNewRec is not changed
-                // here.
+                // This loads the clicked entry for editing or deletion, so the next save updates
+                // it.
+                FlagNewRec = false;
                 IdTahvilKar.Text = GridListKar.CurrentRow.Cells["IdTahvilKar"].Value.ToString();
                 txtDateErja.Text = GridListKar.CurrentRow.Cells["txtDateErja"].Value.ToString();
                 txtCodePer.Text = GridListKar.CurrentRow.Cells["txtCodePer"].Value.ToString();
