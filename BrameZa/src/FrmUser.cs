@@ -198,7 +198,9 @@ namespace BrameZa
                     {
                         cmd.Parameters.AddWithValue("@R_MasterID", (Convert.ToInt32(this.txtMasterID.Text)));
                         this.rdr = cmd.ExecuteReader();
-                        if (this.rdr.HasRows)
+                        bool hasAccessRows = this.rdr.HasRows;
+                        this.rdr.Close();
+                        if (hasAccessRows)
                         {
                             this.FillGridUserSub();
                         }
@@ -209,12 +211,14 @@ namespace BrameZa
                             {
                                 string str2 = "Select * From SecMasterSub Where CodeSoftWare = " + VarPublic.ValCodeSoft.ToString() + " Order By CodAmaliyat";
                                 using (SqlCommand command2 = new SqlCommand(str2, this.con))
+                                using (SqlConnection con2 = new SqlConnection(VarPublic.StrConnection))
                                 {
+                                    con2.Open();
                                     reader = command2.ExecuteReader();
                                     while (reader.Read())
                                     {
                                         string str3 = "Insert Into SecUserMasterSub(R_MasterID,CodeSoftWare,NameSoftWare,  CodAmaliyat,NameAmaliyat,TypeAccess,CodeRadifView) Values(@R_MasterID,@CodeSoftWare, @NameSoftWare,@CodAmaliyat,@NameAmaliyat,@TypeAccess,@CodeRadifView)";
-                                        using (SqlCommand cmd2 = new SqlCommand(str3, this.con))
+                                        using (SqlCommand cmd2 = new SqlCommand(str3, con2))
                                         {
                                             cmd2.Parameters.AddWithValue("@R_MasterID", Convert.ToInt32(this.txtMasterID.Text)); 
                                             cmd2.Parameters.AddWithValue("@CodeSoftWare", reader["CodeSoftWare"].ToString());
@@ -274,7 +278,7 @@ namespace BrameZa
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if ((VarPublic.StrUserName != "برنامه نویس") & (this.txtUserNameSecu.Text == "برنامه نویس"))
+            if ((VarPublic.StrUserName != "برنامه نویس") & (this.txtUserNameSecu.Text == "برنامه نویس" || this.txtUserNameSecu.Text == "برنامه نويس"))
             {
                 FrmMessage message = new FrmMessage();
                 message.lblMessage.Text = "شما حق تغییر کاربر برنامه نویس را ندارید ";
@@ -435,7 +439,7 @@ namespace BrameZa
             message.btnCancel.Visible = true;
             message.imgSoal.Visible = true;
             message.ShowDialog();
-            if (VarPublic.ValReturnMsg == 1)
+            if (VarPublic.ValReturnMsg == 1 && this.txtMasterID.Text != "")
             {
                 VarPublic.deleteRowWithWhere("SecUserMasterSub", " Where CodeSoftWare = " + VarPublic.ValCodeSoft.ToString() + " And R_MasterID = " + Convert.ToInt32(this.txtMasterID.Text).ToString());
                 this.GridAccess.Rows.Clear();
