@@ -158,11 +158,12 @@ namespace BrameZa
                 strOrder = " Order By txtNumFactor Desc";
             }
 
-            if (txtSearch2.Text != "")
+            int numFactor;
+            if (txtSearch2.Text != "" && int.TryParse(txtSearch2.Text, out numFactor))
             {
-                // txtSearch2 must parse as an Int32 here; Convert.ToInt32 throws on any other text
-                // before the query is built.
-                strWhr = strWhr + " And txtNumFactor = " + Convert.ToInt32(txtSearch2.Text);
+                // The number filter applies only when txtSearch2 parses as an Int32; other text
+                // adds no number condition.
+                strWhr = strWhr + " And txtNumFactor = " + numFactor;
                 strOrder = " Order By txtNumFactor Desc";
             }
 
@@ -436,9 +437,10 @@ namespace BrameZa
                 strWhr = strWhr + " And txtDateSanad = @Search1";
             }
 
-            if (txtSearch2.Text != "")
+            int numSanad;
+            if (txtSearch2.Text != "" && int.TryParse(txtSearch2.Text, out numSanad))
             {
-                strWhr = strWhr + " And txtNumberSanad = " + Convert.ToInt32(txtSearch2.Text);
+                strWhr = strWhr + " And txtNumberSanad = " + numSanad;
             }
 
             if (txtSearch3.Text != "")
@@ -548,9 +550,10 @@ namespace BrameZa
                 strWhr = strWhr + " And DateTeadadMS = @Search1";
             }
 
-            if (txtSearch2.Text != "")
+            int numSanad;
+            if (txtSearch2.Text != "" && int.TryParse(txtSearch2.Text, out numSanad))
             {
-                strWhr = strWhr + " And ShomarehSanadMS = " + Convert.ToInt32(txtSearch2.Text);
+                strWhr = strWhr + " And ShomarehSanadMS = " + numSanad;
             }
 
             if (txtSearch3.Text != "")
@@ -885,6 +888,7 @@ namespace BrameZa
             if (VarPublic.CallForView == 1 || VarPublic.CallForView == 5)
             {
                 // Cells 2 and 3 are the code and description columns set up in DataFormKala.
+                if (GridView.CurrentRow.IsNewRow) return;
                 VarPublic.StrSelect01 = GridView.CurrentRow.Cells[2].Value.ToString();
                 VarPublic.StrSelect02 = GridView.CurrentRow.Cells[3].Value.ToString();
             }
