@@ -134,6 +134,7 @@ namespace BrameZa
                         }
                         dbCommand.Dispose();
                     }
+                    dbRead.Close();
                     
 
                 // Rows matched on IdCompany subtract.
@@ -151,6 +152,7 @@ namespace BrameZa
                         }
                         dbCommand.Dispose();
                     }
+                    dbRead.Close();
                    
 
                 // The same table matched on IdNameVagozar with chkVagozar = 1 adds. A row whose
@@ -170,6 +172,7 @@ namespace BrameZa
                         }
                         dbCommand.Dispose();
                     }
+                    dbRead.Close();
                     
 
                 // tbl_Hazineh rows matched on CodePardakht add.
@@ -187,6 +190,7 @@ namespace BrameZa
                         }
                         dbCommand.Dispose();
                     }
+                    dbRead.Close();
                    
 
                 // Rows matched on CodeAmelHazineh subtract, so a row carrying this person in both
@@ -259,6 +263,7 @@ namespace BrameZa
                         }
                         dbCommand.Dispose();
                     }
+                    dbRead.Close();
 
                     Str = "Select * From Sale_tbl_Factor Where txtDateFactor Between @DateStart And @DateEnd And txtCodeKh = " + Convert.ToInt32(CodeAshkhas).ToString() + " And FlagBargasht = 1 " +
                      " Order By txtDateFactor";
@@ -439,6 +444,7 @@ namespace BrameZa
                         }
                         dbCommand.Dispose();
                     }
+                    dbRead.Close();
                     // Store_SanadResid rows with FlagSanadBargasht = 1, matched on txtCodeF, go to
                     // SumCurBed.
                     Str = "Select * From Store_SanadResid Where txtDateSanad Between @DateStart And @DateEnd And txtCodeF = " + Convert.ToInt32(CodeAshkhas).ToString() + " And FlagSanadBargasht = 1 Order By txtDateSanad";
