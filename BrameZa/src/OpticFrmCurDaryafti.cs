@@ -10,6 +10,8 @@ namespace BrameZa
 {
     public partial class OpticFrmCurDaryafti : Form
     {
+        private string StrKartGrid;
+
         public OpticFrmCurDaryafti()
         {
             InitializeComponent();
@@ -156,8 +158,8 @@ namespace BrameZa
                                 cmd.Parameters.AddWithValue("@txtCodeAmelHazineh", Convert.ToDouble(VarPublic.StrSelect02));
                                 cmd.Parameters.AddWithValue("@txtNameAmelHazineh", VarPublic.StrSelect01);
 
-                                // A failed insert is reported and the loop goes on to the next
-                                // row. The window still closes at the end.
+                                // A failed insert is reported and saving stops, keeping the
+                                // window open.
                                 try
                                 {
                                     cn.Open();
@@ -174,6 +176,7 @@ namespace BrameZa
                                     frmMessage.btnOk.Visible = true;
                                     frmMessage.ShowDialog();
                                     MessageBox.Show(Environment.NewLine + ex);
+                                    return;
                                 }
                             }
                         }
@@ -225,6 +228,7 @@ namespace BrameZa
                                 if (myReader != null) myReader.Close();
                             }
 
+                            StrKartGrid = Convert.ToString(GridCur.Rows[i].Cells[5].Value);
                             InsertRecInBank();
                         }
 
@@ -272,7 +276,7 @@ namespace BrameZa
                 cmd.Parameters.AddWithValue("@NameVariz", VarPublic.StrSelect01);
                 cmd.Parameters.AddWithValue("@R_CodeVariz", Convert.ToDouble(VarPublic.StrSelect02));
                 cmd.Parameters.AddWithValue("@NoeVariz", "پوز");
-                cmd.Parameters.AddWithValue("@ShomarehSanadVariz", txtKart.Text);
+                cmd.Parameters.AddWithValue("@ShomarehSanadVariz", StrKartGrid);
                 cmd.Parameters.AddWithValue("@UserNew", VarPublic.StrUserName);
                 cmd.Parameters.AddWithValue("@DateNew", Dates);
                 cmd.Parameters.AddWithValue("@IsAutoSanad", true);
@@ -312,7 +316,7 @@ namespace BrameZa
             double MSum;
             // double.Parse with default styles accepts group separators, so cells like "1,500,000"
             // parse under a culture that uses comma grouping.
-            MSum = GridCur.Rows.Cast<DataGridViewRow>().Sum(t => double.Parse(t.Cells[2].Value.ToString()));
+            MSum = GridCur.Rows.Cast<DataGridViewRow>().Where(t => t.Visible).Sum(t => double.Parse(t.Cells[2].Value.ToString()));
 
             // Zero is written out by hand because "{0:0,0}" pads it to "00". A value of 1500000
             // shows as "1,500,000".
@@ -534,7 +538,7 @@ namespace BrameZa
             if (txtCurDaryaft.Text == "" || txtCurDaryaft.Text == "0") return;
             decimal amount;
             TextBoxX currencyTextBox = txtCurDaryaft;
-            amount = decimal.Parse(txtCurDaryaft.Text, System.Globalization.NumberStyles.Currency);
+            if (!decimal.TryParse(txtCurDaryaft.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out amount)) return;
             // Setting Text runs this handler again. The second pass yields the same string, so it
             // stops there.
             currencyTextBox.Text = amount.ToString("#,#");
@@ -570,7 +574,7 @@ namespace BrameZa
                     if (VarPublic.ValReturnMsg == 1)
                     {
                         // --------- حذف ردیفی که از پیش در بانک ثبت شده 
-                        if ((string)s.Rows[e.RowIndex].Cells[0].Value != "")
+                        if (Convert.ToString(s.Rows[e.RowIndex].Cells[0].Value) != "" && Convert.ToString(s.Rows[e.RowIndex].Cells[0].Value) != "0")
                         {
                             s.Rows[e.RowIndex].Cells[7].Value = "True";
                             s.Rows[e.RowIndex].Visible = false;
