@@ -502,6 +502,7 @@ namespace BrameZa
         {
             // The current row's description column is copied into the insurance box, and that
             // change triggers another grid query.
+            if (GridItemView.CurrentRow == null) return;
             txtBimeh.Text = GridItemView.CurrentRow.Cells[1].Value.ToString();
             grpView.Visible = false;
             txtNameDr.Focus();
@@ -1013,6 +1014,7 @@ namespace BrameZa
             SetTextBox(txtCurF1, "txtCurF1", new Point(248, 106), new Size(138, 27), 5);
             txtCurF1.TextChanged += txtCurF1_TextChanged;
             txtCurF1.KeyDown += txtF1_KeyDown;
+            txtCurF1.KeyPress += txtCurF1_KeyPress;
             txtCurF1.Leave += txtCurF1_Leave;
 
             // txtNumber
