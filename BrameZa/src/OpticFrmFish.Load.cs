@@ -349,11 +349,13 @@ namespace BrameZa
         }
         private void txtCurTF1_TextChanged(object sender, EventArgs e)
         {
-            // "0" is kept as typed, because "#,#" would turn zero into an empty box. decimal.Parse
-            // throws on text that is not a number.
+            // "0" is kept as typed, because "#,#" would turn zero into an empty box. Text that
+            // is not a number is left as typed.
             if (txtCurTF1.Text == "" || txtCurTF1.Text == "0")
                 return;
-            decimal dec = decimal.Parse(txtCurTF1.Text, System.Globalization.NumberStyles.Currency);
+            decimal dec;
+            if (!decimal.TryParse(txtCurTF1.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out dec))
+                return;
             // Reformatting rounds to a whole number, so a typed decimal point vanishes at once.
             // Setting Text raises this handler again with already formatted text.
             txtCurTF1.Text = dec.ToString("#,#");
@@ -363,7 +365,9 @@ namespace BrameZa
         {
             if (txtCurTA1.Text == "" || txtCurTA1.Text == "0")
                 return;
-            decimal dec = decimal.Parse(txtCurTA1.Text, System.Globalization.NumberStyles.Currency);
+            decimal dec;
+            if (!decimal.TryParse(txtCurTA1.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out dec))
+                return;
             txtCurTA1.Text = dec.ToString("#,#");
             txtCurTA1.SelectionStart = txtCurTA1.Text.Length; // send cursor at the end
         }
@@ -371,7 +375,9 @@ namespace BrameZa
         {
             if (txtCurTF2.Text == "" || txtCurTF2.Text == "0")
                 return;
-            decimal dec = decimal.Parse(txtCurTF2.Text, System.Globalization.NumberStyles.Currency);
+            decimal dec;
+            if (!decimal.TryParse(txtCurTF2.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out dec))
+                return;
             txtCurTF2.Text = dec.ToString("#,#");
             txtCurTF2.SelectionStart = txtCurTF2.Text.Length; // send cursor at the end
         }
@@ -379,7 +385,9 @@ namespace BrameZa
         {
             if (txtCurTA2.Text == "" || txtCurTA2.Text == "0")
                 return;
-            decimal dec = decimal.Parse(txtCurTA2.Text, System.Globalization.NumberStyles.Currency);
+            decimal dec;
+            if (!decimal.TryParse(txtCurTA2.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out dec))
+                return;
             txtCurTA2.Text = dec.ToString("#,#");
             txtCurTA2.SelectionStart = txtCurTA2.Text.Length; // send cursor at the end
         }
@@ -387,7 +395,9 @@ namespace BrameZa
         {
             if (txtCurDaryaft.Text == "" || txtCurDaryaft.Text == "0")
                 return;
-            decimal dec = decimal.Parse(txtCurDaryaft.Text, System.Globalization.NumberStyles.Currency);
+            decimal dec;
+            if (!decimal.TryParse(txtCurDaryaft.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out dec))
+                return;
             txtCurDaryaft.Text = dec.ToString("#,#");
             txtCurDaryaft.SelectionStart = txtCurDaryaft.Text.Length; // send cursor at the end
         }
