@@ -343,12 +343,12 @@ namespace BrameZa
                 else
                     SPH_N_R.Text = "-" + val.ToString();
             }
-            // When the sum is exactly 0, SPH_N_R keeps its previous text and is only reformatted.
+            else
+                SPH_N_R.Text = "0";
+            // When the sum is exactly 0, SPH_N_R is set to zero and then reformatted.
             SPH_N_R.Text = TextFormat(SPH_N_R.Text);
 
-            // Cylinder and axis are copied to the reading side only when the reading sphere comes
-            // out positive. Otherwise they keep whatever they held.
-            if (val > 0)
+            // Cylinder and axis are copied from distance to reading for every result.
             {
                 CYL_N_R.Text = CYL_D_R.Text;
                 AXIS_N_R.Text = AXIS_D_R.Text;
