@@ -485,6 +485,7 @@ namespace BrameZa
         {
             if (e.KeyCode == Keys.Return)
             {
+                if (GridItemView.CurrentRow == null) return;
                 GridItemView_Click(sender, e);
                 // Marking the key handled stops the grid from moving to the next row, so the row
                 // just picked stays current.
@@ -533,7 +534,9 @@ namespace BrameZa
         {
             // Empty and "0" are left as they are, because "#,#" would turn 0 into an empty box.
             if (txtCurAdd1.Text == "" || txtCurAdd1.Text == "0") return;
-            decimal value = decimal.Parse(txtCurAdd1.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(txtCurAdd1.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value))
+                return;
             // Setting Text raises TextChanged again. The second pass formats "12,500" back to
             // "12,500", the text does not change, and the loop stops. Typing 12500 shows 12,500.
             txtCurAdd1.Text = value.ToString("#,#");
@@ -545,7 +548,9 @@ namespace BrameZa
         private void txtCurAdd2_TextChanged(object sender, EventArgs e)
         {
             if (txtCurAdd2.Text == "" || txtCurAdd2.Text == "0") return;
-            decimal value = decimal.Parse(txtCurAdd2.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(txtCurAdd2.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value))
+                return;
             txtCurAdd2.Text = value.ToString("#,#");
             txtCurAdd2.SelectionStart = txtCurAdd2.Text.Length;
         }
@@ -553,7 +558,9 @@ namespace BrameZa
         private void txtCurAdd3_TextChanged(object sender, EventArgs e)
         {
             if (txtCurAdd3.Text == "" || txtCurAdd3.Text == "0") return;
-            decimal value = decimal.Parse(txtCurAdd3.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(txtCurAdd3.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value))
+                return;
             txtCurAdd3.Text = value.ToString("#,#");
             txtCurAdd3.SelectionStart = txtCurAdd3.Text.Length;
         }
