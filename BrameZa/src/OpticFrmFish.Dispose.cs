@@ -58,13 +58,15 @@ namespace BrameZa
                 else
                     SPH_N_L.Text = "-" + SSS.ToString();
             }
-            // When the sum is exactly zero, the previous near sphere text is kept and only
+            else
+            {
+                SPH_N_L.Text = "0";
+            }
+            // When the sum is exactly zero, the near sphere is set to zero and then
             // reformatted.
             SPH_N_L.Text = TextFormat(SPH_N_L.Text);
 
-            // Cylinder and axis are copied to near only for a positive result. Otherwise they stay
-            // unchanged.
-            if (SSS > 0)
+            // Cylinder and axis are copied from distance to near for every result.
             {
                 CYL_N_L.Text = CYL_D_L.Text;
                 AXIS_N_L.Text = AXIS_D_L.Text;
