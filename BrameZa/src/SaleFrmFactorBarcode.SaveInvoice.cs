@@ -133,7 +133,7 @@ namespace BrameZa
                     foreach (DataGridViewRow dr in GridFactor.Rows)
                     {
                         // Rows deleted during editing are hidden, not removed, so their stored id
-                        // in column 0 is still there to delete by. Hidden rows are not skipped by
+                        // in column 0 is still there to delete by. Hidden rows are skipped by
                         // the next loop.
                         if (!dr.Visible)
                         {
@@ -143,6 +143,7 @@ namespace BrameZa
                     i = 1;
                     foreach (DataGridViewRow dr in GridFactor.Rows)
                     {
+                        if (!dr.Visible) continue;
                         // An id above zero in column 0 means the line already exists, so it is
                         // updated. An empty or zero id converts to 0, so the line is inserted
                         // under the current invoice.
@@ -409,6 +410,7 @@ namespace BrameZa
                     i = 1;
                     foreach (DataGridViewRow dr in GridFactor.Rows)
                     {
+                        if (!dr.Visible) continue;
                         if (Convert.ToInt32(dr.Cells[0].Value) > 0)//--بروز رسانی
                         {
                             Query =
@@ -604,7 +606,7 @@ namespace BrameZa
             if (e.KeyCode == Keys.Return)
             {
                 //-----محاسبه تخفیف ردیف
-                if (txtTakhfifDarsad.Text != "" || txtTakhfifDarsad.Text != "0")
+                if (txtTakhfifDarsad.Text != "" && txtTakhfifDarsad.Text != "0")
                     txtTakhfifCur.Text = (Convert.ToDouble(txtTedad.Text) * Convert.ToDouble(txtCurVahed.Text) *
                                           (Convert.ToDouble(txtTakhfifDarsad.Text) / 100)).ToString();
                 // An empty or zero price keeps focus on the price field and adds no row.
