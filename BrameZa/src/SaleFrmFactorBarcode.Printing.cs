@@ -322,7 +322,7 @@ namespace BrameZa
                                 {
                                     Cn2.Open();
                                     Reader04 = Cmd2.ExecuteReader();
-                                    if (Reader04.HasRows)
+                                    if (Reader04.HasRows && !FlagFactorTempInForm)
                                     {
                                         while (Reader04.Read())
                                         {
@@ -597,7 +597,7 @@ namespace BrameZa
                             BolSend = Convert.ToBoolean(Reader01["chkSendPrinter"]);
                             try
                             {
-                                // These are reset once before the grid loop, not for every row.
+                                // These are reset before the grid loop and again for every row.
                                 CurPriceMasrafVahed = 0;
                                 CurSood = 0;
 
@@ -607,6 +607,8 @@ namespace BrameZa
                                     // counts as not deleted.
                                     if (ItemRow.Cells["FlagDelRow"].Value.ToString() == "false" || ItemRow.Cells["FlagDelRow"].Value.ToString() == "")
                                     {
+                                        CurPriceMasrafVahed = 0;
+                                        CurSood = 0;
                                         try
                                         {
                                             using (Cn2 = new SqlConnection(VarPublic.StrConnection))
