@@ -121,7 +121,7 @@ namespace BrameZa
 
         private void GridCaller_DoubleClick(object sender, EventArgs e)
         {
-            if (GridCaller.CurrentRow.Cells["Column7"].Value.ToString() != "" ||GridCaller.CurrentRow.Cells["Column7"].Value.ToString() != "0")
+            if (GridCaller.CurrentRow.Cells["Column7"].Value.ToString() != "" && GridCaller.CurrentRow.Cells["Column7"].Value.ToString() != "0")
             {
                 // Clearing first keeps the previous caller's details from mixing with the new
                 // ones.
@@ -201,7 +201,8 @@ namespace BrameZa
             if (txtTedadNew.Text == "" || txtTedadNew.Text == "0") return;
             // Only the price entry is formatted. Quantity is left as typed, since "#,#" keeps no
             // decimals (1234.4 becomes "1,234").
-            var value = decimal.Parse(txtTedadNew.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(txtTedadNew.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             // For example, 1234567 becomes "1,234,567" with the current culture's group separator.
             // Setting Text re-raises TextChanged, but the formatted text parses back to the same
             // value, so it settles.
@@ -441,6 +442,7 @@ namespace BrameZa
 
         private void GridViewFactor_Click(object sender, EventArgs e)
         {
+            if (GridViewFactor.CurrentRow == null) return;
             if (FlagPishFactorInForm)
             {
                 // The form's own flag (set at Load) decides whether the selected row's id is opened as a pre-invoice
