@@ -518,12 +518,27 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// This opens the same form as mnuRepRiali but without an access check.
+        /// This opens the same form as mnuRepRiali, under the same access check.
         /// </summary>
         private void mnuRepTedadi_Click(object sender, EventArgs e)
         {
-            FrmRepKala frmReb = new FrmRepKala();
-            frmReb.Show();
+            int Acc = SecurityUser.AccSecurity(31);
+            switch (Acc)
+            {
+                case 0:
+                    FrmMessage obj = new FrmMessage();
+
+                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    obj.picAlarm.Visible = true;
+                    obj.btnOk.Visible = true;
+
+                    obj.ShowDialog();
+                    break;
+                default:
+                    FrmRepKala frmReb = new FrmRepKala();
+                    frmReb.Show();
+                    break;
+            }
         }
 
         private void mnuRepRiali_Click(object sender, EventArgs e)
@@ -646,7 +661,7 @@ namespace BrameZa
         }
 
         /// <summary>
-        /// Access code 31 also guards mnuRepRiali and mnuGhatee, so one right controls all three
+        /// Access code 31 also guards mnuRepRiali, mnuRepTedadi and mnuGhatee, so one right controls all four
         /// entries.
         /// </summary>
         private void mnuBargashtAll_Click(object sender, EventArgs e)
