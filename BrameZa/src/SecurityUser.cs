@@ -168,6 +168,8 @@ namespace BrameZa
                 // try block, so anything they throw is not caught by this method's catch.
                 VarPublic.deleteRowWithWhere("SecMasterSub", " Where CodeSoftWare = 7");
                 VarPublic.deleteRowWithWhere("SecMasterSub", " Where CodeSoftWare = 14");
+                VarPublic.deleteRowWithWhere("SecMasterSub", " Where CodeSoftWare = 15");
+                VarPublic.deleteRowWithWhere("SecMasterSub", " Where CodeSoftWare = " + VarPublic.ValCodeSoft.ToString());
                 // There is no transaction around these inserts. If one insert fails, the rows
                 // already written stay, the rest are skipped, and control jumps to the catch.
                 try
