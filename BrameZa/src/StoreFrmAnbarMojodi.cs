@@ -717,6 +717,7 @@ namespace BrameZa
             System.Data.SqlClient.SqlConnection cn = null;
             System.Data.SqlClient.SqlDataReader rdr = null;
             string cmdText = "";
+            var saleMaliGhabl = VarPublic.SaleMali;
             Cursor.Current = Cursors.WaitCursor;
             try
             {
@@ -852,7 +853,9 @@ namespace BrameZa
                         // The header is dated on the first day of the target year, built as the
                         // year followed by "/01/01".
                         ClassSabtStore.SabtNewTitrResid(cmbYearTa.Text + "/01/01", Convert.ToInt32(NumberSanad), "ثبت قطعی", AnbarName, Convert.ToInt32(IdAnbar), 0, "", 0, "", "سند ابتدای دوره", Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), "ابتدای دوره", 1);
-                        VarPublic.SaleMali = Convert.ToInt32(cmbYearAz.Text);
+                        VarPublic.SaleMali = saleMaliGhabl;
+                        if (VarPublic.FlagErrAction)
+                            break;
                         CntRadif = 0;
                     }
                     CntRadif++;
@@ -879,7 +882,7 @@ namespace BrameZa
                     // The carried-forward quantity is the counted column (cmbType), not the system
                     // Tedad.
                     ClassSabtStore.SabtNewItemResid(ClassSabtStore.IdSabtSanad, Convert.ToInt32(NumberSanad), CntRadif, Convert.ToDouble(dgvRow.Cells["CodeKala"].Value), dgvRow.Cells["txtDescKala"].Value.ToString(), dgvRow.Cells["cmbVahedAsli"].Value.ToString(), "", Convert.ToDouble(dgvRow.Cells["cmbType"].Value), Convert.ToDouble(dgvRow.Cells["cmbType"].Value), Convert.ToDouble(dgvRow.Cells["cmbType"].Value), 0, TedadMojody, Mablag, 0, "ثبت قطعی", 1, Convert.ToInt32(IdAnbar));
-                    VarPublic.SaleMali = Convert.ToInt32(cmbYearAz.Text);
+                    VarPublic.SaleMali = saleMaliGhabl;
                     CheckAnbarName = AnbarName;
                     // FlagErrAction is reset before each save call and is read right after it. Any
                     // failure stops the loop.
@@ -917,7 +920,7 @@ namespace BrameZa
                 if (rdr != null)
                     rdr.Close();
                 Cursor.Current = Cursors.Default;
-                VarPublic.SaleMali = Convert.ToInt32(cmbYearAz.Text);
+                VarPublic.SaleMali = saleMaliGhabl;
             }
         }
 
