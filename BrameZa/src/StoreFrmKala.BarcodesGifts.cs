@@ -348,7 +348,7 @@ namespace BrameZa
 
         private void GridBarCodeAdd_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Right)
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
             {
                 GridBarCodeAdd.Rows[e.RowIndex].Selected = true;
                 // The context-menu item gets no row information, so the right-clicked row is kept
@@ -517,6 +517,7 @@ namespace BrameZa
                             FrmMessage5.ShowDialog();
                             return;
                         }
+                        sqlDataReader.Close();
                         string cmdText = "Insert Into Store_tbl_KalaEshantiyon(R_CodeKala,CodeKalaEshan,TedadEshan,DarsadTakhfif)  Values(@R_CodeKala,@CodeKalaEshan,@TedadEshan,@DarsadTakhfif)";
                         using (SqlCommand sqlCommand2 = new SqlCommand(cmdText, sqlConnection))
                         {
