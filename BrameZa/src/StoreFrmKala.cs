@@ -397,7 +397,9 @@ namespace BrameZa
 
             // BlankObject also empties cmbType and txtCodeKala, so the type check above runs on
             // the value chosen before clearing.
+            string SelectedType = cmbType.Text;
             BlankObject();
+            cmbType.Text = SelectedType;
             // Code generation runs after clearing, so BlankObject does not wipe the generated
             // code.
             btnTolidCode.PerformClick();
