@@ -38,6 +38,8 @@ namespace BrameZa
         private Atf.UI.DateTimeSelector txtDateRep;
         private DevComponents.DotNetBar.LabelX labelX3;
         private System.ComponentModel.IContainer components = null;
+        private string kardeksCodeKala = "";
+        private string kardeksDescKala = "";
 
         /// <summary>
         /// A non-empty code makes the first load at form Load show only that item.
@@ -101,7 +103,16 @@ namespace BrameZa
             SqlDataAdapter adapter = new SqlDataAdapter();
             System.Data.DataTable table = new System.Data.DataTable();
             adapter.SelectCommand = dbcommand;
-            adapter.Fill(table);
+            try
+            {
+                adapter.Fill(table);
+            }
+            catch (SqlException ex)
+            {
+                conn.Close();
+                MessageBox.Show(ex.ErrorCode.ToString() + " " + ex.Message);
+                return;
+            }
             BindingSource BindSrc = new BindingSource();
             BindSrc.DataSource = table;
             GridView.DataSource = BindSrc;
@@ -128,12 +139,16 @@ namespace BrameZa
 
                 // TypeKala.Text was already read into the query above, so the list can be rebuilt
                 // after the goods query runs.
+                string selectedType = TypeKala.Text;
                 TypeKala.Items.Clear();
                 TypeKala.Items.Add("همه");
                 while (dublicateDataReader.Read())
                 {
                     TypeKala.Items.Add(dublicateDataReader["DescItem"].ToString());
                 }
+                TypeKala.SelectedIndexChanged -= TypeKala_SelectedIndexChanged;
+                TypeKala.SelectedIndex = TypeKala.Items.IndexOf(selectedType);
+                TypeKala.SelectedIndexChanged += TypeKala_SelectedIndexChanged;
                 dublicateDataReader.Close();
                 dublicateConnection.Close();
             }
@@ -235,6 +250,8 @@ namespace BrameZa
                 BindingSource BindSrc = new BindingSource();
                 BindSrc.DataSource = dt1;
                 GridKardeks.DataSource = BindSrc;
+                kardeksCodeKala = GridView.CurrentRow.Cells["CodeKala"].Value.ToString();
+                kardeksDescKala = GridView.CurrentRow.Cells["txtDescKala"].Value.ToString();
                 
                 GridKardeks.Columns["txtDateSanad"].HeaderText = "تاریخ";
                 GridKardeks.Columns["txtNumberSanad"].HeaderText = "ش سند";
@@ -267,8 +284,7 @@ namespace BrameZa
                 GridKardeks.Columns["TeadadMS"].DisplayIndex = 6;
                 GridKardeks.Columns["Mandeh"].DisplayIndex = 7;
 
-                // TedadAsli and NumberNameSanad are hidden but still read by the loop, and
-                // TedadAsli is also read by printing.
+                // TedadAsli and NumberNameSanad are hidden but still read by the loop.
                 GridKardeks.Columns["TedadAsli"].Visible = false;
                 GridKardeks.Columns["cmbAnbar"].Visible = false;
                 GridKardeks.Columns["NumberNameSanad"].Visible = false;
@@ -372,7 +388,7 @@ namespace BrameZa
 
                         foreach (System.Windows.Forms.DataGridViewRow row in GridKardeks.Rows)
                         {
-                        dt.Rows.Add(row.Cells["txtDateSanad"].Value, row.Cells["txtNumberSanad"].Value, row.Cells["txtNameF"].Value, row.Cells["NoeSanad"].Value, row.Cells["TedadAsli"].Value, row.Cells["TeadadMS"].Value, row.Cells["Mandeh"].Value);
+                        dt.Rows.Add(row.Cells["txtDateSanad"].Value, row.Cells["txtNumberSanad"].Value, row.Cells["txtNameF"].Value, row.Cells["NoeSanad"].Value, row.Cells["TedadVaredeh"].Value, row.Cells["TeadadMS"].Value, row.Cells["Mandeh"].Value);
                         }
 
                     //Report
@@ -382,9 +398,9 @@ namespace BrameZa
                     Report.Load(Application.StartupPath + @"\Report\Store\StoreKardeks.mrt");
                     Report.RegData("DataSource1", dt);
 
-                    // The item header comes from the row currently selected in GridView.
-                    Report.Dictionary.Variables["CodeKala"].Value = GridView.CurrentRow.Cells["CodeKala"].Value.ToString();
-                    Report.Dictionary.Variables["DeskKala"].Value = GridView.CurrentRow.Cells["txtDescKala"].Value.ToString();
+                    // The item header comes from the item whose card was last loaded.
+                    Report.Dictionary.Variables["CodeKala"].Value = kardeksCodeKala;
+                    Report.Dictionary.Variables["DeskKala"].Value = kardeksDescKala;
                     // The warehouse name goes to the report only as a header variable. The rows
                     // are not filtered by it.
                     Report.Dictionary.Variables["AnbarName"].Value = cmbAnbarName.Text;
