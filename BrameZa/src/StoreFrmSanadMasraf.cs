@@ -142,6 +142,7 @@ namespace BrameZa
             txtNumberSanad.Text = "";
             txtDateSanad.Text = "";
             txtVazeyat.Text = "";
+            txtVazeyatRiali.Text = "";
             cmbAnbar.Text = "";
             cmbAnbar.SelectedIndex = -1;
             txtCodeAnbar.Text = "";
@@ -868,6 +869,7 @@ namespace BrameZa
                                 txtTedad.Focus();
                                 return;
                             }
+                            rdrBarCode.Close();
                         } //using
 
                         StrSql = "Select * From Store_tbl_Kala Where CodeKala = @CodeKala And chkRaked = 0 And cmbType = N'کالا'";
