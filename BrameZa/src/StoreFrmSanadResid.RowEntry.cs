@@ -223,6 +223,7 @@ namespace BrameZa
                             else
                             {
 
+                                rdr.Close();
                                 Query = "Select * From Store_tbl_Kala Where txtBarCode = @CodeKala And chkRaked = 0 And cmbType = N'کالا'";
                                 using (SqlCommand cmd2 = new SqlCommand(Query, con))
                                 {
