@@ -401,6 +401,7 @@ namespace BrameZa
                             frmMessage.btnOk.Visible = true;
                             frmMessage.ShowDialog();
                             MessageBox.Show(Environment.NewLine + exception);
+                            return;
                         }
                     }
                 }
