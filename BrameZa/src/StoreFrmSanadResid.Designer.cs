@@ -29,7 +29,10 @@ void txtCurForosh_TextChanged(System.Object sender, EventArgs e) {
     if ((txtCurForosh.Text == "" || txtCurForosh.Text == "0")) {
         return;
     }
-    decimal withdot = decimal.Parse(txtCurForosh.Text, System.Globalization.NumberStyles.Currency);
+    decimal withdot;
+    if (!decimal.TryParse(txtCurForosh.Text, System.Globalization.NumberStyles.Currency, null, out withdot)) {
+        return;
+    }
     txtCurForosh.Text = withdot.ToString("#,#");
     txtCurForosh.SelectionStart = txtCurForosh.Text.Length;
 }
@@ -38,7 +41,10 @@ void txtCurMasraf_TextChanged(System.Object sender, EventArgs e) {
     if ((txtCurMasraf.Text == "" || txtCurMasraf.Text == "0")) {
         return;
     }
-    decimal withdot = decimal.Parse(txtCurMasraf.Text, System.Globalization.NumberStyles.Currency);
+    decimal withdot;
+    if (!decimal.TryParse(txtCurMasraf.Text, System.Globalization.NumberStyles.Currency, null, out withdot)) {
+        return;
+    }
     txtCurMasraf.Text = withdot.ToString("#,#");
     txtCurMasraf.SelectionStart = txtCurMasraf.Text.Length;
 }
