@@ -323,10 +323,12 @@ namespace BrameZa
                         FlagSanadBargasht = Equals(dr["FlagSanadBargasht"], true);
 
                         // Columns 20 and 22 are read by ordinal, so this code depends on the
-                        // table's column order. When column 20 is null, FlagPardakht keeps the
-                        // value it had from the previously loaded document.
+                        // table's column order. When column 20 is null, FlagPardakht is set to
+                        // false.
                         if (!dr.IsDBNull(20))
                             FlagPardakht = Convert.ToBoolean(dr["FlagPardakht"]);
+                        else
+                            FlagPardakht = false;
 
                         if (FlagPardakht == false)
                             btnOkMali.Enabled = true;
