@@ -97,10 +97,8 @@ namespace BrameZa
                 if (ex.HResult == -2146233079)
                 {
                     CheckForInternetConnection();
-                    // CheckForInternetConnection sets FlagNoInternet to true only when the ping
-                    // throws. A ping that completes with a failed status leaves it false, so the
-                    // red site panel and this message are skipped.
-                    if (FlagNoInternet)
+                    // CheckForInternetConnection updates the internet panel. The site is
+                    // unreachable either way, so the red site panel and this message are shown.
                     {
                         FlagNoInternet = true;
                         pnlNoOnline.Style.BackColor1.Color = Color.Red;
@@ -133,6 +131,8 @@ namespace BrameZa
 
            if(VarPublic.StrSoftName=="RES")
             {
+                try
+                {
                 using (WebClient client = new WebClient())
                 {
                     NameValueCollection ReqPost = new NameValueCollection();
@@ -207,6 +207,11 @@ namespace BrameZa
 
                         }
 
+                }
+                }
+                catch (Exception ex) when (ex is WebException || ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show(ex.Message, "هشدار نرم افزار بی نظیر");
                 }
             }
 
