@@ -23,7 +23,7 @@ namespace BrameZa
             // FrmMessage reports the answer through this shared flag, not through a DialogResult.
             VarPublic.ValReturnMsg = 0;
             frmm.ShowDialog();
-            if (VarPublic.ValReturnMsg == 1)
+            if (VarPublic.ValReturnMsg == 1 && cmbCol2.Text != "")
             {
                 Cursor.Current = Cursors.WaitCursor;
                 SqlConnection db1 = null;
@@ -140,15 +140,15 @@ namespace BrameZa
             // These map the display names to the stored R_Sh1 values of the class table.
             if(cmbSelectSh.Text == "شناور یک")
             {
-                Str = "Where R_Sh1 = 'شناور 1'";
+                Str = "Where R_Sh1 = N'شناور 1'";
             }
             if (cmbSelectSh.Text == "شناور دو")
             {
-                Str = "Where R_Sh1 = 'شناور 2'";
+                Str = "Where R_Sh1 = N'شناور 2'";
             }
             if (cmbSelectSh.Text == "شناور سه")
             {
-                Str = "Where R_Sh1 = 'شناور 3'";
+                Str = "Where R_Sh1 = N'شناور 3'";
             }
             if (cmbSelectSh.Text == "مراکز")
             {
@@ -224,6 +224,7 @@ namespace BrameZa
             lblDesc.Visible = false;
             GridCode.Visible = false;
             cmdDel.Visible = false;
+            btnTabagheh.Visible = false;
             SqlConnection db = new SqlConnection();
             string sql = "Select * From AccCodeTabagheh Where DescTabagheh = @DescTabagheh";
             string StrCodeTabagheh = "";
