@@ -119,6 +119,8 @@ namespace BrameZa
                     }
                 }
                 txtCode.Text = CodeMax.ToString();
+                rdr1.Close();
+                con.Close();
             }
         }
 
