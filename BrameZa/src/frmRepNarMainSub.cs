@@ -489,9 +489,9 @@ namespace BrameZa
                 GridCode.Columns.Add(checkboxColumn);
 
                 string strQry = "";
-                // Reads the saved rows of all four ShWhere values for the report. A grid row is
-                // matched on code and class only.
-                strQry = "Select * From AccExpCodeSh Where R_IdExpName = @R_IdExpName";
+                // Reads the first-level rows (ShWhere 1) saved for the report. A grid row is
+                // matched on code and class.
+                strQry = "Select * From AccExpCodeSh Where R_IdExpName = @R_IdExpName And ShWhere = 1";
                 using (SqlCommand cmd1 = new SqlCommand(strQry, con))
                 {
                     cmd1.Parameters.AddWithValue("@R_IdExpName", VarSodorSanadAcc.IdRepMoror);
@@ -626,8 +626,8 @@ namespace BrameZa
                 GridCode.Columns.Add(checkboxColumn);
 
                 string strQry = "";
-                // As in FillSh1, ShWhere is not part of this query.
-                strQry = "Select * From AccExpCodeSh Where R_IdExpName = @R_IdExpName";
+                // As in FillSh1, only this level's ShWhere rows are read.
+                strQry = "Select * From AccExpCodeSh Where R_IdExpName = @R_IdExpName And ShWhere = 2";
                 using (SqlCommand cmd1 = new SqlCommand(strQry, con))
                 {
                     cmd1.Parameters.AddWithValue("@R_IdExpName", VarSodorSanadAcc.IdRepMoror);
@@ -761,8 +761,8 @@ namespace BrameZa
                 GridCode.Columns.Add(checkboxColumn);
 
                 string strQry = "";
-                // As in FillSh1, ShWhere is not part of this query.
-                strQry = "Select * From AccExpCodeSh Where R_IdExpName = @R_IdExpName";
+                // As in FillSh1, only this level's ShWhere rows are read.
+                strQry = "Select * From AccExpCodeSh Where R_IdExpName = @R_IdExpName And ShWhere = 3";
                 using (SqlCommand cmd1 = new SqlCommand(strQry, con))
                 {
                     cmd1.Parameters.AddWithValue("@R_IdExpName", VarSodorSanadAcc.IdRepMoror);
@@ -893,8 +893,8 @@ namespace BrameZa
                 GridCode.Columns.Add(checkboxColumn);
 
                 string strQry = "";
-                // As in FillSh1, ShWhere is not part of this query.
-                strQry = "Select * From AccExpCodeSh Where R_IdExpName = @R_IdExpName";
+                // As in FillSh1, only this level's ShWhere rows are read.
+                strQry = "Select * From AccExpCodeSh Where R_IdExpName = @R_IdExpName And ShWhere = 4";
                 using (SqlCommand cmd1 = new SqlCommand(strQry, con))
                 {
                     cmd1.Parameters.AddWithValue("@R_IdExpName", VarSodorSanadAcc.IdRepMoror);
@@ -1100,6 +1100,36 @@ namespace BrameZa
         }
 
         /// <summary>
+        /// Deletes the saved rows of the codes now listed in the grid, so that saved codes which a
+        /// search or the "selected only" filter keeps out of the grid stay. Each name in columns is
+        /// a grid column whose value goes to the parameter of the same name in strDelete.
+        /// </summary>
+        private void DeleteListedCodes(string strDelete, params string[] columns)
+        {
+            try
+            {
+                using (SqlConnection conDel = new SqlConnection(VarPublic.StrConnection))
+                {
+                    conDel.Open();
+                    for (int i = 0; i < GridCode.RowCount; i++)
+                    {
+                        using (SqlCommand cmdDel = new SqlCommand(strDelete, conDel))
+                        {
+                            cmdDel.Parameters.AddWithValue("@R_IdExpName", VarSodorSanadAcc.IdRepMoror);
+                            foreach (string column in columns)
+                                cmdDel.Parameters.AddWithValue("@" + column, GridCode.Rows[i].Cells[column].Value.ToString());
+                            cmdDel.ExecuteNonQuery();
+                        }
+                    }
+                }
+            }
+            catch (SqlException SqlExc)
+            {
+                MessageBox.Show(SqlExc.Message);
+            }
+        }
+
+        /// <summary>
         /// Replaces the saved selection for the current report and code type with the rows ticked
         /// in the grid, then closes the form.
         /// </summary>
@@ -1112,10 +1142,13 @@ namespace BrameZa
                 // The old selection is deleted before any insert. Each insert then runs on its own
                 // connection with no shared transaction. A failing row shows its message, the
                 // remaining rows are still written, and the deleted rows are not restored.
-                VarPublic.deleteRow("AccExpCodeCol", "R_IdExpName", VarSodorSanadAcc.IdRepMoror.ToString());
-                // Only rows currently in the grid are written, so an active search or "selected
-                // only" filter narrows what is kept. Saved codes that are filtered out of view are
-                // removed by the delete above and not written back.
+                if (txtSearchCode.Text == "" && !chkSelected.Checked)
+                    VarPublic.deleteRow("AccExpCodeCol", "R_IdExpName", VarSodorSanadAcc.IdRepMoror.ToString());
+                else
+                    DeleteListedCodes("Delete From AccExpCodeCol Where R_IdExpName = @R_IdExpName And CodeCol = @Col", "Col");
+                // Only rows currently in the grid are written. When a search or "selected only"
+                // filter is active, only the codes listed in the grid are deleted above, so saved
+                // codes filtered out of view are kept.
                 for (int i = 0; i < GridCode.RowCount; i++)
                 {
                     if (Convert.ToBoolean(GridCode.Rows[i].Cells["chk"].Value))
@@ -1159,7 +1192,10 @@ namespace BrameZa
 
             if (VarSodorSanadAcc.CallFormCodeMoror == 2)
             {
-                VarPublic.deleteRow("AccExpCodeMoeen", "R_IdExpName", VarSodorSanadAcc.IdRepMoror.ToString());
+                if (txtSearchCode.Text == "" && !chkSelected.Checked)
+                    VarPublic.deleteRow("AccExpCodeMoeen", "R_IdExpName", VarSodorSanadAcc.IdRepMoror.ToString());
+                else
+                    DeleteListedCodes("Delete From AccExpCodeMoeen Where R_IdExpName = @R_IdExpName And CodeCol = @Col And CodeMoeen = @Moeen", "Col", "Moeen");
                 for (int i = 0; i < GridCode.RowCount; i++)
                 {
                     if (Convert.ToBoolean(GridCode.Rows[i].Cells["chk"].Value))
@@ -1205,8 +1241,12 @@ namespace BrameZa
                 // ShWhere limits the delete to first-level rows, so selections saved for the other
                 // floating levels and centers in the same table survive. ShWhere values 1 to 4
                 // pair with modes 3 to 6.
-                VarPublic.deleteRowWithWhere("AccExpCodeSh", " Where R_IdExpName = " + VarSodorSanadAcc.IdRepMoror +
-                                                             " And ShWhere = 1");
+                if (txtSearchCode.Text == "" && !chkSelected.Checked)
+                    VarPublic.deleteRowWithWhere("AccExpCodeSh", " Where R_IdExpName = " + VarSodorSanadAcc.IdRepMoror +
+                                                                 " And ShWhere = 1");
+                else
+                    DeleteListedCodes("Delete From AccExpCodeSh Where R_IdExpName = @R_IdExpName And ShWhere = 1" +
+                                      " And CodeTabagheh = @R_CodeTabagheh And CodeSh = @JozeOne", "R_CodeTabagheh", "JozeOne");
                 for (int i = 0; i < GridCode.RowCount; i++)
                 {
                     if (Convert.ToBoolean(GridCode.Rows[i].Cells["chk"].Value))
@@ -1250,8 +1290,12 @@ namespace BrameZa
             if (VarSodorSanadAcc.CallFormCodeMoror == 4)
             {
                 // Limits the delete to second-level rows, as the mode-3 branch does for level 1.
-                VarPublic.deleteRowWithWhere("AccExpCodeSh", " Where R_IdExpName = " + VarSodorSanadAcc.IdRepMoror +
-                                                             " And ShWhere = 2");
+                if (txtSearchCode.Text == "" && !chkSelected.Checked)
+                    VarPublic.deleteRowWithWhere("AccExpCodeSh", " Where R_IdExpName = " + VarSodorSanadAcc.IdRepMoror +
+                                                                 " And ShWhere = 2");
+                else
+                    DeleteListedCodes("Delete From AccExpCodeSh Where R_IdExpName = @R_IdExpName And ShWhere = 2" +
+                                      " And CodeTabagheh = @R_CodeTabagheh And CodeSh = @JozeTwo", "R_CodeTabagheh", "JozeTwo");
                 for (int i = 0; i < GridCode.RowCount; i++)
                 {
                     if (Convert.ToBoolean(GridCode.Rows[i].Cells["chk"].Value))
@@ -1295,8 +1339,12 @@ namespace BrameZa
             if (VarSodorSanadAcc.CallFormCodeMoror == 5)
             {
                 // Limits the delete to third-level rows.
-                VarPublic.deleteRowWithWhere("AccExpCodeSh", " Where R_IdExpName = " + VarSodorSanadAcc.IdRepMoror +
-                                                             " And ShWhere = 3");
+                if (txtSearchCode.Text == "" && !chkSelected.Checked)
+                    VarPublic.deleteRowWithWhere("AccExpCodeSh", " Where R_IdExpName = " + VarSodorSanadAcc.IdRepMoror +
+                                                                 " And ShWhere = 3");
+                else
+                    DeleteListedCodes("Delete From AccExpCodeSh Where R_IdExpName = @R_IdExpName And ShWhere = 3" +
+                                      " And CodeTabagheh = @R_CodeTabagheh And CodeSh = @JozeThree", "R_CodeTabagheh", "JozeThree");
                 for (int i = 0; i < GridCode.RowCount; i++)
                 {
                     if (Convert.ToBoolean(GridCode.Rows[i].Cells["chk"].Value))
@@ -1340,8 +1388,12 @@ namespace BrameZa
             if (VarSodorSanadAcc.CallFormCodeMoror == 6)
             {
                 // Limits the delete to center rows.
-                VarPublic.deleteRowWithWhere("AccExpCodeSh", " Where R_IdExpName = " + VarSodorSanadAcc.IdRepMoror +
-                                                             " And ShWhere = 4");
+                if (txtSearchCode.Text == "" && !chkSelected.Checked)
+                    VarPublic.deleteRowWithWhere("AccExpCodeSh", " Where R_IdExpName = " + VarSodorSanadAcc.IdRepMoror +
+                                                                 " And ShWhere = 4");
+                else
+                    DeleteListedCodes("Delete From AccExpCodeSh Where R_IdExpName = @R_IdExpName And ShWhere = 4" +
+                                      " And CodeTabagheh = @R_CodeTabagheh And CodeSh = @Markaz", "R_CodeTabagheh", "Markaz");
                 for (int i = 0; i < GridCode.RowCount; i++)
                 {
                     if (Convert.ToBoolean(GridCode.Rows[i].Cells["chk"].Value))
@@ -1386,7 +1438,10 @@ namespace BrameZa
 
             if (VarSodorSanadAcc.CallFormCodeMoror == 8)
             {
-                VarPublic.deleteRow("AccExpTabagheh", "R_IdExpName", VarSodorSanadAcc.IdRepMoror.ToString());
+                if (txtSearchCode.Text == "")
+                    VarPublic.deleteRow("AccExpTabagheh", "R_IdExpName", VarSodorSanadAcc.IdRepMoror.ToString());
+                else
+                    DeleteListedCodes("Delete From AccExpTabagheh Where R_IdExpName = @R_IdExpName And CodeTabagheh = @Tabagheh", "Tabagheh");
                 for (int i = 0; i < GridCode.RowCount; i++)
                 {
                     if (Convert.ToBoolean(GridCode.Rows[i].Cells["chk"].Value))
