@@ -770,7 +770,7 @@ namespace BrameZa
                 double TimeP;
                 TimeP = Convert.ToDouble(cmbTimeCaller.Text);
                 TimeP = TimeS * TimeP;
-                timerCaller.Interval = TimeS;
+                timerCaller.Interval = Convert.ToInt32(TimeP);
                 timerCaller.Enabled = true;
                 // With a count of zero, loading the old calls is skipped altogether.
                 if (VarPublic.TedadViewCall > 0) ViewOldNumberCallerId();
