@@ -53,7 +53,7 @@ namespace BrameZa
             }
             #endregion
             #region //*** انتخاب یک مشتری برای گزارش گیری
-            if (e.KeyCode == Keys.F10)
+            if (e.KeyCode == Keys.F10 && GridCaller.CurrentRow != null)
             {
                 VarPublic.CallFormRep = 1;
                 // Cells 7 and 8 are taken by position, so the report gets the right customer only
@@ -540,7 +540,8 @@ namespace BrameZa
             // NumberStyles.Currency accepts the separators this handler inserted earlier. Parsing
             // "1,234" again gives the same number, so the TextChanged raised by the assignment
             // below writes the same text.
-            var value = decimal.Parse(this.txtCurAsli.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(this.txtCurAsli.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             this.txtCurAsli.Text = value.ToString("#,#");
             // Setting Text moves the caret to the start, so it is put back at the end to let
             // typing continue.
@@ -550,7 +551,8 @@ namespace BrameZa
         private void txtCurEzafeh_TextChanged(object sender, EventArgs e)
         {
             if (this.txtCurEzafeh.Text == "" || this.txtCurEzafeh.Text == "0") return;
-            var value = decimal.Parse(this.txtCurEzafeh.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(this.txtCurEzafeh.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             this.txtCurEzafeh.Text = value.ToString("#,#");
             this.txtCurEzafeh.SelectionStart = this.txtCurEzafeh.Text.Length;
         }
@@ -558,7 +560,8 @@ namespace BrameZa
         private void txtCurBargasht_TextChanged(object sender, EventArgs e)
         {
             if (this.txtCurBargasht.Text == "" || this.txtCurBargasht.Text == "0") return;
-            var value = decimal.Parse(this.txtCurBargasht.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(this.txtCurBargasht.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             this.txtCurBargasht.Text = value.ToString("#,#");
             this.txtCurBargasht.SelectionStart = this.txtCurBargasht.Text.Length;
 
@@ -567,7 +570,8 @@ namespace BrameZa
         private void txtCurStop_TextChanged(object sender, EventArgs e)
         {
             if (this.txtCurStop.Text == "" || this.txtCurStop.Text == "0") return;
-            var value = decimal.Parse(this.txtCurStop.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(this.txtCurStop.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             this.txtCurStop.Text = value.ToString("#,#");
             this.txtCurStop.SelectionStart = this.txtCurStop.Text.Length;
         }
@@ -575,7 +579,8 @@ namespace BrameZa
         private void txtCurSum_TextChanged(object sender, EventArgs e)
         {
             if (this.txtCurSum.Text == "" || this.txtCurSum.Text == "0") return;
-            var value = decimal.Parse(this.txtCurSum.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(this.txtCurSum.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             this.txtCurSum.Text = value.ToString("#,#");
             this.txtCurSum.SelectionStart = this.txtCurSum.Text.Length;
         }
@@ -583,7 +588,8 @@ namespace BrameZa
         private void txtCurKosor_TextChanged(object sender, EventArgs e)
         {
             if (this.txtCurKosor.Text == "" || this.txtCurKosor.Text == "0") return;
-            var value = decimal.Parse(this.txtCurKosor.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(this.txtCurKosor.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             this.txtCurKosor.Text = value.ToString("#,#");
             this.txtCurKosor.SelectionStart = this.txtCurKosor.Text.Length;
         }
@@ -591,7 +597,8 @@ namespace BrameZa
         private void txtCurOther_TextChanged(object sender, EventArgs e)
         {
             if (this.txtCurOther.Text == "" || this.txtCurOther.Text == "0") return;
-            var value = decimal.Parse(this.txtCurOther.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(this.txtCurOther.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             this.txtCurOther.Text = value.ToString("#,#");
             this.txtCurOther.SelectionStart = this.txtCurOther.Text.Length;
         }
@@ -608,7 +615,8 @@ namespace BrameZa
         private void txtCurBimeh_TextChanged(object sender, EventArgs e)
         {
             if (this.txtCurBimeh.Text == "" || this.txtCurBimeh.Text == "0") return;
-            var value = decimal.Parse(this.txtCurBimeh.Text, System.Globalization.NumberStyles.Currency);
+            decimal value;
+            if (!decimal.TryParse(this.txtCurBimeh.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out value)) return;
             this.txtCurBimeh.Text = value.ToString("#,#");
             this.txtCurBimeh.SelectionStart = this.txtCurBimeh.Text.Length;
         }
