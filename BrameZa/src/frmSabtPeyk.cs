@@ -512,9 +512,9 @@ namespace BrameZa
                     string s=value.Substring(value.Length - contChar);
                     if (s == "") s = "0";
                     double dbs = Convert.ToDouble(s);
-                    // The round-up limit is a fixed 5000 and does not depend on txtRound. A tail
-                    // of exactly 5000 rounds down.
-                    if (dbs > 5000)
+                    // The round-up limit is half of txtRound. A tail
+                    // of exactly half rounds down.
+                    if (dbs > Convert.ToDouble(txtRound.Text) / 2)
                     {
                         // Rounds up to the next step. For 127800 with txtRound "10000", the tail
                         // 7800 gives 127800 + 10000 - 7800 = 130000. txtCurRound is not written on
