@@ -338,7 +338,7 @@ namespace ZendeTec
                         // This replaces the 1000 ms designer interval before sending starts, so
                         // queued rows are sent every 10 seconds.
                         timerSendOne.Interval = 10000;
-                        btnSend.PerformClick();
+                        btnSend_Click(btnSend, EventArgs.Empty);
                     }
                 }
                 catch (SqlException exp)
@@ -460,8 +460,10 @@ namespace ZendeTec
                     }
                     catch (ApiException exp)
                     {
-                        Console.Write("Message : " + exp.Message);
-                        break;
+                        timerSendOne.Enabled = false;
+                        grpMaster.Text = "Message : " + exp.Message;
+                        grpMaster.BackColor = Color.Red;
+                        return;
                     }
                     catch (HttpException exp)
                     {
