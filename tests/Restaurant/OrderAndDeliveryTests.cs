@@ -86,10 +86,10 @@ namespace Tests.Restaurant
         }
 
         // A route chosen by its code (Enter in txtCodeMasir) totals its price, rounded by the step FrmSetSoft saved in
-        // tbl_SetPeykTaxi: 127800 to 130000 with "10000"; with no settings row FrmSetSoft's "1000", down to 127000.
+        // tbl_SetPeykTaxi: 127800 to 130000 with "10000"; with no settings row FrmSetSoft's "1000", up to 128000.
         [Theory]
         [InlineData("10000", "130,000")]
-        [InlineData(null, "127,000")]
+        [InlineData(null, "128,000")]
         public void DeliveryTotalsARouteWithTheSavedRounding(string round, string total)
         {
             if (round != null)
