@@ -56,5 +56,24 @@ namespace Tests.Delivery
             }
             finally { NoServerStep.Run(() => frm.Close()); }
         }
+
+        // A decimal point typed first into an empty money box (the key filter lets it through) stays until a digit follows;
+        // it made decimal.Parse throw out of TextChanged.
+        [Fact]
+        public void DecimalPointTypedFirstIntoAMoneyBoxStays()
+        {
+            var frm = new frmSabtPeyk();
+            try
+            {
+                Run(() => frm.Show());
+                foreach (string box in new[] { "txtCurAsli", "txtCurEzafeh" })
+                {
+                    var errors = Run(() => Ctl<Control>(frm, box).Text = ".");
+                    Assert.Equal("", string.Join("\n", errors));
+                    Assert.Equal(".", Ctl<Control>(frm, box).Text);
+                }
+            }
+            finally { NoServerStep.Run(() => frm.Close()); }
+        }
     }
 }

@@ -161,6 +161,23 @@ namespace Tests.Restaurant
             Assert.Equal("150,000", Ctl<Control>(stand, "txtCurFactor").Text);
         }
 
+        // K: with no Res_SetSoft row for the fiscal year the numbering mode is empty: paying shows the numbering error, saves
+        // nothing and leaves the pay button on (the query without text threw past the SqlException handler).
+        [Fact]
+        public void CarWashWithNoSettingsRowReportsTheNumberingError()
+        {
+            OpenCarWash();
+            Step(() => Raise(stand, "btnDasteh01_Click"));
+            Step(() => Raise(stand, "btnMenu01_Click"));
+            sql.ClearAnswers();
+            lock (sql.Statements) sql.Statements.Clear();
+            string message = FormDriver.ReadMessage(() => Assert.Empty(Step(() => Raise(stand, "btnPardakht_Click"))));
+            Assert.Equal("اشکالی در یافتن آخرین شماره سند موجود در سیستم ایجاد شده است", message);
+            Assert.True(Ctl<Control>(stand, "btnPardakht").Enabled);
+            lock (sql.Statements)
+                Assert.DoesNotContain(sql.Statements, s => s.Contains("INSERT INTO KarvashFactor("));
+        }
+
         // K: a service from the second group is saved (KarvashFactorSub) under that group, as the first group's are.
         [Fact]
         public void CarWashLineIsSavedUnderItsGroup()

@@ -43,6 +43,18 @@ namespace Tests.Restaurant
             frm.Dispose();
         }
 
+        // With tax set the total carries it: 200,000 with 9% tax is 218,000 (the tax was taken of zero).
+        [Fact]
+        public void TaxIsAddedToTheTotalWhenSet()
+        {
+            var frm = new FrmTablet();
+            FormAccess.Set(frm, "FlagMaliyat", true);
+            FormAccess.Set(frm, "DarsadMaliyat", 9d);
+            FormAccess.Call(frm, "AddRowGrid", "1", "Soup", "2", "100000", "", "", "", "False", "False");
+            Assert.Equal("218,000", FormAccess.Ctl<Control>(frm, "lblSumFactor").Text);
+            frm.Dispose();
+        }
+
         [Fact]
         public void TableTapsOrderAddToAnOpenTableOrChangeTable()
         {
