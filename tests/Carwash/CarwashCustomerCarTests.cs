@@ -87,5 +87,45 @@ namespace Tests.Carwash
                 }
             }
         }
+
+        // A new customer's invoice with the one-field plate and a name only (no mobile, no four-part plate): the customer
+        // and the car are registered under that plate, and the invoice keeps the name typed.
+        [Fact]
+        public void CarwashNewCustomerWithTheOneFieldPlateIsRegistered()
+        {
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
+            {
+                Assert.True(VarPublic.ClassConnectionPublic());
+                VarPublic.StrSoftName = "KARVASH";
+                AnswerSettings(sql);
+                sql.Answer("SELECT * FROM KarvashFactor ", Cols("DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName", typeof(string))
+                    .Concat(Cols("IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad", typeof(double)))
+                    .Concat(Cols("FlagDel ChkTasvieh", typeof(bool))).ToArray());
+                sql.Answer("From tbl_Driver", new object[] { "CodeDriver", typeof(int), "NameDriver", typeof(string), "DarsadDriver", typeof(double) });
+                sql.Answer("From tbl_Item", Cols("DescItem", typeof(string)));
+                sql.Answer("From ViwCarForKarvash", Cols("Idcar R_Code_Moshtarek CarP1 CarP2 CarP3 CarP4 CarPelakOther CarName Mobile NameMoshtarek", typeof(string)));
+                sql.Answer("COUNT(Laundry_Khadamat.idKhadamat)", Cols("IdMenu TypeMenu CountMenu", typeof(string)), new object[] { "5", "شستشو", "1" });
+                sql.Answer("Laundry_Khadamat.chkNoCalcPorsant FROM", Cols("IdMenu TypeMenu IdKhadamat GroupKhadamat CodeGroupKhadamat NameKhadamat " +
+                    "CurKhadamat TedadLabel TedadCover DarsadTakhfif chkNoTakhfif chkOnlyOneRow chkNoCalcDaramad chkNoCalcPorsant", typeof(string)),
+                    new object[] { "5", "شستشو", "31", "شستشو", "5", "روشویی", "150000", "1", "1", "0", "False", "False", "False", "False" });
+                sql.Answer("INSERT INTO KarvashFactor(", new object[] { "Id", typeof(decimal) }, new object[] { 77m });
+                using (var frm = new FrmKarwashFactor())
+                {
+                    ReadMessage(() => { frm.Show(); Application.DoEvents(); });
+                    var groups = Ctl<DataGridView>(frm, "GridDasteh");
+                    groups.CurrentCell = groups.Rows[0].Cells["TypeMenu"];
+                    Raise(frm, "GridDasteh_Click");
+                    var services = Ctl<DataGridView>(frm, "GridList");
+                    services.CurrentCell = services.Rows[0].Cells["NameKhadamat"];
+                    Raise(frm, "GridList_Click");
+                    Ctl<Control>(frm, "txtPelak").Text = "TX9876";
+                    Ctl<Control>(frm, "NameMoshtari").Text = "Ali";
+                    sql.Statements.Clear();
+                    Assert.Null(ReadMessage(() => Raise(frm, "btnSave_Click")));
+                    Assert.Contains("TX9876", sql.Statements.Single(t => t.Contains("Insert Into KarvashCarSpecifications(")));
+                    Assert.Contains(sql.Statements, t => t.Contains("INSERT INTO KarvashFactor(") && t.Contains("Ali"));
+                }
+            }
+        }
     }
 }

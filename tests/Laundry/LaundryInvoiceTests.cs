@@ -73,6 +73,18 @@ namespace Tests.Laundry
             });
         }
 
+        // Enter in the settle-by-barcode box while it is still empty settles and delivers no invoice.
+        [Fact]
+        public void LaundryEmptyBarcodeSettlesNoInvoice()
+        {
+            WithLaundryInvoice((sql, frm) =>
+            {
+                sql.Statements.Clear();
+                ReadMessage(() => Call(frm, "txtTasvyehBaBarCode_KeyDown", null, new KeyEventArgs(Keys.Return)));
+                Assert.DoesNotContain(sql.Statements, t => t.Contains("Update Laundry_Factor Set CurNaghad=@CurNaghad"));
+            });
+        }
+
         // The invoice list selects whole rows: "next" on the newest invoice reads the selected row and stays.
         [Fact]
         public void LaundryNextReadsTheSelectedInvoice()

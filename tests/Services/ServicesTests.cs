@@ -56,6 +56,34 @@ namespace Tests.Services
             }
         }
 
+        // Work delivery (FrmTahvilKarFast): an entry clicked in the list, its quantity changed and saved, is updated in place,
+        // not saved again as a new entry.
+        [Fact]
+        public void WorkDeliveryPickedFromTheListIsUpdated()
+        {
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("Select * From Dokht_TahvilKar ", Cols("IdTahvilKar txtDateErja txtCodePer txtNamePer txtCodeSef txtNameSef txtCodeMar txtNameMar txtTedad " +
+                    "R_txtCurMarhaleh R_txtTedadMarhaleh txtCurVahed txtCurTotal", typeof(string)).Concat(new object[] { "chkTasviyeh", typeof(bool) })
+                    .Concat(Cols("DateTasviyeh R_IdSefareshSub", typeof(string))).ToArray(),
+                    new object[] { "9", "1403/05/01", "4", "Reza", "6", "کت", "2", "برش", "70", "500", "2", "1000", "70000", false, "", "15" });
+                var frm = new FrmTahvilKarFast();
+                try
+                {
+                    ReadMessage(() => { frm.Show(); Application.DoEvents(); });
+                    var list = Ctl<DataGridView>(frm, "GridListKar");
+                    list.CurrentCell = list.Rows[0].Cells["txtNamePer"];
+                    Raise(frm, "GridListKar_Click");
+                    Ctl<Control>(frm, "txtTedad").Text = "60";
+                    sql.Statements.Clear();
+                    ReadMessage(() => Raise(frm, "btnSave_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Update Dokht_TahvilKar Set"));
+                    Assert.DoesNotContain(sql.Statements, t => t.Contains("Insert Into Dokht_TahvilKar"));
+                }
+                finally { frm.Dispose(); }
+            }
+        }
+
         // A new carpet invoice with a filled line and an empty one added after it: the save drops the empty line
         // and inserts the filled one.
         [Fact]
