@@ -14,10 +14,12 @@ namespace BrameZa
         {
             if (txtCurTakhfif.Text == "" || txtCurTakhfif.Text == "0") return;
             // Setting Text below raises TextChanged again. The reformatted text parses back to the
-            // same value, so the nested call writes the same string. Non-numeric input makes
-            // decimal.Parse throw. "0" is skipped because "#,#" formats zero as an empty string
-            // and would wipe the field.
-            decimal vvMablagh = decimal.Parse(txtCurTakhfif.Text, System.Globalization.NumberStyles.Currency);
+            // same value, so the nested call writes the same string. Non-numeric input is left as
+            // typed. "0" is skipped because "#,#" formats zero as an empty string and would wipe
+            // the field.
+            decimal vvMablagh;
+            if (!decimal.TryParse(txtCurTakhfif.Text, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out vvMablagh))
+                return;
             // Groups thousands and rounds to a whole number. For example, 1234567 shows as
             // "1,234,567" with the current culture's separator.
             txtCurTakhfif.Text = vvMablagh.ToString("#,#");
@@ -126,9 +128,12 @@ namespace BrameZa
             }
             if (txtSearchNum.Text != "")
             {
-                // Only the Convert.ToInt32 result reaches the SQL text. Non-integer input throws
-                // FormatException, which the SqlException handler does not catch.
-                strWhere = strWhere + " And (NumberFactor = " + Convert.ToInt32(txtSearchNum.Text) + " OR CodeMoshtari = " + Convert.ToInt32(txtSearchNum.Text) + ")";
+                // Only the parsed integer reaches the SQL text. Non-integer input leaves the list
+                // as it is.
+                int searchNum;
+                if (!int.TryParse(txtSearchNum.Text, out searchNum))
+                    return;
+                strWhere = strWhere + " And (NumberFactor = " + searchNum + " OR CodeMoshtari = " + searchNum + ")";
             }
             strSql = "SELECT * FROM KarvashFactor " + strWhere + " ORDER BY DateFactor Desc, NumberFactor desc";
             try
