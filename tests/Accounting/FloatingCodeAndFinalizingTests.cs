@@ -84,5 +84,38 @@ namespace Tests.Accounting
                 }
             }
         }
+
+        // FrmGhatee: finalized vouchers listed, then the provisional mode chosen: the list no longer holds them, so the
+        // apply button cannot give them new finalized numbers.
+        [Fact]
+        public void ProvisionalModeDropsTheListedFinalizedVouchers()
+        {
+            int saleMali = VarPublic.SaleMali;
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("Select IdSanad, DateSanad, NumberGhatee", Columns(typeof(int), "IdSanad", "NumberGhatee").Concat(Columns(typeof(string),
+                    "DateSanad", "DescriptionSanad", "UserEndSanad", "NameSanad")).ToArray(),
+                    new object[] { 41, 7, "1403/05/01", "شرح", "مدیر", "عمومی" }, new object[] { 42, 8, "1403/05/02", "شرح", "مدیر", "عمومی" });
+                sql.Answer("Select * From AccMaster", new object[] { "IdSanad", typeof(int), "DateSanad", typeof(string) },
+                    new object[] { 41, "1403/05/01" }, new object[] { 42, "1403/05/02" });
+                var frm = new FrmGhatee();
+                try
+                {
+                    VarPublic.SaleMali = 1403;
+                    ReadMessage(() => frm.Show());
+                    Ctl<CheckBoxX>(frm, "optGhatee").Checked = true;
+                    Raise(frm, "btnRefresh_Click");
+                    var grid = Ctl<DataGridView>(frm, "GridView");
+                    Assert.Equal(2, grid.Rows.Count);
+                    Ctl<CheckBoxX>(frm, "optMovaghat").Checked = true;
+                    Assert.Equal(0, grid.Rows.Count);
+                }
+                finally
+                {
+                    VarPublic.SaleMali = saleMali;
+                    frm.Close();
+                }
+            }
+        }
     }
 }

@@ -72,5 +72,26 @@ namespace Tests.Delivery
             Assert.Equal("0", txt.Text);
             frm.Dispose();
         }
+
+        // A loaded waybill deleted (yes to the question) leaves the form: its boxes are emptied.
+        [Fact]
+        public void DeletedWaybillLeavesTheForm()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                var frm = new FrmBarnameh();
+                try
+                {
+                    FormAccess.Ctl<Control>(frm, "txtidBarnameh").Text = "5";
+                    FormAccess.Ctl<Control>(frm, "txtNameF").Text = "A";
+                    FormDriver.ReadMessage(() => FormAccess.Raise(frm, "btnDel_Click"), yes: true);
+                    Assert.Contains(sql.Statements, t => t.Contains("DELETE FROM tbl_Barnameh WHERE idBarnameh = 5"));
+                    Assert.Equal("", FormAccess.Ctl<Control>(frm, "txtidBarnameh").Text);
+                    Assert.Equal("", FormAccess.Ctl<Control>(frm, "txtNameF").Text);
+                }
+                finally { frm.Dispose(); }
+            }
+        }
     }
 }

@@ -2,6 +2,7 @@ using System.Windows.Forms;
 using BrameZa;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using Tests.Support;
 using Xunit;
 using static Tests.Support.FormAccess;
 using static Tests.Support.FormDriver;
@@ -45,6 +46,34 @@ namespace Tests.Optic
             Assert.Equal("نقدی", grid.Rows[0].Cells[3].Value);
             Assert.Equal("1,500,000", Ctl<LabelX>(frm, "lblSumPardakht").Text);
             Assert.Equal("500,000", Ctl<LabelX>(frm, "txtCurMandeh").Text);
+        }
+
+        // A card-terminal payment is posted to the bank with the reference typed for it (txtKart), though the box is
+        // emptied when the row is added.
+        [Fact]
+        public void CardPaymentIsPostedWithItsReference()
+        {
+            var vars = new VarPublicSnapshot();
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                VarPublic.ValCurFactor = 2000000;
+                VarPublic.StrSelect01 = "علی";
+                VarPublic.StrSelect02 = "12";
+                var frm = Form("2,000,000", "1,500,000", "پوز بانکی");
+                try
+                {
+                    Ctl<TextBoxX>(frm, "txtKart").Text = "7391";
+                    Assert.Null(ReadMessage(() => Raise(frm, "btnAddCur_Click")));
+                    Assert.Null(ReadMessage(() => Raise(frm, "btnSaveCur_Click")));
+                    Assert.Contains(sql.Statements, t => t.Contains("INSERT INTO KhaVarizHesab") && t.Contains("7391"));
+                }
+                finally
+                {
+                    frm.Dispose();
+                    vars.Restore();
+                }
+            }
         }
     }
 }

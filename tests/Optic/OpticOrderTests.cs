@@ -54,5 +54,29 @@ namespace Tests.Optic
                 }
             }
         }
+
+        // O:mnuGhabz: an addition that cancels the distance sphere gives a near sphere of 0 (not the near sphere typed
+        // before), and the near side takes the distance cylinder and axis; ADD_DN is the right eye's addition, ADD_DN_L the left's.
+        [Theory]
+        [InlineData("ADD_DN", "R")]
+        [InlineData("ADD_DN_L", "L")]
+        public void AdditionCancellingTheSphereGivesZeroNearSphereWithTheCylinder(string addition, string eye)
+        {
+            var frm = new OpticFrmFish();
+            try
+            {
+                Ctl<Control>(frm, "SPH_D_" + eye).Text = "-2.00";
+                Ctl<Control>(frm, "CYL_D_" + eye).Text = "-0.75";
+                Ctl<Control>(frm, "AXIS_D_" + eye).Text = "90";
+                Ctl<Control>(frm, "SPH_N_" + eye).Text = "+1.00";
+                var add = Ctl<Control>(frm, addition);
+                add.Text = "+2.00";
+                Leave(add);
+                Assert.Equal("0.00", Ctl<Control>(frm, "SPH_N_" + eye).Text);
+                Assert.Equal("-0.75", Ctl<Control>(frm, "CYL_N_" + eye).Text);
+                Assert.Equal("90", Ctl<Control>(frm, "AXIS_N_" + eye).Text);
+            }
+            finally { frm.Dispose(); }
+        }
     }
 }
