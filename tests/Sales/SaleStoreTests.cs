@@ -87,6 +87,24 @@ namespace Tests.Sales
             }
         }
 
+        // A line added to a saved pre-invoice and removed again before the save is only hidden; the save leaves it out.
+        [Fact]
+        public void LineAddedAndRemovedOnSavedPishFactorIsNotSaved()
+        {
+            using (var sql = LoggedIn())
+            using (var frm = SavedPishFactor(sql))
+            {
+                var anbar = Ctl<ComboBox>(frm, "cmbNameAnbar");
+                ReadMessage(() => anbar.Text = "انبار مرکزی");
+                ReadMessage(() => Call(frm, "AddRowGrid", "102", "ماست", "1", "500", "0", "0", "0", "0", "", "0"));
+                ReadMessage(() => Call(frm, "GridFactor_CellMouseClick", Ctl<DataGridViewX>(frm, "GridFactor"),
+                    new DataGridViewCellMouseEventArgs(11, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))), yes: true);
+                ReadMessage(() => Raise(frm, "btnSave_Click"));
+                Assert.Contains(sql.Statements, t => t.Contains("Update Sale_tbl_FactorPish Set"));
+                Assert.DoesNotContain(sql.Statements, t => t.Contains("Insert Into Sale_tbl_FactorSubPish("));
+            }
+        }
+
         // A click on a tab header of the invoice form: the tab is selected, then its item's Click runs (as the tab strip does).
         private static void ClickTab(SaleFrmFactorBarcode frm, int index)
         {

@@ -63,5 +63,43 @@ namespace Tests.Store
                 }
             }
         }
+
+        // A riali voucher viewed, then New: the fresh voucher is not taken for the riali one, and its save goes through.
+        [Fact]
+        public void NewVoucherAfterARialiOneIsSaved()
+        {
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.SaleMali = 1403;
+                VarPublic.CallFormAnbar = 4;
+                VarPublic.StratDateSal = "1390/01/01";
+                VarPublic.EndDateSal = "1499/12/29";
+                sql.Answer("From Store_AnbarName", Columns(typeof(int), "IdAnbarName").Concat(Columns(typeof(string), "AnbarName")).ToArray(), new object[] { 1, "انبار مرکزی" });
+                sql.Answer("Store_SanadMasraf Where idSanadMS", Columns(typeof(int), "idSanadMS", "ShomarehSanadMS").Concat(Columns(typeof(string), "DateTeadadMS"))
+                    .Concat(Columns(typeof(bool), "chkIsSystem", "VazaiatSabtMS", "RialiShodanMS")).Concat(Columns(typeof(string), "AnbarTahvilMS"))
+                    .Concat(Columns(typeof(int), "CodeAnbarMS", "idFroshandehMS")).Concat(Columns(typeof(string), "FroshandehMS", "TozihSanadMS", "SumMablaghKolMS")).ToArray(),
+                    new object[] { 7, 3, "1403/02/01", false, false, true, "انبار مرکزی", 1, 5, "علی", "", "0" });
+                sql.Answer("From tbl_Moshtarek", Columns(typeof(string), "NameMoshtarek"), new object[] { "علی" });
+                sql.Answer("Store_tbl_Kala Where CodeKala", Columns(typeof(int), "CodeKala", "txtAshar").Concat(Columns(typeof(string), "txtDescKala", "cmbVahedAsli")).ToArray(),
+                    new object[] { 101, 0, "شیر", "عدد" });
+                sql.Answer("Sum(Tedad)", Columns(typeof(double), "SumTedad"), new object[] { 10.0 });
+                sql.Answer("Select Max(", Columns(typeof(int), "MaxShomarehSanad"), new object[] { DBNull.Value });
+                using (var frm = Shown(new StoreFrmSanadMasraf()))
+                {
+                    ReadMessage(() => Call(frm, "ViewFactor", 7));
+                    ReadMessage(() => Raise(frm, "btnNew_Click"));
+                    ReadMessage(() => Ctl<ComboBox>(frm, "cmbAnbar").SelectedIndex = 0);
+                    Ctl<Control>(frm, "txtCodeF").Text = "5";
+                    ReadMessage(() => Raise(frm, "txtCodeF_Leave"));
+                    Ctl<Control>(frm, "txtCodeKala").Text = "101";
+                    ReadMessage(() => Raise(frm, "txtCodeKala_Leave"));
+                    Ctl<Control>(frm, "txtTedad").Text = "3";
+                    ReadMessage(() => Raise(frm, "btnSaveRow_Click"));
+                    sql.Statements.Clear();
+                    ReadMessage(() => Raise(frm, "btnSave_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Insert Into Store_SanadMasrafSub("));
+                }
+            }
+        }
     }
 }

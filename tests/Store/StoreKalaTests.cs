@@ -74,6 +74,27 @@ namespace Tests.Store
             }
         }
 
+        // The type picked before New (a service here) stays picked, and the new item is saved with it.
+        [Fact]
+        public void NewItemIsSavedWithTheTypePickedBeforeNew()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                var frm = Open(sql);
+                try
+                {
+                    Ctl<Control>(frm, "cmbType").Text = "خدمات";
+                    Raise(frm, "btnNew_Click");
+                    Ctl<Control>(frm, "txtDescKala").Text = "نصب";
+                    Ctl<Control>(frm, "cmbVahedAsli").Text = "عدد";
+                    Ctl<Control>(frm, "txtCurForosh").Text = "50000";
+                    ReadMessage(() => Ctl<Button>(frm, "btnSave").PerformClick());
+                    Assert.Contains("خدمات", sql.Statements.Single(t => t.Contains("INSERT INTO Store_tbl_Kala(")));
+                }
+                finally { frm.Close(); }
+            }
+        }
+
         [Fact]
         public void RowClickFillsTheFieldsAndDeleteNamesItsIdKala()
         {
