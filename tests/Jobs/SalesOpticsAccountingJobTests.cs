@@ -39,8 +39,6 @@ namespace Tests.Jobs
         [InlineData("mnuAnbar_Click", "StoreFrmAnbar")]
         [InlineData("mnuAnbargardani_Click", "StoreFrmAnbarMojodi")]
         [InlineData("mnuEnteghalKala_Click", "FrmEnteghalKala")]
-        // No item raises mnuRepTedadi; it opens mnuRepRiali's FrmRepKala without the access check before it.
-        [InlineData("mnuRepTedadi_Click", "FrmRepKala")]
         [InlineData("mnuViewSanadAG_Click", "FrmAsnadAG")]
         [InlineData("tolBank_Click", "KhaFrmBank")]
         [InlineData("tolHesab_Click", "KhaFrmBankHesab")]
@@ -100,6 +98,7 @@ namespace Tests.Jobs
         [InlineData(typeof(FrmCloseSale))]
         [InlineData(typeof(FrmSodZiyan))]
         [InlineData(typeof(FrmRepAshkhas))]
+        [InlineData(typeof(FrmRepKala))]
         [InlineData(typeof(FrmHesabAshkhas))]
         [InlineData(typeof(StoreFrmKala))]
         [InlineData(typeof(StoreFrmSanadResid), null, 2)]
