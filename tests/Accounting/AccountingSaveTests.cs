@@ -137,6 +137,27 @@ namespace Tests.Accounting
             }
         }
 
+        // A listed subsidiary code kept as cash (نقد), picked and its description changed: the update keeps it cash.
+        [Fact]
+        public void SubsidiaryCodeEditedKeepsItsCashFlag()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                sql.Answer("from dbo.AccCodeMoeen", SqlServerStandIn.Cols("Moeen R_Col DescriptionMoeen DescNaghad DescGroup DescGroupSub", typeof(string)),
+                    new object[] { "0001", "101", "صندوق", "نقد", "", "" });
+                var frm = new FrmCodeMoeen();
+                frm.R_Col.Text = "101";
+                ReadMessage(() => frm.Show());
+                Raise(frm, "GridCode_Click");
+                Ctl<TextBox>(frm, "DescriptionMoeen").Text = "صندوق مرکزی";
+                Assert.Null(ReadMessage(() => Raise(frm, "btnSave_Click")));
+                Assert.Contains(sql.Statements, t => t.Contains("Update AccCodeMoeen Set") && t.Contains("صندوق مرکزی"));
+                Assert.Equal(true, Bit(sql, "@FlagNaghad"));
+                frm.Close();
+            }
+        }
+
         [Fact]
         public void VoucherListSetsTheChosenVoucherAndCloses()
         {

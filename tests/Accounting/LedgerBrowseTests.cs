@@ -44,5 +44,64 @@ namespace Tests.Accounting
                 finally { frm.Close(); }
             }
         }
+
+        // FrmRepNarCreat: a new report saved, then Delete answered yes with no report picked: nothing is deleted.
+        [Fact]
+        public void DeleteRightAfterSavingANewReportDeletesNothing()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                sql.Answer("from AccExpName Where CodeUser", new object[] { "IdExp", typeof(int), "Olaviyat", typeof(int), "NameExp", typeof(string) });
+                sql.Answer("from SecUserMaster", new object[] { "MasterID", typeof(int), "UserNameSecu", typeof(string) }, new object[] { 1, "مدیر" });
+                sql.Answer("Select SCOPE_IDENTITY()", new object[] { "Id", typeof(int) }, new object[] { 5 });
+                var frm = new FrmRepNarCreat();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    Ctl<TextBoxX>(frm, "NameExp").Text = "دفتر کل";
+                    Ctl<ComboBoxEx>(frm, "cmbSelect01").SelectedIndex = 0;
+                    Assert.Null(ReadMessage(() => Raise(frm, "btnSave_Click")));
+                    Assert.Contains(sql.Statements, t => t.Contains("Insert Into AccExpName"));
+                    ReadMessage(() => Raise(frm, "btnDel_Click"), yes: true);
+                    Assert.DoesNotContain(sql.Statements, t => t.Contains("DELETE FROM"));
+                }
+                finally { frm.Close(); }
+            }
+        }
+
+        // FrmRepNarMainSub (the codes of a report's level): with a search listing one of the two saved general codes, Save
+        // keeps the other one.
+        [Fact]
+        public void SavingWhileASearchNarrowsTheListKeepsTheHiddenCodes()
+        {
+            int mode = VarSodorSanadAcc.CallFormCodeMoror, id = VarSodorSanadAcc.IdRepMoror;
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                VarSodorSanadAcc.CallFormCodeMoror = 1;
+                VarSodorSanadAcc.IdRepMoror = 5;
+                object[] columns = { "Col", typeof(string), "DescriptionCol", typeof(string) };
+                sql.Answer("DescriptionCol Like", columns, new object[] { "11", "صندوق" });
+                sql.Answer("from AccCodeCol", columns, new object[] { "11", "صندوق" }, new object[] { "12", "بانک" });
+                sql.Answer("From AccExpCodeCol", new object[] { "CodeCol", typeof(string) }, new object[] { "11" }, new object[] { "12" });
+                var frm = new FrmRepNarMainSub();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    Ctl<TextBoxX>(frm, "txtSearchCode").Text = "صندوق";
+                    Assert.Equal(1, Ctl<DataGridViewX>(frm, "GridCode").RowCount);
+                    ReadMessage(() => Raise(frm, "btnSave_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Insert Into AccExpCodeCol"));
+                    Assert.DoesNotContain(sql.Statements, t => t.Contains("DELETE FROM AccExpCodeCol"));
+                }
+                finally
+                {
+                    if (!frm.IsDisposed) frm.Close();
+                    VarSodorSanadAcc.CallFormCodeMoror = mode;
+                    VarSodorSanadAcc.IdRepMoror = id;
+                }
+            }
+        }
     }
 }

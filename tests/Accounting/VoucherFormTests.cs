@@ -176,6 +176,31 @@ namespace Tests.Accounting
                 .Select(c => line.Cells[c].Value)));
         }
 
+        // A new voucher of two lines: the second clicked for editing, the first deleted, then the edit saved. The edit goes to
+        // the line it was loaded from, now the first, and no line is lost.
+        [Fact]
+        public void LineEditedAfterAnEarlierLineIsDeletedStaysThatLine()
+        {
+            Codes();
+            VarAcc.IdSanadAcc = 0;
+            var frm = new FrmSanad();
+            ReadMessage(frm.Show);
+            foreach (var line in new[] { new[] { "خرید کالا", "txtBedehkar" }, new[] { "پرداخت نقدی", "txtBestankar" } })
+            {
+                Type(frm, "txtCodeColSanad", "101", "txtCodeColSanad_KeyDown");
+                Type(frm, "txtCodeMoeenSanad", "1", "txtCodeMoeenSanad_KeyDown");
+                Type(frm, "txtDescRadif", line[0]);
+                Type(frm, line[1], "500000");
+                Assert.Null(ReadMessage(() => Raise(frm, "btnSaveItem_Click")));
+            }
+            var grid = Ctl<DataGridView>(frm, "GridSanad");
+            Click(frm, 35, 1);
+            Type(frm, "txtDescRadif", "پرداخت از بانک");
+            Click(frm, 36, 0);
+            Assert.Null(ReadMessage(() => Raise(frm, "btnSaveItem_Click")));
+            Assert.Equal(new[] { "پرداخت از بانک" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DescRadif"].Value.ToString()));
+        }
+
         // A voucher left unbalanced while the year's settings refuse unbalanced vouchers is not written.
         [Fact]
         public void UnbalancedVoucherIsRefusedWhenTheSettingsForbidIt()

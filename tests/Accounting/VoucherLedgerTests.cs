@@ -44,5 +44,44 @@ namespace Tests.Accounting
                 finally { master.Dispose(); }
             }
         }
+
+        // FrmGardeshHesab (a voucher line's account review) with the carried-forward option and a range starting after the
+        // year's first day, with no posting before it: no carried-forward row, only the period's line and its balance.
+        [Fact]
+        public void AccountReviewWithNothingBeforeTheRangeCarriesNothingForward()
+        {
+            string start = VarPublic.StratDateSal, end = VarPublic.EndDateSal, where = VarPublic.StrSelect01;
+            int year = VarPublic.SaleMali;
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StratDateSal = "1403/01/01";
+                VarPublic.EndDateSal = "1403/12/29";
+                VarPublic.SaleMali = 1403;
+                VarPublic.StrSelect01 = " Where (CodeColSanad = '101')";
+                sql.Answer("SELECT SUM(AccSubMaster.Bedehkar)", Columns(typeof(double), "SumBed", "SumBes", "Mande"),
+                    new object[] { System.DBNull.Value, System.DBNull.Value, System.DBNull.Value });
+                sql.Answer("SELECT AccSubMaster.NumberRadif", Cols("NumberRadif DateAsnad R_NumberSanad DescRadif", typeof(string))
+                    .Concat(Columns(typeof(double), "Bedehkar", "Bestankar", "Mande")).Concat(Columns(typeof(int), "IdSanadSub", "YearWork")).ToArray(),
+                    new object[] { "1", "1403/05/01", "7", "خرید کالا", 500.0, 0.0, 500.0, 91, 1403 });
+                var frm = new FrmGardeshHesab();
+                try
+                {
+                    ReadMessage(frm.Show);
+                    Ctl<DevComponents.DotNetBar.Controls.CheckBoxX>(frm, "chkMande").Checked = true;
+                    Ctl<Control>(frm, "cmbDateAz").Text = "1403/05/01";
+                    ReadMessage(() => Raise(frm, "btnRefresh_Click"));
+                    Assert.Equal("تعداد خطوط: 1", Ctl<Control>(frm, "lblCount7").Text);
+                    Assert.Equal(500.ToString("#,##0;(#,##0)"), Ctl<Control>(frm, "lblMande7").Text);
+                }
+                finally
+                {
+                    frm.Close();
+                    VarPublic.StratDateSal = start;
+                    VarPublic.EndDateSal = end;
+                    VarPublic.SaleMali = year;
+                    VarPublic.StrSelect01 = where;
+                }
+            }
+        }
     }
 }
