@@ -368,7 +368,7 @@ namespace BrameZa
             myReader2.Close();
 
             WhereClause = " Where txtDateHazineh Between @DateAz And @DateTa";
-            WhereClause = WhereClause + " And cmbNoe = 'برداشت'";
+            WhereClause = WhereClause + " And cmbNoe = N'برداشت'";
 
             strProc = "Select SUM(txtCurHazineh) AS SumCur From tbl_Sandoq " + WhereClause;
             myCommand = new SqlCommand(strProc, con);
