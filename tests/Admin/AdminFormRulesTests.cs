@@ -81,6 +81,19 @@ namespace Tests.Admin
             }
         }
 
+        // Deleting rights (btnDelAccess) and answering yes before any user is picked: there is no user to delete for.
+        [Fact]
+        public void DeleteRightsWithNoUserPickedDeletesNothing()
+        {
+            var frm = new FrmUser();
+            try
+            {
+                Assert.Equal("", Ctl<Control>(frm, "txtMasterID").Text);
+                Assert.Equal(new[] { "آیا از حذف دسترسی های مربوط به کاربر انتخابی اطمینان دارید؟" }, RunHandler(frm, "btnDelAccess_Click", yes: true));
+            }
+            finally { frm.Dispose(); }
+        }
+
         [Fact]
         public void NewFiscalYearDefaultsToTheCurrentPersianYear()
         {

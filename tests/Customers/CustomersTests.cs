@@ -55,5 +55,32 @@ namespace Tests.Customers
                 }
             }
         }
+
+        // A customer registered from an order (ClassSabtMoshraek.SabtNewMoshtarek) while Res_SetSoft's txtCodeEnteghal is
+        // unset: the message says so, 0 comes back as not registered, and no customer row is written.
+        [Fact]
+        public void CustomerIsNotWrittenWhileTheTransferCodeIsUnset()
+        {
+            string soft = VarPublic.StrSoftName;
+            using (var sql = LoggedIn())
+            {
+                VarPublic.StrSoftName = "RES";
+                VarPublic.FlagErrAction = false;
+                sql.Answer("From Res_SetSoft", Cols("txtCodeEnteghal", typeof(int)), new object[] { 0 });
+                sql.Answer("Max(CodeMoshtarek)", Cols("MaxNF", typeof(double)));
+                try
+                {
+                    double code = 1;
+                    ReadMessage(() => code = ClassSabtMoshraek.SabtNewMoshtarek("علی", "", "", ""));
+                    Assert.Equal(0, code);
+                    Assert.DoesNotContain(sql.Statements, t => t.Contains("Insert Into tbl_Moshtarek"));
+                }
+                finally
+                {
+                    VarPublic.StrSoftName = soft;
+                    VarPublic.FlagErrAction = false;
+                }
+            }
+        }
     }
 }

@@ -93,7 +93,7 @@ namespace Tests.ZendeTec
             List<string> shown = MessagesOf(() => Run("timerSendOne_Tick"));
             Assert.Equal(new[] { "api-key-1", "30001234", "09120000001", "فاکتور شما ثبت شد" }, panel.Messages.Single().Skip(1));
             // The reply's id was read and went on to be stored in Sms_SendSave, then the grid was refreshed:
-            // two SQL steps, each showing the host's error here. A refused send shows only the refresh's.
+            // two SQL steps, each showing the host's error here. A refused send shows none.
             Assert.Equal(2, shown.Count);
         }
 
@@ -122,6 +122,19 @@ namespace Tests.ZendeTec
             Assert.Empty(panel.Messages);
             Assert.False(Field<Timer>("timerSendOne").Enabled);
             Assert.Equal("ارسال پیامک با خطا موجه شد: متن پیام خالی است", Field<Control>("grpMaster").Text);
+        }
+
+        [Fact]
+        public void KavenegarRefusalStopsSendingAndShowsIt()
+        {
+            Set("StrRaveshErsaleSMS", Kavenegar);
+            Set("txtApiKey", "api-key-3");
+            Queue("09120000005", "");
+            Field<Timer>("timerSendOne").Enabled = true;
+            Assert.Empty(MessagesOf(() => Run("timerSendOne_Tick")));
+            Assert.Empty(panel.Messages);
+            Assert.False(Field<Timer>("timerSendOne").Enabled);
+            Assert.Equal("Message : no text", Field<Control>("grpMaster").Text);
         }
 
         [Fact]
