@@ -20,7 +20,7 @@ namespace Tests.Accounting
             using (var sql = new SqlServerStandIn())
             {
                 VarPublic.StrConnection = sql.ConnectionString;
-                // a seeded AccCodeMahiyat: AccountTable seeds an empty one while its reader is still open
+                // a seeded AccCodeMahiyat: AccountTable seeds only an empty one
                 sql.Answer("Select * From AccCodeMahiyat", new object[] { "Codemahiyat", typeof(int) }, new object[] { 1 });
                 Call(new FrmManageTable(), "AccountTable");
                 string head = "CREATE TABLE [dbo].[" + table + "]";
