@@ -42,6 +42,31 @@ namespace Tests.Customers
             }
         }
 
+        // PAYK:HedyehStripButton (FrmHedyeh): the customer and the driver typed by name but not picked from the lists, so
+        // their code boxes stay empty: Save asks for the customer and writes nothing (it converted the empty code and threw).
+        [Fact]
+        public void GiftWithNamesTypedButNotPickedAsksForTheCustomer()
+        {
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("Where ItemFound = 9", Cols("DescItem", typeof(string)), new object[] { "گل" });
+                sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek R_Code CodeMoshtarek NameMoshtarek Telphone Mobile", typeof(string)));
+                sql.Answer("From tbl_Driver", Cols("IdDriver CodeDriver NameDriver c3 c4 c5 MobileDriver", typeof(string)));
+                sql.Answer("From tbl_Hedyeh", Cols("idHedyeh DateHedyeh CodeMoshtarek NameMoshtarek DescHedyeh CurHedyeh NameHedyeh CodeDriver NameDriver", typeof(string)));
+                var frm = new FrmHedyeh();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    foreach (string box in new[] { "txtNameMoshtarek علی", "txtNameDriver رضا", "txtCurHedyeh 100000" })
+                        Ctl<Control>(frm, box.Split(' ')[0]).Text = box.Split(' ')[1];
+                    Ctl<ComboBox>(frm, "cmbNameHedyeh").SelectedIndex = 0;
+                    Assert.Equal("مشترک را وارد نمایید", ReadMessage(() => Raise(frm, "btnSave_Click")));
+                    Assert.DoesNotContain(sql.Statements, t => t.Contains("Insert Into tbl_Hedyeh"));
+                }
+                finally { ReadMessage(() => frm.Close()); }
+            }
+        }
+
         // K:btnMenu for KHOSH (FrmLaundryKhadamat): a service added to the group picked, then picked from the list,
         // its price changed and saved again.
         [Fact]

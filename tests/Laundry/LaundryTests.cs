@@ -73,6 +73,35 @@ namespace Tests.Laundry
             }
         }
 
+        // Report 1 (the invoices, K:btnRepForosh for KHOSH) with an invoice that has no card amount stored (CurPoz NULL):
+        // the totals still add up its cash (converting the NULL threw).
+        [Fact]
+        public void InvoicesReportTotalsAnInvoiceWithNoCardAmount()
+        {
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
+            {
+                VarPublic.StrSoftName = "KHOSH";
+                sql.Answer("SELECT * From Laundry_Factor  Where", Cols("FactorID FactorNumber FactorDate CustomerName ChkTasvieh chkTahvil", typeof(string))
+                    .Concat(Cols("FactorCurItems FactorCurEzafat FactorCurMaliyat FactorCurTakhfif FactorCur FactorCurPardakhti CurNaghad CurPoz FactorCurMandeh", typeof(double))).ToArray(),
+                    new object[] { "12", "5", "1403/05/01", "Ali", "True", "False", 80000.0, 0.0, 0.0, 0.0, 80000.0, 0.0, 80000.0, DBNull.Value, 0.0 });
+                Form master = Program.MainWindow("KHOSH");
+                var frm = Tests.ControlBehaviour.ComboBoxReselectTests.Opens<FrmRepKhadamat>(sql, master, "btnRepForosh_Click");
+                try
+                {
+                    var reports = Ctl<DataGridView>(frm, "GridRepName");
+                    reports.CurrentCell = reports.Rows[0].Cells[1];
+                    Run(() => Call(frm, "GridRepName_MouseClick", reports, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                    Assert.Equal(1, Ctl<DataGridView>(frm, "GridRep").RowCount);
+                    Assert.Equal("80,000", Ctl<Control>(frm, "lblSum11").Text);
+                }
+                finally
+                {
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+
         // Report 4 (the invoices' items, K:btnRepForosh for KHOSH) leaves out a line removed from its invoice
         // (Laundry_FactorSub.FlagDel = 1), as the invoice and the report's print do.
         [Fact]
