@@ -66,15 +66,15 @@ namespace Tests.Restaurant
         }
 
         // The year's Res_SetSoft row as FrmSetRes saves it: daily numbering, the delivery (chkHamle, CurHamle) and packaging
-        // (chkBastehBandi, CurBastehBandi) charges on.
-        private void AnswerSettings()
+        // (chkBastehBandi, CurBastehBandi) charges on; a packaging amount of 0 charges each item's MablaghBaste.
+        private void AnswerSettings(double packaging = 15000d)
         {
             sql.Answer("From Res_SetSoft", new object[] { "chkZamanEjbari", typeof(bool), "chkRound", typeof(bool), "txtRound", typeof(int),
                 "chkCalcService", typeof(bool), "txtDarsadService", typeof(double), "chkCalcMaliyat", typeof(bool), "txtDarsadMaliyat", typeof(double),
                 "chkVajeh", typeof(bool), "chkSabtNew", typeof(bool), "chkCodeDefault", typeof(bool), "txtCodeDefault", typeof(double),
                 "chkBedBes", typeof(bool), "chkNoSaleNoCode", typeof(bool), "cmbTypeNumberFactor", typeof(string), "txtStartNumberFactor", typeof(int),
                 "chkBastehBandi", typeof(bool), "chkHamle", typeof(bool), "CurBastehBandi", typeof(double), "CurHamle", typeof(double) },
-                new object[] { false, false, 0, false, 0d, false, 0d, false, false, false, 0d, false, false, "روزانه", 1, true, true, 15000d, 50000d });
+                new object[] { false, false, 0, false, 0d, false, 0d, false, false, false, 0d, false, false, "روزانه", 1, true, true, packaging, 50000d });
         }
 
         // An item typed by its barcode.
@@ -138,6 +138,47 @@ namespace Tests.Restaurant
             Assert.False(lines.Rows[1].Visible);
             Assert.Equal("10,000", Ctl<Control>(order, "CurTakhfif").Text);
             Assert.Equal("90,000", Ctl<Control>(order, "txtCurFactor").Text);
+        }
+
+        // The saved order 57 (two lines: 2 × 50,000 of item 11 and 1 × 50,000 of item 12) opened from the order list.
+        private DataGridView OpenSavedOrder()
+        {
+            string[] text = { "DateFactor", "TimeFactor", "NameMoshtari", "NamePeyk", "TimeRaftPeyk", "MizFactor", "PagerFactor", "TelMoshtari",
+                "MobileMoshtari", "AddressMoshtari", "GroupWorkChap", "UserNewName", "ZamanSefaresh", "CodeMoshtari", "NameGirandeh", "DescFactor", "TedadNafar" };
+            string[] number = { "NumberFactor", "SumCurMenuTotal", "CurColFactor", "CurOther", "CurPoz", "CurNaghad", "CurBed", "CurBes",
+                "IdMiz", "CurServies", "CurHamle", "CurPakage", "CurSayerAdd", "CurMaliyat", "CurTakhfif", "CurClub" };
+            sql.Answer("From Res_SefareshSub", new object[] { "IdSefareshSub", typeof(int), "R_IdSefaresh", typeof(int), "Radif", typeof(int),
+                "IdMenu", typeof(int), "NameMenu", typeof(string), "TedadSefaresh", typeof(double), "CurMenu", typeof(double), "CurMenuTotal", typeof(double),
+                "DescSub", typeof(string), "MahalChap", typeof(string) },
+                new object[] { 301, 57, 1, 11, "کباب", 2d, 50000d, 100000d, "", "آشپزخانه" },
+                new object[] { 302, 57, 2, 12, "نوشابه", 1d, 50000d, 50000d, "", "آشپزخانه" });
+            sql.Answer("From Res_Sefaresh", new object[] { "IdSefaresh", typeof(int), "ChkTasvieh", typeof(bool), "FlagCloseFactor", typeof(bool) }
+                .Concat(text.SelectMany(c => new object[] { c, typeof(string) })).Concat(number.SelectMany(c => new object[] { c, typeof(double) })).ToArray(),
+                new object[] { 57, false, false, "1403/05/01", "12:00", "بدون اشتراک", "", "", "", "", "", "", "", "آشپزخانه", "مدیر", "", "0", "", "", "",
+                    3d, 150000d, 150000d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d });
+            Open();
+            Run(() => Raise(order, "btnFactor_Click"));
+            var list = Ctl<DataGridView>(order, "GridViewFactor");
+            list.CurrentCell = list.Rows[0].Cells["NumberFactor"];
+            Run(() => Raise(order, "GridViewFactor_Click"));
+            return Ctl<DataGridView>(order, "GridFactor");
+        }
+
+        // The saved order with its second line deleted, printed with the delivery print group, whose packaging is charged
+        // per item (MablaghBaste 5,000): the order is saved with the packaging of the line left, 2 × 5,000 = 10,000.
+        [Fact]
+        public void PackagingOfAnOpenedOrderLeavesOutADeletedLine()
+        {
+            AnswerSettings(0d);
+            sql.Answer("From tbl_SetPrinterGroup", new object[] { "chkMaliyat", typeof(bool), "chkService", typeof(bool), "chkCurBastehBandi", typeof(bool),
+                "chkFormDaryaft", typeof(bool), "chkHamle", typeof(bool) }, new object[] { false, false, true, false, false });
+            sql.Answer("Select MablaghBaste From Res_tblGhaza", new object[] { "MablaghBaste", typeof(double) }, new object[] { 5000d });
+            var lines = OpenSavedOrder();
+            lines.CurrentCell = lines.Rows[1].Cells["NameMenu"];
+            Run(() => Raise(order, "btnDelRadif_Click"));
+            Run(() => Raise(order, "btnPrint01_Click"));   // then "no printer set for the user"
+            string update = sql.Statements.Single(t => t.Contains("Update Res_Sefaresh Set DateFactor"));
+            Assert.Equal(10000, Amount(update, "@CurPakage"));
         }
     }
 }

@@ -63,6 +63,22 @@ namespace Tests.Restaurant
             Assert.Equal(new object[] { "دوغ" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["NameGhaza"].Value));
         }
 
+        // Grid mode: a click on a column header of the item list (row index -1) adds no item to the order.
+        [Fact]
+        public void ItemListHeaderClickAddsNoItem()
+        {
+            Run(() => Raise(master, "mnuSabtSefaresh_Click"));
+            var frm = FrmSefareshTable.frm1;
+            var groups = Ctl<DataGridView>(frm, "GridDasteh");
+            var list = Ctl<DataGridView>(frm, "GridList");
+            groups.CurrentCell = groups.Rows[1].Cells["TypeMenu"];
+            Run(() => Raise(frm, "GridDasteh_Click"));
+            list.CurrentCell = list.Rows[0].Cells["NameGhaza"];
+            Assert.Equal("", string.Join("\n", Run(() => Call(frm, "GridList_CellMouseClick", list, new DataGridViewCellMouseEventArgs(2, -1, 5, 5,
+                new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0))))));
+            Assert.Equal(0, Ctl<DataGridView>(frm, "GridFactor").RowCount);
+        }
+
         // Buttons mode (R:buttonItem15): the menu panel shows, but no menu button before a group is chosen.
         [Fact]
         public void ButtonsModeShowsNoMenuButtonBeforeAGroup()

@@ -143,5 +143,24 @@ namespace Tests.Store
                 finally { frm.Close(); }
             }
         }
+
+        // FrmKalaFast, the quick item form of the barcode invoice, on a fresh database (no units, no item kinds): it opens
+        // and offers the first code, 1.
+        [Fact]
+        public void QuickItemFormOpensWithNoUnits()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                var errors = new System.Collections.Generic.List<System.Exception>();
+                var frm = new FrmKalaFast();
+                try
+                {
+                    NoServerStep.Run(() => { VarPublic.StrConnection = sql.ConnectionString; frm.Show(); }, errors);
+                    Assert.Empty(errors);
+                    Assert.Equal("1", Ctl<Control>(frm, "txtCodeKala").Text);
+                }
+                finally { frm.Close(); }
+            }
+        }
     }
 }
