@@ -141,17 +141,17 @@ namespace BrameZa
                     using (SqlConnection condb = new SqlConnection(VarPublic.StrConnection))
                     {
 
-                        double val10 = 0;
+                        double BarcodeFind = 0;
                         // A barcode is first mapped to its item code. Zero means no match, and the
                         // typed text is looked up as an item code.
-                        val10 = ClassSabtStore.FindKalaWithBarCode(txtCodeKala.Text);
-                        if (val10 != 0) txtCodeKala.Text = val10.ToString();
+                        BarcodeFind = ClassSabtStore.FindKalaWithBarCode(txtCodeKala.Text);
+                        if (BarcodeFind != 0) txtCodeKala.Text = BarcodeFind.ToString();
 
                         condb.Open();
-                        string str2 = "";
-                        str2 = "Select * From Store_tbl_Kala Where CodeKala = @CodeKala";
+                        string strSelect = "";
+                        strSelect = "Select * From Store_tbl_Kala Where CodeKala = @CodeKala";
 
-                        using (SqlCommand SqlCmd1 = new SqlCommand(str2, condb))
+                        using (SqlCommand SqlCmd1 = new SqlCommand(strSelect, condb))
                         {
                             SqlCmd1.Parameters.AddWithValue("@CodeKala", txtCodeKala.Text);
                             SqlDataReader SqlRdr1 = SqlCmd1.ExecuteReader();
@@ -326,17 +326,17 @@ namespace BrameZa
                             else
                             {
                                 #region محاسبه مالیات بر ارزش افزوده
-                                double val2 = 0;
+                                double MaliyatRow = 0;
                                 if (FlagMaliyat == true)
                                 {
                                     // VAT = (quantity × unit price − txtTakhfifCur, the line's
                                     // discount) × MaliyatDarsad / 100. Example: (3 × 100000 − 30000)
                                     // × 9 / 100 = 24300. When FlagMaliyat is false, VAT is 0.
-                                    val2 = (Convert.ToDouble(txtCurVahed.Text) * Convert.ToDouble(txtTedad.Text) - Convert.ToDouble(txtTakhfifCur.Text)) * (MaliyatDarsad / 100);
+                                    MaliyatRow = (Convert.ToDouble(txtCurVahed.Text) * Convert.ToDouble(txtTedad.Text) - Convert.ToDouble(txtTakhfifCur.Text)) * (MaliyatDarsad / 100);
                                 }
                                 #endregion
                                 AddRowGrid(txtCodeKala.Text, txtDescKala.Text, txtTedad.Text, txtCurVahed.Text, txtTakhfifDarsad.Text,
-                                    txtTakhfifCur.Text, "0", txtCurKharid.Text, txtDescRadif.Text, val2.ToString());
+                                    txtTakhfifCur.Text, "0", txtCurKharid.Text, txtDescRadif.Text, MaliyatRow.ToString());
                                 // Cleared so the next scan reads the price from the database
                                 // again.
                                 FlagReadCurTarazoTotal = false;
