@@ -52,30 +52,30 @@ namespace BrameZa
         private void cmbGroupView_SelectedIndexChanged(object sender, EventArgs e)
         {
             SqlConnection sqlConnection = null;
-            string empty = null;
-            empty = "Select Max(txtOlaviyat) MaxtxtOlaviyat From Store_tbl_Kala Where cmbGroupView = @cmbGroupView";
+            string cmdText = null;
+            cmdText = "Select Max(txtOlaviyat) MaxtxtOlaviyat From Store_tbl_Kala Where cmbGroupView = @cmbGroupView";
             try
             {
                 using (sqlConnection = new SqlConnection(VarPublic.StrConnection))
                 {
-                    using (SqlCommand sqlCommand = new SqlCommand(empty, sqlConnection))
+                    using (SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection))
                     {
                         sqlConnection.Open();
                         sqlCommand.Parameters.AddWithValue("@cmbGroupView", cmbGroupView.Text);
-                        object obj = sqlCommand.ExecuteScalar();
-                        int num = 0;
+                        object maxOlaviyat = sqlCommand.ExecuteScalar();
+                        int olaviyat = 0;
                         // MAX over a group with no items still returns one row, holding NULL,
                         // which arrives as DBNull. That case gives priority 1; otherwise it is the
                         // group's highest plus one, e.g. 7 → 8.
-                        if (obj.GetType() != typeof(DBNull))
+                        if (maxOlaviyat.GetType() != typeof(DBNull))
                         {
-                            num = Convert.ToInt32(obj) + 1;
+                            olaviyat = Convert.ToInt32(maxOlaviyat) + 1;
                         }
                         else
                         {
-                            num++;
+                            olaviyat++;
                         }
-                        txtOlaviyat.Text = num.ToString();
+                        txtOlaviyat.Text = olaviyat.ToString();
                     }
                 }
             }
@@ -103,11 +103,11 @@ namespace BrameZa
             // wipe out the user's zero.
             if (!(txtCurMin.Text == "") && !(txtCurMin.Text == "0"))
             {
-                decimal num = decimal.Parse(txtCurMin.Text, NumberStyles.Currency);
+                decimal curMin = decimal.Parse(txtCurMin.Text, NumberStyles.Currency);
                 // Setting Text raises TextChanged again. The second pass parses the separated text
                 // with NumberStyles.Currency and produces the same string, so it settles. Example:
                 // 1234567 → "1,234,567".
-                txtCurMin.Text = num.ToString("#,#");
+                txtCurMin.Text = curMin.ToString("#,#");
                 // Replacing Text resets the caret, so it is moved back to the end and typing can
                 // continue.
                 txtCurMin.SelectionStart = txtCurMin.Text.Length;
@@ -296,7 +296,7 @@ namespace BrameZa
                 {
                     SqlConnection sqlConnection = null;
                     SqlDataReader sqlDataReader = null;
-                    string empty = "";
+                    string cmdText = "";
                     try
                     {
                         using (sqlConnection = new SqlConnection(VarPublic.StrConnection))
@@ -304,14 +304,14 @@ namespace BrameZa
                             // The box holds a percentage and the query needs a fraction, so 10
                             // becomes 0.1. Text that is not a number throws FormatException, which
                             // the SqlException handler does not catch.
-                            double num = Convert.ToDouble(txtAddDarsad.Text) / 100.0;
+                            double darsad = Convert.ToDouble(txtAddDarsad.Text) / 100.0;
                             // There is no WHERE clause, so every item's sale price is raised. Each
                             // confirmed click compounds on the last: two clicks at 10 give 50,000
                             // → 55,000 → 60,500.
-                            empty = "Update Store_tbl_Kala Set txtCurForosh = (txtCurForosh + (txtCurForosh * @Darsad))";
-                            using (SqlCommand sqlCommand = new SqlCommand(empty, sqlConnection))
+                            cmdText = "Update Store_tbl_Kala Set txtCurForosh = (txtCurForosh + (txtCurForosh * @Darsad))";
+                            using (SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection))
                             {
-                                sqlCommand.Parameters.AddWithValue("@Darsad", num);
+                                sqlCommand.Parameters.AddWithValue("@Darsad", darsad);
                                 sqlConnection.Open();
                                 sqlCommand.ExecuteNonQuery();
                             }
@@ -390,26 +390,26 @@ namespace BrameZa
                 SqlDataReader sqlDataReader = null;
                 // This lookup covers the main txtBarCode column of Store_tbl_Kala. Any item
                 // already using the barcode blocks it.
-                string empty = "Select * from Store_tbl_Kala Where txtBarCode = @txtBarCode";
+                string cmdText = "Select * from Store_tbl_Kala Where txtBarCode = @txtBarCode";
                 try
                 {
                     using (sqlConnection = new SqlConnection(VarPublic.StrConnection))
                     {
                         sqlConnection.Open();
-                        using (SqlCommand sqlCommand = new SqlCommand(empty, sqlConnection))
+                        using (SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection))
                         {
                             sqlCommand.Parameters.AddWithValue("@txtBarCode", txtBarCodeAdd.Text);
                             sqlDataReader = sqlCommand.ExecuteReader();
                             if (sqlDataReader.HasRows)
                             {
-                                string empty2 = "";
+                                string kalaExisting = "";
                                 while (sqlDataReader.Read())
                                 {
                                     // If several items match, the message names the last one read.
-                                    empty2 = "کد کالا: " + sqlDataReader["CodeKala"].ToString() + " شرح کالا: " + sqlDataReader["txtDescKala"].ToString();
+                                    kalaExisting = "کد کالا: " + sqlDataReader["CodeKala"].ToString() + " شرح کالا: " + sqlDataReader["txtDescKala"].ToString();
                                 }
                                 FrmMessage FrmMessage1 = new FrmMessage();
-                                FrmMessage1.lblMessage.Text = "بارکد وارد شده از قبل وجود داشته و امکان ثبت دوباره آن وجود ندارد" + Environment.NewLine + empty2;
+                                FrmMessage1.lblMessage.Text = "بارکد وارد شده از قبل وجود داشته و امکان ثبت دوباره آن وجود ندارد" + Environment.NewLine + kalaExisting;
                                 FrmMessage1.picAlarm.Visible = true;
                                 FrmMessage1.btnOk.Visible = true;
                                 FrmMessage1.ShowDialog();
@@ -497,13 +497,13 @@ namespace BrameZa
             double rCodeKala = Convert.ToDouble(txtCodeKala.Text);
             // A gift item may be attached to a given main item only once. Duplicates are detected
             // on the pair of gift code and main item code.
-            string empty = "Select * From Store_tbl_KalaEshantiyon Where CodeKalaEshan = @CodeKalaEshan And R_CodeKala = @R_CodeKala";
+            string cmdSelect = "Select * From Store_tbl_KalaEshantiyon Where CodeKalaEshan = @CodeKalaEshan And R_CodeKala = @R_CodeKala";
             try
             {
                 using (sqlConnection = new SqlConnection(VarPublic.StrConnection))
                 {
                     sqlConnection.Open();
-                    using (SqlCommand sqlCommand = new SqlCommand(empty, sqlConnection))
+                    using (SqlCommand sqlCommand = new SqlCommand(cmdSelect, sqlConnection))
                     {
                         sqlCommand.Parameters.AddWithValue("@CodeKalaEshan", codeKalaEshan);
                         sqlCommand.Parameters.AddWithValue("@R_CodeKala", rCodeKala);
@@ -549,7 +549,7 @@ namespace BrameZa
 
         private void FillGridEshan()
         {
-            string empty = "";
+            string cmdText = "";
             SqlConnection sqlConnection = null;
             SqlDataReader sqlDataReader = null;
             // The grid is cleared before the query, so a failed load leaves it empty rather than
@@ -563,8 +563,8 @@ namespace BrameZa
                     // Empty or non-numeric txtCodeKala throws FormatException here, and the grid
                     // has already been cleared above.
                     double rCodeKala = Convert.ToDouble(txtCodeKala.Text);
-                    empty = "Select * From Store_tbl_KalaEshantiyon Where R_CodeKala = @R_CodeKala";
-                    using (SqlCommand sqlCommand = new SqlCommand(empty, sqlConnection))
+                    cmdText = "Select * From Store_tbl_KalaEshantiyon Where R_CodeKala = @R_CodeKala";
+                    using (SqlCommand sqlCommand = new SqlCommand(cmdText, sqlConnection))
                     {
                         sqlCommand.Parameters.AddWithValue("@R_CodeKala", rCodeKala);
                         sqlConnection.Open();
@@ -598,14 +598,14 @@ namespace BrameZa
             {
                 using (SqlConnection sqlConnection = new SqlConnection(VarPublic.StrConnection))
                 {
-                    double num = 0.0;
+                    double codeKala = 0.0;
                     // The box accepts either a barcode or an item code. A nonzero result replaces
                     // the typed barcode with its item code. A zero leaves the text as typed, and
                     // the query below then tries it as an item code.
-                    num = ClassSabtStore.FindKalaWithBarCode(txtBarCodeEshan.Text);
-                    if (num != 0.0)
+                    codeKala = ClassSabtStore.FindKalaWithBarCode(txtBarCodeEshan.Text);
+                    if (codeKala != 0.0)
                     {
-                        txtBarCodeEshan.Text = num.ToString();
+                        txtBarCodeEshan.Text = codeKala.ToString();
                     }
                     sqlConnection.Open();
                     string cmdText = "";

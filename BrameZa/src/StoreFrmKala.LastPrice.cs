@@ -11,13 +11,13 @@ namespace BrameZa
             if (e.KeyCode != Keys.Return) return;
             if (this.txtSearchBarcod.Text == "") return;
 
-            double num = 0.0;
-            num = ClassSabtStore.FindKalaWithBarCode(this.txtSearchBarcod.Text);
+            double codeKala = 0.0;
+            codeKala = ClassSabtStore.FindKalaWithBarCode(this.txtSearchBarcod.Text);
             // A result above zero is used as the item code to search for.
-            if (num > 0.0)
+            if (codeKala > 0.0)
             {
                 this.txtSearchBarcod.Text = "";
-                this.txtSearchCode.Text = num.ToString();
+                this.txtSearchCode.Text = codeKala.ToString();
                 this.btnRefresh.PerformClick();
                 return;
             }
