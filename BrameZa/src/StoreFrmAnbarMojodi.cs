@@ -852,7 +852,7 @@ namespace BrameZa
                         VarPublic.SaleMali = Convert.ToInt32(cmbYearTa.Text);
                         // The header is dated on the first day of the target year, built as the
                         // year followed by "/01/01".
-                        ClassSabtStore.SabtNewTitrResid(cmbYearTa.Text + "/01/01", Convert.ToInt32(NumberSanad), "ثبت قطعی", AnbarName, Convert.ToInt32(IdAnbar), 0, "", 0, "", "سند ابتدای دوره", Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), "ابتدای دوره", 1);
+                        ClassSabtStore.SabtNewTitrResid(cmbYearTa.Text + "/01/01", Convert.ToInt32(NumberSanad), "ثبت قطعی", AnbarName, Convert.ToInt32(IdAnbar), 0, "", 0, "", "سند ابتدای دوره", 0, 0, 0, 0, 0, "ابتدای دوره", 1);
                         VarPublic.SaleMali = saleMaliGhabl;
                         if (VarPublic.FlagErrAction)
                             break;
@@ -1361,7 +1361,7 @@ namespace BrameZa
                         rdr.Close();
                 }
                 VarPublic.FlagErrAction = false;
-                ClassSabtStore.SabtNewTitrResid(txtDateSanad.Text, Convert.ToInt32(NumberSanad), "ثبت قطعی", AnbarName, Convert.ToInt32(IdAnbar), 0, "", 0, "", "سند اضافات انبارگردانی", Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), Convert.ToDouble("0"), "سند اضافات انبارگردانی", 10);
+                ClassSabtStore.SabtNewTitrResid(txtDateSanad.Text, Convert.ToInt32(NumberSanad), "ثبت قطعی", AnbarName, Convert.ToInt32(IdAnbar), 0, "", 0, "", "سند اضافات انبارگردانی", 0, 0, 0, 0, 0, "سند اضافات انبارگردانی", 10);
 
                 if (VarPublic.FlagErrAction)
                     return;
@@ -1447,7 +1447,7 @@ namespace BrameZa
                 // earlier value.
                 CallViewFormAnbar = VarPublic.CallFormAnbar;
                 VarPublic.CallFormAnbar = 11;
-                ClassSabtStore.SabtNewTitrMasraf(txtDateSanad.Text, Convert.ToInt32(NumberSanad), "ثبت قطعی", AnbarName, Convert.ToInt32(IdAnbar), 0, "", "سند کسورات انبارگردانی", Convert.ToDouble("0"), "سند کسورات انبارگردانی", 11, 0, "",true,false);
+                ClassSabtStore.SabtNewTitrMasraf(txtDateSanad.Text, Convert.ToInt32(NumberSanad), "ثبت قطعی", AnbarName, Convert.ToInt32(IdAnbar), 0, "", "سند کسورات انبارگردانی", 0, "سند کسورات انبارگردانی", 11, 0, "",true,false);
                 VarPublic.CallFormAnbar = CallViewFormAnbar;
                 if (VarPublic.FlagErrAction)
                     return;
