@@ -36,7 +36,7 @@ namespace BrameZa
                 return;
 
             if (SPH_D_L.Text == "Plano")
-                SSS = System.Convert.ToDouble("0") + System.Convert.ToDouble(ADD_DN_L.Text);
+                SSS = System.Convert.ToDouble(ADD_DN_L.Text);
             else
                 SSS = System.Convert.ToDouble(SPH_D_L.Text) + System.Convert.ToDouble(ADD_DN_L.Text);
 

@@ -319,7 +319,7 @@ namespace BrameZa
             // "Plano" counts as a sphere of 0, so a Plano eye with an addition of 1.50 gets a
             // reading sphere of "+1.5" before formatting.
             if (SPH_D_R.Text == "Plano")
-                val = Convert.ToDouble("0") + Convert.ToDouble(ADD_DN.Text);
+                val = Convert.ToDouble(ADD_DN.Text);
             else
                 val = Convert.ToDouble(SPH_D_R.Text) + Convert.ToDouble(ADD_DN.Text);
 
