@@ -162,7 +162,7 @@ namespace BrameZa
                                 // Ordinal reads (1, 2, 3, 12) depend on the column order of
                                 // Store_tbl_Kala, because the query uses Select *.
                                 txtCodeKala.Text = SqlRdr1.GetDouble(2).ToString();
-                                txtDescKala.Text = SqlRdr1.GetString(3).ToString();
+                                txtDescKala.Text = SqlRdr1.GetString(3);
                                 // Without a weight barcode, the quantity is forced to 1. When
                                 // FlagReadFactortmp is set, a loaded quantity is kept and only an
                                 // empty one becomes 1.
@@ -202,7 +202,7 @@ namespace BrameZa
                                     if (SqlRdr1["txtCurKharid"] != DBNull.Value) txtCurKharid.Text = SqlRdr1["txtCurKharid"].ToString();
                                     else txtCurKharid.Text = "0";
                                 }
-                                keshvari = SqlRdr1.GetString(1).ToString();
+                                keshvari = SqlRdr1.GetString(1);
                                 // Both branches set FlagTedad, so a found item always continues
                                 // whatever its price is, including 0.
                                 if (txtCurVahed.Text != "" && txtCurVahed.Text != "0")
