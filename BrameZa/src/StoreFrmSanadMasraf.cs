@@ -257,17 +257,17 @@ namespace BrameZa
                         // cmbAnbar_SelectedIndexChanged. An empty value makes Convert.ToInt32
                         // throw FormatException, which the SqlException handler does not catch.
                         cmd.Parameters.AddWithValue("@CodeAnbar", Convert.ToInt32(txtCodeAnbar.Text));
-                        object obj = cmd.ExecuteScalar();
+                        object result = cmd.ExecuteScalar();
 
                         double CntMoj = 0;
 
                         lblCodeKala.Text = CodekalaMojodi;
                         // SUM over no rows returns NULL, so an item with no stock rows in this
                         // store shows 0.
-                        if (obj.GetType() != typeof(DBNull))
+                        if (result.GetType() != typeof(DBNull))
                         {
                             // This unboxing cast needs Sum(Tedad) to come back as SQL float.
-                            CntMoj = (double)obj;
+                            CntMoj = (double)result;
                             MojodiK = CntMoj;
                         }
 
@@ -1304,15 +1304,15 @@ namespace BrameZa
                             con.Open();
                             cmd.Parameters.AddWithValue("@SaleMali", VarPublic.SaleMali);
                             cmd.Parameters.AddWithValue("@CodeAnbar", Convert.ToInt32(txtCodeAnbar.Text));
-                            object obj = cmd.ExecuteScalar();
+                            object result = cmd.ExecuteScalar();
                             Int32 NumRadif = 0;
                             // MAX over no rows returns DBNull.
-                            if (obj.GetType() != typeof(DBNull))
+                            if (result.GetType() != typeof(DBNull))
                             {
                                 // This unboxing cast only works if ShomarehSanadMS is an SQL int
                                 // column. A bigint or decimal column would throw
                                 // InvalidCastException here.
-                                NumRadif = (Int32)obj;
+                                NumRadif = (Int32)result;
                             }
                             NumRadif += 1;
                             // The number is shown in the header and used when the header and rows
