@@ -62,7 +62,7 @@ namespace BrameZa
                     }
                 }
             }
-            catch (SqlException obj) { MessageBox.Show(obj.Message); }
+            catch (SqlException ex) { MessageBox.Show(ex.Message); }
             finally
             {
                 if (conn != null)
@@ -111,17 +111,17 @@ namespace BrameZa
         {
             if(!VarPublic.FlagChangeYear)
             {
-                FrmMessage obj = new FrmMessage();
+                FrmMessage msg = new FrmMessage();
 
-                obj.lblMessage.Text = "آیا نسبت به خروج از نرم افزار اطمینان دارید؟";
-                obj.btnYes.Visible = true;
-                obj.btnCancel.Visible = true;
-                obj.imgSoal.Visible = true;
+                msg.lblMessage.Text = "آیا نسبت به خروج از نرم افزار اطمینان دارید؟";
+                msg.btnYes.Visible = true;
+                msg.btnCancel.Visible = true;
+                msg.imgSoal.Visible = true;
 
                 //0-Cancel > 1-Yes
                 VarPublic.ValReturnMsg = 0;
 
-                obj.ShowDialog();
+                msg.ShowDialog();
 
                 if (VarPublic.ValReturnMsg == 0)
                 {
@@ -139,13 +139,13 @@ namespace BrameZa
             switch (Sec)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     // These shared values are set before SaleFrmFactorBarcode is constructed.
@@ -194,13 +194,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmReport frmR = new FrmReport();
@@ -214,13 +214,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     VarPublic.IdFactor = 0;
@@ -250,13 +250,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     StoreFrmKala frmK = new StoreFrmKala();
@@ -276,13 +276,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     StoreFrmBarcode frmStoreCode = new StoreFrmBarcode();
@@ -319,13 +319,13 @@ namespace BrameZa
             switch(Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     // The form is looked up by name, so only one StoreFrmSanadResid can be open.
@@ -359,13 +359,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     StoreFrmAnbarMojodi frmMojodi = new StoreFrmAnbarMojodi();
@@ -414,13 +414,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     // Only one consumption document form may be open at a time. Mode 4 is set only
@@ -481,13 +481,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmRepAshkhas frmRepAshkhas = new FrmRepAshkhas();
@@ -502,13 +502,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     StoreFrmKardeks frmKardeks = new StoreFrmKardeks("");
@@ -526,13 +526,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmRepKala frmReb = new FrmRepKala();
@@ -547,13 +547,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmRepKala frmReb = new FrmRepKala();
@@ -568,13 +568,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmSodorSanadAnbar frmSanadAnbar = new FrmSodorSanadAnbar();
@@ -589,13 +589,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmUserPass frmChangePass = new FrmUserPass();
@@ -617,13 +617,13 @@ namespace BrameZa
                 case 0:
                     if (VarPublic.StrUserName != "برنامه نویس")
                     {
-                        FrmMessage obj = new FrmMessage();
+                        FrmMessage msg = new FrmMessage();
 
-                        obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                        obj.picAlarm.Visible = true;
-                        obj.btnOk.Visible = true;
+                        msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                        msg.picAlarm.Visible = true;
+                        msg.btnOk.Visible = true;
 
-                        obj.ShowDialog();
+                        msg.ShowDialog();
                         return;
                     }
                     break;
@@ -639,13 +639,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmGhateeRiali frmGhatee = new FrmGhateeRiali();
@@ -670,13 +670,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmMessage frm = new FrmMessage();
@@ -785,13 +785,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmSodZiyan frm = new FrmSodZiyan();
@@ -841,13 +841,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     FrmDeleteData frmDel = new FrmDeleteData();
@@ -1066,13 +1066,13 @@ namespace BrameZa
                             }
                             else
                             {
-                                FrmMessage obj = new FrmMessage();
+                                FrmMessage msg = new FrmMessage();
 
-                                obj.lblMessage.Text = "هیچ دستگاهی برای نمایش شماره تماس تنظیم نشده است";
-                                obj.picAlarm.Visible = true;
-                                obj.btnOk.Visible = true;
+                                msg.lblMessage.Text = "هیچ دستگاهی برای نمایش شماره تماس تنظیم نشده است";
+                                msg.picAlarm.Visible = true;
+                                msg.btnOk.Visible = true;
 
-                                obj.ShowDialog();
+                                msg.ShowDialog();
                             }
                             break;
                         //Non Set
@@ -1085,13 +1085,13 @@ namespace BrameZa
                             }
                             else
                             {
-                                FrmMessage obj = new FrmMessage();
+                                FrmMessage msg = new FrmMessage();
 
-                                obj.lblMessage.Text = "هیچ دستگاهی برای نمایش شماره تماس تنظیم نشده است";
-                                obj.picAlarm.Visible = true;
-                                obj.btnOk.Visible = true;
+                                msg.lblMessage.Text = "هیچ دستگاهی برای نمایش شماره تماس تنظیم نشده است";
+                                msg.picAlarm.Visible = true;
+                                msg.btnOk.Visible = true;
 
-                                obj.ShowDialog();
+                                msg.ShowDialog();
                             }
 
                             break;
@@ -1107,13 +1107,13 @@ namespace BrameZa
             int Acc = SecurityUser.AccSecurity(15);
             if (Acc == 0)
             {
-                FrmMessage obj = new FrmMessage();
+                FrmMessage msg = new FrmMessage();
 
-                obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                obj.picAlarm.Visible = true;
-                obj.btnOk.Visible = true;
+                msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                msg.picAlarm.Visible = true;
+                msg.btnOk.Visible = true;
 
-                obj.ShowDialog();
+                msg.ShowDialog();
             }
             else
                 InsertSms.CallAppSMS();
@@ -1132,13 +1132,13 @@ namespace BrameZa
             switch (Acc)
             {
                 case 0:
-                    FrmMessage obj = new FrmMessage();
+                    FrmMessage msg = new FrmMessage();
 
-                    obj.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    obj.picAlarm.Visible = true;
-                    obj.btnOk.Visible = true;
+                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
+                    msg.picAlarm.Visible = true;
+                    msg.btnOk.Visible = true;
 
-                    obj.ShowDialog();
+                    msg.ShowDialog();
                     break;
                 default:
                     Form frmOpenRs = Application.OpenForms["StoreFrmSanadResid"];
