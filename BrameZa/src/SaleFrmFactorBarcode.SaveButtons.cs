@@ -122,14 +122,14 @@ namespace BrameZa
                             txtCodeKala.Text = VarPublic.Mid(FindBarkood, LenPish, TarazoCodeKala);
 
                             //تعداد
-                            string New01 = VarPublic.Right(FindBarkood, TarazoVazn);
+                            string VaznDigits = VarPublic.Right(FindBarkood, TarazoVazn);
                             // Example: TarazoVazn 5, TarazoAshar 3, weight digits "01250" give
                             // "01" + "." + "250", so the quantity is 1.25.
-                            string New02 = VarPublic.Left(New01, TarazoVazn - TarazoAshar);
-                            New02 = New02 + "." + VarPublic.Right(New01, TarazoAshar);
+                            string VaznText = VarPublic.Left(VaznDigits, TarazoVazn - TarazoAshar);
+                            VaznText = VaznText + "." + VarPublic.Right(VaznDigits, TarazoAshar);
 
-                            double val = Convert.ToDouble(New02);
-                            txtTedad.Text = val.ToString();
+                            double Vazn = Convert.ToDouble(VaznText);
+                            txtTedad.Text = Vazn.ToString();
                         }
                         else
                         {
