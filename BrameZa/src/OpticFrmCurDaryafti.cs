@@ -76,8 +76,8 @@ namespace BrameZa
             {
                 con.Open();
                 var Sql = "SELECT * FROM Opt_tbl_Item Where ItemFound = 3 Order By DescItem";
-                var cmd11 = new SqlCommand(Sql, con);
-                var dr = cmd11.ExecuteReader();
+                var cmd = new SqlCommand(Sql, con);
+                var dr = cmd.ExecuteReader();
                 cmbVajeh.Items.Clear();
                 while (dr.Read())
                 {
