@@ -376,7 +376,7 @@ namespace BrameZa
                 {
                     // A null user name is sent as an empty string, which matches only settings
                     // saved with an empty user.
-                    cmd.Parameters.AddWithValue("@cmbUser", (object)VarPublic.StrUserName ?? "");
+                    cmd.Parameters.AddWithValue("@cmbUser", VarPublic.StrUserName ?? "");
                     con.Open();
                     reader = cmd.ExecuteReader();
                     if (reader.HasRows)
