@@ -516,31 +516,31 @@ namespace Peltavex.Communication.Host.Forms
 
             switch (cmbQueueStatusFilter.SelectedIndex)
             {
-                // Index 0 shows Status 0 and 2 together. Index 3 shows Status 2 alone. Any other
-                // index leaves the full fetched list unfiltered.
+                // Index 0 shows Pending and Failed together. Index 3 shows Failed alone. Any
+                // other index leaves the full fetched list unfiltered.
                 case 0:
                     data = data
                         .Where(x =>
-                            x.Status == 0 ||
-                            x.Status == 2)
+                            x.Status == CommunicationQueueBLL.Pending ||
+                            x.Status == CommunicationQueueBLL.Failed)
                         .ToList();
                     break;
 
                 case 1:
                     data = data
-                        .Where(x => x.Status == 3)
+                        .Where(x => x.Status == CommunicationQueueBLL.Processing)
                         .ToList();
                     break;
 
                 case 2:
                     data = data
-                        .Where(x => x.Status == 1)
+                        .Where(x => x.Status == CommunicationQueueBLL.Sent)
                         .ToList();
                     break;
 
                 case 3:
                     data = data
-                        .Where(x => x.Status == 2)
+                        .Where(x => x.Status == CommunicationQueueBLL.Failed)
                         .ToList();
                     break;
             }

@@ -516,9 +516,9 @@ private void LoadRuleEvents()
             if (queueItem == null)
                 return;
 
-            // Only status 0 and status 2 may be deleted. Every other status is refused before
+            // Only Pending and Failed items may be deleted. Every other status is refused before
             // asking for confirmation.
-            if (queueItem.Status != 0 && queueItem.Status != 2)
+            if (queueItem.Status != CommunicationQueueBLL.Pending && queueItem.Status != CommunicationQueueBLL.Failed)
             {
                 FrmMessage formMessage = new FrmMessage();
                 formMessage.lblMessage.Text = "فقط پیام‌های ارسال‌نشده قابل حذف هستند.";
