@@ -1249,13 +1249,13 @@ namespace BrameZa
                         {
                             idmax = (string)result;
                             System.Globalization.PersianCalendar persianCalendarYear = new System.Globalization.PersianCalendar();
-                            int a1 = Convert.ToInt32(VarPublic.Left(idmax, 4));
-                            int a2 = Convert.ToInt32(VarPublic.Mid(idmax, 5, 2));
-                            int a3 = Convert.ToInt32(VarPublic.Right(idmax, 2));
-                            DateTime dt11 = new DateTime(a1, a2, a3, persianCalendarYear);
+                            int yearMax = Convert.ToInt32(VarPublic.Left(idmax, 4));
+                            int monthMax = Convert.ToInt32(VarPublic.Mid(idmax, 5, 2));
+                            int dayMax = Convert.ToInt32(VarPublic.Right(idmax, 2));
+                            DateTime dateMax = new DateTime(yearMax, monthMax, dayMax, persianCalendarYear);
 
-                            DateTime dt22 = new DateTime(Convert.ToInt32(VarPublic.Left(txtDateSanad.Text, 4)), Convert.ToInt32(VarPublic.Mid(txtDateSanad.Text, 5, 2)), Convert.ToInt32(VarPublic.Right(txtDateSanad.Text, 2)), persianCalendarYear);
-                            if (dt11 > dt22)
+                            DateTime dateSanad = new DateTime(Convert.ToInt32(VarPublic.Left(txtDateSanad.Text, 4)), Convert.ToInt32(VarPublic.Mid(txtDateSanad.Text, 5, 2)), Convert.ToInt32(VarPublic.Right(txtDateSanad.Text, 2)), persianCalendarYear);
+                            if (dateMax > dateSanad)
                             {
                                 FrmMessage frmMsg1 = new FrmMessage();
                                 frmMsg1.lblMessage.Text = "یک سند انبار با تاریخ بزرگتر برابر با  " + idmax + "  در سیستم وجود دارد، امکان ثبت با تاریخ کوچکتر وجود ندارد";
@@ -1281,13 +1281,13 @@ namespace BrameZa
                         {
                             idmax = (string)result;
                             System.Globalization.PersianCalendar persianCalendarYear = new System.Globalization.PersianCalendar();
-                            int a1 = Convert.ToInt32(VarPublic.Left(idmax, 4));
-                            int a2 = Convert.ToInt32(VarPublic.Mid(idmax, 5, 2));
-                            int a3 = Convert.ToInt32(VarPublic.Right(idmax, 2));
-                            DateTime dt11 = new DateTime(a1, a2, a3, persianCalendarYear);
+                            int yearMax = Convert.ToInt32(VarPublic.Left(idmax, 4));
+                            int monthMax = Convert.ToInt32(VarPublic.Mid(idmax, 5, 2));
+                            int dayMax = Convert.ToInt32(VarPublic.Right(idmax, 2));
+                            DateTime dateMax = new DateTime(yearMax, monthMax, dayMax, persianCalendarYear);
 
-                            DateTime dt22 = new DateTime(Convert.ToInt32(VarPublic.Left(txtDateSanad.Text, 4)), Convert.ToInt32(VarPublic.Mid(txtDateSanad.Text, 5, 2)), Convert.ToInt32(VarPublic.Right(txtDateSanad.Text, 2)), persianCalendarYear);
-                            if (dt11 > dt22)
+                            DateTime dateSanad = new DateTime(Convert.ToInt32(VarPublic.Left(txtDateSanad.Text, 4)), Convert.ToInt32(VarPublic.Mid(txtDateSanad.Text, 5, 2)), Convert.ToInt32(VarPublic.Right(txtDateSanad.Text, 2)), persianCalendarYear);
+                            if (dateMax > dateSanad)
                             {
                                 FrmMessage frmMsg1 = new FrmMessage();
                                 frmMsg1.lblMessage.Text = "یک سند انبار با تاریخ بزرگتر برابر با  " + idmax + "  در سیستم وجود دارد، امکان ثبت با تاریخ کوچکتر وجود ندارد";
