@@ -1231,7 +1231,7 @@ namespace BrameZa
             try
             {
                 // A new adjustment may not be dated before the latest receipt in this warehouse
-                // and year. The check at 1116 does the same for issues. Dates are compared as
+                // and year. The check below does the same for issues. Dates are compared as
                 // Persian calendar dates, not as strings.
                 cmdText1 = "Select Max(txtDateSanad) As MaxtxtDateSanad From Store_SanadResid Where txtSaleMali = @txtSaleMali And txtCodeAnbar = @txtCodeAnbar";
                 using (cn = new System.Data.SqlClient.SqlConnection(VarPublic.StrConnection))
