@@ -77,7 +77,7 @@ namespace BrameZa
             WHr += " And cmbType = N'کالا'";
 
             // The category filter applies unless the text is empty or the "all" entry that is
-            // added first at 116.
+            // added first when the list is rebuilt below.
             if (TypeKala.Text != "")
                 if (TypeKala.Text != "همه")
                     WHr = WHr + " And cmbNoe = @cmbNoe";
