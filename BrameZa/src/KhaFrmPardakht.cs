@@ -98,8 +98,8 @@ namespace BrameZa
         /// </summary>
         private void btnPoz02_Click(object sender, EventArgs e)
         {
-            KhaFrmBardasht frm04 = new KhaFrmBardasht();
-            frm04.ShowDialog();
+            KhaFrmBardasht frmBardasht = new KhaFrmBardasht();
+            frmBardasht.ShowDialog();
         }
 
         private void btnCash01_Click(object sender, EventArgs e)

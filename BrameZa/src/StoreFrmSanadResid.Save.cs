@@ -438,8 +438,8 @@ namespace BrameZa
             // nothing was picked.
             VarPublic.IdFactor = 0;
             VarPublic.CallForView = 4;
-            var frm8View = new FrmView();
-            frm8View.ShowDialog();
+            var frmView = new FrmView();
+            frmView.ShowDialog();
             VarPublic.CallForView = 0;
             if (VarPublic.IdFactor == 0) return;
 
