@@ -494,13 +494,13 @@ namespace BrameZa
             // Enter without Ctrl first tries a barcode lookup, while Ctrl+Enter saves the row.
             if (e.KeyCode == Keys.Return && e.Modifiers != Keys.Control)
             {
-                double Val = 0;
-                Val = ClassSabtStore.FindKalaWithBarCode(txtCodeKala.Text);
+                double BarcodeFind = 0;
+                BarcodeFind = ClassSabtStore.FindKalaWithBarCode(txtCodeKala.Text);
                 // A result above 0 means a match was found. The code box then gets the item code
                 // and the leave handler is run directly, because focus does not move.
-                if (Val > 0)
+                if (BarcodeFind > 0)
                 {
-                    txtCodeKala.Text = Val.ToString();
+                    txtCodeKala.Text = BarcodeFind.ToString();
                     txtCodeKala_Leave(sender, e);
                 }
             }

@@ -516,7 +516,7 @@ namespace BrameZa
 
                     inscmd.Parameters.AddWithValue("@CodeKala", CodekalaMojodi);
 
-                    Object Ojbrcd = inscmd.ExecuteScalar();
+                    Object result = inscmd.ExecuteScalar();
 
                     double Mojodi = 0;
 
@@ -524,12 +524,12 @@ namespace BrameZa
 
                     // SUM over no matching rows gives DBNull. In that case the label shows 0, but
                     // MojodiK keeps the previous item's value.
-                    if (Ojbrcd.GetType() != typeof(DBNull))
+                    if (result.GetType() != typeof(DBNull))
                     {
                         // Unboxing to double works only when the SUM comes back as a SQL float.
                         // Any other numeric type throws InvalidCastException, which the
                         // SqlException handler does not catch.
-                        Mojodi = (double)Ojbrcd;
+                        Mojodi = (double)result;
                         MojodiK = Mojodi;
                     }
 
