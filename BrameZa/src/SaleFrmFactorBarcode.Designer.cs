@@ -448,15 +448,15 @@ namespace BrameZa
             cmd.Parameters.AddWithValue("@txtCodeKh", Convert.ToInt32(txtCodeKh.Text));
             cmd.Parameters.AddWithValue("@CodeKala", Convert.ToDouble(GridFactor.Rows[GridFactor.RowCount - 1].Cells[2].Value));
 
-            SqlDataAdapter dt = new SqlDataAdapter();
-            DataTable builder = new DataTable();
-            dt.SelectCommand = cmd;
+            SqlDataAdapter da = new SqlDataAdapter();
+            DataTable table = new DataTable();
+            da.SelectCommand = cmd;
 
 
-            dt.Fill(builder);
+            da.Fill(table);
 
             BindingSource src = new BindingSource();
-            src.DataSource = builder;
+            src.DataSource = table;
             gridView.DataSource = src;
 
             int C=gridView.ColumnCount;
@@ -500,15 +500,15 @@ namespace BrameZa
             cmd = new SqlCommand(s, con);
             cmd.Parameters.AddWithValue("@CodeKala", Convert.ToDouble(GridFactor.Rows[GridFactor.RowCount - 1].Cells[2].Value));
 
-            SqlDataAdapter dt = new SqlDataAdapter();
-            DataTable builder = new DataTable();
-            dt.SelectCommand = cmd;
+            SqlDataAdapter da = new SqlDataAdapter();
+            DataTable table = new DataTable();
+            da.SelectCommand = cmd;
 
 
-            dt.Fill(builder);
+            da.Fill(table);
 
             BindingSource src = new BindingSource();
-            src.DataSource = builder;
+            src.DataSource = table;
             gridView.DataSource = src;
 
             int C = gridView.ColumnCount;
