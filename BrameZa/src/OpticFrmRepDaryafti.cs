@@ -65,10 +65,10 @@ namespace BrameZa
             SqlCommand myCommand = new SqlCommand();
             string strProc = "select * from SecUserMaster Where UserOff = 0 Order By UserNameSecu";
             myCommand = new SqlCommand(strProc, con);
-            SqlDataAdapter _news = new SqlDataAdapter();
+            SqlDataAdapter da = new SqlDataAdapter();
             DataTable dt1 = new DataTable();
-            _news.SelectCommand = myCommand;
-            _news.Fill(dt1);
+            da.SelectCommand = myCommand;
+            da.Fill(dt1);
             // The combo lists only users with UserOff = 0, sorted by name. Clearing Text
             // afterwards leaves Rep03 without a user filter until one is picked.
             this.cmbUser.DataSource = dt1;
@@ -485,10 +485,10 @@ namespace BrameZa
             myCommand = new SqlCommand(strProc, con);
             myCommand.Parameters.AddWithValue("@DateAz", this.txtSearchDateAz.Text);
             myCommand.Parameters.AddWithValue("@DateTa", this.txtSearchDateTa.Text);
-            SqlDataAdapter _news = new SqlDataAdapter();
+            SqlDataAdapter da = new SqlDataAdapter();
             DataTable dt1 = new DataTable();
-            _news.SelectCommand = myCommand;
-            _news.Fill(dt1);
+            da.SelectCommand = myCommand;
+            da.Fill(dt1);
             // The connection closes right after Fill because everything below reads from dt1 only.
             con.Close();
 
