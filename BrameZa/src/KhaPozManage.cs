@@ -123,7 +123,7 @@ namespace BrameZa
             #endregion //Show Cur On Btn Exit Form
 
             #region Load Btn
-            using (SqlConnection sql = new SqlConnection(VarPublic.StrConnection))
+            using (SqlConnection con = new SqlConnection(VarPublic.StrConnection))
             {
                 SqlDataReader DR = null;
                 try
@@ -134,9 +134,9 @@ namespace BrameZa
                     // enabled for every filled slot. A slot without a row keeps its
                     // designer-disabled buttons and empty hidden text boxes.
                     string StrQuery = "Select * From KhaHesab Where chkPoz = 1 And HesabMasdod = 0";
-                    using (SqlCommand Comm = new SqlCommand(StrQuery, sql))
+                    using (SqlCommand Comm = new SqlCommand(StrQuery, con))
                     {
-                        sql.Open();
+                        con.Open();
                         DR = Comm.ExecuteReader();
                         int i = 0;
                         while (DR.Read())
@@ -184,8 +184,8 @@ namespace BrameZa
                 }
                 finally
                 {
-                    if (sql != null)
-                        sql.Close();
+                    if (con != null)
+                        con.Close();
                     if (DR != null)
                         DR.Close();
                 }
@@ -297,16 +297,16 @@ namespace BrameZa
         /// </summary>
         private void SendDataToPoz(int IdHesabBank)
         {
-            SqlConnection sql = null;
+            SqlConnection con = null;
             SqlDataReader DR = null;
             string Qry = "";
             try
             {
-                using (sql = new SqlConnection(VarPublic.StrConnection))
+                using (con = new SqlConnection(VarPublic.StrConnection))
                 {
-                    sql.Open();
+                    con.Open();
                     Qry = "Select * From dbo.KhaHesab Where CodeHesab = " + IdHesabBank;
-                    using (SqlCommand Com = new SqlCommand(Qry, sql))
+                    using (SqlCommand Com = new SqlCommand(Qry, con))
                     {
                         DR = Com.ExecuteReader();
                         if (DR.HasRows)
@@ -336,8 +336,8 @@ namespace BrameZa
             }
             finally
             {
-                if (sql != null)
-                    sql.Close();
+                if (con != null)
+                    con.Close();
                 if (DR != null)
                     DR.Close();
             }
