@@ -17,11 +17,11 @@ namespace BrameZa
             SqlConnection con = null;
             con = new SqlConnection(VarPublic.StrConnection);            
             string strWhere = "";
-            string str1 = "";
-            // BETWEEN includes both end dates. str1 is reused by the per-customer query in the
+            string strWhereDate = "";
+            // BETWEEN includes both end dates. strWhereDate is reused by the per-customer query in the
             // loop, so both queries filter the same orders.
-            str1 = " Where (Res_Sefaresh.DateFactor BETWEEN @DateAz AND @DateTa)";
-            str1 += " And (Res_Sefaresh.FlagCancel = 0) ";
+            strWhereDate = " Where (Res_Sefaresh.DateFactor BETWEEN @DateAz AND @DateTa)";
+            strWhereDate += " And (Res_Sefaresh.FlagCancel = 0) ";
 
             string strsql = "SELECT Res_Sefaresh.CodeMoshtari, Res_Sefaresh.NameMoshtari" +
                 " , SUM(Res_SefareshSub.CurMenuTotal) AS CurFactor" +
@@ -33,7 +33,7 @@ namespace BrameZa
                 " , SUM(DISTINCT dbo.Res_Sefaresh.CurTakhfif) AS SumCurTakhfif" +  
                 " FROM Res_Sefaresh INNER JOIN " +
                 " Res_SefareshSub ON Res_Sefaresh.IdSefaresh = Res_SefareshSub.R_IdSefaresh " +
-                str1 +
+                strWhereDate +
                 " GROUP BY Res_Sefaresh.CodeMoshtari, Res_Sefaresh.NameMoshtari " +
                 strWhere + " Order By Res_Sefaresh.CodeMoshtari";
 
@@ -112,7 +112,7 @@ namespace BrameZa
                 " , SUM(Res_Sefaresh.CurMaliyat) AS SumCurMaliyat" +
                 " , SUM(dbo.Res_Sefaresh.CurTakhfif) AS SumCurTakhfif" +                
                 " FROM Res_Sefaresh " +
-                str1 + 
+                strWhereDate + 
                 " And Res_Sefaresh.CodeMoshtari = " + Convert.ToDouble(GridRep.Rows[i].Cells["CodeMoshtari"].Value).ToString();
                 SqlDataReader dr = null;
                 try
