@@ -403,8 +403,8 @@ namespace BrameZa
 
         private void btnCallerRun_Click(object sender, EventArgs e)
         {
-            string val1 = "";
-            string val2 = "";
+            string companyName = "";
+            string connectionType = "";
             using (var sccn = new SqlConnection(VarPublic.StrConnection))
             {
                 using (var cmd = new SqlCommand("Select * From tbl_CallerSet", sccn))
@@ -418,20 +418,20 @@ namespace BrameZa
                     // table both values stay empty, no case matches, and nothing opens.
                     while (dr.Read())
                     {
-                        val1 = dr["cmbCompanyName1"].ToString();
-                        val2 = dr["cmbType1"].ToString();
+                        companyName = dr["cmbCompanyName1"].ToString();
+                        connectionType = dr["cmbType1"].ToString();
                     }
 
 
                     // Set before the switch, so it stays true for every branch except the
                     // no-device branch when FlagCallerFromSefaresh is true.
                     VarPublic.FlagViewTableCaller = true;
-                    switch (val1)
+                    switch (companyName)
                     {
                         case "اوج سگال":
                             // Only the HID connection type is handled for these two devices. Any
                             // other type silently does nothing.
-                            if (val2 == "HID")
+                            if (connectionType == "HID")
                             {
                                 // The open-forms lookup keeps a second listener window from
                                 // opening while one is already running. Clicking again simply does
@@ -450,7 +450,7 @@ namespace BrameZa
 
 
                         case "منشورسیمین":
-                            if (val2 == "HID")
+                            if (connectionType == "HID")
                             {
                                 Form f = Application.OpenForms["FrmCallerTechno"];
                                 if (f == null)
@@ -463,7 +463,7 @@ namespace BrameZa
                             break;
 
                         case "تی لاین":
-                            if (val2 == "HID")
+                            if (connectionType == "HID")
                             {
                                 Form formTLine = Application.OpenForms["FrmCallerTLineHID"];
                                 if (formTLine == null)
