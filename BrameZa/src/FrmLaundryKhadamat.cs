@@ -678,11 +678,11 @@ namespace BrameZa
             {
                 FileInfo fi;
                 fi = new FileInfo(openFileDialog1.FileName);
-                long a;
-                a = fi.Length;
+                long fileSizeInBytes;
+                fileSizeInBytes = fi.Length;
                 // The limit applies to the chosen file's size in bytes, not to the JPEG that is
                 // stored on save.
-                if (a > 200000)
+                if (fileSizeInBytes > 200000)
                 {
                     FrmMessage FrmMsg = new FrmMessage();
                     FrmMsg.lblMessage.Text = "سایز تصویر انتخابی نباید بالاتر از 100 کیلوبایت باشد";
