@@ -36,7 +36,7 @@ namespace BrameZa
             {
                 // C# does not let a case section fall through, so each section ends in break or
                 // return; the only shared section is the stacked 1082 and 1139 labels. Locals such
-                // as h, m, s, day, y, weekDay, memorynumber, kalaCode3, year, month and day2 are
+                // as h, m, s, day, y, weekDay, memorynumber, kalaCode, year, month and day2 are
                 // declared once in one section and reassigned in later ones, because the whole
                 // switch block is one scope. Each section assigns them before reading them and
                 // never uses a value left by another section.
@@ -805,13 +805,13 @@ namespace BrameZa
                         break;
                     // Product codes go through Convert.ToInt16 of the text, so they must fit
                     // -32768 to 32767. Worked example: "40000" throws OverflowException, and the
-                    // outer catch shows it. Every case below that fills kalaCode3 follows the same
+                    // outer catch shows it. Every case below that fills kalaCode follows the same
                     // rule, while 1140 and 1118 take codes as ushort instead.
                     case 1052:
-                        short kalaCode3 = Convert.ToInt16(p1.ToString());
+                        short kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKala(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKala(kalaCode))
                             {
                                 result = true;
                             }
@@ -826,10 +826,10 @@ namespace BrameZa
                         }
                         break;
                     case 1051:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaActive(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaActive(kalaCode))
                             {
                                 result = true;
                             }
@@ -844,10 +844,10 @@ namespace BrameZa
                         }
                         break;
                     case 1050:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaName(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaName(kalaCode))
                             {
                                 result = true;
                             }
@@ -862,10 +862,10 @@ namespace BrameZa
                         }
                         break;
                     case 1049:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaBarcode(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaBarcode(kalaCode))
                             {
                                 result = true;
                             }
@@ -880,10 +880,10 @@ namespace BrameZa
                         }
                         break;
                     case 1048:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaVaziat(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaVaziat(kalaCode))
                             {
                                 result = true;
                             }
@@ -898,10 +898,10 @@ namespace BrameZa
                         }
                         break;
                     case 1047:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaFiForosh(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaFiForosh(kalaCode))
                             {
                                 result = true;
                             }
@@ -916,10 +916,10 @@ namespace BrameZa
                         }
                         break;
                     case 1046:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaGorooh(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaGorooh(kalaCode))
                             {
                                 result = true;
                             }
@@ -934,10 +934,10 @@ namespace BrameZa
                         }
                         break;
                     case 1043:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaGoroohTakhfif(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaGoroohTakhfif(kalaCode))
                             {
                                 result = true;
                             }
@@ -952,10 +952,10 @@ namespace BrameZa
                         }
                         break;
                     case 1042:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaSharh(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaSharh(kalaCode))
                             {
                                 result = true;
                             }
@@ -974,11 +974,11 @@ namespace BrameZa
                     // works because its ToString gives one of those words. A number such as 1
                     // becomes "1" and throws FormatException, which the outer catch shows.
                     case 1040:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         bool kalaActive = Convert.ToBoolean(p2.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaActive(kalaCode3, kalaActive))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaActive(kalaCode, kalaActive))
                             {
                                 result = true;
                             }
@@ -993,7 +993,7 @@ namespace BrameZa
                         }
 
                         break;
-                    // Uses the same Int16 conversion rule as kalaCode3. The name is passed with no
+                    // Uses the same Int16 conversion rule as kalaCode. The name is passed with no
                     // length check.
                     case 1039:
                         short kalaCodexx = Convert.ToInt16(p1.ToString());
@@ -1017,12 +1017,12 @@ namespace BrameZa
                     // Code and barcode come from text, but p3 must be a boxed byte. An int length
                     // such as 13 fails the unboxing and reaches the outer catch.
                     case 1038:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         string barcode = p2.ToString();
                         byte bcLenght = (byte)p3;
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaBarcode(kalaCode3, barcode, bcLenght))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaBarcode(kalaCode, barcode, bcLenght))
                             {
                                 result = true;
                             }
@@ -1040,11 +1040,11 @@ namespace BrameZa
                     // The state value comes from text through Convert.ToByte, so it must be 0 to
                     // 255.
                     case 1037:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         byte kalavaziat = Convert.ToByte(p2.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaVaziat(kalaCode3, kalavaziat))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaVaziat(kalaCode, kalavaziat))
                             {
                                 result = true;
                             }
@@ -1063,11 +1063,11 @@ namespace BrameZa
                     // the Int64 range is accepted. A decimal text such as "12.5" throws
                     // FormatException and reaches the outer catch.
                     case 1036:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         long khfp = Convert.ToInt64(p2.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaFiForosh(kalaCode3, khfp))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaFiForosh(kalaCode, khfp))
                             {
                                 result = true;
                             }
@@ -1107,11 +1107,11 @@ namespace BrameZa
 
                         break;
                     case 1035:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         byte kalaGroup = Convert.ToByte(p2.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaGorooh(kalaCode3, kalaGroup))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaGorooh(kalaCode, kalaGroup))
                             {
                                 result = true;
                             }
@@ -1130,13 +1130,13 @@ namespace BrameZa
                     // all from text, so boxed values of any numeric type work. No calendar check
                     // is made here, unlike 1090, and 1033 below follows the same rules.
                     case 1034:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         short year = Convert.ToInt16(p2.ToString());
                         byte month = Convert.ToByte(p3.ToString());
                         byte day2 = Convert.ToByte(p4.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaTarikhTolid(kalaCode3, year, month, day2))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaTarikhTolid(kalaCode, year, month, day2))
                             {
                                 result = true;
                             }
@@ -1151,13 +1151,13 @@ namespace BrameZa
                         }
                         break;
                     case 1033:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         year = Convert.ToInt16(p2.ToString());
                         month = Convert.ToByte(p3.ToString());
                         day2 = Convert.ToByte(p4.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaTarikhEngheza(kalaCode3, year, month, day2))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaTarikhEngheza(kalaCode, year, month, day2))
                             {
                                 result = true;
                             }
@@ -1173,11 +1173,11 @@ namespace BrameZa
 
                         break;
                     case 1032:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         byte kalagoroohtakhfif = Convert.ToByte(p2.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaGoroohTakhfif(kalaCode3, kalagoroohtakhfif))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaGoroohTakhfif(kalaCode, kalagoroohtakhfif))
                             {
                                 result = true;
                             }
@@ -1193,11 +1193,11 @@ namespace BrameZa
 
                         break;
                     case 1031:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         string kalaSharh = p2.ToString();
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaSharh(kalaCode3, kalaSharh))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaSharh(kalaCode, kalaSharh))
                             {
                                 result = true;
                             }
@@ -1213,10 +1213,10 @@ namespace BrameZa
 
                         break;
                     case 1029:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetActiveKaleCodes(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetActiveKaleCodes(kalaCode))
                             {
                                 result = true;
                             }
@@ -1331,10 +1331,10 @@ namespace BrameZa
                         }
                         break;
                     case 1019:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaFiTamamShode(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaFiTamamShode(kalaCode))
                             {
                                 result = true;
                             }
@@ -1349,10 +1349,10 @@ namespace BrameZa
                         }
                         break;
                     case 1018:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaMinimumStockAmount(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaMinimumStockAmount(kalaCode))
                             {
                                 result = true;
                             }
@@ -1367,10 +1367,10 @@ namespace BrameZa
                         }
                         break;
                     case 1017:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaMojoodi(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaMojoodi(kalaCode))
                             {
                                 result = true;
                             }
@@ -1385,10 +1385,10 @@ namespace BrameZa
                         }
                         break;
                     case 1016:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaForooshKolRiali(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaForooshKolRiali(kalaCode))
                             {
                                 result = true;
                             }
@@ -1403,10 +1403,10 @@ namespace BrameZa
                         }
                         break;
                     case 1015:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaForooshKolVazni(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaForooshKolVazni(kalaCode))
                             {
                                 result = true;
                             }
@@ -1421,10 +1421,10 @@ namespace BrameZa
                         }
                         break;
                     case 1014:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaForooshKolRialiLast(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaForooshKolRialiLast(kalaCode))
                             {
                                 result = true;
                             }
@@ -1439,10 +1439,10 @@ namespace BrameZa
                         }
                         break;
                     case 1013:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaForooshKolVazniLast(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaForooshKolVazniLast(kalaCode))
                             {
                                 result = true;
                             }
@@ -1457,10 +1457,10 @@ namespace BrameZa
                         }
                         break;
                     case 1012:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaMinPurchaseForDiscount(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaMinPurchaseForDiscount(kalaCode))
                             {
                                 result = true;
                             }
@@ -1475,10 +1475,10 @@ namespace BrameZa
                         }
                         break;
                     case 1011:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaGoroohMaliat(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaGoroohMaliat(kalaCode))
                             {
                                 result = true;
                             }
@@ -1493,10 +1493,10 @@ namespace BrameZa
                         }
                         break;
                     case 1010:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaTakhfifKol(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaTakhfifKol(kalaCode))
                             {
                                 result = true;
                             }
@@ -1511,10 +1511,10 @@ namespace BrameZa
                         }
                         break;
                     case 1009:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaMaliatKol(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaMaliatKol(kalaCode))
                             {
                                 result = true;
                             }
@@ -1529,10 +1529,10 @@ namespace BrameZa
                         }
                         break;
                     case 1008:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaTakhfifKolLast(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaTakhfifKolLast(kalaCode))
                             {
                                 result = true;
                             }
@@ -1547,10 +1547,10 @@ namespace BrameZa
                         }
                         break;
                     case 1007:
-                        kalaCode3 = Convert.ToInt16(p1.ToString());
+                        kalaCode = Convert.ToInt16(p1.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._GetKalaMaliatKolLast(kalaCode3))
+                            if (mahakScale.mahakScales[scaleID]._GetKalaMaliatKolLast(kalaCode))
                             {
                                 result = true;
                             }
@@ -1790,7 +1790,7 @@ namespace BrameZa
                     // uint weight, price and cost, bool status, and strings for the name and sss.
                     // Unboxing null into a value-type slot throws NullReferenceException, while
                     // the two string slots accept null. This is the only case that reads p8. The
-                    // code here is a ushort (0 to 65535), unlike the Int16 codes of the kalaCode3
+                    // code here is a ushort (0 to 65535), unlike the Int16 codes of the kalaCode
                     // cases.
                     case 1118:
                         ushort articleCode = (ushort)p1;
