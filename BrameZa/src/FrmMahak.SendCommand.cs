@@ -657,10 +657,10 @@ namespace BrameZa
                         }
                         break;
                     case 1069:
-                        string msg1XX = p1.ToString();
+                        string lastMessage = p1.ToString();
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetLabelLastMessage(msg1XX))
+                            if (mahakScale.mahakScales[scaleID]._SetLabelLastMessage(lastMessage))
                             {
                                 result = true;
                             }
