@@ -1064,10 +1064,10 @@ namespace BrameZa
                     // FormatException and reaches the outer catch.
                     case 1036:
                         kalaCode = Convert.ToInt16(p1.ToString());
-                        long khfp = Convert.ToInt64(p2.ToString());
+                        long kalaPrice = Convert.ToInt64(p2.ToString());
                         if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                         {
-                            if (mahakScale.mahakScales[scaleID]._SetKalaFiForosh(kalaCode, khfp))
+                            if (mahakScale.mahakScales[scaleID]._SetKalaFiForosh(kalaCode, kalaPrice))
                             {
                                 result = true;
                             }
