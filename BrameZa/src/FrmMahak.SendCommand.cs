@@ -1239,10 +1239,10 @@ namespace BrameZa
                     case 1026:
                         try
                         {
-                            bool a = Convert.ToBoolean(p1);
+                            bool onOff = Convert.ToBoolean(p1);
                             if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                             {
-                                if (mahakScale.mahakScales[scaleID]._SetKeyboardDigitsAccess(a))
+                                if (mahakScale.mahakScales[scaleID]._SetKeyboardDigitsAccess(onOff))
                                 {
                                     result = true;
                                 }
@@ -1268,10 +1268,10 @@ namespace BrameZa
                     case 1025:
                         try
                         {
-                            bool a = Convert.ToBoolean(p1);
+                            bool onOff = Convert.ToBoolean(p1);
                             if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                             {
-                                if (mahakScale.mahakScales[scaleID]._SetKalaDatabaseAccess(a))
+                                if (mahakScale.mahakScales[scaleID]._SetKalaDatabaseAccess(onOff))
                                 {
                                     result = true;
                                 }
@@ -1292,10 +1292,10 @@ namespace BrameZa
                     case 1024:
                         try
                         {
-                            bool a = Convert.ToBoolean(p1);
+                            bool onOff = Convert.ToBoolean(p1);
                             if (mahakScale.mahakScales[scaleID].ActiveSerialPort())
                             {
-                                if (mahakScale.mahakScales[scaleID]._SetSettingsAccess(a))
+                                if (mahakScale.mahakScales[scaleID]._SetSettingsAccess(onOff))
                                 {
                                     result = true;
                                 }
