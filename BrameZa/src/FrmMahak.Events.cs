@@ -41,8 +41,8 @@ namespace BrameZa
             {
 
             }
-            bool a = mahakScale.mahakScales[scaleID].STimedOut;
-            if (a == false)
+            bool timedOut = mahakScale.mahakScales[scaleID].STimedOut;
+            if (timedOut == false)
             {
                 if (mahakScale.mahakScales[scaleID].IsFirmwareUpdateState)
                 {
