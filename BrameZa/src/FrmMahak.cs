@@ -362,13 +362,13 @@ namespace BrameZa
                         mahakScale.FindScaleEvent += new NewMahakScale.FindScaleDelegate(FindScale_ReceiveHandler);
                         mahakScale.FindIPEvent += new NewMahakScale.FindIPDelegate(FindIP_ReceiveHandler);
                         this.Cursor = Cursors.WaitCursor;
-                        string s = mahakScale.GetDllVersion();
+                        string dllVersion = mahakScale.GetDllVersion();
                         // The library version must start with "MN", otherwise the form closes. In
                         // this branch, a version shorter than two characters throws, and the catch
                         // below shows the message.
-                        if (s.Substring(0, 2).ToUpper() == "MN")
+                        if (dllVersion.Substring(0, 2).ToUpper() == "MN")
                         {
-                            label12.Text = s;
+                            label12.Text = dllVersion;
                             label12.Visible = true;
                         }
                         else
@@ -409,10 +409,10 @@ namespace BrameZa
                     mahakScale.ReceiveSalePacketEvent += new NewMahakScale.ReceiveSalePacketDelegate(AppendSale_ReceiveHandler);
                     mahakScale.FindScaleEvent += new NewMahakScale.FindScaleDelegate(FindScale_ReceiveHandler);
                     mahakScale.FindIPEvent += new NewMahakScale.FindIPDelegate(FindIP_ReceiveHandler);
-                    string s = mahakScale.GetDllVersion();
-                    if (s.Substring(0, 2).ToUpper() == "MN")
+                    string dllVersion = mahakScale.GetDllVersion();
+                    if (dllVersion.Substring(0, 2).ToUpper() == "MN")
                     {
-                        label12.Text = s;
+                        label12.Text = dllVersion;
                         label12.Visible = true;
                     }
                     else
