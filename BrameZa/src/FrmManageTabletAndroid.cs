@@ -55,8 +55,8 @@ namespace BrameZa
             SqlDataReader dr1 = null;
             SqlDataReader dr2 = null;
             SqlDataReader dr3 = null;
-            string Str1 = "";
-            string Str2 = "";
+            string NameKarbar = "";
+            string NameMiz = "";
             int NumberMiz = 0;
 
 
@@ -82,7 +82,7 @@ namespace BrameZa
                             dr2 = cmd2.ExecuteReader();
                             while (dr2.Read())
                             {
-                                Str1 = dr2["UserNameSecu"].ToString();
+                                NameKarbar = dr2["UserNameSecu"].ToString();
                             }
                         }
                         using (SqlCommand cmd2 = new SqlCommand("Select * From Res_Miz Where IdMiz = " + Convert.ToInt32(dr1["R_Id_Miz"]).ToString(), VarPublic.conPublic))
@@ -91,7 +91,7 @@ namespace BrameZa
 
                             while (dr2.Read())
                             {
-                                Str2 = dr2["cmbGroup"].ToString();
+                                NameMiz = dr2["cmbGroup"].ToString();
                                 NumberMiz = Convert.ToInt32(dr2["txtNumberMiz"]);
                             }
                         }
@@ -110,7 +110,7 @@ namespace BrameZa
                             // take about three ticks of ten seconds each.
                             while (dr3.Read())
                             {
-                                SabtFactor(Convert.ToInt32(dr1["R_Id_User"]), Str1, Str2, Convert.ToInt32(dr1["R_Id_Miz"]), NumberMiz);
+                                SabtFactor(Convert.ToInt32(dr1["R_Id_User"]), NameKarbar, NameMiz, Convert.ToInt32(dr1["R_Id_Miz"]), NumberMiz);
                                 if (!VarPublic.FlagErrAction)
                                 {
                                     timerPrint.Enabled = true;
