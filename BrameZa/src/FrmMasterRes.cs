@@ -298,8 +298,8 @@ namespace BrameZa
         {
             // AccSecurity returns 0 when the current user lacks the numbered permission. Every
             // guarded handler here shows the same refusal message and opens nothing.
-            var d = SecurityUser.AccSecurity(01);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(01);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -327,8 +327,8 @@ namespace BrameZa
 
         private void mnuSabtSefaresh_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(09);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(09);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -364,8 +364,8 @@ namespace BrameZa
 
         private void btnDasteh_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(06);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(06);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -385,8 +385,8 @@ namespace BrameZa
 
         private void mnuMahalChap_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(05);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(05);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -405,8 +405,8 @@ namespace BrameZa
 
         private void btnPrinter_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(59);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(59);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -423,8 +423,8 @@ namespace BrameZa
 
         private void btnGroupKari_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(60);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(60);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -448,8 +448,8 @@ namespace BrameZa
 
         private void btnSetSoft_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(56);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(56);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -466,8 +466,8 @@ namespace BrameZa
 
         private void btnMenu_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(07);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(07);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -484,8 +484,8 @@ namespace BrameZa
 
         private void btnPeyk_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(2);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(2);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -503,8 +503,8 @@ namespace BrameZa
 
         private void btnCaller_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(57);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(57);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -525,8 +525,8 @@ namespace BrameZa
         /// </summary>
         private void btnCallerRun_Click(object sender, EventArgs e)
         {
-            int d = SecurityUser.AccSecurity(14);
-            if (d == 0)
+            int accessLevel = SecurityUser.AccSecurity(14);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage {lblMessage = {Text = @"کاربر جاری امکان دسترسی به گزینه کالر آی دی را ندارد"}};
                 frm.picAlarm.Visible = true;
@@ -655,8 +655,8 @@ namespace BrameZa
         {
             // The cash-box, cheque and bank screens use permissions 40, 43 to 46 and 48 to 50, one
             // per screen.
-            var d = SecurityUser.AccSecurity(40);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(40);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage { lblMessage = { Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد" } };
                 frm.picAlarm.Visible = true;
@@ -673,8 +673,8 @@ namespace BrameZa
 
         private void btnSodorCheck_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(43);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(43);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage { lblMessage = { Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد" } };
                 frm.picAlarm.Visible = true;
@@ -691,8 +691,8 @@ namespace BrameZa
 
         private void btnDaryaftani_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(44);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(44);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage { lblMessage = { Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد" } };
                 frm.picAlarm.Visible = true;
@@ -709,8 +709,8 @@ namespace BrameZa
 
         private void btnVariz_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(45);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(45);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage { lblMessage = { Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد" } };
                 frm.picAlarm.Visible = true;
@@ -727,8 +727,8 @@ namespace BrameZa
 
         private void btnBardasht_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(46);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(46);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage { lblMessage = { Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد" } };
                 frm.picAlarm.Visible = true;
@@ -745,8 +745,8 @@ namespace BrameZa
 
         private void btnDastehCheck_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(48);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(48);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage { lblMessage = { Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد" } };
                 frm.picAlarm.Visible = true;
@@ -763,8 +763,8 @@ namespace BrameZa
 
         private void btnHesab_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(49);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(49);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage { lblMessage = { Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد" } };
                 frm.picAlarm.Visible = true;
@@ -781,8 +781,8 @@ namespace BrameZa
 
         private void btnBank_Click(object sender, EventArgs e)
         {
-            var d = SecurityUser.AccSecurity(50);
-            if (d == 0)
+            var accessLevel = SecurityUser.AccSecurity(50);
+            if (accessLevel == 0)
             {
                 var frm = new FrmMessage { lblMessage = { Text = @"کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد" } };
                 frm.picAlarm.Visible = true;
