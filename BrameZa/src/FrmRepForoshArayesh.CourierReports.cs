@@ -179,8 +179,8 @@ namespace BrameZa
 
             lblCount.Text = "تعداد خطوط نمایش داده شده: " + GridRep.RowCount;
 
-            double N;
-            N = Convert.ToDouble(GridRep.Rows.Cast<DataGridViewRow>().ToList().Sum(t => Convert.ToDouble(t.Cells["CurOther"].Value)));
+            double SumCurOther;
+            SumCurOther = Convert.ToDouble(GridRep.Rows.Cast<DataGridViewRow>().ToList().Sum(t => Convert.ToDouble(t.Cells["CurOther"].Value)));
 
             lblSum09.Text = lblSum10.Text = lblSum11.Text = lblSum12.Text = lblSumBes.Text = lblSumBed.Text = "0";
             for (int i = 0; i < GridRep.RowCount; i++)
@@ -230,8 +230,8 @@ namespace BrameZa
             }
 
             // lblSum09 ends as item totals plus all additions and deductions; e.g. items 500,000
-            // and N 40,000 show 540,000.
-            lblSum09.Text = (Convert.ToDouble(lblSum09.Text) + N).ToString(fmt);
+            // and SumCurOther 40,000 show 540,000.
+            lblSum09.Text = (Convert.ToDouble(lblSum09.Text) + SumCurOther).ToString(fmt);
             CNSql.Close();
             btnPrinter.Visible = true;
             btnRepDesing.Visible = true;
