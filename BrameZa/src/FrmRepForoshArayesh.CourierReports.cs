@@ -180,7 +180,7 @@ namespace BrameZa
             lblCount.Text = "تعداد خطوط نمایش داده شده: " + GridRep.RowCount;
 
             double SumCurOther;
-            SumCurOther = Convert.ToDouble(GridRep.Rows.Cast<DataGridViewRow>().ToList().Sum(t => Convert.ToDouble(t.Cells["CurOther"].Value)));
+            SumCurOther = GridRep.Rows.Cast<DataGridViewRow>().ToList().Sum(t => Convert.ToDouble(t.Cells["CurOther"].Value));
 
             lblSum09.Text = lblSum10.Text = lblSum11.Text = lblSum12.Text = lblSumBes.Text = lblSumBed.Text = "0";
             for (int i = 0; i < GridRep.RowCount; i++)
