@@ -144,12 +144,12 @@ namespace BrameZa
             // First day of the current month: the first 8 characters of today's converted date
             // plus "01".
             txtDateFactorAz.Text = VarPublic.Left(FromDateTemp, 8) + "01";
-            string cba = "30";
+            string day = "30";
             // Last day of the current month: 31 for months below 7, 29 for month 12, 30 otherwise.
             // For example, month 05 gives day 31.
-            if (Convert.ToInt32(VarPublic.Mid(FromDateTemp, 5, 2)) < 7) cba = "31";
-            if (Convert.ToInt32(VarPublic.Mid(FromDateTemp, 5, 2)) == 12) cba = "29";
-            txtDateFactorTa.Text = VarPublic.Left(FromDateTemp, 8) + cba;
+            if (Convert.ToInt32(VarPublic.Mid(FromDateTemp, 5, 2)) < 7) day = "31";
+            if (Convert.ToInt32(VarPublic.Mid(FromDateTemp, 5, 2)) == 12) day = "29";
+            txtDateFactorTa.Text = VarPublic.Left(FromDateTemp, 8) + day;
         }
 
         private void btnYear_Click(object sender, EventArgs e)
