@@ -18,28 +18,28 @@ namespace BrameZa
             SqlConnection cn = null;
             cn = new SqlConnection(VarPublic.StrConnection);
 
-            string ss = "";
+            string strWhere = "";
 
             // The dates go to the server as the raw text of the two boxes. Any other filter is
             // appended after this clause with " And".
-            ss = " Where (KarvashFactor.DateFactor BETWEEN @DateAz AND @DateTa)";
+            strWhere = " Where (KarvashFactor.DateFactor BETWEEN @DateAz AND @DateTa)";
 
 
             // Each optional clause added here needs a matching AddWithValue below under the same
             // test. A placeholder with no value makes the query fail.
             if (txtCodeKh.Text != "")
-                ss = ss + " And KarvashFactor.CodeMoshtari = @CodeKh";
+                strWhere = strWhere + " And KarvashFactor.CodeMoshtari = @CodeKh";
 
-            ss += " And (KarvashFactor.FlagDel = 0 OR KarvashFactor.FlagDel IS NULL) ";
+            strWhere += " And (KarvashFactor.FlagDel = 0 OR KarvashFactor.FlagDel IS NULL) ";
 
             if (cmbKarbar.Text != "")
-                ss = ss + " And (KarvashFactor.UserNew = @Karbar)";
+                strWhere = strWhere + " And (KarvashFactor.UserNew = @Karbar)";
 
             if (cmbMarkaz.Text != "")
-                ss = ss + " And (KarvashFactor.txtNameMarkaz = @Markaz)";
+                strWhere = strWhere + " And (KarvashFactor.txtNameMarkaz = @Markaz)";
 
 
-            string sqlstrBind = "SELECT * From KarvashFactor " + ss + " Order By KarvashFactor.DateFactor, KarvashFactor.NumberFactor";
+            string sqlstrBind = "SELECT * From KarvashFactor " + strWhere + " Order By KarvashFactor.DateFactor, KarvashFactor.NumberFactor";
             SqlCommand cmd = null;
             cmd = new SqlCommand(sqlstrBind, cn);
             cmd.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
@@ -220,24 +220,24 @@ namespace BrameZa
             SqlConnection cn = null;
             cn = new SqlConnection(VarPublic.StrConnection);
 
-            string ss = "";
+            string strWhere = "";
 
-            ss = " Where (KarvashFactorSub.R_DateFactor BETWEEN @DateAz AND @DateTa)";
+            strWhere = " Where (KarvashFactorSub.R_DateFactor BETWEEN @DateAz AND @DateTa)";
 
-            ss += " And (KarvashFactorSub.FlagDel = 0 OR KarvashFactorSub.FlagDel IS NULL) ";
+            strWhere += " And (KarvashFactorSub.FlagDel = 0 OR KarvashFactorSub.FlagDel IS NULL) ";
 
 
 
             // Staff and branch are columns of KarvashFactor, so these two filters need the join
             // below. The group filter uses the line table alone.
             if (cmbPer.Text != "")
-                ss = ss + " And (KarvashFactor.txtPerName = @Per)";
+                strWhere = strWhere + " And (KarvashFactor.txtPerName = @Per)";
 
             if (cmbDasteh.Text != "")
-                ss = ss + " And (KarvashFactorSub.R_NameGroup = @Dasteh)";
+                strWhere = strWhere + " And (KarvashFactorSub.R_NameGroup = @Dasteh)";
 
             if (cmbMarkaz.Text != "")
-                ss = ss + " And (KarvashFactor.txtNameMarkaz = @Markaz)";
+                strWhere = strWhere + " And (KarvashFactor.txtNameMarkaz = @Markaz)";
 
 
             string sqlstrBind = "";
@@ -248,9 +248,9 @@ namespace BrameZa
             // returns.
             if (cmbPer.Text != "" || cmbMarkaz.Text != "")
                 sqlstrBind = "SELECT  dbo.KarvashFactorSub.* FROM KarvashFactor INNER JOIN " +
-                             " KarvashFactorSub ON KarvashFactor.IdKarvashFactor = KarvashFactorSub.R_IdFactor " + ss;
+                             " KarvashFactorSub ON KarvashFactor.IdKarvashFactor = KarvashFactorSub.R_IdFactor " + strWhere;
             else
-                sqlstrBind = "SELECT * FROM KarvashFactorSub " + ss;
+                sqlstrBind = "SELECT * FROM KarvashFactorSub " + strWhere;
 
 
 
@@ -359,16 +359,16 @@ namespace BrameZa
             SqlConnection cn = null;
             cn = new SqlConnection(VarPublic.StrConnection);
 
-            string ss = "";
+            string strWhere = "";
 
-            ss = " Where (DateFactor BETWEEN @DateAz AND @DateTa)";
+            strWhere = " Where (DateFactor BETWEEN @DateAz AND @DateTa)";
 
-            ss += " And (FlagDel = 0 OR FlagDel IS NULL) ";
+            strWhere += " And (FlagDel = 0 OR FlagDel IS NULL) ";
 
 
             // The query reads a single table, so the column names need no table prefix.
             string sqlstrBind = "SELECT txt_R_CodePer, txtPerName, SUM(CurAnam) AS SumAnam, SUM(txtCurPorsant) AS SumPorsant " +
-                                "FROM KarvashFactor " + ss + "" +
+                                "FROM KarvashFactor " + strWhere + "" +
                                 " GROUP BY txt_R_CodePer, txtPerName " +
                                 " HAVING (SUM(CurAnam) > 0) OR (SUM(txtCurPorsant) > 0)";
 
