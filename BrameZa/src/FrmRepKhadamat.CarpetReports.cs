@@ -21,18 +21,18 @@ namespace BrameZa
         {
             SqlConnection MyCon = null;
             MyCon = new SqlConnection(VarPublic.StrConnection);
-            string z;
+            string strWhere;
             // BETWEEN includes both end dates. The bounds are bound below as the text typed in the
             // date boxes.
-            z = " Where (Service_FactorMake_up.FactorDate BETWEEN @DateAz AND @DateTa) And (Service_FactorMake_up.FlagDel = 0)";
+            strWhere = " Where (Service_FactorMake_up.FactorDate BETWEEN @DateAz AND @DateTa) And (Service_FactorMake_up.FlagDel = 0)";
             // This clause must stay under the same test as the @NamePer parameter added below, or
             // the command refers to an undeclared parameter.
             if (cmbPer.Text != "")
-                z = z + " And Service_FactorSubMake_up.NamePer = @NamePer";
+                strWhere = strWhere + " And Service_FactorSubMake_up.NamePer = @NamePer";
             string qry;
             // The inner join keeps only sub lines whose R_IdFactor matches an invoice FactorID.
             // The column names here are the grid column names used below.
-            qry = "SELECT Service_FactorMake_up.FactorDate, Service_FactorSubMake_up.CodeKhadamat,  Service_FactorSubMake_up.DescKhadamat, Service_FactorSubMake_up.Tedad, dbo.Service_FactorSubMake_up.FiVahed,  Service_FactorSubMake_up.CurTedad, Service_FactorSubMake_up.CurTotal, Service_FactorSubMake_up.CodePer,  Service_FactorSubMake_up.NamePer, dbo.Service_FactorSubMake_up.PorsantDarsad,  Service_FactorSubMake_up.PorsantCur, Service_FactorSubMake_up.R_IdFactor  FROM Service_FactorSubMake_up INNER JOIN  Service_FactorMake_up ON Service_FactorSubMake_up.R_IdFactor = Service_FactorMake_up.FactorID " + z;
+            qry = "SELECT Service_FactorMake_up.FactorDate, Service_FactorSubMake_up.CodeKhadamat,  Service_FactorSubMake_up.DescKhadamat, Service_FactorSubMake_up.Tedad, dbo.Service_FactorSubMake_up.FiVahed,  Service_FactorSubMake_up.CurTedad, Service_FactorSubMake_up.CurTotal, Service_FactorSubMake_up.CodePer,  Service_FactorSubMake_up.NamePer, dbo.Service_FactorSubMake_up.PorsantDarsad,  Service_FactorSubMake_up.PorsantCur, Service_FactorSubMake_up.R_IdFactor  FROM Service_FactorSubMake_up INNER JOIN  Service_FactorMake_up ON Service_FactorSubMake_up.R_IdFactor = Service_FactorMake_up.FactorID " + strWhere;
             SqlCommand cmd = null;
             cmd = new SqlCommand(qry, MyCon);
             cmd.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
@@ -102,14 +102,14 @@ namespace BrameZa
         {
             SqlConnection MyCon = null;
             MyCon = new SqlConnection(VarPublic.StrConnection);
-            string z;
-            z = " Where (CarpetFactor.CarpetDateFactor BETWEEN @DateAz AND @DateTa)";
+            string strWhere;
+            strWhere = " Where (CarpetFactor.CarpetDateFactor BETWEEN @DateAz AND @DateTa)";
             if (txtCodeKh.Text != "")
-                z = z + " And CarpetFactor.CarpetCodeMoshtari = " + Convert.ToDouble(txtCodeKh.Text);
+                strWhere = strWhere + " And CarpetFactor.CarpetCodeMoshtari = " + Convert.ToDouble(txtCodeKh.Text);
             // Only invoices with chkDel equal to 0 are listed.
-            z += " And (CarpetFactor.chkDel = 0) ";
+            strWhere += " And (CarpetFactor.chkDel = 0) ";
             string qry;
-            qry = "SELECT * From CarpetFactor " + z + " Order By CarpetFactor.CarpetDateFactor, CarpetFactor.CarpetNumberFactor";
+            qry = "SELECT * From CarpetFactor " + strWhere + " Order By CarpetFactor.CarpetDateFactor, CarpetFactor.CarpetNumberFactor";
             SqlCommand cmd = null;
             cmd = new SqlCommand(qry, MyCon);
             cmd.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
@@ -253,15 +253,15 @@ namespace BrameZa
         {
             SqlConnection MyCon = null;
             MyCon = new SqlConnection(VarPublic.StrConnection);
-            string z;
-            z = " Where (CarpetFactor.CarpetDateFactor BETWEEN @DateAz AND @DateTa)";
-            z = z + " And (CarpetFactor.chkDel = 0) And (CarpetFactorSub.chkDel = 0) ";
+            string strWhere;
+            strWhere = " Where (CarpetFactor.CarpetDateFactor BETWEEN @DateAz AND @DateTa)";
+            strWhere = strWhere + " And (CarpetFactor.chkDel = 0) And (CarpetFactorSub.chkDel = 0) ";
             if (cmbDasteh.Text != "")
-                z = z + " And (Res_tblTypeMenu.TypeMenu = @TypeMenu)";
+                strWhere = strWhere + " And (Res_tblTypeMenu.TypeMenu = @TypeMenu)";
             string qry;
             // The inner joins drop sub lines whose CodeGroup has no Res_tblTypeMenu row. Grouping
             // by TypeMenu too gives one row per service and category pair.
-            qry = "SELECT CarpetFactorSub.CodeKhadamat, CarpetFactorSub.NameKhadamat,  SUM(CarpetFactorSub.Tedad) AS SumTedad, SUM(dbo.CarpetFactorSub.FiTotal) AS SumCur,  Res_tblTypeMenu.TypeMenu FROM CarpetFactor INNER JOIN  CarpetFactorSub ON CarpetFactor.IdFactorCarpet = CarpetFactorSub.R_IdFactor INNER JOIN  Res_tblTypeMenu ON CarpetFactorSub.CodeGroup = Res_tblTypeMenu.IdMenu " + z + " GROUP BY CarpetFactorSub.CodeKhadamat, CarpetFactorSub.NameKhadamat,  Res_tblTypeMenu.TypeMenu ORDER BY dbo.CarpetFactorSub.CodeKhadamat";
+            qry = "SELECT CarpetFactorSub.CodeKhadamat, CarpetFactorSub.NameKhadamat,  SUM(CarpetFactorSub.Tedad) AS SumTedad, SUM(dbo.CarpetFactorSub.FiTotal) AS SumCur,  Res_tblTypeMenu.TypeMenu FROM CarpetFactor INNER JOIN  CarpetFactorSub ON CarpetFactor.IdFactorCarpet = CarpetFactorSub.R_IdFactor INNER JOIN  Res_tblTypeMenu ON CarpetFactorSub.CodeGroup = Res_tblTypeMenu.IdMenu " + strWhere + " GROUP BY CarpetFactorSub.CodeKhadamat, CarpetFactorSub.NameKhadamat,  Res_tblTypeMenu.TypeMenu ORDER BY dbo.CarpetFactorSub.CodeKhadamat";
             SqlCommand cmd = null;
             cmd = new SqlCommand(qry, MyCon);
             cmd.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
