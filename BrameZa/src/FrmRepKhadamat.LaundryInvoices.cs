@@ -12,21 +12,21 @@ namespace BrameZa
             SqlConnection cn = null;
             cn = new SqlConnection(VarPublic.StrConnection);
 
-            string par = "";
+            string strWhere = "";
             // Both dates are passed as the text typed in the boxes, and BETWEEN includes both end
             // dates.
-            par = " Where (CarpetDateFactor BETWEEN @DateAz AND @DateTa)";
+            strWhere = " Where (CarpetDateFactor BETWEEN @DateAz AND @DateTa)";
             // Cancelled invoices (chkDel 1) are left out, as reports 1 and 2 do.
-            par += " And (chkDel = 0) ";
+            strWhere += " And (chkDel = 0) ";
 
             // The selected staff name matches either the pickup name or the delivery name, so an
             // invoice appears if the person did either job.
-            if (cmbPer.Text != "") par = par + " And (CarpetBardashtName = @Per OR CarpetTahvilName = @Per)";
+            if (cmbPer.Text != "") strWhere = strWhere + " And (CarpetBardashtName = @Per OR CarpetTahvilName = @Per)";
 
             string sql = "SELECT IdFactorCarpet, CarpetDateFactor, CarpetNumberFactor, CarpetCodeMoshtari, " +
                 " CarpetNameMoshtari, CarpetBardashtCode, CarpetBardashtName, MashinBardasht, CarpetBardashtDate, " +
                 " CarpetTahvilCode, CarpetTahvilName, MashinTahvil, CarpetTahvilDate, CurHamle, " +
-                " CurBastehbandi, CurMandeh FROM CarpetFactor " + par +
+                " CurBastehbandi, CurMandeh FROM CarpetFactor " + strWhere +
                 " Order By CarpetDateFactor, CarpetNumberFactor";
 
             SqlCommand myCommand = null;
@@ -108,15 +108,15 @@ namespace BrameZa
             SqlConnection cn = null;
             cn = new SqlConnection(VarPublic.StrConnection);
 
-            string par = "";
-            par = " Where (Laundry_Factor.FactorDate BETWEEN @DateAz AND @DateTa)";
-            if (txtCodeKh.Text != "") par = par + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
+            string strWhere = "";
+            strWhere = " Where (Laundry_Factor.FactorDate BETWEEN @DateAz AND @DateTa)";
+            if (txtCodeKh.Text != "") strWhere = strWhere + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
             // In SQL, NULL = 0 is not true, so the IS NULL branch is what keeps rows with no
             // deletion flag in the report.
-            par += " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
-            if (cmbKarbar.Text != "") par = par + " And (Laundry_Factor.UserNew = @Karbar)";
+            strWhere += " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
+            if (cmbKarbar.Text != "") strWhere = strWhere + " And (Laundry_Factor.UserNew = @Karbar)";
 
-            string sql = "SELECT * From Laundry_Factor " + par +
+            string sql = "SELECT * From Laundry_Factor " + strWhere +
                 " Order By Laundry_Factor.FactorDate, Laundry_Factor.FactorNumber";
 
             SqlCommand myCommand = null;
@@ -250,16 +250,16 @@ namespace BrameZa
             SqlConnection cn = null;
             cn = new SqlConnection(VarPublic.StrConnection);
 
-            string par = "";
-            par = " Where (Laundry_Factor.DateTahvil BETWEEN @DateAz AND @DateTa)";
-            if (txtCodeKh.Text != "") par = par + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
-            par += " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
+            string strWhere = "";
+            strWhere = " Where (Laundry_Factor.DateTahvil BETWEEN @DateAz AND @DateTa)";
+            if (txtCodeKh.Text != "") strWhere = strWhere + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
+            strWhere += " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
             // Only invoices marked as delivered are listed, which matches the delivery-date and
             // delivering-user filters.
-            par += " And (Laundry_Factor.chkTahvil = 1) ";
-            if (cmbKarbar.Text != "") par = par + " And (Laundry_Factor.UserTahvil = @Karbar)";
+            strWhere += " And (Laundry_Factor.chkTahvil = 1) ";
+            if (cmbKarbar.Text != "") strWhere = strWhere + " And (Laundry_Factor.UserTahvil = @Karbar)";
 
-            string sql = "SELECT * From Laundry_Factor " + par +
+            string sql = "SELECT * From Laundry_Factor " + strWhere +
                 " Order By Laundry_Factor.FactorDate, Laundry_Factor.FactorNumber";
 
             SqlCommand myCommand = null;
