@@ -19,23 +19,23 @@ namespace BrameZa
             System.Data.SqlClient.SqlConnection Conn = null;
             Conn = new System.Data.SqlClient.SqlConnection(VarPublic.StrConnection);          
 
-            string Strsql = "";
+            string strWhere = "";
             // BETWEEN includes both ends. The dates are sent as the raw text of the boxes, so the
             // comparison follows the type of the DateTasvieh column.
-            Strsql = " Where (Laundry_Factor.DateTasvieh BETWEEN @DateAz AND @DateTa)";
+            strWhere = " Where (Laundry_Factor.DateTasvieh BETWEEN @DateAz AND @DateTa)";
 
 
-            if (txtCodeKh.Text != "") Strsql = Strsql + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
-            Strsql = Strsql + " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
-            Strsql = Strsql + " And (Laundry_Factor.ChkTasvieh = 1) ";
+            if (txtCodeKh.Text != "") strWhere = strWhere + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
+            strWhere = strWhere + " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
+            strWhere = strWhere + " And (Laundry_Factor.ChkTasvieh = 1) ";
             // The parameter is added further down under the same condition. Both checks must stay
             // in step, or the query has an undeclared @UserTasvieh or an unused parameter.
-            if (cmbKarbar.Text != "") Strsql = Strsql + " And (Laundry_Factor.UserTasvieh = @UserTasvieh)";
+            if (cmbKarbar.Text != "") strWhere = strWhere + " And (Laundry_Factor.UserTasvieh = @UserTasvieh)";
          
 
             // SELECT * makes the grid's column positions follow the table's column order. The
             // visibility switch below depends on that order.
-            string s01 = "SELECT * From Laundry_Factor " + Strsql + " Order By Laundry_Factor.FactorDate, Laundry_Factor.FactorNumber";
+            string s01 = "SELECT * From Laundry_Factor " + strWhere + " Order By Laundry_Factor.FactorDate, Laundry_Factor.FactorNumber";
 
             System.Data.SqlClient.SqlCommand cmd = null;
             cmd = new System.Data.SqlClient.SqlCommand(s01, Conn);
@@ -174,34 +174,34 @@ namespace BrameZa
             System.Data.SqlClient.SqlConnection Conn = null;
             Conn = new System.Data.SqlClient.SqlConnection(VarPublic.StrConnection);
 
-            string Strsql = "";
-            Strsql = " Where (Laundry_Factor.FactorDate BETWEEN @DateAz AND @DateTa)";
+            string strWhere = "";
+            strWhere = " Where (Laundry_Factor.FactorDate BETWEEN @DateAz AND @DateTa)";
  
-            if (txtCodeKh.Text != "") Strsql = Strsql + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
-            Strsql = Strsql + " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
+            if (txtCodeKh.Text != "") strWhere = strWhere + " And Laundry_Factor.CustomerCode = " + Convert.ToDouble(txtCodeKh.Text).ToString();
+            strWhere = strWhere + " And (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
             // A line removed from an invoice is only marked FlagDel = 1 (the invoice, its print and this report's print leave it out).
-            Strsql = Strsql + " And (Laundry_FactorSub.FlagDel = 0) ";
+            strWhere = strWhere + " And (Laundry_FactorSub.FlagDel = 0) ";
 
             // The combo text must match one of these strings exactly. Any other non-empty text
             // adds no status filter. Only one branch can match, so the filters never combine.
             if (cmbShamel.Text != "")
             {
-                if (cmbShamel.Text == "فقط تحویل شده ها") Strsql = Strsql + " And (Laundry_FactorSub.chkTahvil = 1) ";
-                if (cmbShamel.Text == "فقط آماده شده ها") Strsql = Strsql + " And (Laundry_FactorSub.FlagAmadeh = 1) ";
-                if (cmbShamel.Text == "تحویل نشده ها") Strsql = Strsql + " And (Laundry_FactorSub.chkTahvil = 0) ";
-                if (cmbShamel.Text == "آماده نشده ها") Strsql = Strsql + " And (Laundry_FactorSub.FlagAmadeh = 0) ";
+                if (cmbShamel.Text == "فقط تحویل شده ها") strWhere = strWhere + " And (Laundry_FactorSub.chkTahvil = 1) ";
+                if (cmbShamel.Text == "فقط آماده شده ها") strWhere = strWhere + " And (Laundry_FactorSub.FlagAmadeh = 1) ";
+                if (cmbShamel.Text == "تحویل نشده ها") strWhere = strWhere + " And (Laundry_FactorSub.chkTahvil = 0) ";
+                if (cmbShamel.Text == "آماده نشده ها") strWhere = strWhere + " And (Laundry_FactorSub.FlagAmadeh = 0) ";
             }
 
-            if (cmbKarbar.Text != "") Strsql = Strsql + " And (Laundry_Factor.UserTasvieh = @UserTasvieh)";
+            if (cmbKarbar.Text != "") strWhere = strWhere + " And (Laundry_Factor.UserTasvieh = @UserTasvieh)";
             if (cmbDasteh.Text != "")
             {
                 // These filters are on the item table, so they drop single items from an invoice
                 // and can leave it only partly listed.
-                Strsql = Strsql + " And (Laundry_FactorSub.NameGroup = @NameGroup)";
+                strWhere = strWhere + " And (Laundry_FactorSub.NameGroup = @NameGroup)";
             }
 
             // The INNER JOIN leaves out invoices that have no items.
-            string s01 = "SELECT Laundry_Factor.FactorID, Laundry_Factor.FactorNumber, Laundry_Factor.FactorDate,  Laundry_Factor.FactorTime, Laundry_Factor.CustomerCode, Laundry_Factor.CustomerName,  Laundry_Factor.DateTahvil, Laundry_FactorSub.R_Id_Khadamat, Laundry_FactorSub.NameKhadamat,  Laundry_FactorSub.R_IdGroup, Laundry_FactorSub.NameGroup, Laundry_FactorSub.Tedad,  Laundry_FactorSub.FlagAmadeh, Laundry_FactorSub.chkTahvil  FROM Laundry_Factor INNER JOIN Laundry_FactorSub ON Laundry_Factor.FactorID =  Laundry_FactorSub.R_IdFactor " + Strsql + " Order By FactorDate, FactorNumber";
+            string s01 = "SELECT Laundry_Factor.FactorID, Laundry_Factor.FactorNumber, Laundry_Factor.FactorDate,  Laundry_Factor.FactorTime, Laundry_Factor.CustomerCode, Laundry_Factor.CustomerName,  Laundry_Factor.DateTahvil, Laundry_FactorSub.R_Id_Khadamat, Laundry_FactorSub.NameKhadamat,  Laundry_FactorSub.R_IdGroup, Laundry_FactorSub.NameGroup, Laundry_FactorSub.Tedad,  Laundry_FactorSub.FlagAmadeh, Laundry_FactorSub.chkTahvil  FROM Laundry_Factor INNER JOIN Laundry_FactorSub ON Laundry_Factor.FactorID =  Laundry_FactorSub.R_IdFactor " + strWhere + " Order By FactorDate, FactorNumber";
 
 
             System.Data.SqlClient.SqlCommand cmd = null;
@@ -270,11 +270,11 @@ namespace BrameZa
             SqlConnection Conn = null;
             using (Conn = new SqlConnection(VarPublic.StrConnection))
             {
-                string Strsql = "";
+                string strWhere = "";
                 // Excludes deleted invoices. A NULL FlagDel counts as not deleted.
-                Strsql = " Where (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
+                strWhere = " Where (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
                 string ss01 = "SELECT COUNT(FactorID) AS CountFactor "
-                            + " FROM Laundry_Factor " + Strsql 
+                            + " FROM Laundry_Factor " + strWhere 
                             + " And (Laundry_Factor.FactorDate BETWEEN @DateAz AND @DateTa)";
 
                 SqlDataReader oRs = null;
@@ -297,7 +297,7 @@ namespace BrameZa
                 // SUM over no rows returns NULL. DBNull.ToString() gives an empty string, so the
                 // cell shows blank rather than 0 when nothing matches.
                 ss01 = "SELECT SUM(FactorCur) AS SumFactor "
-                             + " FROM Laundry_Factor " + Strsql
+                             + " FROM Laundry_Factor " + strWhere
                              + " And (Laundry_Factor.FactorDate BETWEEN @DateAz AND @DateTa)";
 
                 using (SqlCommand cmd2 = new SqlCommand(ss01, Conn))
@@ -314,7 +314,7 @@ namespace BrameZa
                 // Settled invoices are counted by DateTasvieh, so an invoice registered before the
                 // range but settled inside it is included.
                 ss01 = "SELECT COUNT(FactorID) AS CountFactor "
-                          + " FROM Laundry_Factor " + Strsql
+                          + " FROM Laundry_Factor " + strWhere
                           + " And Laundry_Factor.ChkTasvieh = 1 "
                           + " And (Laundry_Factor.DateTasvieh BETWEEN @DateAz AND @DateTa)";
 
@@ -331,7 +331,7 @@ namespace BrameZa
 
 
                 ss01 = "SELECT SUM(FactorCur) AS SumFactor "
-                          + " FROM Laundry_Factor " + Strsql
+                          + " FROM Laundry_Factor " + strWhere
                           + " And Laundry_Factor.ChkTasvieh = 1 "
                           + " And (Laundry_Factor.DateTasvieh BETWEEN @DateAz AND @DateTa)";
 
@@ -352,7 +352,7 @@ namespace BrameZa
                 // Delivered invoices are counted by DateTahvil and the invoice-level chkTahvil
                 // flag, not the per-item flag that Rep04Khosh uses.
                 ss01 = "SELECT COUNT(FactorID) AS CountFactor "
-                          + " FROM Laundry_Factor " + Strsql
+                          + " FROM Laundry_Factor " + strWhere
                           + " And Laundry_Factor.chkTahvil = 1 "
                           + " And (Laundry_Factor.DateTahvil BETWEEN @DateAz AND @DateTa)";
 
@@ -368,7 +368,7 @@ namespace BrameZa
                 }
 
                 ss01 = "SELECT SUM(FactorCur) AS SumFactor "
-                             + " FROM Laundry_Factor " + Strsql
+                             + " FROM Laundry_Factor " + strWhere
                              + " And Laundry_Factor.chkTahvil = 1 "
                              + " And (Laundry_Factor.DateTahvil BETWEEN @DateAz AND @DateTa)";
 
@@ -384,8 +384,8 @@ namespace BrameZa
                 }
                                 
 
-                // The deletion queries do not use Strsql, because they select exactly the FlagDel
-                // = 1 rows that Strsql excludes. They filter on DateDel.
+                // The deletion queries do not use strWhere, because they select exactly the FlagDel
+                // = 1 rows that strWhere excludes. They filter on DateDel.
                 ss01 = "SELECT COUNT(FactorID) AS CountFactor "
                           + " FROM Laundry_Factor Where Laundry_Factor.FlagDel = 1 "
                           + " And (Laundry_Factor.DateDel BETWEEN @DateAz AND @DateTa)";
