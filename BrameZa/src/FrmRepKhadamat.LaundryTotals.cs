@@ -35,10 +35,10 @@ namespace BrameZa
 
             // SELECT * makes the grid's column positions follow the table's column order. The
             // visibility switch below depends on that order.
-            string s01 = "SELECT * From Laundry_Factor " + strWhere + " Order By Laundry_Factor.FactorDate, Laundry_Factor.FactorNumber";
+            string sql = "SELECT * From Laundry_Factor " + strWhere + " Order By Laundry_Factor.FactorDate, Laundry_Factor.FactorNumber";
 
             System.Data.SqlClient.SqlCommand cmd = null;
-            cmd = new System.Data.SqlClient.SqlCommand(s01, Conn);
+            cmd = new System.Data.SqlClient.SqlCommand(sql, Conn);
             cmd.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
             cmd.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
             if (cmbKarbar.Text != "") cmd.Parameters.AddWithValue("@UserTasvieh", cmbKarbar.Text);
@@ -201,11 +201,11 @@ namespace BrameZa
             }
 
             // The INNER JOIN leaves out invoices that have no items.
-            string s01 = "SELECT Laundry_Factor.FactorID, Laundry_Factor.FactorNumber, Laundry_Factor.FactorDate,  Laundry_Factor.FactorTime, Laundry_Factor.CustomerCode, Laundry_Factor.CustomerName,  Laundry_Factor.DateTahvil, Laundry_FactorSub.R_Id_Khadamat, Laundry_FactorSub.NameKhadamat,  Laundry_FactorSub.R_IdGroup, Laundry_FactorSub.NameGroup, Laundry_FactorSub.Tedad,  Laundry_FactorSub.FlagAmadeh, Laundry_FactorSub.chkTahvil  FROM Laundry_Factor INNER JOIN Laundry_FactorSub ON Laundry_Factor.FactorID =  Laundry_FactorSub.R_IdFactor " + strWhere + " Order By FactorDate, FactorNumber";
+            string sql = "SELECT Laundry_Factor.FactorID, Laundry_Factor.FactorNumber, Laundry_Factor.FactorDate,  Laundry_Factor.FactorTime, Laundry_Factor.CustomerCode, Laundry_Factor.CustomerName,  Laundry_Factor.DateTahvil, Laundry_FactorSub.R_Id_Khadamat, Laundry_FactorSub.NameKhadamat,  Laundry_FactorSub.R_IdGroup, Laundry_FactorSub.NameGroup, Laundry_FactorSub.Tedad,  Laundry_FactorSub.FlagAmadeh, Laundry_FactorSub.chkTahvil  FROM Laundry_Factor INNER JOIN Laundry_FactorSub ON Laundry_Factor.FactorID =  Laundry_FactorSub.R_IdFactor " + strWhere + " Order By FactorDate, FactorNumber";
 
 
             System.Data.SqlClient.SqlCommand cmd = null;
-            cmd = new System.Data.SqlClient.SqlCommand(s01, Conn);
+            cmd = new System.Data.SqlClient.SqlCommand(sql, Conn);
             cmd.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
             cmd.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
             if (cmbKarbar.Text != "") cmd.Parameters.AddWithValue("@UserTasvieh", cmbKarbar.Text);
@@ -273,12 +273,12 @@ namespace BrameZa
                 string strWhere = "";
                 // Excludes deleted invoices. A NULL FlagDel counts as not deleted.
                 strWhere = " Where (Laundry_Factor.FlagDel = 0 OR Laundry_Factor.FlagDel IS NULL) ";
-                string ss01 = "SELECT COUNT(FactorID) AS CountFactor "
+                string sql = "SELECT COUNT(FactorID) AS CountFactor "
                             + " FROM Laundry_Factor " + strWhere 
                             + " And (Laundry_Factor.FactorDate BETWEEN @DateAz AND @DateTa)";
 
                 SqlDataReader oRs = null;
-                using (SqlCommand cmd1 = new SqlCommand(ss01, Conn))
+                using (SqlCommand cmd1 = new SqlCommand(sql, Conn))
                 {
                     cmd1.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cmd1.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
@@ -296,11 +296,11 @@ namespace BrameZa
 
                 // SUM over no rows returns NULL. DBNull.ToString() gives an empty string, so the
                 // cell shows blank rather than 0 when nothing matches.
-                ss01 = "SELECT SUM(FactorCur) AS SumFactor "
+                sql = "SELECT SUM(FactorCur) AS SumFactor "
                              + " FROM Laundry_Factor " + strWhere
                              + " And (Laundry_Factor.FactorDate BETWEEN @DateAz AND @DateTa)";
 
-                using (SqlCommand cmd2 = new SqlCommand(ss01, Conn))
+                using (SqlCommand cmd2 = new SqlCommand(sql, Conn))
                 {
                     cmd2.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cmd2.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
@@ -313,12 +313,12 @@ namespace BrameZa
                                 
                 // Settled invoices are counted by DateTasvieh, so an invoice registered before the
                 // range but settled inside it is included.
-                ss01 = "SELECT COUNT(FactorID) AS CountFactor "
+                sql = "SELECT COUNT(FactorID) AS CountFactor "
                           + " FROM Laundry_Factor " + strWhere
                           + " And Laundry_Factor.ChkTasvieh = 1 "
                           + " And (Laundry_Factor.DateTasvieh BETWEEN @DateAz AND @DateTa)";
 
-                using (SqlCommand cmd3 = new SqlCommand(ss01, Conn))
+                using (SqlCommand cmd3 = new SqlCommand(sql, Conn))
                 {
                     cmd3.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cmd3.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
@@ -330,12 +330,12 @@ namespace BrameZa
                 }
 
 
-                ss01 = "SELECT SUM(FactorCur) AS SumFactor "
+                sql = "SELECT SUM(FactorCur) AS SumFactor "
                           + " FROM Laundry_Factor " + strWhere
                           + " And Laundry_Factor.ChkTasvieh = 1 "
                           + " And (Laundry_Factor.DateTasvieh BETWEEN @DateAz AND @DateTa)";
 
-                using (SqlCommand cmd4 = new SqlCommand(ss01, Conn))
+                using (SqlCommand cmd4 = new SqlCommand(sql, Conn))
                 {
                     cmd4.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cmd4.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
@@ -351,12 +351,12 @@ namespace BrameZa
 
                 // Delivered invoices are counted by DateTahvil and the invoice-level chkTahvil
                 // flag, not the per-item flag that Rep04Khosh uses.
-                ss01 = "SELECT COUNT(FactorID) AS CountFactor "
+                sql = "SELECT COUNT(FactorID) AS CountFactor "
                           + " FROM Laundry_Factor " + strWhere
                           + " And Laundry_Factor.chkTahvil = 1 "
                           + " And (Laundry_Factor.DateTahvil BETWEEN @DateAz AND @DateTa)";
 
-                using (SqlCommand cmd5 = new SqlCommand(ss01, Conn))
+                using (SqlCommand cmd5 = new SqlCommand(sql, Conn))
                 {
                     cmd5.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cmd5.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
@@ -367,12 +367,12 @@ namespace BrameZa
                     }
                 }
 
-                ss01 = "SELECT SUM(FactorCur) AS SumFactor "
+                sql = "SELECT SUM(FactorCur) AS SumFactor "
                              + " FROM Laundry_Factor " + strWhere
                              + " And Laundry_Factor.chkTahvil = 1 "
                              + " And (Laundry_Factor.DateTahvil BETWEEN @DateAz AND @DateTa)";
 
-                using (SqlCommand cmd6 = new SqlCommand(ss01, Conn))
+                using (SqlCommand cmd6 = new SqlCommand(sql, Conn))
                 {
                     cmd6.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cmd6.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
@@ -386,11 +386,11 @@ namespace BrameZa
 
                 // The deletion queries do not use strWhere, because they select exactly the FlagDel
                 // = 1 rows that strWhere excludes. They filter on DateDel.
-                ss01 = "SELECT COUNT(FactorID) AS CountFactor "
+                sql = "SELECT COUNT(FactorID) AS CountFactor "
                           + " FROM Laundry_Factor Where Laundry_Factor.FlagDel = 1 "
                           + " And (Laundry_Factor.DateDel BETWEEN @DateAz AND @DateTa)";
 
-                using (SqlCommand cmd7 = new SqlCommand(ss01, Conn))
+                using (SqlCommand cmd7 = new SqlCommand(sql, Conn))
                 {
                     cmd7.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cmd7.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
@@ -401,11 +401,11 @@ namespace BrameZa
                     }
                 }
 
-                ss01 = "SELECT SUM(FactorCur) AS SumFactor "
+                sql = "SELECT SUM(FactorCur) AS SumFactor "
                              + " FROM Laundry_Factor Where Laundry_Factor.FlagDel = 1 "
                              + " And (Laundry_Factor.DateDel BETWEEN @DateAz AND @DateTa)";
 
-                using (SqlCommand cmd8 = new SqlCommand(ss01, Conn))
+                using (SqlCommand cmd8 = new SqlCommand(sql, Conn))
                 {
                     cmd8.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cmd8.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
