@@ -136,7 +136,7 @@ namespace BrameZa
                             // Holds the id of the invoice read last and starts at 0. A first grid
                             // row whose FactorID is 0 is skipped as if already read, and a null
                             // cell also converts to 0.
-                            int Form0Num = 0;
+                            int LastFactorId = 0;
                             #region For Each
                             foreach (DataGridViewRow row in GridRep.Rows)
                             {
@@ -145,9 +145,9 @@ namespace BrameZa
                                 // grid's row order decides how often an invoice lands in the
                                 // tables. For example, ids 7, 7, 9, 7 give three reads (7, 9, 7),
                                 // and invoice 7's header and lines appear twice.
-                                if (Form0Num != Convert.ToInt32(row.Cells["FactorID"].Value))
+                                if (LastFactorId != Convert.ToInt32(row.Cells["FactorID"].Value))
                                 {
-                                    Form0Num = Convert.ToInt32(row.Cells["FactorID"].Value);
+                                    LastFactorId = Convert.ToInt32(row.Cells["FactorID"].Value);
 
                                     // Any non-SQL failure for this invoice, such as a NULL in a
                                     // converted column or a column missing from the result, falls
