@@ -298,7 +298,7 @@ namespace BrameZa {
                          " WHERE (Service_FactorMake_up.FlagDel = 0) " + StrWhereSelect +
                          " GROUP BY  Service_FactorMake_up.FactorID, " +
                          " Service_FactorMake_up.FactorCurEzafat + Service_FactorMake_up.FactorCurMaliyat - Service_FactorMake_up.FactorCurTakhfif ";
-                double M = 0;
+                double SumCurOther = 0;
                 using (SqlCommand cm01 = new SqlCommand(cmdRep2, cn01)) {
                     cm01.Parameters.AddWithValue("@DateAz", txtDateFactorAz.Text);
                     cm01.Parameters.AddWithValue("@DateTa", txtDateFactorTa.Text);
@@ -308,7 +308,7 @@ namespace BrameZa {
                     cn01.Open();
                     SqlDataReader dr01 = cm01.ExecuteReader();
                     while (dr01.Read()) {
-                        M = M + Convert.ToDouble(dr01["CurOther"]);
+                        SumCurOther = SumCurOther + Convert.ToDouble(dr01["CurOther"]);
                     }
                     dr01.Close();
                 }
@@ -318,10 +318,10 @@ namespace BrameZa {
                 lbl09.Text = "جمع نهایی";
                 lbl09.Visible = true;
                 lblSum09.Visible = true;
-                lblSum08.Text = M.ToString(fmt);
+                lblSum08.Text = SumCurOther.ToString(fmt);
                 // The final total is the line-amount total plus the summed additions and
                 // deductions. For example, 2,000,000 + 40,000 = 2,040,000.
-                lblSum09.Text = (Convert.ToDouble(lblSum07.Text) + M).ToString(fmt);
+                lblSum09.Text = (Convert.ToDouble(lblSum07.Text) + SumCurOther).ToString(fmt);
 
                 cn01.Close();
 
