@@ -43,12 +43,12 @@ namespace BrameZa
                 }
                 PnlVisibleFalse();
                 lblSatehColor();
-                int u = 0;
+                int levelType = 0;
                 // TedadSatehRep maps a step position to a level type from 0 to 7, so a position
                 // and its level type need not match. The panel shown follows the type, not the
                 // position.
-                u = TedadSatehRep[CountJari];
-                switch (u)
+                levelType = TedadSatehRep[CountJari];
+                switch (levelType)
                 {
                     case 0:
                         pnl0.Visible = true;
@@ -154,8 +154,8 @@ namespace BrameZa
                 // to fill its grid. For example, with TedadSatehRep = {1, 2, 7} and CountJari
                 // going from 0 to 1, the chosen Col row is stored as the filter and the Moeen grid
                 // is filled.
-                int y = 0; y = TedadSatehRep[CountJari - 1];
-                switch (y)
+                int levelType = 0; levelType = TedadSatehRep[CountJari - 1];
+                switch (levelType)
                 {
                     case 0:
                         FilterHesab();
@@ -194,8 +194,8 @@ namespace BrameZa
                         FilterSanad();
                         break;
                 }
-                y = TedadSatehRep[CountJari];
-                switch (y)
+                levelType = TedadSatehRep[CountJari];
+                switch (levelType)
                 {
                     case 0:
                         FillHesab();
