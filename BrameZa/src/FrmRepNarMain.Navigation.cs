@@ -107,16 +107,16 @@ namespace BrameZa
                 // Joins the non-empty level descriptions in level order with "/". For example,
                 // StrFilterDesc[1] = "A" and [2] = "B" with the rest empty gives "A/B". The result
                 // is empty when none is set.
-                string q = "";
+                string filterDesc = "";
                 for (int i = 0; i < 8; i++)
                 {
                     if (StrFilterDesc[i] != "")
-                        if (q != "")
-                            q += "/" + StrFilterDesc[i];
+                        if (filterDesc != "")
+                            filterDesc += "/" + StrFilterDesc[i];
                         else
-                            q = StrFilterDesc[i];
+                            filterDesc = StrFilterDesc[i];
                 }
-                lblDescCode.Text = q;
+                lblDescCode.Text = filterDesc;
             }
         }//وضعیت سطوح قبل>>
         /// <summary>
@@ -222,16 +222,16 @@ namespace BrameZa
                         FillSanad();
                         break;
                 }
-                string q = "";
+                string filterDesc = "";
                 for (int i = 0; i < 8; i++)
                 {
                     if (StrFilterDesc[i] != "")
-                        if (q != "")
-                            q += "/" + StrFilterDesc[i];
+                        if (filterDesc != "")
+                            filterDesc += "/" + StrFilterDesc[i];
                         else
-                            q = StrFilterDesc[i];
+                            filterDesc = StrFilterDesc[i];
                 }
-                lblDescCode.Text = q;
+                lblDescCode.Text = filterDesc;
             }
         }//وضعیت سطوح بعد>>
         private void FilterHesab()
