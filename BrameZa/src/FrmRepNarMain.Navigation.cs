@@ -400,7 +400,7 @@ namespace BrameZa
                 dt.Columns.Add("Code");dt.Columns.Add("Desc");dt.Columns.Add("Bed");dt.Columns.Add("Bes");
                 dt.Columns.Add("Mande");dt.Columns.Add("DateRadif");
                 StiReport Rpt = new StiReport();
-                bool Lflag = false;
+                bool FlagPrintRow = false;
 
                 // Navigation hides all panels and then shows one, so normally a single branch
                 // fills dt and loads its template. The voucher branch loads a separate template.
@@ -408,25 +408,25 @@ namespace BrameZa
                 {
                     for (int i = 0; i < GridCol.RowCount; i++)
                     {
-                        Lflag = false;
+                        FlagPrintRow = false;
                         // With chkSelect checked, only selected rows are printed; otherwise every
                         // row is printed, in grid order.
                         if (chkSelect.Checked)
                         {
                             if (GridCol.Rows[i].Selected == true)
                             {
-                                Lflag = true;
+                                FlagPrintRow = true;
                             }
                             else
                             {
-                                Lflag = false;
+                                FlagPrintRow = false;
                             }
                         }
                         else
                         {
-                            Lflag = true;
+                            FlagPrintRow = true;
                         }
-                        if (Lflag)
+                        if (FlagPrintRow)
                         {
                             // Five values fill Code through Mande; DateRadif stays empty on these
                             // levels.
@@ -443,23 +443,23 @@ namespace BrameZa
                 {
                     for (int i = 0; i < GridMoeen.RowCount; i++)
                     {
-                        Lflag = false;
+                        FlagPrintRow = false;
                         if (chkSelect.Checked)
                         {
                             if (GridMoeen.Rows[i].Selected == true)
                             {
-                                Lflag = true;
+                                FlagPrintRow = true;
                             }
                             else
                             {
-                                Lflag = false;
+                                FlagPrintRow = false;
                             }
                         }
                         else
                         {
-                            Lflag = true;
+                            FlagPrintRow = true;
                         }
-                        if (Lflag)
+                        if (FlagPrintRow)
                         {
                             // The printed code is Col and Moeen joined by "-". For example, Col 1
                             // and Moeen 2 give "1-2".
@@ -472,23 +472,23 @@ namespace BrameZa
                 {
                     for (int i = 0; i < GridSh1.RowCount; i++)
                     {
-                        Lflag = false;
+                        FlagPrintRow = false;
                         if (chkSelect.Checked)
                         {
                             if (GridSh1.Rows[i].Selected == true)
                             {
-                                Lflag = true;
+                                FlagPrintRow = true;
                             }
                             else
                             {
-                                Lflag = false;
+                                FlagPrintRow = false;
                             }
                         }
                         else
                         {
-                            Lflag = true;
+                            FlagPrintRow = true;
                         }
-                        if (Lflag)
+                        if (FlagPrintRow)
                         {
                             dt.Rows.Add(GridSh1.Rows[i].Cells["JozeOne"].Value.ToString(),
                                     GridSh1.Rows[i].Cells["DescriptionJozeOne"].Value.ToString(),
@@ -503,23 +503,23 @@ namespace BrameZa
                 {
                     for (int i = 0; i < GridSh2.RowCount; i++)
                     {
-                        Lflag = false;
+                        FlagPrintRow = false;
                         if (chkSelect.Checked)
                         {
                             if (GridSh2.Rows[i].Selected == true)
                             {
-                                Lflag = true;
+                                FlagPrintRow = true;
                             }
                             else
                             {
-                                Lflag = false;
+                                FlagPrintRow = false;
                             }
                         }
                         else
                         {
-                            Lflag = true;
+                            FlagPrintRow = true;
                         }
-                        if (Lflag)
+                        if (FlagPrintRow)
                         {
                             dt.Rows.Add(GridSh2.Rows[i].Cells["JozeTwo"].Value.ToString(),
                                     GridSh2.Rows[i].Cells["DescriptionJozeTwo"].Value.ToString(),
@@ -534,23 +534,23 @@ namespace BrameZa
                 {
                     for (int i = 0; i < GridSh3.RowCount; i++)
                     {
-                        Lflag = false;
+                        FlagPrintRow = false;
                         if (chkSelect.Checked)
                         {
                             if (GridSh3.Rows[i].Selected == true)
                             {
-                                Lflag = true;
+                                FlagPrintRow = true;
                             }
                             else
                             {
-                                Lflag = false;
+                                FlagPrintRow = false;
                             }
                         }
                         else
                         {
-                            Lflag = true;
+                            FlagPrintRow = true;
                         }
-                        if (Lflag)
+                        if (FlagPrintRow)
                         {
                             dt.Rows.Add(GridSh3.Rows[i].Cells["JozeThree"].Value.ToString(),
                                     GridSh3.Rows[i].Cells["DescriptionJozeThree"].Value.ToString(),
@@ -565,23 +565,23 @@ namespace BrameZa
                 {
                     for (int i = 0; i < GridSh4.RowCount; i++)
                     {
-                        Lflag = false;
+                        FlagPrintRow = false;
                         if (chkSelect.Checked)
                         {
                             if (GridSh4.Rows[i].Selected == true)
                             {
-                                Lflag = true;
+                                FlagPrintRow = true;
                             }
                             else
                             {
-                                Lflag = false;
+                                FlagPrintRow = false;
                             }
                         }
                         else
                         {
-                            Lflag = true;
+                            FlagPrintRow = true;
                         }
-                        if (Lflag)
+                        if (FlagPrintRow)
                         {
                             dt.Rows.Add(GridSh4.Rows[i].Cells["Markaz"].Value.ToString(),
                                     GridSh4.Rows[i].Cells["DescriptionMarkaz"].Value.ToString(),
@@ -596,23 +596,23 @@ namespace BrameZa
                 {
                     for (int i = 0; i < GridSanad.RowCount; i++)
                     {
-                        Lflag = false;
+                        FlagPrintRow = false;
                         if (chkSelect.Checked)
                         {
                             if (GridSanad.Rows[i].Selected == true)
                             {
-                                Lflag = true;
+                                FlagPrintRow = true;
                             }
                             else
                             {
-                                Lflag = false;
+                                FlagPrintRow = false;
                             }
                         }
                         else
                         {
-                            Lflag = true;
+                            FlagPrintRow = true;
                         }
-                        if (Lflag)
+                        if (FlagPrintRow)
                         {
                             // Only the voucher level supplies DateRadif, taken from the voucher
                             // date.
