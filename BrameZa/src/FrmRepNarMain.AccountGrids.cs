@@ -118,12 +118,12 @@ namespace BrameZa
                 lblCount1.Text = "تعداد خطوط: " + GridCol.RowCount.ToString();
                 // Totals come from the grid rows, so they cover only the rows the query returned
                 // after HAVING. The Mande total equals the debit total minus the credit total.
-                double d = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
-                lblBed1.Text = d.ToString("N0");
-                d = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
-                lblBes1.Text = d.ToString("N0");
-                d = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
-                lblMande1.Text = d.ToString(format);
+                double sum = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
+                lblBed1.Text = sum.ToString("N0");
+                sum = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
+                lblBes1.Text = sum.ToString("N0");
+                sum = GridCol.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
+                lblMande1.Text = sum.ToString(format);
                 // The panel is shown only after a successful load. After an SqlException it keeps
                 // its earlier visibility.
                 pnl1.Visible = true;
@@ -238,12 +238,12 @@ namespace BrameZa
                 GridMoeen.Columns["Mande"].DefaultCellStyle.Format = format;
 
                 lblCount2.Text = "تعداد خطوط: " + GridMoeen.RowCount.ToString();
-                double d = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
-                lblBed2.Text = d.ToString("N0");
-                d = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
-                lblBes2.Text = d.ToString("N0");
-                d = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
-                lblMande2.Text = d.ToString(format);
+                double sum = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
+                lblBed2.Text = sum.ToString("N0");
+                sum = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
+                lblBes2.Text = sum.ToString("N0");
+                sum = GridMoeen.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
+                lblMande2.Text = sum.ToString(format);
                 pnl2.Visible = true;
             }
             catch (SqlException ex)
@@ -352,12 +352,12 @@ namespace BrameZa
                 GridSh1.Columns["Mande"].DefaultCellStyle.Format = format;
 
                 lblCount3.Text = "تعداد خطوط: " + GridSh1.RowCount.ToString();
-                double d = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
-                lblBed3.Text = d.ToString("N0");
-                d = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
-                lblBes3.Text = d.ToString("N0");
-                d = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
-                lblMande3.Text = d.ToString(format);
+                double sum = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBed"].Value));
+                lblBed3.Text = sum.ToString("N0");
+                sum = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["SumBes"].Value));
+                lblBes3.Text = sum.ToString("N0");
+                sum = GridSh1.Rows.Cast<DataGridViewRow>().Sum(t => Convert.ToDouble(t.Cells["Mande"].Value));
+                lblMande3.Text = sum.ToString(format);
                 pnl3.Visible = true;
 
                 // If there are no rows and FlagFilterRep is unset, btnNext's click handler runs as
