@@ -395,7 +395,7 @@ namespace BrameZa
                     }
                     else
                     {
-                        byte[] data = new Byte[Convert.ToInt32(0)];
+                        byte[] data = new Byte[0];
                         cmd.Parameters.AddWithValue("@photo", data);
                     }
                     cmd.ExecuteNonQuery();
@@ -550,7 +550,7 @@ namespace BrameZa
             }
             else
             {
-                byte[] data = new Byte[Convert.ToInt32(0)];
+                byte[] data = new Byte[0];
                 cmd.Parameters.AddWithValue("@photo", data);
             }
         }
