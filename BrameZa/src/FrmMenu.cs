@@ -583,21 +583,21 @@ namespace BrameZa
                         ms = new MemoryStream();
                         // Every picture is re-encoded as JPEG, whatever format the file had.
                         imgMenu.Image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                        byte[] data1 = new byte[ms.Length];
+                        byte[] data = new byte[ms.Length];
                         // Save leaves the stream positioned at its end. Without rewinding, Read
                         // copies nothing and an empty picture is stored.
                         ms.Position = 0;
-                        ms.Read(data1, 0, data1.Length);
-                        cmd.Parameters.AddWithValue("@photo", data1);
+                        ms.Read(data, 0, data.Length);
+                        cmd.Parameters.AddWithValue("@photo", data);
                     }
                     else //if image not exist(Reezi)
                     {
                         //---------------------------
-                        byte[] data1 = new byte[0];
+                        byte[] data = new byte[0];
                         // With no image, a zero-length array is stored rather than NULL.
                         // GridView_Click then finds a non-DBNull value, FromStream throws on it,
                         // and the catch leaves the picture empty.
-                        cmd.Parameters.AddWithValue("@photo", data1);
+                        cmd.Parameters.AddWithValue("@photo", data);
                     }
                     cmd.ExecuteNonQuery();
                 }
@@ -653,15 +653,15 @@ namespace BrameZa
             {
                 ms = new MemoryStream();
                 imgMenu.Image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                byte[] data1 = new byte[ms.Length];
+                byte[] data = new byte[ms.Length];
                 ms.Position = 0;
-                ms.Read(data1, 0, data1.Length);
-                cmd.Parameters.AddWithValue("@photo", data1);
+                ms.Read(data, 0, data.Length);
+                cmd.Parameters.AddWithValue("@photo", data);
             }
             else //if image not exist(Reezi)
             {
-                byte[] data1 = new byte[0];
-                cmd.Parameters.AddWithValue("@photo", data1);
+                byte[] data = new byte[0];
+                cmd.Parameters.AddWithValue("@photo", data);
             }
         }
         private void DasteGhazaRep_SelectedIndexChanged(object sender, EventArgs e)
