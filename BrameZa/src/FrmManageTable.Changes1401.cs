@@ -176,8 +176,7 @@ namespace BrameZa
                 {
                     // Only HasRows is read, to tell whether the table holds any row at all.
                     SqlDataReader reader = cmd.ExecuteReader();
-                    var _with4 = cmd;
-                    _with4.Dispose();
+                    cmd.Dispose();
                     // Seeds only when the table is completely empty. A table with even one row is
                     // left as it is, so reruns never add the defaults twice.
                     if (!reader.HasRows)
