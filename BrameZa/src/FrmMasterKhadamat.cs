@@ -41,8 +41,8 @@ namespace BrameZa
                 }
                 if (VarPublic.StrSoftName == "CARPET")
                 {
-                    FrmLaundryKhadamat khadamat3 = new FrmLaundryKhadamat();
-                    khadamat3.Show();
+                    FrmLaundryKhadamat laundryKhadamat = new FrmLaundryKhadamat();
+                    laundryKhadamat.Show();
                 }
             }
         }
@@ -940,8 +940,8 @@ namespace BrameZa
                 }
                 if (VarPublic.StrSoftName == "KHOSH")
                 {
-                    FrmLaundryFactor factor3 = new FrmLaundryFactor();
-                    factor3.Show();
+                    FrmLaundryFactor laundryFactor = new FrmLaundryFactor();
+                    laundryFactor.Show();
                 }
                 if (VarPublic.StrSoftName == "CARPET")
                 {
@@ -950,8 +950,8 @@ namespace BrameZa
                 }
                 if (VarPublic.StrSoftName == "KARVASH")
                 {
-                    FrmKarwashFactor factor2 = new FrmKarwashFactor();
-                    factor2.Show();
+                    FrmKarwashFactor karwashFactor = new FrmKarwashFactor();
+                    karwashFactor.Show();
                 }
             }
         }
