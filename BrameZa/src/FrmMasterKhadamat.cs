@@ -180,11 +180,11 @@ namespace BrameZa
                 }
                 else
                 {
-                    FrmMessage message2 = new FrmMessage();
-                    message2.lblMessage.Text = "یک فرم برای ثبت سند باز می باشد، امکان اجرای مجدد آن وجود ندارد";
-                    message2.picAlarm.Visible = true;
-                    message2.btnOk.Visible = true;
-                    message2.ShowDialog();
+                    FrmMessage message = new FrmMessage();
+                    message.lblMessage.Text = "یک فرم برای ثبت سند باز می باشد، امکان اجرای مجدد آن وجود ندارد";
+                    message.picAlarm.Visible = true;
+                    message.btnOk.Visible = true;
+                    message.ShowDialog();
                 }
             }
         }
@@ -213,11 +213,11 @@ namespace BrameZa
                 }
                 else
                 {
-                    FrmMessage message2 = new FrmMessage();
-                    message2.lblMessage.Text = "یک فرم برای ثبت سند باز می باشد، امکان اجرای مجدد آن وجود ندارد";
-                    message2.picAlarm.Visible = true;
-                    message2.btnOk.Visible = true;
-                    message2.ShowDialog();
+                    FrmMessage message = new FrmMessage();
+                    message.lblMessage.Text = "یک فرم برای ثبت سند باز می باشد، امکان اجرای مجدد آن وجود ندارد";
+                    message.picAlarm.Visible = true;
+                    message.btnOk.Visible = true;
+                    message.ShowDialog();
                 }
             }
         }
@@ -413,12 +413,12 @@ namespace BrameZa
             {
                 // A second confirmation is required because this reset covers every store document
                 // of the current fiscal year, not one record.
-                FrmMessage message2 = new FrmMessage();
-                message2.lblMessage.Text = "آیا از برگشت ریالی - قطعی کلیه اسناد انبار در سال جاری اطمینان دارید؟";
-                message2.btnYes.Visible = true;
-                message2.btnCancel.Visible = true;
-                message2.imgSoal.Visible = true;
-                message2.ShowDialog();
+                FrmMessage message = new FrmMessage();
+                message.lblMessage.Text = "آیا از برگشت ریالی - قطعی کلیه اسناد انبار در سال جاری اطمینان دارید؟";
+                message.btnYes.Visible = true;
+                message.btnCancel.Visible = true;
+                message.imgSoal.Visible = true;
+                message.ShowDialog();
                 // The reset proceeds only when the confirmation dialog leaves
                 // VarPublic.ValReturnMsg at 1. Any other value leaves both the FIFO rows and the
                 // document flags untouched.
