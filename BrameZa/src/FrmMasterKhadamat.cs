@@ -175,8 +175,8 @@ namespace BrameZa
                     // CallFormAnbar is a shared global, so it must be set before the form is
                     // constructed. This entry point uses 2, and btnMasraf_Click uses 4.
                     VarPublic.CallFormAnbar = 2;
-                    StoreFrmSanadResid form2 = new StoreFrmSanadResid();
-                    form2.Show();
+                    StoreFrmSanadResid sanadResid = new StoreFrmSanadResid();
+                    sanadResid.Show();
                 }
                 else
                 {
@@ -208,8 +208,8 @@ namespace BrameZa
                 if (form == null)
                 {
                     VarPublic.CallFormAnbar = 4;
-                    StoreFrmSanadMasraf form2 = new StoreFrmSanadMasraf();
-                    form2.Show();
+                    StoreFrmSanadMasraf sanadMasraf = new StoreFrmSanadMasraf();
+                    sanadMasraf.Show();
                 }
                 else
                 {
