@@ -845,14 +845,14 @@ namespace BrameZa
                 // its inner exception. It falls back to ex.HResult when neither is a
                 // Win32Exception or the code found is 0.
                 int nativeErrorCode = 0;
-                Win32Exception exception2 = ex as Win32Exception;
-                if (exception2 == null)
+                Win32Exception win32Ex = ex as Win32Exception;
+                if (win32Ex == null)
                 {
-                    exception2 = ex.InnerException as Win32Exception;
+                    win32Ex = ex.InnerException as Win32Exception;
                 }
-                if (exception2 != null)
+                if (win32Ex != null)
                 {
-                    nativeErrorCode = exception2.ErrorCode;
+                    nativeErrorCode = win32Ex.ErrorCode;
                 }
                 if (nativeErrorCode == 0)
                 {
