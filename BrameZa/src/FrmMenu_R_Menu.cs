@@ -82,7 +82,7 @@ namespace BrameZa
             strWhere = " Where R_IdGhaza = @R_IdGhaza";
             Query = "Select * From Res_tblGhaza_R_Ghaza " + strWhere + " Order By R_NameGhaza";
             cm = new SqlCommand(Query, Cn);
-            cm.Parameters.AddWithValue("@R_IdGhaza", Convert.ToInt32(VarPublic.CodeMenuForDesc));
+            cm.Parameters.AddWithValue("@R_IdGhaza", VarPublic.CodeMenuForDesc);
             SqlDataReader dr = null;
             dr = cm.ExecuteReader();
             double mbl = 0;
@@ -306,7 +306,7 @@ namespace BrameZa
                         using (SqlCommand cm = new SqlCommand(Query, cn))
                         {
                             cn.Open();
-                            cm.Parameters.AddWithValue("@R_IdGhaza", Convert.ToInt32(VarPublic.CodeMenuForDesc));
+                            cm.Parameters.AddWithValue("@R_IdGhaza", VarPublic.CodeMenuForDesc);
                             cm.Parameters.AddWithValue("@R_IdGhazaSub", Convert.ToInt32(dr.Cells["R_IdGhazaSub"].Value));
                             cm.Parameters.AddWithValue("@R_NameGhaza", dr.Cells["R_NameGhaza"].Value.ToString());
                             cm.Parameters.AddWithValue("@Tedad", Convert.ToDouble(dr.Cells["Tedad"].Value));
