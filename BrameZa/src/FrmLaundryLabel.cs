@@ -318,7 +318,7 @@ namespace BrameZa
                     Con.Open();
                     using (SqlCommand Cmd = new SqlCommand(Sql, Con))
                     {
-                        Cmd.Parameters.AddWithValue("@FactorID", Convert.ToInt32(IdFactorLaundry));
+                        Cmd.Parameters.AddWithValue("@FactorID", IdFactorLaundry);
                         Dr = Cmd.ExecuteReader();
                         while (Dr.Read())
                         {
