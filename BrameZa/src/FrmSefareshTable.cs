@@ -277,7 +277,7 @@ namespace BrameZa
             float floatSizeFont = 0;
             SqlCommand cmdd = new SqlCommand();
             //Grid Call
-            string stringg = "SELECT Res_tblTypeMenu.IdMenu, Res_tblTypeMenu.TypeMenu, COUNT(dbo.Res_tblGhaza.IdGhaza) AS CountMenu " +
+            string strSql = "SELECT Res_tblTypeMenu.IdMenu, Res_tblTypeMenu.TypeMenu, COUNT(dbo.Res_tblGhaza.IdGhaza) AS CountMenu " +
                                  "FROM Res_tblGhaza INNER JOIN " +
                                  "Res_tblTypeMenu ON Res_tblGhaza.CodeMenu = Res_tblTypeMenu.IdMenu " +
                                  "WHERE (Res_tblTypeMenu.chkRaked = 0) " +
@@ -287,7 +287,7 @@ namespace BrameZa
             // connection to be open already, so the caller must open it first. The first
             // SqlCommand assigned to cmdd is replaced here, and only this one is disposed at the
             // end.
-            cmdd = new SqlCommand(stringg, VarPublic.conPublic);
+            cmdd = new SqlCommand(strSql, VarPublic.conPublic);
 
             //کد گرفتن فونت از فرم
             if (CallFormHere == 1)
@@ -318,16 +318,16 @@ namespace BrameZa
                 {
                     if (dr != null) dr.Close();
                 }
-                var adapterr = new SqlDataAdapter();
-                var tablee = new DataTable();
-                adapterr.SelectCommand = cmdd;
-                adapterr.Fill(tablee);
-                var bindingg = new BindingSource();
-                bindingg.DataSource = tablee;
+                var adapter = new SqlDataAdapter();
+                var table = new DataTable();
+                adapter.SelectCommand = cmdd;
+                adapter.Fill(table);
+                var binding = new BindingSource();
+                binding.DataSource = table;
                 // The row height is set before the DataSource is assigned so that the generated
                 // rows are created with it.
                 GridDasteh.RowTemplate.Height = 25;
-                GridDasteh.DataSource = bindingg;
+                GridDasteh.DataSource = binding;
                 GridDasteh.Refresh();
                
                 // برای اعمال فونت به گرید کنترل
