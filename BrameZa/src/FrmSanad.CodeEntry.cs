@@ -98,7 +98,6 @@ namespace BrameZa
                                                 {
                                                     while (rdrtabagheh.Read())
                                                     {
-                                                        string johvodaar = rdrtabagheh["R_Sh1"].ToString();
                                                         if (rdrtabagheh["R_Sh1"].ToString() == "شناور 1")
                                                         {
                                                             txtCodeShOne.Enabled = true;
