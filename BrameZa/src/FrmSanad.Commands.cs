@@ -467,11 +467,11 @@ namespace BrameZa
                 }
                 try
                 {
-                    string sqlest01 = @"Update AccMaster Set NoeSabt=@NoeSabt, NoChange=@NoChange, ChkOkSanad=@ChkOkSanad,  UserOk=@UserOk, DateOk=@DateOk Where IdSanad=@IdSanad";
+                    string StrUpdate = @"Update AccMaster Set NoeSabt=@NoeSabt, NoChange=@NoChange, ChkOkSanad=@ChkOkSanad,  UserOk=@UserOk, DateOk=@DateOk Where IdSanad=@IdSanad";
                     using (con = new SqlConnection(VarPublic.StrConnection))
                     {
                         con.Open();
-                        using (SqlCommand cmd = new SqlCommand(sqlest01, con))
+                        using (SqlCommand cmd = new SqlCommand(StrUpdate, con))
                         {
                             cmd.Parameters.AddWithValue("@NoeSabt", NoeSabt.Text);
                             // Approving stores true flags with the current user and the date from
