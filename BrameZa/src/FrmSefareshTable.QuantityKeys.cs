@@ -520,10 +520,10 @@ namespace BrameZa
                                 // TarazoAshar digits become the fraction. For example, with Vazn
                                 // "01250", TarazoVazn 5 and TarazoAshar 3, this gives "01" + "." +
                                 // "250" = "01.250", so Tedad becomes 1.25.
-                                string vazn25 = VarPublic.Left(Vazn, TarazoVazn - TarazoAshar);
-                                vazn25 = vazn25 + "." + VarPublic.Right(Vazn, TarazoAshar);
+                                string VaznAshari = VarPublic.Left(Vazn, TarazoVazn - TarazoAshar);
+                                VaznAshari = VaznAshari + "." + VarPublic.Right(Vazn, TarazoAshar);
 
-                                Tedad = Convert.ToDouble(vazn25).ToString();
+                                Tedad = Convert.ToDouble(VaznAshari).ToString();
                             }
                             else
                             {
