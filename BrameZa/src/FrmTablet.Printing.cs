@@ -576,13 +576,13 @@ namespace BrameZa
         private void AddRowGrid(string IdMenu, string DescKala, string Tedad, string FiVahed, string StrDescMenu, string MahalChapService,
                                 string D_Takhfif, string chkTakhfifNo, string chkMaliyatNo)
         {
-            string w1;
-            string w2;
-            w1 = IdMenu.ToString();
-            bool fl = false;
+            string MenuId;
+            string RowMenuId;
+            MenuId = IdMenu.ToString();
+            bool NewRow = false;
             string s1 = "";
-            double W;
-            double W1;
+            double CurTotal;
+            double CurFi;
             int RowINX = 0;
             try
             {
@@ -592,35 +592,35 @@ namespace BrameZa
                     {
                         // Cell 3 is IdMenu, the fourth value in Rows.Add below. The comparison is
                         // on text, so an IdMenu that differs only in formatting starts a new row.
-                        w2 = Row.Cells[3].Value.ToString();
-                        if (w2.Equals(w1))
+                        RowMenuId = Row.Cells[3].Value.ToString();
+                        if (RowMenuId.Equals(MenuId))
                         {
                             RowINX = Row.Index;
-                            fl = false;
+                            NewRow = false;
                             break;
                         }
                         else
                         {
-                            fl = true;
+                            NewRow = true;
                         }
                     }
                 }
                 else
                 {
-                    fl = true;
+                    NewRow = true;
                 }
 
-                if (fl == true)
+                if (NewRow == true)
                 {
                     s1 = StrDescMenu;
-                    W1 = System.Convert.ToDouble(FiVahed);
-                    W = System.Convert.ToDouble(FiVahed) * System.Convert.ToDouble(Tedad);
+                    CurFi = System.Convert.ToDouble(FiVahed);
+                    CurTotal = System.Convert.ToDouble(FiVahed) * System.Convert.ToDouble(Tedad);
                     //CurTakhfifR
                     if (D_Takhfif == "") D_Takhfif = "0";
                     // Discount amount is the percent of the line total. Example: 50,000 × 2 =
                     // 100,000, and with D_Takhfif "10" this gives 10,000. An empty percent counts
                     // as 0.
-                    string mTakhfifT = (W * (System.Convert.ToDouble(D_Takhfif) / 100)).ToString();
+                    string mTakhfifT = (CurTotal * (System.Convert.ToDouble(D_Takhfif) / 100)).ToString();
                     // Cells are positional and must match the grid's column order: two "0"s, the
                     // row number (count + 1), IdMenu, name, quantity, unit price, total,
                     // description, two false flags, "0", MahalChap, discount percent, discount
@@ -631,8 +631,8 @@ namespace BrameZa
                                         IdMenu.ToString(),
                                         DescKala.ToString(),
                                         Tedad,
-                                        W1.ToString(fmt),
-                                        W.ToString(fmt),
+                                        CurFi.ToString(fmt),
+                                        CurTotal.ToString(fmt),
                                         s1.ToString(),
                                         false.ToString(),
                                         false.ToString(),
