@@ -689,11 +689,10 @@ namespace BrameZa
         {
             double W = GridFactor.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(w => w.Visible == true).Sum(t => System.Convert.ToDouble(t.Cells["TedadSefaresh"].Value));
             double OserNoAdd = GridFactor.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Where(w => w.Visible == true).Sum(t => System.Convert.ToDouble(t.Cells["CurMenuTotal"].Value));
-            double R1 = OserNoAdd;
             double MaliyatR = 0;
             if (FlagMaliyat)
             {
-                MaliyatR = R1 * (DarsadMaliyat / 100); 
+                MaliyatR = OserNoAdd * (DarsadMaliyat / 100); 
             }
 
             double Service = 0;
