@@ -500,11 +500,11 @@ namespace BrameZa
                     rdr = cmd.ExecuteReader();
                     while(rdr.Read())
                     {
-                        string Param6 = Convert.ToString(rdr.GetDouble(6).ToString(fmt));
+                        string Param6 = rdr.GetDouble(6).ToString(fmt);
                         // This fallback covers a format that renders zero as empty text.
                         if (Param6 == "")
                             Param6 = "0";
-                        string Param7 = Convert.ToString(rdr.GetDouble(7).ToString(fmt));
+                        string Param7 = rdr.GetDouble(7).ToString(fmt);
                         if (Param7 == "")
                             Param7 = "0";
                         // The third cell is a 1-based line number, taken from the count before the
