@@ -191,14 +191,14 @@ namespace BrameZa
                     // at 45000 gives 135000. The row discount is then taken on that total using
                     // the D_Takhfif passed now, not the one stored in the row: 10 percent gives
                     // 13500.
-                    string toDasterss1 = (Convert.ToDouble(GridFactor.Rows[i].Cells[5].Value) * Convert.ToDouble(GridFactor.Rows[i].Cells[6].Value)).ToString(fmt);
-                    if (toDasterss1 == "") toDasterss1 = "0";
+                    string strCurTotal = (Convert.ToDouble(GridFactor.Rows[i].Cells[5].Value) * Convert.ToDouble(GridFactor.Rows[i].Cells[6].Value)).ToString(fmt);
+                    if (strCurTotal == "") strCurTotal = "0";
                     if (D_Takhfif == "") D_Takhfif = "0";
-                    string toTakhfiff = (Convert.ToDouble(toDasterss1) * (Convert.ToDouble(D_Takhfif) / 100)).ToString();
+                    string m_Takhfif = (Convert.ToDouble(strCurTotal) * (Convert.ToDouble(D_Takhfif) / 100)).ToString();
 
 
-                    GridFactor.Rows[i].Cells[7].Value = toDasterss1;
-                    GridFactor.Rows[i].Cells["CurTakhfifT"].Value = toTakhfiff;
+                    GridFactor.Rows[i].Cells[7].Value = strCurTotal;
+                    GridFactor.Rows[i].Cells["CurTakhfifT"].Value = m_Takhfif;
                     GridFactor.Rows[i].Cells["FlagEdit"].Value = "true";
 
 
