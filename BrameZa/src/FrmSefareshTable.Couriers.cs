@@ -441,11 +441,11 @@ namespace BrameZa
         {
             try
             {
-                String sss = "Com";
-                sss += ComPortNumber.ToString();
+                String StrPortName = "Com";
+                StrPortName += ComPortNumber.ToString();
                 // The port name is "Com" plus the configured number, opened at 9600 baud, 8 data
                 // bits, no parity and one stop bit.
-                serialPortKart.PortName = sss;
+                serialPortKart.PortName = StrPortName;
                 serialPortKart.BaudRate = 9600;
                 serialPortKart.DataBits = 8;
                 serialPortKart.StopBits = StopBits.One;
