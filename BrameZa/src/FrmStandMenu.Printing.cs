@@ -597,8 +597,8 @@ namespace BrameZa
                                         vReport.Dictionary.Variables["CurHamle"].Value = CurHamle.Text;
                                         vReport.Dictionary.Variables["CurPakage"].Value = CurPakage.Text;
 
-                                        double A = 0;
-                                        double C = 0;
+                                        double PrintSayerAdd = 0;
+                                        double PrintTakhfif = 0;
                                         strDescCur = "";
                                         // Only positive extra charges and discounts reach the
                                         // report; zero or negative values print as 0. An empty or
@@ -606,19 +606,19 @@ namespace BrameZa
                                         // print-error message.
                                         if (Convert.ToDouble(CurSayerAdd.Text) > 0)
                                         {
-                                            A = A + Convert.ToDouble(CurSayerAdd.Text);
+                                            PrintSayerAdd = PrintSayerAdd + Convert.ToDouble(CurSayerAdd.Text);
                                         }
 
                                         if (Convert.ToDouble(CurTakhfif.Text) > 0)
                                         {
-                                            C = C + Convert.ToDouble(CurTakhfif.Text);
+                                            PrintTakhfif = PrintTakhfif + Convert.ToDouble(CurTakhfif.Text);
                                         }
 
-                                        vReport.Dictionary.Variables["CurSayerAdd"].Value = A.ToString();
+                                        vReport.Dictionary.Variables["CurSayerAdd"].Value = PrintSayerAdd.ToString();
                                         vReport.Dictionary.Variables["DescCurSayer"].Value = strDescCur;
 
                                         vReport.Dictionary.Variables["CurMaliyat"].Value = CurMaliyat.Text;
-                                        vReport.Dictionary.Variables["CurTakhfif"].Value = C.ToString();
+                                        vReport.Dictionary.Variables["CurTakhfif"].Value = PrintTakhfif.ToString();
 
                                         // CurPoz carries the reprint label, not a card amount, and
                                         // it is empty for a new invoice.
