@@ -438,20 +438,20 @@ namespace BrameZa
 
 
                                 VarPublic.FlagErrAction = false;
-                                string b1 = "";
+                                string NameSanadType = "";
                                 string Sql = null;
-                                bool contS = false;
+                                bool FlagKhadamat = false;
                                 double kc = 0;
                                 string nk = "";
                                 if (!flagBargasht)
                                 {
-                                    b1 = "حواله انبار";
+                                    NameSanadType = "حواله انبار";
                                     VarPublic.CallFormAnbar = 4;
                                     Sql = "صدور سند اتوماتیک انبار از بخش صدور فاکتور به شماره " + dr.Cells["txtNumFactor"].Value.ToString();
                                 }
                                 else
                                 {
-                                    b1 = "برگشت از مصرف";
+                                    NameSanadType = "برگشت از مصرف";
                                     VarPublic.CallFormAnbar = 5;
                                     Sql = "صدور سند اتوماتیک انبار از بخش صدور فاکتور برگشت از مصرف به شماره " + dr.Cells["txtNumFactor"].Value.ToString();
                                 }
@@ -459,7 +459,7 @@ namespace BrameZa
                                 // The header must be saved before the items, because the items
                                 // take their parent id from ClassSabtStore.IdSabtSanad. Both are
                                 // saved with the status "ثبت موقت".
-                                ClassSabtStore.SabtNewTitrMasraf(dr.Cells["txtDateFactor"].Value.ToString(), numberSanad, "ثبت موقت", dr.Cells["NameAnabr"].Value.ToString(), Convert.ToInt32(dr.Cells["IdAnbar"].Value), Convert.ToDouble(dr.Cells["txtCodeKh"].Value.ToString()), dr.Cells["txtNameKh"].Value.ToString(), Sql, CurSandMasraf, b1, VarPublic.CallFormAnbar, 0, "", true, flagBargasht);
+                                ClassSabtStore.SabtNewTitrMasraf(dr.Cells["txtDateFactor"].Value.ToString(), numberSanad, "ثبت موقت", dr.Cells["NameAnabr"].Value.ToString(), Convert.ToInt32(dr.Cells["IdAnbar"].Value), Convert.ToDouble(dr.Cells["txtCodeKh"].Value.ToString()), dr.Cells["txtNameKh"].Value.ToString(), Sql, CurSandMasraf, NameSanadType, VarPublic.CallFormAnbar, 0, "", true, flagBargasht);
                                 if (VarPublic.FlagErrAction)
                                 {
 
@@ -486,22 +486,22 @@ namespace BrameZa
                                             {
                                                 if (!flagBargasht)
                                                 {
-                                                    b1 = "حواله انبار";
+                                                    NameSanadType = "حواله انبار";
                                                     VarPublic.CallFormAnbar = 4;
                                                 }
                                                 else
                                                 {
-                                                    b1 = "برگشت از مصرف";
+                                                    NameSanadType = "برگشت از مصرف";
                                                     VarPublic.CallFormAnbar = 5;
                                                 }
                                             }
                                             while (rd.Read())
                                             {
-                                                contS = ClassSabtStore.KalaORKhadamat(Convert.ToDouble(rd["CodeKala"]));
+                                                FlagKhadamat = ClassSabtStore.KalaORKhadamat(Convert.ToDouble(rd["CodeKala"]));
                                                 // Services get no item rows, and i counts goods
                                                 // only. For example, lines goods, service, goods get
                                                 // item numbers 1 and 2.
-                                                if (!contS)
+                                                if (!FlagKhadamat)
                                                 {
                                                     i = i + 1;
                                                     CurSandMasraf = 0;
@@ -514,7 +514,7 @@ namespace BrameZa
                                                     // arguments.
                                                     moj = Convert.ToDouble(rd["Tedad"]);
                                                     double c = Convert.ToDouble(rd["txtCurKharid"]);
-                                                    ClassSabtStore.SabtNewItemMasraf(ClassSabtStore.IdSabtSanad, numberSanad, i, kc, nk, "", "", moj, moj, moj, "ثبت موقت", VarPublic.CallFormAnbar, Convert.ToInt32(dr.Cells["IdAnbar"].Value), "", "", dr.Cells["txtDateFactor"].Value.ToString(), b1, 0, "", flagBargasht);
+                                                    ClassSabtStore.SabtNewItemMasraf(ClassSabtStore.IdSabtSanad, numberSanad, i, kc, nk, "", "", moj, moj, moj, "ثبت موقت", VarPublic.CallFormAnbar, Convert.ToInt32(dr.Cells["IdAnbar"].Value), "", "", dr.Cells["txtDateFactor"].Value.ToString(), NameSanadType, 0, "", flagBargasht);
                                                 }
                                             }
 
