@@ -156,16 +156,16 @@ namespace BrameZa
 
         private void btnMonth_Click(object sender, EventArgs e)
         {
-            // Only the first eight characters of z are kept, as the year and month prefix; the day
+            // Only the first eight characters of StrToday are kept, as the year and month prefix; the day
             // part is replaced.
-            string z = DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1);
-            txtDateFactorAz.Text = VarPublic.Left(z, 8) + "01";
+            string StrToday = DatePersianToday.MiladiToSamsi(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 1);
+            txtDateFactorAz.Text = VarPublic.Left(StrToday, 8) + "01";
             // Month end follows the Solar Hijri pattern: months 1–6 end on 31, months 7–11 on 30,
             // and month 12 on 29.
-            string x = "30";
-            if (Convert.ToInt32(VarPublic.Mid(z, 5, 2)) < 7) x = "31";
-            if (Convert.ToInt32(VarPublic.Mid(z, 5, 2)) == 12) x = "29";
-            txtDateFactorTa.Text = VarPublic.Left(z, 8) + x;
+            string StrLastDay = "30";
+            if (Convert.ToInt32(VarPublic.Mid(StrToday, 5, 2)) < 7) StrLastDay = "31";
+            if (Convert.ToInt32(VarPublic.Mid(StrToday, 5, 2)) == 12) StrLastDay = "29";
+            txtDateFactorTa.Text = VarPublic.Left(StrToday, 8) + StrLastDay;
             
         
 
