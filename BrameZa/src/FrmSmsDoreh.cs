@@ -226,8 +226,8 @@ namespace BrameZa
             SqlCommand Cmd = new SqlCommand();
 
             string strSql = "";
-            string str = VarPublic.Mid(DatePersianToday.DateSabtData(), 5, 2);
-            string str1 = VarPublic.Right(DatePersianToday.DateSabtData(), 2);
+            string StrMonth = VarPublic.Mid(DatePersianToday.DateSabtData(), 5, 2);
+            string StrDay = VarPublic.Right(DatePersianToday.DateSabtData(), 2);
 
             // Empty mobiles are not filtered here. The send loop drops them through its length
             // check.
@@ -236,10 +236,10 @@ namespace BrameZa
 
 
             Cmd = new SqlCommand(strSql, Ckh);
-            // Matches any year with today's month and day. For example, if str is "03" and str1 is
+            // Matches any year with today's month and day. For example, if StrMonth is "03" and StrDay is
             // "10", the pattern "%/03/10" matches "1385/03/10". This uses today's date, not
             // txtDateErsal.
-            Cmd.Parameters.AddWithValue("@DateTavolad", "%/" + str + "/" + str1);
+            Cmd.Parameters.AddWithValue("@DateTavolad", "%/" + StrMonth + "/" + StrDay);
             SqlDataAdapter da = new SqlDataAdapter();
             DataTable Dt = new DataTable();
             da.SelectCommand = Cmd;
