@@ -50,17 +50,17 @@ namespace BrameZa
                     txtCurEmal.Text = "0";
                     return;
                 }
-                double s1 = Convert.ToDouble(txtCurClub.Text);
-                double s2 = Convert.ToDouble(txtCurFactor.Text);
+                double CurClub = Convert.ToDouble(txtCurClub.Text);
+                double CurFactor = Convert.ToDouble(txtCurFactor.Text);
                 // Only up to the invoice amount is applied. For example, a credit of 50,000 on a
                 // 30,000 invoice applies 30,000.
-                if (s1 <= s2)
+                if (CurClub <= CurFactor)
                 {
-                    txtCurEmal.Text = s1.ToString();
+                    txtCurEmal.Text = CurClub.ToString();
                 }
                 else
                 {
-                    txtCurEmal.Text = s2.ToString();
+                    txtCurEmal.Text = CurFactor.ToString();
                 }
             }
         }
