@@ -61,8 +61,8 @@ namespace BrameZa
                 this.con.Open();
                 SqlCommand selectCommand = new SqlCommand();
                 string cmdText = "";
-                string str2 = "";
-                cmdText = "Select * from SecUserMaster " + str2 + " Order By UserNameSecu";
+                string strWhere = "";
+                cmdText = "Select * from SecUserMaster " + strWhere + " Order By UserNameSecu";
                 selectCommand = new SqlCommand(cmdText, this.con);
                 SqlDataAdapter adapter = new SqlDataAdapter();
                 DataTable dataTable = new DataTable();
@@ -209,16 +209,16 @@ namespace BrameZa
                             SqlDataReader reader = null;
                             try
                             {
-                                string str2 = "Select * From SecMasterSub Where CodeSoftWare = " + VarPublic.ValCodeSoft.ToString() + " Order By CodAmaliyat";
-                                using (SqlCommand command2 = new SqlCommand(str2, this.con))
+                                string strSelect = "Select * From SecMasterSub Where CodeSoftWare = " + VarPublic.ValCodeSoft.ToString() + " Order By CodAmaliyat";
+                                using (SqlCommand cmdSelect = new SqlCommand(strSelect, this.con))
                                 using (SqlConnection con2 = new SqlConnection(VarPublic.StrConnection))
                                 {
                                     con2.Open();
-                                    reader = command2.ExecuteReader();
+                                    reader = cmdSelect.ExecuteReader();
                                     while (reader.Read())
                                     {
-                                        string str3 = "Insert Into SecUserMasterSub(R_MasterID,CodeSoftWare,NameSoftWare,  CodAmaliyat,NameAmaliyat,TypeAccess,CodeRadifView) Values(@R_MasterID,@CodeSoftWare, @NameSoftWare,@CodAmaliyat,@NameAmaliyat,@TypeAccess,@CodeRadifView)";
-                                        using (SqlCommand cmd2 = new SqlCommand(str3, con2))
+                                        string strInsert = "Insert Into SecUserMasterSub(R_MasterID,CodeSoftWare,NameSoftWare,  CodAmaliyat,NameAmaliyat,TypeAccess,CodeRadifView) Values(@R_MasterID,@CodeSoftWare, @NameSoftWare,@CodAmaliyat,@NameAmaliyat,@TypeAccess,@CodeRadifView)";
+                                        using (SqlCommand cmd2 = new SqlCommand(strInsert, con2))
                                         {
                                             cmd2.Parameters.AddWithValue("@R_MasterID", Convert.ToInt32(this.txtMasterID.Text)); 
                                             cmd2.Parameters.AddWithValue("@CodeSoftWare", reader["CodeSoftWare"].ToString());
@@ -332,15 +332,15 @@ namespace BrameZa
                         {
                             this.con.Open();
                             string cmdText = "Insert Into SecUserMaster(UserNameSecu, PasswordSecu, UserOff, UserNoChangePas, UserAdminSecu,chkTablet) output INSERTED.MasterID Values(@UserNameSecu, @PasswordSecu, @UserOff, @UserNoChangePas, @UserAdminSecu,@chkTablet)";
-                            using (SqlCommand command2 = new SqlCommand(cmdText, this.con))
+                            using (SqlCommand cmdInsert = new SqlCommand(cmdText, this.con))
                             {
-                                command2.Parameters.AddWithValue("@UserNameSecu", this.txtUserNameSecu.Text);
-                                command2.Parameters.AddWithValue("@PasswordSecu", this.txtPasswordSecu.Text);
-                                command2.Parameters.AddWithValue("@UserOff", this.chkUserOff.Checked);
-                                command2.Parameters.AddWithValue("@UserNoChangePas", this.chkUserNoChangePas.Checked);
-                                command2.Parameters.AddWithValue("@UserAdminSecu", this.chkUserAdminSecu.Checked);
-                                command2.Parameters.AddWithValue("@chkTablet", this.chkTablet.Checked);
-                                object ivalue = command2.ExecuteScalar();
+                                cmdInsert.Parameters.AddWithValue("@UserNameSecu", this.txtUserNameSecu.Text);
+                                cmdInsert.Parameters.AddWithValue("@PasswordSecu", this.txtPasswordSecu.Text);
+                                cmdInsert.Parameters.AddWithValue("@UserOff", this.chkUserOff.Checked);
+                                cmdInsert.Parameters.AddWithValue("@UserNoChangePas", this.chkUserNoChangePas.Checked);
+                                cmdInsert.Parameters.AddWithValue("@UserAdminSecu", this.chkUserAdminSecu.Checked);
+                                cmdInsert.Parameters.AddWithValue("@chkTablet", this.chkTablet.Checked);
+                                object ivalue = cmdInsert.ExecuteScalar();
                                 this.txtMasterID.Text = ivalue.ToString();
                                 this.FillGridUser();
                                 this.btnNew.PerformClick();
@@ -367,27 +367,27 @@ namespace BrameZa
                         using (this.con = new SqlConnection(VarPublic.StrConnection))
                         {
                             this.con.Open();
-                            string str2 = "Update SecUserMaster Set UserNameSecu=@UserNameSecu, PasswordSecu=@PasswordSecu,  UserOff=@UserOff, UserNoChangePas=@UserNoChangePas, UserAdminSecu=@UserAdminSecu,  chkTablet=@chkTablet Where MasterID=@MasterID";
-                            using (SqlCommand command3 = new SqlCommand(str2, this.con))
+                            string strUpdate = "Update SecUserMaster Set UserNameSecu=@UserNameSecu, PasswordSecu=@PasswordSecu,  UserOff=@UserOff, UserNoChangePas=@UserNoChangePas, UserAdminSecu=@UserAdminSecu,  chkTablet=@chkTablet Where MasterID=@MasterID";
+                            using (SqlCommand cmdUpdate = new SqlCommand(strUpdate, this.con))
                             {
-                                command3.Parameters.AddWithValue("@UserNameSecu", this.txtUserNameSecu.Text);
-                                command3.Parameters.AddWithValue("@PasswordSecu", this.txtPasswordSecu.Text);
-                                command3.Parameters.AddWithValue("@UserOff", this.chkUserOff.Checked);
-                                command3.Parameters.AddWithValue("@UserNoChangePas", this.chkUserNoChangePas.Checked);
-                                command3.Parameters.AddWithValue("@UserAdminSecu", this.chkUserAdminSecu.Checked);
-                                command3.Parameters.AddWithValue("@chkTablet", this.chkTablet.Checked);
-                                command3.Parameters.AddWithValue("@MasterID", Convert.ToInt32(this.txtMasterID.Text));
-                                command3.ExecuteNonQuery();
+                                cmdUpdate.Parameters.AddWithValue("@UserNameSecu", this.txtUserNameSecu.Text);
+                                cmdUpdate.Parameters.AddWithValue("@PasswordSecu", this.txtPasswordSecu.Text);
+                                cmdUpdate.Parameters.AddWithValue("@UserOff", this.chkUserOff.Checked);
+                                cmdUpdate.Parameters.AddWithValue("@UserNoChangePas", this.chkUserNoChangePas.Checked);
+                                cmdUpdate.Parameters.AddWithValue("@UserAdminSecu", this.chkUserAdminSecu.Checked);
+                                cmdUpdate.Parameters.AddWithValue("@chkTablet", this.chkTablet.Checked);
+                                cmdUpdate.Parameters.AddWithValue("@MasterID", Convert.ToInt32(this.txtMasterID.Text));
+                                cmdUpdate.ExecuteNonQuery();
                                 for (int i = 0; i < this.GridAccess.RowCount; i++)
                                 {
                                     try
                                     {
                                         string cmdText = "Update SecUserMasterSub Set TypeAccess = @TypeAccess Where IdSubUser = @IdSubUser";
-                                        using (SqlCommand command4 = new SqlCommand(cmdText, this.con))
+                                        using (SqlCommand cmdAccess = new SqlCommand(cmdText, this.con))
                                         {
-                                            command4.Parameters.AddWithValue("@TypeAccess", this.GridAccess.Rows[i].Cells["TypeAccess"].Value.ToString());
-                                            command4.Parameters.AddWithValue("@IdSubUser", Convert.ToInt32(this.GridAccess.Rows[i].Cells["IdSubUserNew"].Value));
-                                            command4.ExecuteNonQuery();
+                                            cmdAccess.Parameters.AddWithValue("@TypeAccess", this.GridAccess.Rows[i].Cells["TypeAccess"].Value.ToString());
+                                            cmdAccess.Parameters.AddWithValue("@IdSubUser", Convert.ToInt32(this.GridAccess.Rows[i].Cells["IdSubUserNew"].Value));
+                                            cmdAccess.ExecuteNonQuery();
                                         }
                                     }
                                     catch (SqlException exception2)
