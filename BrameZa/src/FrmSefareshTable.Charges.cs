@@ -245,11 +245,11 @@ namespace BrameZa
             VarPublic.FlagCancelDaryaft = false;
             if (IdSefaresh.Text == "")
             {
-                var _with1 = new FrmMessage();
-                _with1.lblMessage.Text = "شماره فاکتور برای ثبت مبالغ مربوطه یافت نشد";
-                _with1.picAlarm.Visible = true;
-                _with1.btnOk.Visible = true;
-                _with1.ShowDialog();
+                var frm = new FrmMessage();
+                frm.lblMessage.Text = "شماره فاکتور برای ثبت مبالغ مربوطه یافت نشد";
+                frm.picAlarm.Visible = true;
+                frm.btnOk.Visible = true;
+                frm.ShowDialog();
                 return;
             }
             // The payment dialog hands its results back through these VarPublic fields. They are
@@ -308,11 +308,11 @@ namespace BrameZa
                 }
                 catch (SqlException Ex)
                 {
-                    var _with3 = new FrmMessage();
-                    _with3.lblMessage.Text = "اشکالی در ثبت مبلغ نقد فاکتور به وجود آمده است";
-                    _with3.picAlarm.Visible = true;
-                    _with3.btnOk.Visible = true;
-                    _with3.ShowDialog();
+                    var frm = new FrmMessage();
+                    frm.lblMessage.Text = "اشکالی در ثبت مبلغ نقد فاکتور به وجود آمده است";
+                    frm.picAlarm.Visible = true;
+                    frm.btnOk.Visible = true;
+                    frm.ShowDialog();
                     MessageBox.Show(Environment.NewLine + Ex.ToString());
                 }
                 finally
