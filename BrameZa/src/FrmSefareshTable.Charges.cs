@@ -285,23 +285,22 @@ namespace BrameZa
             if (!(CurMandeh == 0))
                 IsTasvieh = false;
 
-            using (var withBlock = new SqlCommand())
+            using (var cmd = new SqlCommand())
             {
                 strsql = "Update Res_Sefaresh Set CurNaghad = @txtCurPardakhti, CurMandeh = @txtCurMandeh, ChkTasvieh=@ChkTasvieh,  CurPoz=@CurPoz, CodePoz=@CodePoz, NamePoz=@NamePoz Where IdSefaresh = @IdFactor";
                 try
                 {
-                    var _with2 = withBlock;
-                    _with2.CommandText = strsql;
-                    _with2.Connection = VarPublic.conPublic;
-                    _with2.CommandType = CommandType.Text;
-                    _with2.Parameters.AddWithValue("@txtCurPardakhti", CurNaghad);
-                    _with2.Parameters.AddWithValue("@txtCurMandeh", CurMandeh);
-                    _with2.Parameters.AddWithValue("@CurPoz", CurPoz);
-                    _with2.Parameters.AddWithValue("@CodePoz", VarPublic.ValCodePoz);
-                    _with2.Parameters.AddWithValue("@NamePoz", VarPublic.StrNamePoz);
-                    _with2.Parameters.AddWithValue("@ChkTasvieh", IsTasvieh);
-                    _with2.Parameters.AddWithValue("@IdFactor", VarPublic.IdFactor);
-                    _with2.ExecuteNonQuery();
+                    cmd.CommandText = strsql;
+                    cmd.Connection = VarPublic.conPublic;
+                    cmd.CommandType = CommandType.Text;
+                    cmd.Parameters.AddWithValue("@txtCurPardakhti", CurNaghad);
+                    cmd.Parameters.AddWithValue("@txtCurMandeh", CurMandeh);
+                    cmd.Parameters.AddWithValue("@CurPoz", CurPoz);
+                    cmd.Parameters.AddWithValue("@CodePoz", VarPublic.ValCodePoz);
+                    cmd.Parameters.AddWithValue("@NamePoz", VarPublic.StrNamePoz);
+                    cmd.Parameters.AddWithValue("@ChkTasvieh", IsTasvieh);
+                    cmd.Parameters.AddWithValue("@IdFactor", VarPublic.IdFactor);
+                    cmd.ExecuteNonQuery();
                     // Reloads the order list, so the grid shows the stored payment and the lock
                     // state.
                     btnRefresh.PerformClick();
