@@ -105,16 +105,16 @@ namespace BrameZa
                     {
                         btnPardakhtCur.Enabled = true;
                     }
-                    int tt;
+                    int SaveFlag;
                     // Access level for item 9. Below 2, save and extra charges are disabled. At 2
                     // or above they keep the enabled state set just above.
-                    tt = SecurityUser.AccSecurity(9);
-                    if (tt < 2)
+                    SaveFlag = SecurityUser.AccSecurity(9);
+                    if (SaveFlag < 2)
                     {
                         btnSave.Enabled = false;
                         grpCur.Enabled = false;
                     }
-                    else if (tt > 2)
+                    else if (SaveFlag > 2)
                     {
                         btnSave.Enabled = true;
                         grpCur.Enabled = true;
