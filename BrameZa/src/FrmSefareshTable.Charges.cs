@@ -335,7 +335,7 @@ namespace BrameZa
                 {
                     if (Convert.ToDouble(GridList.Rows[e.RowIndex].Cells["Mojodi"].Value) <= 0)
                         return;
-                    double Mojodigj = Convert.ToDouble(GridList.Rows[e.RowIndex].Cells["Mojodi"].Value);
+                    double Mojodi = Convert.ToDouble(GridList.Rows[e.RowIndex].Cells["Mojodi"].Value);
                     // When stock is at or below the TedadSefaresh already ordered for this item in
                     // GridFactor, the menu row is greyed and frozen, and nothing is added.
                     double TedadGhabli = 0;
@@ -344,7 +344,7 @@ namespace BrameZa
                         if (Convert.ToString(RowF.Cells["IdMenu"].Value) == Convert.ToString(GridList.Rows[e.RowIndex].Cells["IdGhaza"].Value))
                             TedadGhabli += Convert.ToDouble(RowF.Cells["TedadSefaresh"].Value);
                     }
-                    if (Mojodigj <= TedadGhabli)
+                    if (Mojodi <= TedadGhabli)
                     {
                         GridList.CurrentRow.DefaultCellStyle.BackColor = Color.Gray;
                         GridList.CurrentRow.Frozen = true;
