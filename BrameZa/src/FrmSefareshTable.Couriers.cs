@@ -400,12 +400,12 @@ namespace BrameZa
             if (txtCurFactor.Text == "" || txtCurFactor.Text == "0") return;
             // NumberStyles.Currency accepts the group separators this handler inserts, so
             // "1,234,567" parses back to 1234567. Any text that is not a number throws here.
-            decimal stringValue = decimal.Parse(txtCurFactor.Text, NumberStyles.Currency);
+            decimal number = decimal.Parse(txtCurFactor.Text, NumberStyles.Currency);
 
             // "#,#" drops the fraction by rounding, so 1234567 becomes "1,234,567" and 12.6
             // becomes "13". Setting Text raises TextChanged again, and the reformatted value comes
             // out as the same string.
-            txtCurFactor.Text = stringValue.ToString("#,#");
+            txtCurFactor.Text = number.ToString("#,#");
             // Replacing Text moves the caret to the start, so it is put back at the end for
             // further typing.
             this.txtCurFactor.SelectionStart = this.txtCurFactor.Text.Length;
@@ -413,9 +413,9 @@ namespace BrameZa
         private void txtCurFactorGhabli_TextChanged(object sender, EventArgs e)
         {
             if (txtCurFactorGhabli.Text == "" || txtCurFactorGhabli.Text == "0") return;
-            decimal stringValue = decimal.Parse(txtCurFactorGhabli.Text, NumberStyles.Currency);
+            decimal number = decimal.Parse(txtCurFactorGhabli.Text, NumberStyles.Currency);
 
-            txtCurFactorGhabli.Text = stringValue.ToString("#,#");
+            txtCurFactorGhabli.Text = number.ToString("#,#");
             this.txtCurFactorGhabli.SelectionStart = this.txtCurFactorGhabli.Text.Length;
         }
         #endregion
