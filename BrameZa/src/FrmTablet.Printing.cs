@@ -208,46 +208,46 @@ namespace BrameZa
                                             }
                                             if (FlagPrint)
                                             {
-                                                var gizmoReport = new Stimulsoft.Report.StiReport();
-                                                gizmoReport.Load(strL);
+                                                var report = new Stimulsoft.Report.StiReport();
+                                                report.Load(strL);
                                                 // "FactorRes" must match the data source name inside
                                                 // the template at txtPath, or the ticket renders
                                                 // without items.
-                                                gizmoReport.RegData("FactorRes", dtReport);
+                                                report.RegData("FactorRes", dtReport);
                                                 
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["NumberFactor"]).Value = ValNumberFactor.ToString();
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["DateFactor"]).Value = DateFactor.Text;
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["TimeFactor"]).Value = TimeFactor.Text;
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["ZamanSefaresh"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CodeMoshtari"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["NameMoshtari"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["NameGirandeh"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["AddressMoshtari"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["TelMoshtari"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["MobileMoshtari"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["DescFactor"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["TedadNafar"]).Value = TedadNafar.Text;
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["MizFactor"]).Value = lblMizName.Text + " " + lblMizNumber.Text;
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["PagerFactor"]).Value  = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["UserNewName"]).Value  = VarPublic.StrUserName;
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurServies"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurHamle"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurPakage"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurSayerAdd"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["DescCurSayer"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurMaliyat"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurTakhfif"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurPoz"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurNaghad"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurMandeh"]).Value = "";
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["GroupWorkChap"]).Value = StrGroupChap.Text;
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["NumberFactor"]).Value = ValNumberFactor.ToString();
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["DateFactor"]).Value = DateFactor.Text;
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["TimeFactor"]).Value = TimeFactor.Text;
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["ZamanSefaresh"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CodeMoshtari"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["NameMoshtari"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["NameGirandeh"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["AddressMoshtari"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["TelMoshtari"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["MobileMoshtari"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["DescFactor"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["TedadNafar"]).Value = TedadNafar.Text;
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["MizFactor"]).Value = lblMizName.Text + " " + lblMizNumber.Text;
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["PagerFactor"]).Value  = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["UserNewName"]).Value  = VarPublic.StrUserName;
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurServies"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurHamle"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurPakage"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurSayerAdd"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["DescCurSayer"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurMaliyat"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurTakhfif"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurPoz"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurNaghad"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurMandeh"]).Value = "";
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["GroupWorkChap"]).Value = StrGroupChap.Text;
  
                                                 // Marks the ticket as a new invoice for an already
                                                 // open table when the order was added to an existing
                                                 // one.
                                                 if (FlagAddToMiz)
                                                 {
-                                                    ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["Eslahi"]).Value = "فاکتور جديد ميز باز";
+                                                    ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["Eslahi"]).Value = "فاکتور جديد ميز باز";
                                                 }
                                                 double e;
                                                 // lblSumFactor holds the text SumFactor wrote with
@@ -258,17 +258,17 @@ namespace BrameZa
                                                 // label throws FormatException, which ends in the
                                                 // print error message below.
                                                 e = System.Convert.ToDouble(lblSumFactor.Text);
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurPardakhti"]).Value = lblSumFactor.Text;
-                                                ((Stimulsoft.Report.Components.StiExpression)gizmoReport.Dictionary.Variables["CurToAlpha"]).Value = PNumberTString.GetStr(e.ToString());
-                                                gizmoReport.PrinterSettings.PrinterName = strP;
-                                                gizmoReport.Render();
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurPardakhti"]).Value = lblSumFactor.Text;
+                                                ((Stimulsoft.Report.Components.StiExpression)report.Dictionary.Variables["CurToAlpha"]).Value = PNumberTString.GetStr(e.ToString());
+                                                report.PrinterSettings.PrinterName = strP;
+                                                report.Render();
                                                 // Print(false) sends the job without a print dialog;
                                                 // otherwise the rendered ticket opens in the preview
                                                 // window instead.
                                                 if (chkSendPrinter)
-                                                    gizmoReport.Print(false);
+                                                    report.Print(false);
                                                 else
-                                                    gizmoReport.Show();
+                                                    report.Show();
                                                 // Blocks the UI thread for half a second after every
                                                 // ticket, so N copies on M printers add N × M × 0.5
                                                 // s.
