@@ -874,76 +874,76 @@ namespace BrameZa
                                         }
                                         try
                                         {
-                                            Stimulsoft.Report.StiReport strReport = new Stimulsoft.Report.StiReport();
+                                            Stimulsoft.Report.StiReport report = new Stimulsoft.Report.StiReport();
                                             // txtPath must name a template that defines every
                                             // variable set below, including CompanyNmae spelled
                                             // exactly so. Any exception ends the whole print run,
                                             // skips the remaining templates and skips the form
                                             // reset.
-                                            strReport.Load(PathRep);
-                                            (strReport.Dictionary.Variables["CompanyNmae"]).Value = VarPublic.StrCompanyName;
-                                            (strReport.Dictionary.Variables["DateRep"]).Value = pDate.DatePersianToday.DateSabtData();
+                                            report.Load(PathRep);
+                                            (report.Dictionary.Variables["CompanyNmae"]).Value = VarPublic.StrCompanyName;
+                                            (report.Dictionary.Variables["DateRep"]).Value = pDate.DatePersianToday.DateSabtData();
 
-                                            (strReport.Dictionary.Variables["txtNumFactor"]).Value = txtNumFactor.Text;
-                                            (strReport.Dictionary.Variables["txtDateFactor"]).Value = txtDateFactor.Text;
-                                            (strReport.Dictionary.Variables["txtHourFactor"]).Value = txtHourFactor.Text;
-                                            (strReport.Dictionary.Variables["txtAddDarsad"]).Value = txtAddDarsad.Text;
-                                            (strReport.Dictionary.Variables["txtCurMaliyat"]).Value = txtCurMaliyat.Text;
+                                            (report.Dictionary.Variables["txtNumFactor"]).Value = txtNumFactor.Text;
+                                            (report.Dictionary.Variables["txtDateFactor"]).Value = txtDateFactor.Text;
+                                            (report.Dictionary.Variables["txtHourFactor"]).Value = txtHourFactor.Text;
+                                            (report.Dictionary.Variables["txtAddDarsad"]).Value = txtAddDarsad.Text;
+                                            (report.Dictionary.Variables["txtCurMaliyat"]).Value = txtCurMaliyat.Text;
 
-                                            (strReport.Dictionary.Variables["txtCode"]).Value = txtCode.Text;
-                                            (strReport.Dictionary.Variables["txtName"]).Value = txtName.Text;
-                                            (strReport.Dictionary.Variables["txtTel"]).Value = txtTel.Text;
-                                            (strReport.Dictionary.Variables["txtAddress"]).Value = txtAddress.Text;
-                                            (strReport.Dictionary.Variables["txtMobile"]).Value = txtMobile.Text;
+                                            (report.Dictionary.Variables["txtCode"]).Value = txtCode.Text;
+                                            (report.Dictionary.Variables["txtName"]).Value = txtName.Text;
+                                            (report.Dictionary.Variables["txtTel"]).Value = txtTel.Text;
+                                            (report.Dictionary.Variables["txtAddress"]).Value = txtAddress.Text;
+                                            (report.Dictionary.Variables["txtMobile"]).Value = txtMobile.Text;
 
-                                            (strReport.Dictionary.Variables["txtCodePeyk"]).Value = txtCodePeyk.Text;
-                                            (strReport.Dictionary.Variables["txtNamePeyk"]).Value = txtNamePeyk.Text;
-                                            (strReport.Dictionary.Variables["txtTelPeyk"]).Value = txtTelPeyk.Text;
-                                            (strReport.Dictionary.Variables["txtCodeMelli"]).Value = txtCodeMelli.Text;
-                                            (strReport.Dictionary.Variables["txtNamePedar"]).Value = txtNamePedar.Text;
-                                            (strReport.Dictionary.Variables["txtSadereh"]).Value = txtSadereh.Text;
-                                            (strReport.Dictionary.Variables["txtNumberKartBank"]).Value = txtNumberKartBank.Text;
+                                            (report.Dictionary.Variables["txtCodePeyk"]).Value = txtCodePeyk.Text;
+                                            (report.Dictionary.Variables["txtNamePeyk"]).Value = txtNamePeyk.Text;
+                                            (report.Dictionary.Variables["txtTelPeyk"]).Value = txtTelPeyk.Text;
+                                            (report.Dictionary.Variables["txtCodeMelli"]).Value = txtCodeMelli.Text;
+                                            (report.Dictionary.Variables["txtNamePedar"]).Value = txtNamePedar.Text;
+                                            (report.Dictionary.Variables["txtSadereh"]).Value = txtSadereh.Text;
+                                            (report.Dictionary.Variables["txtNumberKartBank"]).Value = txtNumberKartBank.Text;
 
-                                            (strReport.Dictionary.Variables["txtNameMasir"]).Value = txtNameMasir.Text;
-                                            (strReport.Dictionary.Variables["txtCodeMasir"]).Value = txtCodeMasir.Text;
-                                            (strReport.Dictionary.Variables["txtCurAsli"]).Value = txtCurAsli.Text;
-                                            (strReport.Dictionary.Variables["txtCurEzafeh"]).Value = txtCurEzafeh.Text;
-                                            (strReport.Dictionary.Variables["txtCurBargasht"]).Value = txtCurBargasht.Text;
-                                            (strReport.Dictionary.Variables["txtCurStop"]).Value = txtCurStop.Text;
-                                            (strReport.Dictionary.Variables["txtTypeBasteh"]).Value = txtTypeBasteh.Text;
-                                            (strReport.Dictionary.Variables["txtDesc"]).Value = txtDesc.Text;
-                                            (strReport.Dictionary.Variables["txtCurKosor"]).Value = txtCurKosor.Text;
-                                            (strReport.Dictionary.Variables["txtCurOther"]).Value = txtCurOther.Text;
-                                            (strReport.Dictionary.Variables["txtCurBimeh"]).Value = txtCurBimeh.Text;
-                                            (strReport.Dictionary.Variables["txtCurRound"]).Value = txtCurRound.Text;
-                                            (strReport.Dictionary.Variables["txtCurSum"]).Value = txtCurSum.Text;
-                                            (strReport.Dictionary.Variables["txtTedad"]).Value = txtTedad.Text;
-                                            (strReport.Dictionary.Variables["txtVazn"]).Value = txtVazn.Text;
-                                            (strReport.Dictionary.Variables["txtDescOther"]).Value = txtDescOther.Text;
+                                            (report.Dictionary.Variables["txtNameMasir"]).Value = txtNameMasir.Text;
+                                            (report.Dictionary.Variables["txtCodeMasir"]).Value = txtCodeMasir.Text;
+                                            (report.Dictionary.Variables["txtCurAsli"]).Value = txtCurAsli.Text;
+                                            (report.Dictionary.Variables["txtCurEzafeh"]).Value = txtCurEzafeh.Text;
+                                            (report.Dictionary.Variables["txtCurBargasht"]).Value = txtCurBargasht.Text;
+                                            (report.Dictionary.Variables["txtCurStop"]).Value = txtCurStop.Text;
+                                            (report.Dictionary.Variables["txtTypeBasteh"]).Value = txtTypeBasteh.Text;
+                                            (report.Dictionary.Variables["txtDesc"]).Value = txtDesc.Text;
+                                            (report.Dictionary.Variables["txtCurKosor"]).Value = txtCurKosor.Text;
+                                            (report.Dictionary.Variables["txtCurOther"]).Value = txtCurOther.Text;
+                                            (report.Dictionary.Variables["txtCurBimeh"]).Value = txtCurBimeh.Text;
+                                            (report.Dictionary.Variables["txtCurRound"]).Value = txtCurRound.Text;
+                                            (report.Dictionary.Variables["txtCurSum"]).Value = txtCurSum.Text;
+                                            (report.Dictionary.Variables["txtTedad"]).Value = txtTedad.Text;
+                                            (report.Dictionary.Variables["txtVazn"]).Value = txtVazn.Text;
+                                            (report.Dictionary.Variables["txtDescOther"]).Value = txtDescOther.Text;
 
-                                            (strReport.Dictionary.Variables["NumberGavahi"]).Value = NumGavaheDriver;
-                                            (strReport.Dictionary.Variables["NumberCar"]).Value = PelakCar;
-                                            (strReport.Dictionary.Variables["ModelCarPeyk"]).Value = ModelCar;
-                                            (strReport.Dictionary.Variables["txtNameGirandeh"]).Value = txtNameGirandeh.Text;
-                                            (strReport.Dictionary.Variables["txtPelakCar"]).Value = txtPelak.Text;
+                                            (report.Dictionary.Variables["NumberGavahi"]).Value = NumGavaheDriver;
+                                            (report.Dictionary.Variables["NumberCar"]).Value = PelakCar;
+                                            (report.Dictionary.Variables["ModelCarPeyk"]).Value = ModelCar;
+                                            (report.Dictionary.Variables["txtNameGirandeh"]).Value = txtNameGirandeh.Text;
+                                            (report.Dictionary.Variables["txtPelakCar"]).Value = txtPelak.Text;
 
 
 
                                             //تنظیم نوع چاپگر
-                                            strReport.PrinterSettings.PrinterName = CmbPrinter;
+                                            report.PrinterSettings.PrinterName = CmbPrinter;
                                             // Rendered once and reused for every copy. txtTedad at
                                             // 0 prints or shows nothing. When chkSendPrinter is
                                             // false, each copy opens a preview instead of
                                             // printing.
-                                            strReport.Render();
+                                            report.Render();
                                             if (Tedad >= 0)
                                             {
                                                 for (int i = 0; i < Tedad; i++)
                                                 {
                                                     if (SendPrinter)
-                                                        strReport.Print(false);
+                                                        report.Print(false);
                                                     else
-                                                        strReport.Show();
+                                                        report.Show();
                                                 }
                                             }
                                             // Only an invoice picked from the list is flagged as
