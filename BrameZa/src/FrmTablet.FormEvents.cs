@@ -510,8 +510,8 @@ namespace BrameZa
                         // The third cell is a 1-based line number, taken from the count before the
                         // add. Column 5 fills both the sixth and the twelfth cells. GetDouble and
                         // GetString throw on NULL or on a column of a different type.
-                        Object[] testRow = { rdr.GetInt32(0).ToString(), rdr.GetInt32(1).ToString(), (GridFactor.Rows.Count + 1).ToString(), rdr.GetInt32(3).ToString(), rdr.GetString(4), Convert.ToString(rdr.GetDouble(5)), Param6, Param7, rdr.GetString(8), "False", "False", Convert.ToString(rdr.GetDouble(5)), rdr["MahalChap"].ToString() };
-                        GridFactor.Rows.Add(testRow);
+                        Object[] row = { rdr.GetInt32(0).ToString(), rdr.GetInt32(1).ToString(), (GridFactor.Rows.Count + 1).ToString(), rdr.GetInt32(3).ToString(), rdr.GetString(4), Convert.ToString(rdr.GetDouble(5)), Param6, Param7, rdr.GetString(8), "False", "False", Convert.ToString(rdr.GetDouble(5)), rdr["MahalChap"].ToString() };
+                        GridFactor.Rows.Add(row);
                         GridFactor.ClearSelection();
                         // Each row becomes selected as it is added, so the grid ends on the last
                         // line with its text cell current.
