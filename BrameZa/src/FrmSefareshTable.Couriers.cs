@@ -273,7 +273,7 @@ namespace BrameZa
                 {
                     // Removal writes code 0 with an empty name and time. MenuPeyk decides whether
                     // a courier is assigned from the empty name alone.
-                    cmd.Parameters.AddWithValue("@CodePeyk", Convert.ToInt32(0));
+                    cmd.Parameters.AddWithValue("@CodePeyk", 0);
                     cmd.Parameters.AddWithValue("@NamePeyk", "");
                     cmd.Parameters.AddWithValue("@TimeRaftPeyk", "");
                     cmd.Parameters.AddWithValue("@IdSefaresh", Convert.ToInt32(GridViewFactor.CurrentRow.Cells["IdSefaresh"].Value));
