@@ -288,35 +288,35 @@ namespace BrameZa
             }
             else if (this.txtUserNameSecu.Text == "")
             {
-                FrmMessage message2 = new FrmMessage();
-                message2.lblMessage.Text = "نام کاربر را وارد نمایید";
-                message2.picAlarm.Visible = true;
-                message2.btnOk.Visible = true;
-                message2.ShowDialog();
+                FrmMessage message = new FrmMessage();
+                message.lblMessage.Text = "نام کاربر را وارد نمایید";
+                message.picAlarm.Visible = true;
+                message.btnOk.Visible = true;
+                message.ShowDialog();
             }
             else if (this.txtPasswordSecu.Text == "")
             {
-                FrmMessage message3 = new FrmMessage();
-                message3.lblMessage.Text = "کلمه عبور را وارد نمایید";
-                message3.picAlarm.Visible = true;
-                message3.btnOk.Visible = true;
-                message3.ShowDialog();
+                FrmMessage message = new FrmMessage();
+                message.lblMessage.Text = "کلمه عبور را وارد نمایید";
+                message.picAlarm.Visible = true;
+                message.btnOk.Visible = true;
+                message.ShowDialog();
             }
             else if (this.txtPasswordSecu2.Text == "")
             {
-                FrmMessage message4 = new FrmMessage();
-                message4.lblMessage.Text = "تکرار کلمه عبور را وارد نمایید";
-                message4.picAlarm.Visible = true;
-                message4.btnOk.Visible = true;
-                message4.ShowDialog();
+                FrmMessage message = new FrmMessage();
+                message.lblMessage.Text = "تکرار کلمه عبور را وارد نمایید";
+                message.picAlarm.Visible = true;
+                message.btnOk.Visible = true;
+                message.ShowDialog();
             }
             else if (this.txtPasswordSecu.Text != this.txtPasswordSecu2.Text)
             {
-                FrmMessage message5 = new FrmMessage();
-                message5.lblMessage.Text = "کلمه عبور و تکرار آن با هم برابر نیست لطفاً آنرا دوباره وارد نمایید";
-                message5.picAlarm.Visible = true;
-                message5.btnOk.Visible = true;
-                message5.ShowDialog();
+                FrmMessage message = new FrmMessage();
+                message.lblMessage.Text = "کلمه عبور و تکرار آن با هم برابر نیست لطفاً آنرا دوباره وارد نمایید";
+                message.picAlarm.Visible = true;
+                message.btnOk.Visible = true;
+                message.ShowDialog();
                 this.txtPasswordSecu2.Text = "";
                 this.txtPasswordSecu2.Focus();
             }
