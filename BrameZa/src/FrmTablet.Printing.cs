@@ -133,8 +133,8 @@ namespace BrameZa
                 //Get table
                 try
                 {
-                    string s1 = "Select * From tbl_SetPrinter Where cmbGroup = @cmbGroup And cmbUser = @cmbUser And chkRaked = 0";
-                    using (var cmd = new SqlCommand(s1, cnrpt))
+                    string strSql = "Select * From tbl_SetPrinter Where cmbGroup = @cmbGroup And cmbUser = @cmbUser And chkRaked = 0";
+                    using (var cmd = new SqlCommand(strSql, cnrpt))
                     {
                         cmd.Parameters.AddWithValue("@cmbGroup", StrGroupChap.Text ?? "");
                         cmd.Parameters.AddWithValue("@cmbUser", VarPublic.StrUserName ?? "");
