@@ -285,8 +285,7 @@ namespace BrameZa
             {
                 // The tax base is the total of the visible items without chkNoMaliyat. Service,
                 // delivery and packaging are not taxed.
-                double Sum1 = GridFactor.Rows.Cast<DataGridViewRow>().Where(w => w.Visible == true && !Convert.ToBoolean(w.Cells["chkNoMaliyat"].Value)).Sum(t => Convert.ToDouble(t.Cells["CurMenuTotal"].Value));
-                SumMaliyat = Sum1;
+                SumMaliyat = GridFactor.Rows.Cast<DataGridViewRow>().Where(w => w.Visible == true && !Convert.ToBoolean(w.Cells["chkNoMaliyat"].Value)).Sum(t => Convert.ToDouble(t.Cells["CurMenuTotal"].Value));
                 CurMaliyat.Text = (SumMaliyat * (DarsadMaliyat / 100)).ToString();
                 // With group tax off, sending to the printer forces the tax to zero.
                 if (!FlagChkMaliyatGroup && FlagSendToPrinter)
