@@ -265,17 +265,17 @@ namespace BrameZa
             // weights, rounded to whole numbers.
             double Sum = GridFactor.Rows.Cast<DataGridViewRow>().Where(w => w.Visible == true).Sum(t => Convert.ToDouble(t.Cells["TedadSefaresh"].Value));
             txtSumTedad.Text = Sum.ToString("N0");
-            double Sum2 = GridFactor.Rows.Cast<DataGridViewRow>().Where(w => w.Visible == true).Sum(t => Convert.ToDouble(t.Cells["CurMenuTotal"].Value));
-            SumCurMenuTotal.Text = Sum2.ToString();
-            double Sum3 = GridFactor.Rows.Cast<DataGridViewRow>().Where(w => w.Visible == true).Sum(t => Convert.ToDouble(t.Cells["CurTakhfifT"].Value));
+            double SumCur = GridFactor.Rows.Cast<DataGridViewRow>().Where(w => w.Visible == true).Sum(t => Convert.ToDouble(t.Cells["CurMenuTotal"].Value));
+            SumCurMenuTotal.Text = SumCur.ToString();
+            double SumTakhfifT = GridFactor.Rows.Cast<DataGridViewRow>().Where(w => w.Visible == true).Sum(t => Convert.ToDouble(t.Cells["CurTakhfifT"].Value));
             if (FlagCurService)
             {
                 if (FlagchkServiceGroup)
                 {
                     // Service is taken from the item total alone, before delivery, packaging or
                     // tax are added. It applies only when both service flags are on.
-                    CurServies.Text = (Sum2 * (DarsadService / 100)).ToString();
-                    Sum2 += Convert.ToDouble(CurServies.Text);
+                    CurServies.Text = (SumCur * (DarsadService / 100)).ToString();
+                    SumCur += Convert.ToDouble(CurServies.Text);
                 }
             }
             // محاسبه مالیات
@@ -299,19 +299,19 @@ namespace BrameZa
             }
             if (CurHamle.Text != "")
             {
-                Sum2 += Convert.ToDouble(CurHamle.Text);
+                SumCur += Convert.ToDouble(CurHamle.Text);
             }
             if (CurPakage.Text != "")
             {
-                Sum2 += Convert.ToDouble(CurPakage.Text);
+                SumCur += Convert.ToDouble(CurPakage.Text);
             }
             if (CurSayerAdd.Text != "")
             {
-                Sum2 += Convert.ToDouble(CurSayerAdd.Text);
+                SumCur += Convert.ToDouble(CurSayerAdd.Text);
             }
             if (CurMaliyat.Text != "")
             {
-                Sum2 += Convert.ToDouble(CurMaliyat.Text);
+                SumCur += Convert.ToDouble(CurMaliyat.Text);
             }
             if (!string.IsNullOrEmpty(txtDarsadTakhfif.Text) && txtDarsadTakhfif.Text != "0")
             {
@@ -337,30 +337,30 @@ namespace BrameZa
             // Any per-row discount replaces the percentage discount entirely. Example: 10% on
             // 100,000 gives 10,000, but if the rows carry 3,000 in CurTakhfifT, the discount
             // becomes 3,000.
-            if (Sum3 > 0)
-                CurTakhfif.Text = Sum3.ToString();
+            if (SumTakhfifT > 0)
+                CurTakhfif.Text = SumTakhfifT.ToString();
             if (CurTakhfif.Text != "")
             {
-                Sum2 -= Convert.ToDouble(CurTakhfif.Text);
+                SumCur -= Convert.ToDouble(CurTakhfif.Text);
             }
             if (FlagEmalCurClub)
             {
-                Sum2 -= Convert.ToDouble(txtCurEmal.Text);
+                SumCur -= Convert.ToDouble(txtCurEmal.Text);
             }
             if (FlagRound)
             {
                 // CurRound holds the amount cut off, and subtracting it brings the total down to
                 // the rounded value. Example: if 123,456 rounds to 123,000, CurRound stores 456.
-                double SumCloseEdit = VarPublic.RoundMony(Sum2, TedadRound, TypeRound);
-                CurRound.Text = (Sum2 - SumCloseEdit).ToString();
+                double SumCloseEdit = VarPublic.RoundMony(SumCur, TedadRound, TypeRound);
+                CurRound.Text = (SumCur - SumCloseEdit).ToString();
             }
             // When FlagRound is off, any value already in CurRound is still subtracted.
             if (CurRound.Text != "")
             {
-                Sum2 -= Convert.ToDouble(CurRound.Text);
+                SumCur -= Convert.ToDouble(CurRound.Text);
             }
             // The "0,0" format adds group separators and shows no fractional part.
-            txtCurFactor.Text = string.Format("{0:0,0}", Sum2);
+            txtCurFactor.Text = string.Format("{0:0,0}", SumCur);
             if (txtCurFactor.Text == "") txtCurFactor.Text = "0";
         }
         /// <summary>
