@@ -478,10 +478,10 @@ namespace BrameZa
         private void HazinehStripButton_Click(object sender, EventArgs e)
         {
             string access = "";
-            int result2;
+            int doAcc;
             // An AccSecurity(4) result of 0 means the current user may not open expenses.
-            result2 = SecurityUser.AccSecurity(4);
-            if (result2 == 0)
+            doAcc = SecurityUser.AccSecurity(4);
+            if (doAcc == 0)
             {
                 FrmMessage FrmMessage = new FrmMessage();
                 FrmMessage.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
