@@ -768,9 +768,9 @@ namespace BrameZa
         private void ListEntezarPayk()
         {
             var query = "";
-            var query2 = "";
-            query2 = " And DateEntezar =  @DateEntezar";
-            query = "Select * From tbl_EntezarDriver Where FlagExit = 0 And FlagRaft = 0" + query2 + " Order By Radif";
+            var queryWhere = "";
+            queryWhere = " And DateEntezar =  @DateEntezar";
+            query = "Select * From tbl_EntezarDriver Where FlagExit = 0 And FlagRaft = 0" + queryWhere + " Order By Radif";
 
             var Sqlcon1 = new SqlConnection();
             Sqlcon1.ConnectionString = VarPublic.StrConnection;
