@@ -366,8 +366,7 @@ namespace BrameZa
                 // service charge is already in Sum. Example: taxable items of 150000 at
                 // DarsadMaliyat 9 give 13500. Convert.ToBoolean reads a null cell as false, but
                 // text other than "True" or "False" throws.
-                double CurMaliyatValue = GridFactor.Rows.Cast<DataGridViewRow>().Where(w1 => w1.Visible && !Convert.ToBoolean(w1.Cells["chkNoMaliyat"].Value)).Sum(t1 => Convert.ToDouble(t1.Cells["CurMenuTotal"].Value));
-                CurMaliyatV = CurMaliyatValue;
+                CurMaliyatV = GridFactor.Rows.Cast<DataGridViewRow>().Where(w1 => w1.Visible && !Convert.ToBoolean(w1.Cells["chkNoMaliyat"].Value)).Sum(t1 => Convert.ToDouble(t1.Cells["CurMenuTotal"].Value));
 
                 CurMaliyat.Text = (CurMaliyatV * (DarsadMaliyat / 100)).ToString();
 
