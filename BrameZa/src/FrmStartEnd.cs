@@ -772,13 +772,13 @@ dbo.AccSubMaster.CodeTabagheMarkaz , dbo.AccSubMaster.CodeMarkazSanad";
                                         _IdAccMaster = VarSodorSanadAcc.newRecordId;
                                         #region حسابداری از طریق ست کردن سند 
                                         double Bed = 0, Bes = 0, Mandeh = 0;
-                                        bool M = false;
+                                        bool isBed = false;
                                         int row = 0;
                                         // Closing entries flip every balance so the account ends
                                         // the year at zero. Mandeh is debit minus credit. A Mandeh
                                         // of -2,000 (credit balance) is posted as a 2,000 debit
-                                        // with M true, and a Mandeh of 3,500 (debit balance) as a
-                                        // 3,500 credit with M false. Zero balances never reach
+                                        // with isBed true, and a Mandeh of 3,500 (debit balance) as a
+                                        // 3,500 credit with isBed false. Zero balances never reach
                                         // this loop because the query's HAVING drops them.
                                         foreach (DataGridViewRow rows in GridSub.Rows)
                                         {
@@ -795,11 +795,11 @@ dbo.AccSubMaster.CodeTabagheMarkaz , dbo.AccSubMaster.CodeMarkazSanad";
                                             if (Bed > 0)
                                             {
                                                 Mandeh = Bed;
-                                                M = true;
+                                                isBed = true;
                                             }
                                             else
                                             {
-                                                M = false;
+                                                isBed = false;
                                                 Mandeh = Bes;
                                             }
 
@@ -819,7 +819,7 @@ dbo.AccSubMaster.CodeTabagheMarkaz , dbo.AccSubMaster.CodeMarkazSanad";
                                                 // The opening branch builds its array in the same
                                                 // order.
                                                 string[] Sh = new[] { rows.Cells["CodeShOne"].Value.ToString(), rows.Cells["CodeTabagheSh1"].Value.ToString(), rows.Cells["CodeShTwo"].Value.ToString(), rows.Cells["CodeTabagheSh2"].Value.ToString(), rows.Cells["CodeShThree"].Value.ToString(), rows.Cells["CodeTabagheSh3"].Value.ToString(), rows.Cells["CodeMarkazSanad"].Value.ToString(), rows.Cells["CodeTabagheMarkaz"].Value.ToString() };
-                                                VarSodorSanadAcc.AccSanadArticl(Convert.ToInt32(SanadSodorId), Col, Sh, txtSanad.Text, Mandeh, M, DateSanad.Text, row, 120, "", "اختتامیه", _IdAccMaster, 0, true);
+                                                VarSodorSanadAcc.AccSanadArticl(Convert.ToInt32(SanadSodorId), Col, Sh, txtSanad.Text, Mandeh, isBed, DateSanad.Text, row, 120, "", "اختتامیه", _IdAccMaster, 0, true);
                                                 if (VarSodorSanadAcc.FlagSodorSandOk == false)
                                                 {
                                                     FrmMessage FrmM = new FrmMessage();
@@ -989,15 +989,15 @@ dbo.AccSubMaster.CodeTabagheMarkaz , dbo.AccSubMaster.CodeMarkazSanad";
 
                                             #region حسابداری از طریق ست کردن سند 
                                             double Bed = 0, Bes = 0, Mandeh = 0;
-                                            bool M = false;
+                                            bool isBed = false;
                                             int row = 0;
                                             // The opening voucher reverses each line of last
                                             // year's closing voucher, which restores the balance
                                             // the account had before closing. A closing line with
-                                            // Bedehkar 2,000 is posted here as a 2,000 credit (M
+                                            // Bedehkar 2,000 is posted here as a 2,000 credit (isBed
                                             // false), and a line with only Bestankar 3,500 becomes
-                                            // a 3,500 debit (M true). In both branches of this
-                                            // form, M true means the amount goes on the debit
+                                            // a 3,500 debit (isBed true). In both branches of this
+                                            // form, isBed true means the amount goes on the debit
                                             // side.
                                             while (SanadReader.Read())
                                             {
@@ -1008,18 +1008,18 @@ dbo.AccSubMaster.CodeTabagheMarkaz , dbo.AccSubMaster.CodeMarkazSanad";
                                                 if (Bed > 0)
                                                 {
                                                     Mandeh = Bed;
-                                                    M = false;
+                                                    isBed = false;
                                                 }
                                                 else
                                                 {
-                                                    M = true;
+                                                    isBed = true;
                                                     Mandeh = Bes;
                                                 }
                                                 if (VarSodorSanadAcc.FlagSodorSandOk == true)
                                                 {
                                                     string[] Col = new[] { SanadReader["CodeColSanad"].ToString(), SanadReader["CodeMoeenSanad"].ToString(), "", "" };
                                                     string[] Sh = new[] { SanadReader["CodeShOne"].ToString(), SanadReader["CodeTabagheSh1"].ToString(), SanadReader["CodeShTwo"].ToString(), SanadReader["CodeTabagheSh2"].ToString(), SanadReader["CodeShThree"].ToString(), SanadReader["CodeTabagheSh3"].ToString(), SanadReader["CodeMarkazSanad"].ToString(), SanadReader["CodeTabagheMarkaz"].ToString() };
-                                                    VarSodorSanadAcc.AccSanadArticl(Convert.ToInt32(SanadSodorId1), Col, Sh, txtSanad.Text, Mandeh, M, DateSanad.Text, row, 100, "", "افتتاحیه", _IdAccMaster, 0, true);
+                                                    VarSodorSanadAcc.AccSanadArticl(Convert.ToInt32(SanadSodorId1), Col, Sh, txtSanad.Text, Mandeh, isBed, DateSanad.Text, row, 100, "", "افتتاحیه", _IdAccMaster, 0, true);
                                                     if (VarSodorSanadAcc.FlagSodorSandOk == false)
                                                     {
                                                         FrmMessage FrmM = new FrmMessage();
