@@ -355,7 +355,7 @@ namespace BrameZa
             this.MaximumSize = new Size(1080, 1920);
             
             // Resize Window
-            var R = MoveWindow(Handle, Left, Top, 1080, 1920, true);
+            MoveWindow(Handle, Left, Top, 1080, 1920, true);
             // Visible Menu
             VisibleMenu();
 
