@@ -719,7 +719,7 @@ namespace BrameZa
                 // columns for Cells[3].
                 GridViewFactor.CurrentCell = GridViewFactor.Rows[e.RowIndex].Cells[3];
 
-                contextMenuStrip.Show((Control)GridViewFactor, e.Location);
+                contextMenuStrip.Show(GridViewFactor, e.Location);
                 
                 contextMenuStrip.Show(Cursor.Position);
             }
