@@ -193,7 +193,7 @@ namespace BrameZa
             // Uses its own connection rather than the shared one, so it is opened and closed here.
             SqlConnection sqlConnection = new SqlConnection(VarPublic.StrConnection);
 
-            String IMGDateNow = DatePersianToday.MiladiToSamsi(DateTime.Now.Year,
+            String strDateTimeNow = DatePersianToday.MiladiToSamsi(DateTime.Now.Year,
                 DateTime.Now.Month, DateTime.Now.Day, 1);
             String strSql = "";
             // A returned invoice is recorded as a refund row in KhaRizecheck, and any other
@@ -222,7 +222,7 @@ namespace BrameZa
                 if (!VarPublic.FlagBarghashtFactor)
                 {
                 cmd.Parameters.AddWithValue("@R_Hesab", VarPublic.IdBankForPoz);
-                cmd.Parameters.AddWithValue("@DateVariz", IMGDateNow);
+                cmd.Parameters.AddWithValue("@DateVariz", strDateTimeNow);
                 if (VarPublic.FlagSendTarkibi)
                     cmd.Parameters.AddWithValue("@MablaghVariz", VarPublic.ValCurSendToPozTarkibi);
                 else
@@ -233,7 +233,7 @@ namespace BrameZa
                 cmd.Parameters.AddWithValue("@NoeVariz", "پوز");
                 cmd.Parameters.AddWithValue("@ShomarehSanadVariz", "");
                 cmd.Parameters.AddWithValue("@UserNew", VarPublic.StrUserName);
-                cmd.Parameters.AddWithValue("@DateNew", IMGDateNow);
+                cmd.Parameters.AddWithValue("@DateNew", strDateTimeNow);
                 cmd.Parameters.AddWithValue("@IsAutoSanad", true);
                 cmd.Parameters.AddWithValue("@R_IDNumFactor", VarPublic.IdFactor);
                 cmd.Parameters.AddWithValue("@SaleMali", VarPublic.SaleMali);
@@ -241,7 +241,7 @@ namespace BrameZa
                 else
                 {
                     cmd.Parameters.AddWithValue("@R_Hesab", VarPublic.IdBankForPoz);
-                    cmd.Parameters.AddWithValue("@DateVariz", IMGDateNow);
+                    cmd.Parameters.AddWithValue("@DateVariz", strDateTimeNow);
                     cmd.Parameters.AddWithValue("@MablaghVariz", ValCur);
                     cmd.Parameters.AddWithValue("@Babat", "ثبت مبلغ مرجوعی از طریق پرداخت بانکی از بخش صدور فاکتور مرجوعی به شماره " + VarPublic.NumberFactor.ToString());
                     cmd.Parameters.AddWithValue("@NameVariz", VarPublic.StrSelect01);
