@@ -180,11 +180,11 @@ namespace BrameZa
                         // current fiscal year. The return below still runs the finally block,
                         // which closes the connection and reader.
                         VarPublic.FlagErrAction = true;
-                        FrmMessage f16 = new FrmMessage();
-                        f16.lblMessage.Text = @"تنظیمات نرم افزار برای سال مالی جاری انجام نشده است, لطفاً پس از تنظیم فرم مربوطه نسبت به تعیین پیجر اقدام نمایید";
-                        f16.picAlarm.Visible = true;
-                        f16.btnOk.Visible = true;
-                        f16.ShowDialog();
+                        FrmMessage frm = new FrmMessage();
+                        frm.lblMessage.Text = @"تنظیمات نرم افزار برای سال مالی جاری انجام نشده است, لطفاً پس از تنظیم فرم مربوطه نسبت به تعیین پیجر اقدام نمایید";
+                        frm.picAlarm.Visible = true;
+                        frm.btnOk.Visible = true;
+                        frm.ShowDialog();
                         return;
                     }
                 }
