@@ -153,7 +153,7 @@ namespace BrameZa
             btn21.Image = btn01.Image; btn22.Image = btn01.Image; btn23.Image = btn01.Image; btn24.Image = btn01.Image; btn25.Image = btn01.Image; btn26.Image = btn01.Image; btn27.Image = btn01.Image; btn28.Image = btn01.Image; btn29.Image = btn01.Image; btn30.Image = btn01.Image;
             //-------
             SqlConnection cnn = new SqlConnection(VarPublic.StrConnection);
-            SqlDataReader SqlDataReader = null;
+            SqlDataReader rdr = null;
             try
             {
                 string SqlText = "Select * From Res_SetSoft Where SaleMali = @SaleMali";
@@ -163,15 +163,15 @@ namespace BrameZa
                     // start number come from the current fiscal year's row.
                     cmd.Parameters.AddWithValue("@SaleMali", VarPublic.SaleMali);
                     cnn.Open();
-                    SqlDataReader = cmd.ExecuteReader();
-                    if (SqlDataReader.HasRows)
+                    rdr = cmd.ExecuteReader();
+                    if (rdr.HasRows)
                     {
-                        while (SqlDataReader.Read())
+                        while (rdr.Read())
                         {
                             // If several rows match the fiscal year, the values from the last row
                             // read are kept.
-                            ValTedadPager = Convert.ToInt32(SqlDataReader["txtTedadPager"]);
-                            ValStartPager = Convert.ToInt32(SqlDataReader["txtPagerStartNumber"]);
+                            ValTedadPager = Convert.ToInt32(rdr["txtTedadPager"]);
+                            ValStartPager = Convert.ToInt32(rdr["txtPagerStartNumber"]);
                         }
                     }
                     else
@@ -198,7 +198,7 @@ namespace BrameZa
             finally
             {
                 if (cnn != null) cnn.Close();
-                if (SqlDataReader != null) SqlDataReader.Close();
+                if (rdr != null) rdr.Close();
             }
             // A zero count means no settings row was read or the query raised a SqlException, so
             // every button stays disabled. A negative count also enables no buttons, because the
