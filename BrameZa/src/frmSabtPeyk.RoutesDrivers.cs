@@ -189,7 +189,7 @@ namespace BrameZa
                         using (Sqlcon = new SqlConnection(VarPublic.StrConnection))
                         {
                             Sqlcon.Open();
-                            using (var SqlCommand = new SqlCommand(query, Sqlcon))
+                            using (var cmd = new SqlCommand(query, Sqlcon))
                             {
                                 // Fields are reset before reading, so an id with no matching row
                                 // leaves them blank and both percentages at "0".
@@ -201,7 +201,7 @@ namespace BrameZa
                                 txtTakhfif.Text = "0";
                                 txtAddDarsad.Text = "0";
                                 txtCode.Text = "";
-                                Sqlreader = SqlCommand.ExecuteReader();
+                                Sqlreader = cmd.ExecuteReader();
 
                                 while (Sqlreader.Read())
                                 {
@@ -309,10 +309,10 @@ namespace BrameZa
             var SqlQuery = "Select Max(CodeMasir) As MaxNF From tbl_Masir";
             using (var SqlCon = new SqlConnection(VarPublic.StrConnection))
             {
-                using (var SqlCommand = new SqlCommand(SqlQuery, SqlCon))
+                using (var cmd = new SqlCommand(SqlQuery, SqlCon))
                 {
                     SqlCon.Open();
-                    SqlDataReader SqlDr = SqlCommand.ExecuteReader();
+                    SqlDataReader SqlDr = cmd.ExecuteReader();
                     var Codecounter = 0;
                     while (SqlDr.Read())
                     {
@@ -392,7 +392,7 @@ namespace BrameZa
                         using (Sqlcon = new SqlConnection(VarPublic.StrConnection))
                         {
                             Sqlcon.Open();
-                            using (var SqlCommand = new SqlCommand(query, Sqlcon))
+                            using (var cmd = new SqlCommand(query, Sqlcon))
                             {
                                 // These fields are cleared before reading, so a code with no
                                 // matching row leaves them blank.
@@ -402,7 +402,7 @@ namespace BrameZa
                                 txtNamePedar.Clear();
                                 txtCodeMelli.Clear();
                                 txtNumberKartBank.Clear();
-                                Sqlreader = SqlCommand.ExecuteReader();
+                                Sqlreader = cmd.ExecuteReader();
 
                                 while (Sqlreader.Read())
                                 {
