@@ -243,25 +243,25 @@ namespace BrameZa
                             Double dblSaleSum = 0;
                             string strDate;
                             string strTime;
-                            string str1 = "";
+                            string strNumber = "";
                             int LenghtPishCity = 0;
                             LenghtPishCity = PishCity.Length;
                             string strCheckCity = "";
                             // A number shorter than PishCity throws here.
                             strCheckCity = calllog.Number.Substring(0, LenghtPishCity);
-                            str1 = calllog.Number;
+                            strNumber = calllog.Number;
                             // حذف پیش شماره استان
                             if (strCheckCity == PishCity)
                             {
                                 // With PishCity "021", "02188776655" becomes "88776655".
-                                str1 = calllog.Number.Substring(LenghtPishCity);
+                                strNumber = calllog.Number.Substring(LenghtPishCity);
 
                             }
                             else
                             {
                                 strCheckCity = calllog.Number.Substring(0, 1);
                                 // For example, "9121234567" becomes "09121234567".
-                                if (strCheckCity == "9") str1 = "0" + str1;
+                                if (strCheckCity == "9") strNumber = "0" + strNumber;
                             }
                             if (ViewBallon) ShowLoadAlert();
                             if (blNeedBlackListCount)
