@@ -181,9 +181,9 @@ namespace BrameZa
                 using (SqlConnection sqlConnection = new SqlConnection(VarPublic.StrConnection))
                 {
                     sqlConnection.Open();
-                    string text = "";
-                    text = "Select * From tbl_Moshtarek Where CodeMoshtarek = @txtCode And IsRaked = 0";
-                    using (SqlCommand sqlCommand = new SqlCommand(text, sqlConnection))
+                    string strCmd = "";
+                    strCmd = "Select * From tbl_Moshtarek Where CodeMoshtarek = @txtCode And IsRaked = 0";
+                    using (SqlCommand sqlCommand = new SqlCommand(strCmd, sqlConnection))
                     {
                         sqlCommand.Parameters.AddWithValue("@txtCode", System.Convert.ToDouble(this.CodeMoshtari.Text));
                         SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
@@ -294,31 +294,31 @@ namespace BrameZa
                 sqlConnection = new SqlConnection(VarPublic.StrConnection);
                 sqlConnection.Open();
                 double result = 0.0;
-                string text = " Select Sum(CurBedBes) As SumBed From Res_BedBes Where R_CodeMoshtari = @CodeMoshtari And FlagPardakht = 0 And TypeBedBes = 1";
-                using (SqlCommand sqlCommand = new SqlCommand(text, sqlConnection))
+                string strCmd = " Select Sum(CurBedBes) As SumBed From Res_BedBes Where R_CodeMoshtari = @CodeMoshtari And FlagPardakht = 0 And TypeBedBes = 1";
+                using (SqlCommand sqlCommand = new SqlCommand(strCmd, sqlConnection))
                 {
                     sqlCommand.Parameters.AddWithValue("@CodeMoshtari", ValCodeMoshtarek);
-                    object obj = sqlCommand.ExecuteScalar();
+                    object sumBed = sqlCommand.ExecuteScalar();
                     // SUM over no matching rows gives NULL, which arrives as DBNull, so the debit
                     // total stays 0.
-                    if (obj is DBNull)
-                        obj = 0;
+                    if (sumBed is DBNull)
+                        sumBed = 0;
                     else
-                        result = System.Convert.ToDouble(obj);
+                        result = System.Convert.ToDouble(sumBed);
                     this.CurBedCalc = result;
                 }
-                text = " Select Sum(CurBedBes) As SumBes From Res_BedBes Where R_CodeMoshtari = @CodeMoshtari And FlagPardakht = 0 And TypeBedBes = 0";
-                using (SqlCommand sqlCommand2 = new SqlCommand(text, sqlConnection))
+                strCmd = " Select Sum(CurBedBes) As SumBes From Res_BedBes Where R_CodeMoshtari = @CodeMoshtari And FlagPardakht = 0 And TypeBedBes = 0";
+                using (SqlCommand sqlCommand2 = new SqlCommand(strCmd, sqlConnection))
                 {
                     sqlCommand2.Parameters.AddWithValue("@CodeMoshtari", ValCodeMoshtarek);
-                    object obj = sqlCommand2.ExecuteScalar();
+                    object sumBes = sqlCommand2.ExecuteScalar();
                     // On DBNull the value is replaced by 0, so CurBesCalc becomes 0 and result is
                     // left unchanged.
-                    if (obj is DBNull)
-                        obj = 0;
+                    if (sumBes is DBNull)
+                        sumBes = 0;
                     else
-                        result -= System.Convert.ToDouble(obj);
-                    this.CurBesCalc = System.Convert.ToDouble(obj);
+                        result -= System.Convert.ToDouble(sumBes);
+                    this.CurBesCalc = System.Convert.ToDouble(sumBes);
                 }
                 // A balance of exactly zero leaves the label empty and the amount "0", and the
                 // caller skips on that "0".
@@ -353,20 +353,20 @@ namespace BrameZa
             SqlDataReader sqlDataReader = null;
             try
             {
-                string text = "";
+                string strCmd = "";
                 // An empty Pelak searches by the four plate parts. Otherwise only CarPelakOther is
                 // matched.
                 if (Pelak == "")
                 {
-                    text="Select * From KarvashCarSpecifications Where CarP1=@CarP1 And CarP2=@CarP2 And  CarP3=@CarP3 And CarP4=@CarP4";
+                    strCmd="Select * From KarvashCarSpecifications Where CarP1=@CarP1 And CarP2=@CarP2 And  CarP3=@CarP3 And CarP4=@CarP4";
                 }
                 else
                 {
-                    text="Select * From KarvashCarSpecifications Where CarPelakOther=@CarPelakOther";
+                    strCmd="Select * From KarvashCarSpecifications Where CarPelakOther=@CarPelakOther";
                 }
                 sqlConnection = new SqlConnection(VarPublic.StrConnection);
                 sqlConnection.Open();
-                using (SqlCommand sqlCommand = new SqlCommand(text, sqlConnection))
+                using (SqlCommand sqlCommand = new SqlCommand(strCmd, sqlConnection))
                 {
                     if (Pelak == "")
                     {
