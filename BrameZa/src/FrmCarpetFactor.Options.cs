@@ -113,7 +113,7 @@ namespace BrameZa
             {
                 try
                 {
-                    string v = null;
+                    string SqlMax = null;
                     string FirstDate = "";
                     string EndDate = "";
                     // An empty CheckTypeNumber means the settings query returned no row for this
@@ -135,7 +135,7 @@ namespace BrameZa
                     // date typed into the form.
                     if (CheckTypeNumber == "روزانه")
                     {
-                        v = "Select Max(CarpetNumberFactor) As MaxNumberFactor From CarpetFactor " +
+                        SqlMax = "Select Max(CarpetNumberFactor) As MaxNumberFactor From CarpetFactor " +
                             "Where CarpetDateFactor = @DateTasbit" +
                             "";
                     }
@@ -143,7 +143,7 @@ namespace BrameZa
                     {
                         FirstDate = VarPublic.Left(VarPublic.StrDateTasbit, 8) + "01";
                         EndDate = VarPublic.Left(VarPublic.StrDateTasbit, 8) + "31";
-                        v = "Select Max(CarpetNumberFactor) As MaxNumberFactor From CarpetFactor " +
+                        SqlMax = "Select Max(CarpetNumberFactor) As MaxNumberFactor From CarpetFactor " +
                             "Where CarpetDateFactor Between @FirstDate And @EndDate" +
                             "";
                     }
@@ -155,7 +155,7 @@ namespace BrameZa
                     {
                         FirstDate = VarPublic.StratDateSal;
                         EndDate = VarPublic.EndDateSal;
-                        v = "Select Max(CarpetNumberFactor) As MaxNumberFactor From CarpetFactor " +
+                        SqlMax = "Select Max(CarpetNumberFactor) As MaxNumberFactor From CarpetFactor " +
                                 "Where CarpetDateFactor Between @FirstDate And @EndDate" +
                                 "";
                     }
@@ -196,11 +196,11 @@ namespace BrameZa
                             }
                         }
                     }
-                    // Runs whichever MAX query v holds. All three date parameters are added every
+                    // Runs whichever MAX query SqlMax holds. All three date parameters are added every
                     // time; the ones the query text does not reference are sent but unused.
                     using (Con = new SqlConnection(VarPublic.StrConnection))
                     {
-                        using (SqlCommand cmd = new SqlCommand(v, Con))
+                        using (SqlCommand cmd = new SqlCommand(SqlMax, Con))
                         {
                             cmd.Parameters.AddWithValue("@DateTasbit", VarPublic.StrDateTasbit ?? "");
                             cmd.Parameters.AddWithValue("@FirstDate", FirstDate ?? "");
@@ -249,7 +249,7 @@ namespace BrameZa
                 }
             }
             SqlDataReader Dr2 = null;
-            string v2 = "";
+            string SqlSave = "";
             try
             {
                 if (FlagNewRec == true)
@@ -257,7 +257,7 @@ namespace BrameZa
                     // SCOPE_IDENTITY() is in the same batch as the INSERT, so ExecuteScalar
                     // returns the identity of this invoice row. That identity is what the service
                     // lines are tied to through R_IdFactor.
-                    v2 = "Insert Into CarpetFactor(CarpetDateSabt, CarpetDateFactor, CarpetTimeFactor, CarpetNumberFactor,  CarpetCodeMoshtari, CarpetNameMoshtari, CarpetTel, CarPetMobile, CarpetAddress, CarpetMantagheh,  CarpetDesc, CarpetBardashtCode, CarpetBardashtName, MashinBardasht, CarpetBardashtDate,  CarpetTahvilCode, CarpetTahvilName, MashinTahvil, CarpetTahvilDate, chkTamas, DescTamas,  chkBardasht, chkAnjam, chkTahvil, chkDel, CurItems, CurHamle, CurBastehbandi, CurAfzayesh,  DescAfzayesh, CurMaliyat, CutTotalAdd, CurTakhfif, CurKosorat, DescKosorat, CurTotal,  CurMandeh, CurNaghad, CurPoz,CurPish,CarpetAmadehDate) Values(@CarpetDateSabt, @CarpetDateFactor, @CarpetTimeFactor, @CarpetNumberFactor,  @CarpetCodeMoshtari, @CarpetNameMoshtari, @CarpetTel, @CarPetMobile, @CarpetAddress, @CarpetMantagheh,  @CarpetDesc, @CarpetBardashtCode, @CarpetBardashtName, @MashinBardasht, @CarpetBardashtDate,  @CarpetTahvilCode, @CarpetTahvilName, @MashinTahvil, @CarpetTahvilDate, @chkTamas, @DescTamas,  @chkBardasht, @chkAnjam, @chkTahvil, @chkDel, @CurItems, @CurHamle, @CurBastehbandi, @CurAfzayesh,  @DescAfzayesh, @CurMaliyat, @CutTotalAdd, @CurTakhfif, @CurKosorat, @DescKosorat, @CurTotal,  @CurMandeh, @CurNaghad, @CurPoz, @CurPish, @CarpetAmadehDate)" +
+                    SqlSave = "Insert Into CarpetFactor(CarpetDateSabt, CarpetDateFactor, CarpetTimeFactor, CarpetNumberFactor,  CarpetCodeMoshtari, CarpetNameMoshtari, CarpetTel, CarPetMobile, CarpetAddress, CarpetMantagheh,  CarpetDesc, CarpetBardashtCode, CarpetBardashtName, MashinBardasht, CarpetBardashtDate,  CarpetTahvilCode, CarpetTahvilName, MashinTahvil, CarpetTahvilDate, chkTamas, DescTamas,  chkBardasht, chkAnjam, chkTahvil, chkDel, CurItems, CurHamle, CurBastehbandi, CurAfzayesh,  DescAfzayesh, CurMaliyat, CutTotalAdd, CurTakhfif, CurKosorat, DescKosorat, CurTotal,  CurMandeh, CurNaghad, CurPoz,CurPish,CarpetAmadehDate) Values(@CarpetDateSabt, @CarpetDateFactor, @CarpetTimeFactor, @CarpetNumberFactor,  @CarpetCodeMoshtari, @CarpetNameMoshtari, @CarpetTel, @CarPetMobile, @CarpetAddress, @CarpetMantagheh,  @CarpetDesc, @CarpetBardashtCode, @CarpetBardashtName, @MashinBardasht, @CarpetBardashtDate,  @CarpetTahvilCode, @CarpetTahvilName, @MashinTahvil, @CarpetTahvilDate, @chkTamas, @DescTamas,  @chkBardasht, @chkAnjam, @chkTahvil, @chkDel, @CurItems, @CurHamle, @CurBastehbandi, @CurAfzayesh,  @DescAfzayesh, @CurMaliyat, @CutTotalAdd, @CurTakhfif, @CurKosorat, @DescKosorat, @CurTotal,  @CurMandeh, @CurNaghad, @CurPoz, @CurPish, @CarpetAmadehDate)" +
                             "SELECT SCOPE_IDENTITY()";
                 }
                 else
@@ -265,12 +265,12 @@ namespace BrameZa
                     // The update rewrites every column, including the registration date and time
                     // stamped below. Editing an invoice therefore replaces its original save
                     // stamp.
-                    v2 = "Update CarpetFactor Set CarpetDateSabt=@CarpetDateSabt, CarpetDateFactor=@CarpetDateFactor,  CarpetTimeFactor=@CarpetTimeFactor, CarpetNumberFactor=@CarpetNumberFactor,  CarpetCodeMoshtari=@CarpetCodeMoshtari, CarpetNameMoshtari=@CarpetNameMoshtari,  CarpetTel=@CarpetTel, CarPetMobile=@CarPetMobile, CarpetAddress=@CarpetAddress,  CarpetMantagheh=@CarpetMantagheh, CarpetDesc=@CarpetDesc, CarpetBardashtCode=@CarpetBardashtCode,  CarpetBardashtName=@CarpetBardashtName, MashinBardasht=@MashinBardasht,  CarpetBardashtDate=@CarpetBardashtDate, CarpetTahvilCode=@CarpetTahvilCode,  CarpetTahvilName=@CarpetTahvilName, MashinTahvil=@MashinTahvil, CarpetTahvilDate=@CarpetTahvilDate,  chkTamas=@chkTamas, DescTamas=@DescTamas, chkBardasht=@chkBardasht, chkAnjam=@chkAnjam,  chkTahvil=@chkTahvil, chkDel=@chkDel, CurItems=@CurItems, CurHamle=@CurHamle,  CurBastehbandi=@CurBastehbandi, CurAfzayesh=@CurAfzayesh, DescAfzayesh=@DescAfzayesh,  CurMaliyat=@CurMaliyat, CutTotalAdd=@CutTotalAdd, CurTakhfif=@CurTakhfif,  CurKosorat=@CurKosorat, DescKosorat=@DescKosorat, CurTotal=@CurTotal,  CurMandeh=@CurMandeh, CurNaghad=@CurNaghad, CurPoz=@CurPoz, CurPish=@CurPish,  CarpetAmadehDate=@CarpetAmadehDate Where IdFactorCarpet=@IdFactorCarpet";
+                    SqlSave = "Update CarpetFactor Set CarpetDateSabt=@CarpetDateSabt, CarpetDateFactor=@CarpetDateFactor,  CarpetTimeFactor=@CarpetTimeFactor, CarpetNumberFactor=@CarpetNumberFactor,  CarpetCodeMoshtari=@CarpetCodeMoshtari, CarpetNameMoshtari=@CarpetNameMoshtari,  CarpetTel=@CarpetTel, CarPetMobile=@CarPetMobile, CarpetAddress=@CarpetAddress,  CarpetMantagheh=@CarpetMantagheh, CarpetDesc=@CarpetDesc, CarpetBardashtCode=@CarpetBardashtCode,  CarpetBardashtName=@CarpetBardashtName, MashinBardasht=@MashinBardasht,  CarpetBardashtDate=@CarpetBardashtDate, CarpetTahvilCode=@CarpetTahvilCode,  CarpetTahvilName=@CarpetTahvilName, MashinTahvil=@MashinTahvil, CarpetTahvilDate=@CarpetTahvilDate,  chkTamas=@chkTamas, DescTamas=@DescTamas, chkBardasht=@chkBardasht, chkAnjam=@chkAnjam,  chkTahvil=@chkTahvil, chkDel=@chkDel, CurItems=@CurItems, CurHamle=@CurHamle,  CurBastehbandi=@CurBastehbandi, CurAfzayesh=@CurAfzayesh, DescAfzayesh=@DescAfzayesh,  CurMaliyat=@CurMaliyat, CutTotalAdd=@CutTotalAdd, CurTakhfif=@CurTakhfif,  CurKosorat=@CurKosorat, DescKosorat=@DescKosorat, CurTotal=@CurTotal,  CurMandeh=@CurMandeh, CurNaghad=@CurNaghad, CurPoz=@CurPoz, CurPish=@CurPish,  CarpetAmadehDate=@CarpetAmadehDate Where IdFactorCarpet=@IdFactorCarpet";
                 }
                 using (Con = new SqlConnection(VarPublic.StrConnection))
                 {
                     Con.Open();
-                    using (SqlCommand cmd = new SqlCommand(v2, Con))
+                    using (SqlCommand cmd = new SqlCommand(SqlSave, Con))
                     {
                         // Insert and update both stamp the current registration date and time, not
                         // values taken from the form.
@@ -354,7 +354,7 @@ namespace BrameZa
                             // line. Each row opens its own connection.
                             foreach (DataGridViewRow Rowk in GridFactor.Rows)
                             {
-                                v2 = "Insert Into CarpetFactorSub(R_IdFactor,Radif,CodeKhadamat,NameKhadamat, Tedad,FiVahed,FiTotal,DescRadif,CodeGroup,chkDel,Metrazh) Values(@R_IdFactor,@Radif,@CodeKhadamat,@NameKhadamat, @Tedad,@FiVahed,@FiTotal,@DescRadif,@CodeGroup,@chkDel,@Metrazh)";
+                                SqlSave = "Insert Into CarpetFactorSub(R_IdFactor,Radif,CodeKhadamat,NameKhadamat, Tedad,FiVahed,FiTotal,DescRadif,CodeGroup,chkDel,Metrazh) Values(@R_IdFactor,@Radif,@CodeKhadamat,@NameKhadamat, @Tedad,@FiVahed,@FiTotal,@DescRadif,@CodeGroup,@chkDel,@Metrazh)";
                                 using (Con = new SqlConnection(VarPublic.StrConnection))
                                 {
                                     Con.Open();
@@ -365,7 +365,7 @@ namespace BrameZa
                                         Rowk.Cells["Desc"].Value = "";
                                     }
                                     //insert into
-                                    using (SqlCommand cmd = new SqlCommand(v2, Con))
+                                    using (SqlCommand cmd = new SqlCommand(SqlSave, Con))
                                     {
                                         cmd.Parameters.AddWithValue("@R_IdFactor", Convert.ToInt32(IdFactorCarpet.Text));
                                         // Radif is the 1-based grid position, so the first row is
@@ -401,13 +401,13 @@ namespace BrameZa
                                 if (Convert.ToBoolean(Rowk.Cells["FlagDel"].Value) == true)//-----ها Del کردن ردیف
                                 {
                                     //  update chkDel=1
-                                    v2 = "Update CarpetFactorSub Set chkDel = 1 Where IdFactorSub = " + Convert.ToInt32(Rowk.Cells["IdSub"].Value).ToString();
+                                    SqlSave = "Update CarpetFactorSub Set chkDel = 1 Where IdFactorSub = " + Convert.ToInt32(Rowk.Cells["IdSub"].Value).ToString();
                                     try
                                     {
                                         using (Con = new SqlConnection(VarPublic.StrConnection))
                                         {
                                             Con.Open();
-                                            using (SqlCommand cmd = new SqlCommand(v2, Con))
+                                            using (SqlCommand cmd = new SqlCommand(SqlSave, Con))
                                             {
                                                 cmd.ExecuteNonQuery();
                                                 cmd.Dispose();
@@ -441,7 +441,7 @@ namespace BrameZa
                                     if (Rowk.Cells["IdSub"].Value.ToString() == "0")
                                     {
                                         //insert
-                                        v2 = "Insert Into CarpetFactorSub(R_IdFactor,Radif,CodeKhadamat,NameKhadamat, Tedad,FiVahed,FiTotal,DescRadif,CodeGroup,chkDel,Metrazh) Values(@R_IdFactor,@Radif,@CodeKhadamat,@NameKhadamat, @Tedad,@FiVahed,@FiTotal,@DescRadif,@CodeGroup,@chkDel,@Metrazh)";
+                                        SqlSave = "Insert Into CarpetFactorSub(R_IdFactor,Radif,CodeKhadamat,NameKhadamat, Tedad,FiVahed,FiTotal,DescRadif,CodeGroup,chkDel,Metrazh) Values(@R_IdFactor,@Radif,@CodeKhadamat,@NameKhadamat, @Tedad,@FiVahed,@FiTotal,@DescRadif,@CodeGroup,@chkDel,@Metrazh)";
                                         using (Con = new SqlConnection(VarPublic.StrConnection))
                                         {
                                             Con.Open();
@@ -450,7 +450,7 @@ namespace BrameZa
                                                 Rowk.Cells["Desc"].Value = "";
                                             }
                                             //insert into
-                                            using (SqlCommand cmd = new SqlCommand(v2, Con))
+                                            using (SqlCommand cmd = new SqlCommand(SqlSave, Con))
                                             {
                                                 cmd.Parameters.AddWithValue("@R_IdFactor", Convert.ToInt32(IdFactorCarpet.Text));
                                                 cmd.Parameters.AddWithValue("@Radif", (Rowk.Index + 1));
@@ -474,7 +474,7 @@ namespace BrameZa
                                 {//update
                                     // The update is keyed on the row's existing IdSub. It leaves
                                     // R_IdFactor, Radif and chkDel unchanged.
-                                    v2 = "Update CarpetFactorSub Set CodeKhadamat=@CodeKhadamat, NameKhadamat=@NameKhadamat,  " +
+                                    SqlSave = "Update CarpetFactorSub Set CodeKhadamat=@CodeKhadamat, NameKhadamat=@NameKhadamat,  " +
                                         "Tedad=@Tedad, FiVahed=@FiVahed, FiTotal=@FiTotal, DescRadif=@DescRadif,  " +
                                         "CodeGroup=@CodeGroup, Metrazh=@Metrazh Where IdFactorSub = " + Convert.ToInt32(Rowk.Cells["IdSub"].Value).ToString();
                                     //update
@@ -483,7 +483,7 @@ namespace BrameZa
                                         using (Con = new SqlConnection(VarPublic.StrConnection))
                                         {
                                             Con.Open();
-                                            using (SqlCommand cmd = new SqlCommand(v2, Con))
+                                            using (SqlCommand cmd = new SqlCommand(SqlSave, Con))
                                             {
                                                 cmd.Parameters.AddWithValue("@CodeKhadamat", Convert.ToInt32(Rowk.Cells["CodeKhadamat"].Value));
                                                 cmd.Parameters.AddWithValue("@NameKhadamat", Convert.ToString(Rowk.Cells["NameKhadamat"].Value));
