@@ -275,16 +275,16 @@ namespace BrameZa
                 using (SqlCommand cmdd = new SqlCommand(strsql, VarPublic.conPublic))
                 {
                     cmdd.Parameters.AddWithValue("@GroupKhadamat", GroupKhadamat.Text);
-                    object val = cmdd.ExecuteScalar();
-                    int value1 = 0;
-                    if (!(val is DBNull))
+                    object maxOlaviyat = cmdd.ExecuteScalar();
+                    int newOlaviyat = 0;
+                    if (!(maxOlaviyat is DBNull))
                     {
-                        value1 = Convert.ToInt32(val);
+                        newOlaviyat = Convert.ToInt32(maxOlaviyat);
                     }
                     // The next display order is the group's maximum plus one. An empty group
                     // returns DBNull and starts at 1; a group whose max is 7 gets 8.
-                    value1 = value1 + 1;
-                    Olaviyat.Text = value1.ToString();
+                    newOlaviyat = newOlaviyat + 1;
+                    Olaviyat.Text = newOlaviyat.ToString();
 
 
                 }
