@@ -121,8 +121,8 @@ namespace BrameZa
         {
             // A result of 0 blocks access. Any other value opens a non-modal window, so several
             // copies can be open at once.
-            int z = SecurityUser.AccSecurity(40);
-            if (z == 0)
+            int accessLevel = SecurityUser.AccSecurity(40);
+            if (accessLevel == 0)
             {
                 FrmMessage frm1 = new FrmMessage();
                 frm1.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -137,8 +137,8 @@ namespace BrameZa
 
         private void btnVariz_Click(object sender, EventArgs e)
         {
-            int z = SecurityUser.AccSecurity(45);
-            if (z == 0)
+            int accessLevel = SecurityUser.AccSecurity(45);
+            if (accessLevel == 0)
             {
                 FrmMessage frm1 = new FrmMessage();
                 frm1.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -154,8 +154,8 @@ namespace BrameZa
 
         private void btnDaryaftani_Click(object sender, EventArgs e)
         {
-            int z = SecurityUser.AccSecurity(44);
-            if (z == 0)
+            int accessLevel = SecurityUser.AccSecurity(44);
+            if (accessLevel == 0)
             {
                 FrmMessage frm1 = new FrmMessage();
                 frm1.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
@@ -171,8 +171,8 @@ namespace BrameZa
 
         private void btnRepAshkhas_Click(object sender, EventArgs e)
         {
-            var z = SecurityUser.AccSecurity(70);
-            if (z == 0)
+            var accessLevel = SecurityUser.AccSecurity(70);
+            if (accessLevel == 0)
             {
                 FrmMessage frm1 = new FrmMessage();
                 frm1.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
