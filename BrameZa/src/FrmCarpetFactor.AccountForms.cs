@@ -61,12 +61,12 @@ namespace BrameZa
             // "0" is skipped because the "#,#" format turns zero into an empty string.
             if (txtCurPozT.Text == "" || txtCurPozT.Text == "0") return;
             // Text that is not numeric is left as typed.
-            decimal k;
-            if (!decimal.TryParse(txtCurPozT.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out k)) return;
+            decimal amount;
+            if (!decimal.TryParse(txtCurPozT.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
             // Setting Text re-enters this handler. The second pass produces the same text, so it
             // stops there. For example, 1234567 becomes 1,234,567 with the current culture's group
             // separator.
-            txtCurPozT.Text = k.ToString("#,#");
+            txtCurPozT.Text = amount.ToString("#,#");
             // Replacing Text moves the caret to the start, so it is put back at the end for
             // continued typing.
             txtCurPozT.SelectionStart = txtCurPozT.Text.Length;
@@ -75,9 +75,9 @@ namespace BrameZa
         private void txtCurNaghadT_TextChanged(object sender, EventArgs e)
         {
             if (txtCurNaghadT.Text == "" || txtCurNaghadT.Text == "0") return;
-            decimal k;
-            if (!decimal.TryParse(txtCurNaghadT.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out k)) return;
-            txtCurNaghadT.Text = k.ToString("#,#");
+            decimal amount;
+            if (!decimal.TryParse(txtCurNaghadT.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+            txtCurNaghadT.Text = amount.ToString("#,#");
             txtCurNaghadT.SelectionStart = txtCurNaghadT.Text.Length;
         }
 
@@ -102,18 +102,18 @@ namespace BrameZa
         private void txtCurNaghd_TextChanged(object sender, EventArgs e)
         {
             if (txtCurNaghd.Text == "" || txtCurNaghd.Text == "0") return;
-            decimal k;
-            if (!decimal.TryParse(txtCurNaghd.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out k)) return;
-            txtCurNaghd.Text = k.ToString("#,#");
+            decimal amount;
+            if (!decimal.TryParse(txtCurNaghd.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+            txtCurNaghd.Text = amount.ToString("#,#");
             txtCurNaghd.SelectionStart = txtCurNaghd.Text.Length;
         }
 
         private void txtCurPoz_TextChanged(object sender, EventArgs e)
         {
             if (txtCurPoz.Text == "" || txtCurPoz.Text == "0") return;
-            decimal k;
-            if (!decimal.TryParse(txtCurPoz.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out k)) return;
-            txtCurPoz.Text = k.ToString("#,#");
+            decimal amount;
+            if (!decimal.TryParse(txtCurPoz.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+            txtCurPoz.Text = amount.ToString("#,#");
             txtCurPoz.SelectionStart = txtCurPoz.Text.Length;
         }
 
