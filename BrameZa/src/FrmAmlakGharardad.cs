@@ -216,12 +216,12 @@ namespace BrameZa
                 // NumberStyles.Currency accepts the group separators this handler adds, so
                 // "1,250,000" parses back to 1250000. A typed letter leaves the text as it
                 // is.
-                decimal num;
-                if (!decimal.TryParse(this.GharardadCur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
+                decimal amount;
+                if (!decimal.TryParse(this.GharardadCur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
                 // Format "#,#" adds group separators and drops the fraction by rounding, so
                 // 1250000.6 becomes "1,250,001". It would turn 0 into an empty string, which is
                 // why the check above leaves "0" as it is.
-                this.GharardadCur.Text = num.ToString("#,#");
+                this.GharardadCur.Text = amount.ToString("#,#");
                 // Replacing Text moves the caret to the start, so it is put back at the end and
                 // typing continues after the last digit.
                 this.GharardadCur.SelectionStart = this.GharardadCur.Text.Length;
@@ -232,9 +232,9 @@ namespace BrameZa
         {
             if ((this.CurMalek.Text != "") && (this.CurMalek.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.CurMalek.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.CurMalek.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.CurMalek.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.CurMalek.Text = amount.ToString("#,#");
                 this.CurMalek.SelectionStart = this.CurMalek.Text.Length;
             }
         }
@@ -243,9 +243,9 @@ namespace BrameZa
         {
             if ((this.CurMoteghazi.Text != "") && (this.CurMoteghazi.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.CurMoteghazi.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.CurMoteghazi.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.CurMoteghazi.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.CurMoteghazi.Text = amount.ToString("#,#");
                 this.CurMoteghazi.SelectionStart = this.CurMoteghazi.Text.Length;
             }
         }
@@ -254,9 +254,9 @@ namespace BrameZa
         {
             if ((this.CurAmlak.Text != "") && (this.CurAmlak.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.CurAmlak.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.CurAmlak.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.CurAmlak.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.CurAmlak.Text = amount.ToString("#,#");
                 this.CurAmlak.SelectionStart = this.CurAmlak.Text.Length;
             }
         }
@@ -265,9 +265,9 @@ namespace BrameZa
         {
             if ((this.CurDaryafti.Text != "") && (this.CurDaryafti.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.CurDaryafti.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.CurDaryafti.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.CurDaryafti.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.CurDaryafti.Text = amount.ToString("#,#");
                 this.CurDaryafti.SelectionStart = this.CurDaryafti.Text.Length;
             }
         }
@@ -276,9 +276,9 @@ namespace BrameZa
         {
             if ((this.CurMandeh.Text != "") && (this.CurMandeh.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.CurMandeh.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.CurMandeh.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.CurMandeh.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.CurMandeh.Text = amount.ToString("#,#");
                 this.CurMandeh.SelectionStart = this.CurMandeh.Text.Length;
             }
         }
@@ -287,9 +287,9 @@ namespace BrameZa
         {
             if ((this.Modir1Cur.Text != "") && (this.Modir1Cur.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.Modir1Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.Modir1Cur.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.Modir1Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.Modir1Cur.Text = amount.ToString("#,#");
                 this.Modir1Cur.SelectionStart = this.Modir1Cur.Text.Length;
             }
         }
@@ -298,9 +298,9 @@ namespace BrameZa
         {
             if ((this.Modir2Cur.Text != "") && (this.Modir2Cur.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.Modir2Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.Modir2Cur.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.Modir2Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.Modir2Cur.Text = amount.ToString("#,#");
                 this.Modir2Cur.SelectionStart = this.Modir2Cur.Text.Length;
             }
         }
@@ -309,9 +309,9 @@ namespace BrameZa
         {
             if ((this.Modir3Cur.Text != "") && (this.Modir3Cur.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.Modir3Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.Modir3Cur.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.Modir3Cur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.Modir3Cur.Text = amount.ToString("#,#");
                 this.Modir3Cur.SelectionStart = this.Modir3Cur.Text.Length;
             }
         }
@@ -320,9 +320,9 @@ namespace BrameZa
         {
             if ((this.MoshaverCur.Text != "") && (this.MoshaverCur.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.MoshaverCur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.MoshaverCur.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.MoshaverCur.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.MoshaverCur.Text = amount.ToString("#,#");
                 this.MoshaverCur.SelectionStart = this.MoshaverCur.Text.Length;
             }
         }
@@ -331,9 +331,9 @@ namespace BrameZa
         {
             if ((this.MoshaverCur1.Text != "") && (this.MoshaverCur1.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.MoshaverCur1.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.MoshaverCur1.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.MoshaverCur1.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.MoshaverCur1.Text = amount.ToString("#,#");
                 this.MoshaverCur1.SelectionStart = this.MoshaverCur1.Text.Length;
             }
         }
@@ -342,9 +342,9 @@ namespace BrameZa
         {
             if ((this.MoshaverCur2.Text != "") && (this.MoshaverCur2.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.MoshaverCur2.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.MoshaverCur2.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.MoshaverCur2.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.MoshaverCur2.Text = amount.ToString("#,#");
                 this.MoshaverCur2.SelectionStart = this.MoshaverCur2.Text.Length;
             }
         }
@@ -353,9 +353,9 @@ namespace BrameZa
         {
             if ((this.MoshaverCur3.Text != "") && (this.MoshaverCur3.Text != "0"))
             {
-                decimal num;
-                if (!decimal.TryParse(this.MoshaverCur3.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out num)) return;
-                this.MoshaverCur3.Text = num.ToString("#,#");
+                decimal amount;
+                if (!decimal.TryParse(this.MoshaverCur3.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out amount)) return;
+                this.MoshaverCur3.Text = amount.ToString("#,#");
                 this.MoshaverCur3.SelectionStart = this.MoshaverCur3.Text.Length;
             }
         }
