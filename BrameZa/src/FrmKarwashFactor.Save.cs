@@ -508,9 +508,9 @@ namespace BrameZa
                 
             }
 
-            bool h = false;
-            int i = 0;
-            string l = "";
+            bool Flag_LogEdit = false;
+            int IdSabtLog = 0;
+            string CmdEditLogMsg = "";
             if (!FlagCarWashNew)
             {
                 var CurNaghadGhabl = Convert.ToDouble(GridViewFactor.CurrentRow.Cells["CurNaghad"].Value);
@@ -539,20 +539,20 @@ namespace BrameZa
                     // amount negated and then deleted from KarvashFactorSub.
                     if (row.Visible == false)
                     {
-                        // h makes sure the edit-log header is written at most once per save,
-                        // whether the first change is a removal or an addition; i holds that
+                        // Flag_LogEdit makes sure the edit-log header is written at most once per save,
+                        // whether the first change is a removal or an addition; IdSabtLog holds that
                         // header's id for the item log entries.
-                        if (h == false)
+                        if (Flag_LogEdit == false)
                         {
                             ClassSabtFactorRes.LogEditFactorTitr(Convert.ToInt32(NumberFactor.Text), DateFactor.Text, TimeFactor.Text, MablaghGhableEdit,
                                 Convert.ToDouble(txtCurFactor.Text));
-                            i = ClassSabtFactorRes.IdSabtFactorResLog;
+                            IdSabtLog = ClassSabtFactorRes.IdSabtFactorResLog;
                         }
-                        h = true;
-                        l = "این خط از فاکتور حذف شده است";
-                        ClassSabtFactorRes.LogEditFactorItem(i, Convert.ToInt32(row.Cells["Id_Khadamat"].Value), row.Cells["NameKhadamat"].Value.ToString(),
+                        Flag_LogEdit = true;
+                        CmdEditLogMsg = "این خط از فاکتور حذف شده است";
+                        ClassSabtFactorRes.LogEditFactorItem(IdSabtLog, Convert.ToInt32(row.Cells["Id_Khadamat"].Value), row.Cells["NameKhadamat"].Value.ToString(),
                             Convert.ToDouble(row.Cells["TedadMenu"].Value), Convert.ToDouble(row.Cells["TotalCur"].Value), 0, 0,
-                            (Convert.ToDouble(row.Cells["TotalCur"].Value) * -1), l);
+                            (Convert.ToDouble(row.Cells["TotalCur"].Value) * -1), CmdEditLogMsg);
 
                         VarPublic.deleteRow("KarvashFactorSub", "IdKarvashSub", row.Cells["IdKarvashSub"].Value.ToString());
 
@@ -586,17 +586,17 @@ namespace BrameZa
                         if (VarPublic.FlagErrAction) break;
 
                      
-                        if (h == false)
+                        if (Flag_LogEdit == false)
                         {
                             ClassSabtFactorRes.LogEditFactorTitr(Convert.ToInt32(NumberFactor.Text), DateFactor.Text, TimeFactor.Text, MablaghGhableEdit,
                                 Convert.ToDouble(txtCurFactor.Text));
-                            i = ClassSabtFactorRes.IdSabtFactorResLog;
+                            IdSabtLog = ClassSabtFactorRes.IdSabtFactorResLog;
                         }
-                        h = true;
-                        l = "این خط به فاکتور جدید اضافه شده است";
-                        ClassSabtFactorRes.LogEditFactorItem(i, Convert.ToInt32(row.Cells["Id_Khadamat"].Value), row.Cells["NameKhadamat"].Value.ToString(),
+                        Flag_LogEdit = true;
+                        CmdEditLogMsg = "این خط به فاکتور جدید اضافه شده است";
+                        ClassSabtFactorRes.LogEditFactorItem(IdSabtLog, Convert.ToInt32(row.Cells["Id_Khadamat"].Value), row.Cells["NameKhadamat"].Value.ToString(),
                             0, 0, Convert.ToDouble(row.Cells["TedadMenu"].Value), Convert.ToDouble(row.Cells["TotalCur"].Value),
-                            Convert.ToDouble(row.Cells["TotalCur"].Value), l);
+                            Convert.ToDouble(row.Cells["TotalCur"].Value), CmdEditLogMsg);
                     }
                 }
             }
