@@ -49,7 +49,7 @@ namespace BrameZa
                 return;
             }
 
-            int cct = 0;
+            int vIdNew = 0;
             if (txtTakhfifDarsad.Text == "") txtTakhfifDarsad.Text = "0";
             if (txtAddDarsad.Text == "") txtAddDarsad.Text = "0";
             // The defaults are set before branching so both insert and update get numeric text.
@@ -210,7 +210,7 @@ namespace BrameZa
                         myCon.Parameters.AddWithValue("@CodeDasteh1", cmbDasteh1.SelectedValue ?? 0);
                         myCon.Parameters.AddWithValue("@CodeDasteh2", cmbDasteh2.SelectedValue ?? 0);
                         
-                        cct = Convert.ToInt32(myCon.ExecuteScalar());
+                        vIdNew = Convert.ToInt32(myCon.ExecuteScalar());
 
                         // The welcome SMS is queued only after the insert has succeeded, and only
                         // when SMS is on, a mobile number is given and the welcome option is set.
