@@ -220,9 +220,9 @@ namespace BrameZa
                             {
                                 if (FlagchkSmsEshterak)
                                 {
-                                    var kk = "";
+                                    var vDescSms = "";
                                     String[] ss = { "" };
-                                    InsertSms.InsertSmsSql(txtMobile.Text, kk, true, txtName.Text, txtCode.Text, 1, "", ss);
+                                    InsertSms.InsertSmsSql(txtMobile.Text, vDescSms, true, txtName.Text, txtCode.Text, 1, "", ss);
                                 }
                             }
                         }
@@ -319,9 +319,9 @@ namespace BrameZa
                             {
                                 if (FlagchkSmsEshterak)
                                 {
-                                    var kk = "";
+                                    var vDescSms = "";
                                     String[] ss = { "" };
-                                    InsertSms.InsertSmsSql(txtMobile.Text, kk, true, txtName.Text, txtCode.Text, 1, "", ss);
+                                    InsertSms.InsertSmsSql(txtMobile.Text, vDescSms, true, txtName.Text, txtCode.Text, 1, "", ss);
                                 }
                             }
                         }
