@@ -695,8 +695,8 @@ namespace BrameZa
             // NumberStyles.Currency accepts the group separators that the previous pass inserted.
             // Typing 1250000 becomes "1,250,000". Re-parsing that gives the same text, so setting
             // Text again raises no further TextChanged.
-            decimal d = decimal.Parse(txtCurHedyeh.Text, System.Globalization.NumberStyles.Currency);
-            txtCurHedyeh.Text = d.ToString("#,#");
+            decimal amount = decimal.Parse(txtCurHedyeh.Text, System.Globalization.NumberStyles.Currency);
+            txtCurHedyeh.Text = amount.ToString("#,#");
             // Reformatting moves the caret, so it is put back at the end to let typing continue.
             this.txtCurHedyeh.SelectionStart = this.txtCurHedyeh.Text.Length;
         }
