@@ -133,11 +133,11 @@ namespace BrameZa
             GridAshkhas.DataSource = bs;
 
             //  Hide Columns
-            int h = GridAshkhas.ColumnCount;
+            int ColCount = GridAshkhas.ColumnCount;
             // Visibility goes by column position in the Select * result, not by name. Positions 2
             // to 5 stay visible and must be the four columns named below, so reordering the
             // tbl_Moshtarek columns changes what the lookup shows.
-            for (int i = 0; i < h; ++i)
+            for (int i = 0; i < ColCount; ++i)
             {
                 switch (i)
                 {
@@ -205,10 +205,10 @@ namespace BrameZa
             GridPeyk.DataSource = bs;
 
             //  Hide Columns
-            int h = GridPeyk.ColumnCount;
+            int ColCount = GridPeyk.ColumnCount;
             // The same positional rule applies to tbl_Driver. Positions 1, 2 and 6 stay visible
             // and must be CodeDriver, NameDriver and MobileDriver.
-            for (int i = 0; i < h; ++i)
+            for (int i = 0; i < ColCount; ++i)
             {
                 switch (i)
                 {
