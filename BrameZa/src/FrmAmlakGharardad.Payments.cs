@@ -165,9 +165,9 @@ namespace BrameZa
             int Fld = GridMalek.ColumnCount;
             // Every column from "Select *" is hidden first, so columns added to the table later
             // stay out of view.
-            for (int rws = 0; rws < Fld; rws++)
+            for (int col = 0; col < Fld; col++)
             {
-                GridMalek.Columns[rws].Visible = false;
+                GridMalek.Columns[col].Visible = false;
 
             }
             GridMalek.Columns["VarizCur"].Visible = true;
@@ -208,9 +208,9 @@ namespace BrameZa
             src.DataSource = dtbl;
             GridMoshtari.DataSource = src;
             int Fld = GridMoshtari.ColumnCount;
-            for (int rws = 0; rws < Fld; rws++)
+            for (int col = 0; col < Fld; col++)
             {
-                GridMoshtari.Columns[rws].Visible = false;
+                GridMoshtari.Columns[col].Visible = false;
 
             }
             GridMoshtari.Columns["VarizCur"].Visible = true;
