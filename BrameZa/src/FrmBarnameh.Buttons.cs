@@ -168,12 +168,12 @@ namespace BrameZa
 
                 // The time is set only for new waybills, so an edit keeps the original time. Hour
                 // and minute are padded to two digits: 9 hours and 5 minutes gives "09:05".
-                var aa = DateTime.Now.Hour.ToString();
-                if (aa.Length == 1) { aa = "0" + aa; }
-                txtTime.Text = aa + ":";
-                aa = DateTime.Now.Minute.ToString();
-                if (aa.Length == 1) { aa = "0" + aa; }
-                txtTime.Text = txtTime.Text + aa;
+                var tmpTime = DateTime.Now.Hour.ToString();
+                if (tmpTime.Length == 1) { tmpTime = "0" + tmpTime; }
+                txtTime.Text = tmpTime + ":";
+                tmpTime = DateTime.Now.Minute.ToString();
+                if (tmpTime.Length == 1) { tmpTime = "0" + tmpTime; }
+                txtTime.Text = txtTime.Text + tmpTime;
             }
             if (txtCurBar.Text == "") { txtCurBar.Text = "0"; }
             // SqlException and FormatException are handled below. A FormatException from the
