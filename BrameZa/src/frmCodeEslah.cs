@@ -427,37 +427,37 @@ namespace BrameZa
             if (VarPublic.ValReturnMsg == 1)
             {
                 SqlConnection db1 = new SqlConnection();
-                string Str2 = " Where CodeColSanad = @CodeCol";
-                string Str3 = " Where R_Col = @CodeCol";
-                Str2 += " And (CodeMoeenSanad = @CodeMoeen)";
-                Str3 += " And (R_Moeen = @CodeMoeen)";
-                Str3 += " And R_CodeTabagheh = @CodeTabagheh";
-                string Str1 = "";
+                string StrWhereSanad = " Where CodeColSanad = @CodeCol";
+                string StrWhereMoeenSub = " Where R_Col = @CodeCol";
+                StrWhereSanad += " And (CodeMoeenSanad = @CodeMoeen)";
+                StrWhereMoeenSub += " And (R_Moeen = @CodeMoeen)";
+                StrWhereMoeenSub += " And R_CodeTabagheh = @CodeTabagheh";
+                string StrSet = "";
                 if ( cmbSelectSh.Text == "شناور یک")
                 {
-                    Str2 += " And CodeTabagheSh1 = @CodeTabagheh";
-                    Str1 = "Set CodeTabagheSh1 = '', CodeShOne = ''";
+                    StrWhereSanad += " And CodeTabagheSh1 = @CodeTabagheh";
+                    StrSet = "Set CodeTabagheSh1 = '', CodeShOne = ''";
                 }
                 if (cmbSelectSh.Text == "شناور دو")
                 {
-                    Str2 += " And CodeTabagheSh2 = @CodeTabagheh";
-                    Str1 = " Set CodeTabagheSh2 = '', CodeShTwo = ''";
+                    StrWhereSanad += " And CodeTabagheSh2 = @CodeTabagheh";
+                    StrSet = " Set CodeTabagheSh2 = '', CodeShTwo = ''";
                 }
                 if (cmbSelectSh.Text == "شناور سه")
                 {
-                    Str2 += " And CodeTabagheSh3 = @CodeTabagheh";
-                    Str1 = "Set CodeTabagheSh3 = '', CodeShThree = ''";
+                    StrWhereSanad += " And CodeTabagheSh3 = @CodeTabagheh";
+                    StrSet = "Set CodeTabagheSh3 = '', CodeShThree = ''";
                 }
                 if (cmbSelectSh.Text == "مراکز")
                 {
-                    Str2 += " And CodeTabagheMarkaz = @CodeTabagheh";
-                    Str1 = "Set CodeTabagheMarkaz = '', CodeMarkazSanad = ''";
+                    StrWhereSanad += " And CodeTabagheMarkaz = @CodeTabagheh";
+                    StrSet = "Set CodeTabagheMarkaz = '', CodeMarkazSanad = ''";
                 }
 
                 // The SET clause clears both the class code and the floating or centre code for
                 // the chosen category. The WHERE clause limits this to lines carrying the selected
                 // column, subsidiary and class codes.
-                string Stru = "Update AccSubMaster " + Str1 + Str2;
+                string Stru = "Update AccSubMaster " + StrSet + StrWhereSanad;
                 SqlDataReader reader1 = null;
                 try
                 {
@@ -475,10 +475,10 @@ namespace BrameZa
                             cmd1.ExecuteNonQuery();
                             cmd1.Dispose();
                         }
-                        // Str3 filters the setup table by column, subsidiary and class only. It
+                        // StrWhereMoeenSub filters the setup table by column, subsidiary and class only. It
                         // does not filter by category, so the whole link row for that class is
                         // removed.
-                        Stru = "Delete From AccCodeMoeenSub " + Str3;
+                        Stru = "Delete From AccCodeMoeenSub " + StrWhereMoeenSub;
                         using (SqlCommand cmd2 = new SqlCommand(Stru, db1))
                         {
                             cmd2.Parameters.AddWithValue("@CodeCol", lblCodeCol.Text);
