@@ -476,7 +476,6 @@ namespace BrameZa
                                 }
                                 for (int i = 0; i < GridSh2.Rows.Count; i++)
                                 {
-                                    string StR = rdr["R_CodeTabagheh"].ToString();
                                     if (rdr["R_CodeTabagheh"].ToString() == GridSh2.Rows[i].Cells["Tabaghe2"].Value.ToString())
                                     {
                                         GridSh2.Rows[i].Cells["Check2"].Value = true;
