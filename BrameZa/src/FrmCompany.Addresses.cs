@@ -396,10 +396,10 @@ namespace BrameZa
                     using (conn = new SqlConnection(VarPublic.StrConnection))
                     {
                         conn.Open();
-                        using (SqlCommand cmdXXX = new SqlCommand(CmdSelect, conn))
+                        using (SqlCommand cmdCheckExist = new SqlCommand(CmdSelect, conn))
                         {
-                            cmdXXX.Parameters.AddWithValue("@CodeMoshtarek", Xcode);
-                            rdrCheckExist = cmdXXX.ExecuteReader();
+                            cmdCheckExist.Parameters.AddWithValue("@CodeMoshtarek", Xcode);
+                            rdrCheckExist = cmdCheckExist.ExecuteReader();
                             // A code may belong to only one customer, so the move stops here. The
                             // finally block still closes the reader and connection after the
                             // return.
