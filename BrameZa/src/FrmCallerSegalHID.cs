@@ -250,8 +250,8 @@ namespace BrameZa
                     int cityLen = 0;
                     //For Format number
                     cityLen = txtCity1.Text.Length;
-                    string number1 = number.Length >= cityLen ? number.Substring(0, cityLen) : "";
-                    if (number1 == txtCity1.Text)
+                    string numberCity = number.Length >= cityLen ? number.Substring(0, cityLen) : "";
+                    if (numberCity == txtCity1.Text)
                     {
                         number = number.Substring(cityLen);
                     }
