@@ -182,11 +182,11 @@ namespace BrameZa
             {
                 using (conn = new SqlConnection(VarPublic.StrConnection))
                 {
-                    string sql0 = null;
+                    string sqlInsert = null;
 
                     // Only the name, phones, address, creator and dates carry data. Every other
                     // column gets an empty string, 0 or false.
-                    sql0 = "Insert Into tbl_Moshtarek(DateEshterak, CodeMoshtarek, NameMoshtarek, Telphone, Mobile, " +
+                    sqlInsert = "Insert Into tbl_Moshtarek(DateEshterak, CodeMoshtarek, NameMoshtarek, Telphone, Mobile, " +
                            " Address, IsGood, IsBad, IsRaked, TakhfifDarsad, chkCurVizheh, UserNew, " +
                            " DateNew, Mantagheh, Nahiyeh, DescMoshtarek, DateTavolad, CodeMelli, codeEkhesadi, DescForUser, AddDarsad, " +
                            " cmbGender, txtAge, UserEdit, DateEdit, CurHamle, txtKartNumber, cmbDasteh1, cmbDasteh2, txtOstan, " +
@@ -197,7 +197,7 @@ namespace BrameZa
                            " @cmbGender, @txtAge, @UserEdit, @DateEdit, @CurHamle, @txtKartNumber, @cmbDasteh1, @cmbDasteh2, @txtOstan, " +
                            " @txtSharestan, @txtShar, @CodePosti, @CodeMaliyati, @txtDarajeh, @chkCurArzan)";
                     conn.Open();
-                    using (SqlCommand cmd = new SqlCommand(sql0, conn))
+                    using (SqlCommand cmd = new SqlCommand(sqlInsert, conn))
                     {
                         cmd.Parameters.AddWithValue("@DateEshterak", DatePersianToday.DateSabtData());
                         cmd.Parameters.AddWithValue("@CodeMoshtarek", CodeEshterak);
@@ -269,11 +269,11 @@ namespace BrameZa
             {
                 using (conn = new SqlConnection(VarPublic.StrConnection))
                 {
-                    string sql0 = null;
-                    sql0 = "Update tbl_Moshtarek Set NameMoshtarek=@NameMoshtarek, Telphone=@Telphone, " +
+                    string sqlUpdate = null;
+                    sqlUpdate = "Update tbl_Moshtarek Set NameMoshtarek=@NameMoshtarek, Telphone=@Telphone, " +
                            " Mobile=@Mobile, Address=@Address, UserEdit=@UserEdit, DateEdit=@DateEdit Where CodeMoshtarek=@CodeMoshtarek";
                     conn.Open();
-                    using (SqlCommand cmd = new SqlCommand(sql0, conn))
+                    using (SqlCommand cmd = new SqlCommand(sqlUpdate, conn))
                     {
                         cmd.Parameters.AddWithValue("@CodeMoshtarek", CodeMoshtarek);
                         cmd.Parameters.AddWithValue("@NameMoshtarek", StrName);
