@@ -186,11 +186,11 @@ namespace BrameZa
                                 {
                                     try
                                     {
-                                        var alatenI = 0;
+                                        var copyPrinted = 0;
                                         // A copy count of zero or less prints nothing for this
                                         // settings row. Every copy reads the header and items from
                                         // the database again.
-                                        while (alatenI < NumberPrint)
+                                        while (copyPrinted < NumberPrint)
                                         {
                                             dtRecord.Clear();
 
@@ -494,7 +494,7 @@ namespace BrameZa
                                             // The copy counter is advanced only after a copy
                                             // finishes. Any exception leaves the loop through the
                                             // catch below.
-                                            alatenI = alatenI + 1;
+                                            copyPrinted = copyPrinted + 1;
                                         }
                                     }
                                     catch (Exception ex)
