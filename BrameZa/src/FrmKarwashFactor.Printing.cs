@@ -776,9 +776,9 @@ namespace BrameZa
                 if (e.ColumnIndex == 3 || e.ColumnIndex == 4)
                 {
                     var curVal = Convert.ToDouble(GridFactorTotal.CurrentRow.Cells["CurMenu"].Value);
-                    var curVal1 = Convert.ToDouble(GridFactorTotal.CurrentRow.Cells["TedadMenu"].Value);
+                    var tedadVal = Convert.ToDouble(GridFactorTotal.CurrentRow.Cells["TedadMenu"].Value);
                     // The line total is price × quantity. Example: 25000 × 3 = 75000.
-                    var curXiv = curVal*curVal1;
+                    var curXiv = curVal*tedadVal;
 
                     var curInputVal = curVal.ToString(fmt);
                     var curOutputVal = curXiv.ToString(fmt);
