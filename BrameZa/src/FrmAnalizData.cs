@@ -224,15 +224,15 @@ namespace BrameZa
 
                 double curmandeh = 0;
                 double maliyat = 0;
-                int IdSefaresh1 = 0;
-                int IdSefaresh2 = 0;
+                int IdSefareshRow = 0;
+                int IdSefareshLast = 0;
                 foreach (DataGridViewRow dr in grdView.Rows)
                 {
-                    IdSefaresh1 = Convert.ToInt32(dr.Cells["IdSefaresh"].Value);
+                    IdSefareshRow = Convert.ToInt32(dr.Cells["IdSefaresh"].Value);
                     // Only consecutive rows of the same order are skipped. The grid is sorted by
                     // DateFactor, so one order can come up again later and be recomputed, with the
                     // same result.
-                    if (IdSefaresh1 == IdSefaresh2)
+                    if (IdSefareshRow == IdSefareshLast)
                         continue;
 
                     // The join sets IdSefaresh equal to R_IdSefaresh, so either column identifies
@@ -260,7 +260,7 @@ namespace BrameZa
                             // tax. A sum of 100000 gives tax 9000 and balance 109000.
                             maliyat = curmandeh * 0.09;
                             VarPublic.UpdateRecord("Update Res_Sefaresh Set CurMaliyat = " + maliyat.ToString(CultureInfo.InvariantCulture) + ", CurMandeh = " + (curmandeh + maliyat).ToString(CultureInfo.InvariantCulture) + " Where IdSefaresh = " + Convert.ToInt32(dr.Cells["R_IdSefaresh"].Value));
-                            IdSefaresh2 = Convert.ToInt32(dr.Cells["R_IdSefaresh"].Value);
+                            IdSefareshLast = Convert.ToInt32(dr.Cells["R_IdSefaresh"].Value);
                         }
                     }
                     catch (SqlException ex)
