@@ -546,17 +546,17 @@ namespace BrameZa
             }
             int numberSanad = FindMaxNumberSanadStore(flagBargasht ? 4 : 3, IdAnbar);
             if (VarPublic.FlagErrAction) return;
-            string b1 = flagBargasht ? "برگشت از مصرف" : "حواله انبار";
+            string nameSanadType = flagBargasht ? "برگشت از مصرف" : "حواله انبار";
             int noe = flagBargasht ? 5 : 4;
             string desc = (flagBargasht ? "صدور سند اتوماتیک انبار از بخش صدور فاکتور برگشت از مصرف به شماره " : "صدور سند اتوماتیک انبار از بخش صدور فاکتور به شماره ") + NumFactor;
-            SabtNewTitrMasraf(DateFactor, numberSanad, "ثبت موقت", NameAnbar, IdAnbar, CodeKh, NameKh, desc, CurSanad, b1, noe, 0, "", true, flagBargasht);
+            SabtNewTitrMasraf(DateFactor, numberSanad, "ثبت موقت", NameAnbar, IdAnbar, CodeKh, NameKh, desc, CurSanad, nameSanadType, noe, 0, "", true, flagBargasht);
             if (VarPublic.FlagErrAction) return;
             int i = 0;
             foreach (object[] k in kala)
             {
                 i = i + 1;
                 double moj = (double)k[2];
-                SabtNewItemMasraf(IdSabtSanad, numberSanad, i, (double)k[0], (string)k[1], "", "", moj, moj, moj, "ثبت موقت", noe, IdAnbar, "", "", DateFactor, b1, 0, "", flagBargasht);
+                SabtNewItemMasraf(IdSabtSanad, numberSanad, i, (double)k[0], (string)k[1], "", "", moj, moj, moj, "ثبت موقت", noe, IdAnbar, "", "", DateFactor, nameSanadType, 0, "", flagBargasht);
             }
             ClassSabtFactor.SabtNumberSanadAnbarInFactor(numberSanad, IdSabtSanad, IdFactor);
         }
