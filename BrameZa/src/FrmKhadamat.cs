@@ -550,7 +550,7 @@ namespace BrameZa
             }
             else
             {
-                byte[] photo_aray = new byte[Convert.ToInt32(0)];
+                byte[] photo_aray = new byte[0];
                 cmd.Parameters.AddWithValue("@photo", photo_aray);
             }
         }
