@@ -143,7 +143,7 @@ namespace BrameZa
                 // Rejects a candidate that already exists. Example: when the highest code below
                 // 90000 is 89999, the candidate becomes 90000 and collides with the first inactive
                 // code if that code exists.
-                using (SqlCommand SqlCommCode = new SqlCommand("Select CodeMoshtarek From tbl_Moshtarek Where CodeMoshtarek = " + System.Convert.ToDouble(CodeEshterak).ToString(), conn))
+                using (SqlCommand SqlCommCode = new SqlCommand("Select CodeMoshtarek From tbl_Moshtarek Where CodeMoshtarek = " + CodeEshterak.ToString(), conn))
                 {
                     conn.Open();
                     DR = SqlCommCode.ExecuteReader();
