@@ -136,8 +136,6 @@ namespace BrameZa
         /// </summary>
         public static DateTime shamsitomiladi(string s)
         {
-            string dat= s;
-
             string year = VarPublic.Left(s, 4), Month = VarPublic.Mid(s,5, 2) , day = VarPublic.Right(s, 2);
 
             DateTime des;
