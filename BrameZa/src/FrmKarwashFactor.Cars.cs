@@ -191,11 +191,11 @@ namespace BrameZa
             }
             catch (Exception ex)
             {                
-                var e = new FrmMessage();
-                e.lblMessage.Text = "اشکالی در اضافه نمودن کالا به فاکتور پیش آمده است، لطفا دوباره سعی نمایید";
-                e.picAlarm.Visible = true;
-                e.btnOk.Visible = true;
-                e.ShowDialog(); 
+                var frmMessage = new FrmMessage();
+                frmMessage.lblMessage.Text = "اشکالی در اضافه نمودن کالا به فاکتور پیش آمده است، لطفا دوباره سعی نمایید";
+                frmMessage.picAlarm.Visible = true;
+                frmMessage.btnOk.Visible = true;
+                frmMessage.ShowDialog(); 
                 // The raw exception text is shown after the user-facing message.
                 MessageBox.Show(ex.Message); 
             }
