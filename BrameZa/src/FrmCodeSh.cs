@@ -331,14 +331,14 @@ namespace BrameZa
                         StrSql = "Select Max(Tabagheh) As MaxTabagheh From AccCodeTabagheh";
                         using (SqlCommand cmd = new SqlCommand(StrSql, con))
                         {
-                            int StrMax = 0;
+                            int CodeMax = 0;
                             Object value = cmd.ExecuteScalar();
                             if (value != System.DBNull.Value)
                             {
-                                StrMax = System.Convert.ToInt32(value);
+                                CodeMax = System.Convert.ToInt32(value);
                             }
-                            StrMax = StrMax + 1;
-                            txtTabagheh.Text = StrMax.ToString();
+                            CodeMax = CodeMax + 1;
+                            txtTabagheh.Text = CodeMax.ToString();
                             string StrTabagheh = txtTabagheh.Text;
                             // Category numbers are padded to three digits, matching the
                             // three-character txtTabagheh. Example: a highest number of 007 gives
@@ -574,14 +574,14 @@ namespace BrameZa
                     using (SqlCommand cmd = new SqlCommand(StrSql, con))
                     {
                         cmd.Parameters.AddWithValue("@R_CodeTabagheh", txtTabagheh.Text);
-                        int StrMax = 0;
+                        int CodeMax = 0;
                         Object value = cmd.ExecuteScalar();
                         if (value != System.DBNull.Value)
                         {
-                            StrMax = System.Convert.ToInt32(value);
+                            CodeMax = System.Convert.ToInt32(value);
                         }
-                        StrMax = StrMax + 1;
-                        txtCodeSh.Text = StrMax.ToString();
+                        CodeMax = CodeMax + 1;
+                        txtCodeSh.Text = CodeMax.ToString();
                         string StrSh = txtCodeSh.Text;
                         // Codes are kept at six digits. Where the code column holds text, this
                         // keeps its ordering in step with the numbers, which the Max lookup and
