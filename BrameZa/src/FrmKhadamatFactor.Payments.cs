@@ -225,16 +225,16 @@ namespace BrameZa
                         btnPardakhtCur.Enabled = true;
                     }
 
-                    int FlagSecurity2;
-                    FlagSecurity2 = SecurityUser.AccSecurity(9);
+                    int accessLevel;
+                    accessLevel = SecurityUser.AccSecurity(9);
                     // Access level below 2 makes the invoice read-only. Levels 2 and above keep
                     // saving enabled.
-                    if (FlagSecurity2 < 2)
+                    if (accessLevel < 2)
                     {
                         btnSave.Enabled = false;
                         grpCur.Enabled = false;
                     }
-                    else if (FlagSecurity2 > 2)
+                    else if (accessLevel > 2)
                     {
                         btnSave.Enabled = true;
                         grpCur.Enabled = true;
