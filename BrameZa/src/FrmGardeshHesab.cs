@@ -132,30 +132,30 @@ namespace BrameZa
                         SqlDataReader reader = null;
                         try
                         {
-                            DateTime tt1 =
+                            DateTime dayBefore =
                                 DatePersianToday.shamsitomiladi(cmbDateAz.Text);
                             // The carried-forward range ends the day before the chosen start date.
                             // Lines dated on the start date are counted once, in the main query
                             // only.
-                            tt1 = tt1.Subtract(TimeSpan.FromDays(1));
-                            string dd1 = tt1.ToString("yyyy/MM/dd");
+                            dayBefore = dayBefore.Subtract(TimeSpan.FromDays(1));
+                            string strDayBefore = dayBefore.ToString("yyyy/MM/dd");
 
                             // The fixed yyyy/MM/dd layout from the line above is what lets year,
                             // month and day be sliced out by position.
-                            int adds = Convert.ToInt32(VarPublic.Left(dd1, 4));
-                            int addm = Convert.ToInt32(VarPublic.Mid(dd1, 5, 2));
-                            int addr = Convert.ToInt32(VarPublic.Right(dd1, 2));
+                            int adds = Convert.ToInt32(VarPublic.Left(strDayBefore, 4));
+                            int addm = Convert.ToInt32(VarPublic.Mid(strDayBefore, 5, 2));
+                            int addr = Convert.ToInt32(VarPublic.Right(strDayBefore, 2));
 
                             // MiladiToSamsi
 
-                            string tarikh5 = DatePersianToday.MiladiToSamsi(adds, addm, addr, 1);
+                            string tarikhDayBefore = DatePersianToday.MiladiToSamsi(adds, addm, addr, 1);
                             string whereStr5 = whereStr;
                             whereStr5 = whereStr5 + " And AccSubMaster.YearWork = " + VarPublic.SaleMali;
                             // This range is from StratDateSal up to the day before cmbDateAz,
-                            // still limited to YearWork = SaleMali, so tarikh5 must be in the same
+                            // still limited to YearWork = SaleMali, so tarikhDayBefore must be in the same
                             // text layout as StratDateSal.
                             whereStr5 = whereStr5 + " And (DateAsnad Between '" + VarPublic.StratDateSal +
-                                        "' And '" + tarikh5 + "')";
+                                        "' And '" + tarikhDayBefore + "')";
 
                             string strcmdu = "SELECT SUM(AccSubMaster.Bedehkar) AS SumBed, SUM(AccSubMaster.Bestankar) AS SumBes, " +
                                              " SUM(AccSubMaster.Bedehkar - AccSubMaster.Bestankar) As Mande " +
