@@ -149,17 +149,17 @@ namespace BrameZa
                             // MiladiToSamsi
 
                             string tarikhDayBefore = DatePersianToday.MiladiToSamsi(adds, addm, addr, 1);
-                            string whereStr5 = whereStr;
-                            whereStr5 = whereStr5 + " And AccSubMaster.YearWork = " + VarPublic.SaleMali;
+                            string whereStrMande = whereStr;
+                            whereStrMande = whereStrMande + " And AccSubMaster.YearWork = " + VarPublic.SaleMali;
                             // This range is from StratDateSal up to the day before cmbDateAz,
                             // still limited to YearWork = SaleMali, so tarikhDayBefore must be in the same
                             // text layout as StratDateSal.
-                            whereStr5 = whereStr5 + " And (DateAsnad Between '" + VarPublic.StratDateSal +
+                            whereStrMande = whereStrMande + " And (DateAsnad Between '" + VarPublic.StratDateSal +
                                         "' And '" + tarikhDayBefore + "')";
 
                             string strcmdu = "SELECT SUM(AccSubMaster.Bedehkar) AS SumBed, SUM(AccSubMaster.Bestankar) AS SumBes, " +
                                              " SUM(AccSubMaster.Bedehkar - AccSubMaster.Bestankar) As Mande " +
-                                             " FROM AccSubMaster " + whereStr5;
+                                             " FROM AccSubMaster " + whereStrMande;
 
                             using (SqlCommand addCommand = new SqlCommand(strcmdu, con))
                             {
