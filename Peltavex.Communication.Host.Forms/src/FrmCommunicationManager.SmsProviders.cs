@@ -70,11 +70,11 @@ namespace Peltavex.Communication.Host.Forms
                 }
             }
 
-            bool isEdit = oSetting == null;
+            bool isNew = oSetting == null;
 
             // This runs only when no PanelUserName setting matched. The new record gets the
             // provider id and key, and the flag passed to Save is true in this case.
-            if (isEdit)
+            if (isNew)
             {
                 oSetting = new CommunicationProviderSettingInfo();
                 oSetting.IdCommunicationProvider = idProvider;
@@ -83,7 +83,7 @@ namespace Peltavex.Communication.Host.Forms
 
             oSetting.SettingValue = txtSmsPanelUserNameKaveh.Text.Trim();
 
-            settingBll.Save(oSetting, isEdit, HostContext.ConnectionString);
+            settingBll.Save(oSetting, isNew, HostContext.ConnectionString);
         }
         private void lnkSmsPanelKaveh_HyperlinkClick(object sender, DevExpress.Utils.HyperlinkClickEventArgs e)
         {
