@@ -44,6 +44,34 @@ namespace Tests.Carwash
             sql.Answer("From Res_SetSoft", columns.ToArray(), row.ToArray());
         }
 
+        // A car-wash invoice as the login opens it (the KARVASH settings, no customers or cars yet), its one service picked.
+        private static FrmKarwashFactor OpenWithOneServicePicked(SqlServerStandIn sql)
+        {
+            Assert.True(VarPublic.ClassConnectionPublic());
+            VarPublic.StrSoftName = "KARVASH";
+            AnswerSettings(sql);
+            sql.Answer("SELECT * FROM KarvashFactor ", Cols("DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName", typeof(string))
+                .Concat(Cols("IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad", typeof(double)))
+                .Concat(Cols("FlagDel ChkTasvieh", typeof(bool))).ToArray());
+            sql.Answer("From tbl_Driver", new object[] { "CodeDriver", typeof(int), "NameDriver", typeof(string), "DarsadDriver", typeof(double) });
+            sql.Answer("From tbl_Item", Cols("DescItem", typeof(string)));
+            sql.Answer("From ViwCarForKarvash", Cols("Idcar R_Code_Moshtarek CarP1 CarP2 CarP3 CarP4 CarPelakOther CarName Mobile NameMoshtarek", typeof(string)));
+            sql.Answer("COUNT(Laundry_Khadamat.idKhadamat)", Cols("IdMenu TypeMenu CountMenu", typeof(string)), new object[] { "5", "شستشو", "1" });
+            sql.Answer("Laundry_Khadamat.chkNoCalcPorsant FROM", Cols("IdMenu TypeMenu IdKhadamat GroupKhadamat CodeGroupKhadamat NameKhadamat " +
+                "CurKhadamat TedadLabel TedadCover DarsadTakhfif chkNoTakhfif chkOnlyOneRow chkNoCalcDaramad chkNoCalcPorsant", typeof(string)),
+                new object[] { "5", "شستشو", "31", "شستشو", "5", "روشویی", "150000", "1", "1", "0", "False", "False", "False", "False" });
+            sql.Answer("INSERT INTO KarvashFactor(", new object[] { "Id", typeof(decimal) }, new object[] { 77m });
+            var frm = new FrmKarwashFactor();
+            ReadMessage(() => { frm.Show(); Application.DoEvents(); });
+            var groups = Ctl<DataGridView>(frm, "GridDasteh");
+            groups.CurrentCell = groups.Rows[0].Cells["TypeMenu"];
+            Raise(frm, "GridDasteh_Click");
+            var services = Ctl<DataGridView>(frm, "GridList");
+            services.CurrentCell = services.Rows[0].Cells["NameKhadamat"];
+            Raise(frm, "GridList_Click");
+            return frm;
+        }
+
         // A new customer's invoice with plate and mobile: the car is registered (KarvashCarSpecifications) under the plate
         // typed, the one the save's visit count (NumberTedadKol, NumberForAward) then finds it by.
         [Fact]
@@ -51,29 +79,8 @@ namespace Tests.Carwash
         {
             using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
-                Assert.True(VarPublic.ClassConnectionPublic());
-                VarPublic.StrSoftName = "KARVASH";
-                AnswerSettings(sql);
-                sql.Answer("SELECT * FROM KarvashFactor ", Cols("DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName", typeof(string))
-                    .Concat(Cols("IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad", typeof(double)))
-                    .Concat(Cols("FlagDel ChkTasvieh", typeof(bool))).ToArray());
-                sql.Answer("From tbl_Driver", new object[] { "CodeDriver", typeof(int), "NameDriver", typeof(string), "DarsadDriver", typeof(double) });
-                sql.Answer("From tbl_Item", Cols("DescItem", typeof(string)));
-                sql.Answer("From ViwCarForKarvash", Cols("Idcar R_Code_Moshtarek CarP1 CarP2 CarP3 CarP4 CarPelakOther CarName Mobile NameMoshtarek", typeof(string)));
-                sql.Answer("COUNT(Laundry_Khadamat.idKhadamat)", Cols("IdMenu TypeMenu CountMenu", typeof(string)), new object[] { "5", "شستشو", "1" });
-                sql.Answer("Laundry_Khadamat.chkNoCalcPorsant FROM", Cols("IdMenu TypeMenu IdKhadamat GroupKhadamat CodeGroupKhadamat NameKhadamat " +
-                    "CurKhadamat TedadLabel TedadCover DarsadTakhfif chkNoTakhfif chkOnlyOneRow chkNoCalcDaramad chkNoCalcPorsant", typeof(string)),
-                    new object[] { "5", "شستشو", "31", "شستشو", "5", "روشویی", "150000", "1", "1", "0", "False", "False", "False", "False" });
-                sql.Answer("INSERT INTO KarvashFactor(", new object[] { "Id", typeof(decimal) }, new object[] { 77m });
-                using (var frm = new FrmKarwashFactor())
+                using (var frm = OpenWithOneServicePicked(sql))
                 {
-                    ReadMessage(() => { frm.Show(); Application.DoEvents(); });
-                    var groups = Ctl<DataGridView>(frm, "GridDasteh");
-                    groups.CurrentCell = groups.Rows[0].Cells["TypeMenu"];
-                    Raise(frm, "GridDasteh_Click");
-                    var services = Ctl<DataGridView>(frm, "GridList");
-                    services.CurrentCell = services.Rows[0].Cells["NameKhadamat"];
-                    Raise(frm, "GridList_Click");
                     Ctl<Control>(frm, "txtP1").Text = "12";
                     Ctl<Control>(frm, "txtP2").Text = "ب";
                     Ctl<Control>(frm, "txtP3").Text = "345";
@@ -95,29 +102,8 @@ namespace Tests.Carwash
         {
             using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
             {
-                Assert.True(VarPublic.ClassConnectionPublic());
-                VarPublic.StrSoftName = "KARVASH";
-                AnswerSettings(sql);
-                sql.Answer("SELECT * FROM KarvashFactor ", Cols("DateFactor NameMoshtari MobileMoshtari txtP1 txtP2 txtP3 txtP4 txtPelak txtCarName", typeof(string))
-                    .Concat(Cols("IdKarvashFactor NumberFactor CodeMoshtari txtCurFactor FactorCurMandeh CurPoz CurNaghad", typeof(double)))
-                    .Concat(Cols("FlagDel ChkTasvieh", typeof(bool))).ToArray());
-                sql.Answer("From tbl_Driver", new object[] { "CodeDriver", typeof(int), "NameDriver", typeof(string), "DarsadDriver", typeof(double) });
-                sql.Answer("From tbl_Item", Cols("DescItem", typeof(string)));
-                sql.Answer("From ViwCarForKarvash", Cols("Idcar R_Code_Moshtarek CarP1 CarP2 CarP3 CarP4 CarPelakOther CarName Mobile NameMoshtarek", typeof(string)));
-                sql.Answer("COUNT(Laundry_Khadamat.idKhadamat)", Cols("IdMenu TypeMenu CountMenu", typeof(string)), new object[] { "5", "شستشو", "1" });
-                sql.Answer("Laundry_Khadamat.chkNoCalcPorsant FROM", Cols("IdMenu TypeMenu IdKhadamat GroupKhadamat CodeGroupKhadamat NameKhadamat " +
-                    "CurKhadamat TedadLabel TedadCover DarsadTakhfif chkNoTakhfif chkOnlyOneRow chkNoCalcDaramad chkNoCalcPorsant", typeof(string)),
-                    new object[] { "5", "شستشو", "31", "شستشو", "5", "روشویی", "150000", "1", "1", "0", "False", "False", "False", "False" });
-                sql.Answer("INSERT INTO KarvashFactor(", new object[] { "Id", typeof(decimal) }, new object[] { 77m });
-                using (var frm = new FrmKarwashFactor())
+                using (var frm = OpenWithOneServicePicked(sql))
                 {
-                    ReadMessage(() => { frm.Show(); Application.DoEvents(); });
-                    var groups = Ctl<DataGridView>(frm, "GridDasteh");
-                    groups.CurrentCell = groups.Rows[0].Cells["TypeMenu"];
-                    Raise(frm, "GridDasteh_Click");
-                    var services = Ctl<DataGridView>(frm, "GridList");
-                    services.CurrentCell = services.Rows[0].Cells["NameKhadamat"];
-                    Raise(frm, "GridList_Click");
                     Ctl<Control>(frm, "txtPelak").Text = "TX9876";
                     Ctl<Control>(frm, "NameMoshtari").Text = "Ali";
                     sql.Statements.Clear();
