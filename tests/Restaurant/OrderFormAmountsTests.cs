@@ -112,25 +112,7 @@ namespace Tests.Restaurant
         [Fact]
         public void DiscountOfAnOpenedOrderLeavesOutADeletedLine()
         {
-            string[] text = { "DateFactor", "TimeFactor", "NameMoshtari", "NamePeyk", "TimeRaftPeyk", "MizFactor", "PagerFactor", "TelMoshtari",
-                "MobileMoshtari", "AddressMoshtari", "GroupWorkChap", "UserNewName", "ZamanSefaresh", "CodeMoshtari", "NameGirandeh", "DescFactor", "TedadNafar" };
-            string[] number = { "NumberFactor", "SumCurMenuTotal", "CurColFactor", "CurOther", "CurPoz", "CurNaghad", "CurBed", "CurBes",
-                "IdMiz", "CurServies", "CurHamle", "CurPakage", "CurSayerAdd", "CurMaliyat", "CurTakhfif", "CurClub" };
-            sql.Answer("From Res_SefareshSub", new object[] { "IdSefareshSub", typeof(int), "R_IdSefaresh", typeof(int), "Radif", typeof(int),
-                "IdMenu", typeof(int), "NameMenu", typeof(string), "TedadSefaresh", typeof(double), "CurMenu", typeof(double), "CurMenuTotal", typeof(double),
-                "DescSub", typeof(string), "MahalChap", typeof(string) },
-                new object[] { 301, 57, 1, 11, "کباب", 2d, 50000d, 100000d, "", "آشپزخانه" },
-                new object[] { 302, 57, 2, 12, "نوشابه", 1d, 50000d, 50000d, "", "آشپزخانه" });
-            sql.Answer("From Res_Sefaresh", new object[] { "IdSefaresh", typeof(int), "ChkTasvieh", typeof(bool), "FlagCloseFactor", typeof(bool) }
-                .Concat(text.SelectMany(c => new object[] { c, typeof(string) })).Concat(number.SelectMany(c => new object[] { c, typeof(double) })).ToArray(),
-                new object[] { 57, false, false, "1403/05/01", "12:00", "بدون اشتراک", "", "", "", "", "", "", "", "آشپزخانه", "مدیر", "", "0", "", "", "",
-                    3d, 150000d, 150000d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d, 0d });
-            Open();
-            Run(() => Raise(order, "btnFactor_Click"));
-            var list = Ctl<DataGridView>(order, "GridViewFactor");
-            list.CurrentCell = list.Rows[0].Cells["NumberFactor"];
-            Run(() => Raise(order, "GridViewFactor_Click"));
-            var lines = Ctl<DataGridView>(order, "GridFactor");
+            var lines = OpenSavedOrder();
             Assert.Equal(2, lines.RowCount);
             Ctl<Control>(order, "txtDarsadTakhfif").Text = "10";
             lines.CurrentCell = lines.Rows[1].Cells["NameMenu"];
