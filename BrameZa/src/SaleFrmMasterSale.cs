@@ -522,23 +522,7 @@ namespace BrameZa
         /// </summary>
         private void mnuRepTedadi_Click(object sender, EventArgs e)
         {
-            int Acc = SecurityUser.AccSecurity(31);
-            switch (Acc)
-            {
-                case 0:
-                    FrmMessage msg = new FrmMessage();
-
-                    msg.lblMessage.Text = "کاربر جاری امکان دسترسی به گزینه انتخابی را ندارد";
-                    msg.picAlarm.Visible = true;
-                    msg.btnOk.Visible = true;
-
-                    msg.ShowDialog();
-                    break;
-                default:
-                    FrmRepKala frmReb = new FrmRepKala();
-                    frmReb.Show();
-                    break;
-            }
+            mnuRepRiali_Click(sender, e);
         }
 
         private void mnuRepRiali_Click(object sender, EventArgs e)
