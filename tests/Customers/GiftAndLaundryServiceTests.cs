@@ -14,6 +14,15 @@ namespace Tests.Customers
     // Side jobs of the delivery and services windows (gifts, the laundry's services), tried as a user would against SqlServerStandIn.
     public class GiftAndLaundryServiceTests
     {
+        // FrmHedyeh's lists: one gift kind (گل), and no customers, drivers or gifts yet.
+        internal static void AnswerGiftLists(SqlServerStandIn sql)
+        {
+            sql.Answer("Where ItemFound = 9", Cols("DescItem", typeof(string)), new object[] { "گل" });
+            sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek R_Code CodeMoshtarek NameMoshtarek Telphone Mobile", typeof(string)));
+            sql.Answer("From tbl_Driver", Cols("IdDriver CodeDriver NameDriver c3 c4 c5 MobileDriver", typeof(string)));
+            sql.Answer("From tbl_Hedyeh", Cols("idHedyeh DateHedyeh CodeMoshtarek NameMoshtarek DescHedyeh CurHedyeh NameHedyeh CodeDriver NameDriver", typeof(string)));
+        }
+
         // PAYK:HedyehStripButton (FrmHedyeh): a gift saved, then a second one of the same kind picked again from the list
         // (New emptied the list's text): both are saved with that kind.
         [Fact]
@@ -21,10 +30,7 @@ namespace Tests.Customers
         {
             using (var sql = LoggedIn())
             {
-                sql.Answer("Where ItemFound = 9", Cols("DescItem", typeof(string)), new object[] { "گل" });
-                sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek R_Code CodeMoshtarek NameMoshtarek Telphone Mobile", typeof(string)));
-                sql.Answer("From tbl_Driver", Cols("IdDriver CodeDriver NameDriver c3 c4 c5 MobileDriver", typeof(string)));
-                sql.Answer("From tbl_Hedyeh", Cols("idHedyeh DateHedyeh CodeMoshtarek NameMoshtarek DescHedyeh CurHedyeh NameHedyeh CodeDriver NameDriver", typeof(string)));
+                AnswerGiftLists(sql);
                 var frm = new FrmHedyeh();
                 try
                 {
@@ -49,10 +55,7 @@ namespace Tests.Customers
         {
             using (var sql = LoggedIn())
             {
-                sql.Answer("Where ItemFound = 9", Cols("DescItem", typeof(string)), new object[] { "گل" });
-                sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek R_Code CodeMoshtarek NameMoshtarek Telphone Mobile", typeof(string)));
-                sql.Answer("From tbl_Driver", Cols("IdDriver CodeDriver NameDriver c3 c4 c5 MobileDriver", typeof(string)));
-                sql.Answer("From tbl_Hedyeh", Cols("idHedyeh DateHedyeh CodeMoshtarek NameMoshtarek DescHedyeh CurHedyeh NameHedyeh CodeDriver NameDriver", typeof(string)));
+                AnswerGiftLists(sql);
                 var frm = new FrmHedyeh();
                 try
                 {

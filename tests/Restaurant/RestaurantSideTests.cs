@@ -47,10 +47,7 @@ namespace Tests.Restaurant
         {
             using (var sql = LoggedIn())
             {
-                sql.Answer("Where ItemFound = 9", Cols("DescItem", typeof(string)), new object[] { "گل" });
-                sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek R_Code CodeMoshtarek NameMoshtarek Telphone Mobile", typeof(string)));
-                sql.Answer("From tbl_Driver", Cols("IdDriver CodeDriver NameDriver c3 c4 c5 MobileDriver", typeof(string)));
-                sql.Answer("From tbl_Hedyeh", Cols("idHedyeh DateHedyeh CodeMoshtarek NameMoshtarek DescHedyeh CurHedyeh NameHedyeh CodeDriver NameDriver", typeof(string)));
+                Tests.Customers.GiftAndLaundryServiceTests.AnswerGiftLists(sql);
                 var frm = new FrmHedyeh();
                 try
                 {
