@@ -168,11 +168,7 @@ namespace BrameZa
                         connection.Dispose();
                     }
                 }
-                catch (SqlException exception)
-                {
-                    MessageBox.Show(exception.Message);
-                }
-                catch (FormatException exception)
+                catch (Exception exception) when (exception is SqlException || exception is FormatException)
                 {
                     MessageBox.Show(exception.Message);
                 }

@@ -321,11 +321,7 @@ namespace BrameZa
                     }
                 }
             }
-            catch (SqlException ee)
-            {
-                MessageBox.Show(ee.Message);
-            }
-            catch (FormatException ee)
+            catch (Exception ee) when (ee is SqlException || ee is FormatException)
             {
                 MessageBox.Show(ee.Message);
             }

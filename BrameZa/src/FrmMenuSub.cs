@@ -556,12 +556,7 @@ namespace BrameZa
                     }
                 }
             }
-            catch (SqlException ex)
-            {
-                MessageBox.Show(ex.Message);
-                return;
-            }
-            catch (FormatException ex)
+            catch (Exception ex) when (ex is SqlException || ex is FormatException)
             {
                 MessageBox.Show(ex.Message);
                 return;

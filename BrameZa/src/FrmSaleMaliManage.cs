@@ -84,17 +84,7 @@ namespace BrameZa
                         }
                     }
                 }
-                catch (SqlException ex)
-                {
-                    frm = new FrmMessage();
-                    frm.lblMessage.Text = "خطایی در ایجاد سال مالی اتفاق افتاد";
-                    frm.picAlarm.Visible = true;
-                    frm.btnOk.Visible = true;
-                    frm.ShowDialog();
-                    MessageBox.Show(ex.Message);
-                    return;
-                }
-                catch (FormatException ex)
+                catch (Exception ex) when (ex is SqlException || ex is FormatException)
                 {
                     frm = new FrmMessage();
                     frm.lblMessage.Text = "خطایی در ایجاد سال مالی اتفاق افتاد";

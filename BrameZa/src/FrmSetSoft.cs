@@ -308,15 +308,7 @@ namespace BrameZa
                     }
                 }
             }
-            catch (SqlException ex)
-            {
-                System.Windows.Forms.MessageBox.Show(ex.Message);
-            }
-            catch (FormatException ex)
-            {
-                System.Windows.Forms.MessageBox.Show(ex.Message);
-            }
-            catch (OverflowException ex)
+            catch (Exception ex) when (ex is SqlException || ex is FormatException || ex is OverflowException)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
