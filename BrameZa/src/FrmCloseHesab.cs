@@ -160,6 +160,7 @@ namespace BrameZa
                                 this.GridCloseSanad.Rows.Add(new object[] { reader["IdSanad"].ToString(), reader["NumberSanad"].ToString(), reader["DateSanad"].ToString() });
                             }
                         }
+                        reader.Close();
                         command.Dispose();
                     }
                     // Any voucher in the current year with IsGhatee = 0 stops the refresh here.
@@ -181,6 +182,7 @@ namespace BrameZa
                             // reader and connection and restores the cursor.
                             return;
                         }
+                        reader.Close();
                         command.Dispose();
                     }
 

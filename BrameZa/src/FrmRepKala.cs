@@ -255,6 +255,7 @@ namespace BrameZa
                             }
                             else
                             {
+                                rs.Close();
                                 strSql = "Select * From Store_tbl_Kala Where txtBarCode = @CodeKala And chkRaked = 0 And cmbType = N'کالا'";
                                 using (SqlCommand cmd8 = new SqlCommand(strSql, cn))
                                 {
@@ -644,6 +645,7 @@ namespace BrameZa
                                     CurSadereh = 0;
                                 }
                             }
+                            rs.Close();
 
                         }
                     }
