@@ -305,7 +305,7 @@ namespace BrameZa
                     FillGrid();
                     btnNew.PerformClick();
                     FrmMessage frmm = new FrmMessage();
-                    frmm.lblMessage.Text = "عملیات حذف سرویس مرتبط با رکورد انتخابی با موفقیت به پایان رسید";
+                    frmm.lblMessage.Text = "عملیات انتقال سرویس مرتبط با رکورد انتخابی با موفقیت به پایان رسید";
                     frmm.picAlarm.Visible = true;
                     frmm.btnOk.Visible = true;
                     frmm.ShowDialog();
