@@ -150,6 +150,10 @@ namespace BrameZa
                 string StrSql = "Select IdMoshtarek, Mobile, CodeMoshtarek, NameMoshtarek, " +
                                 "txtDarajeh From tbl_Moshtarek " +
                                 " Where txtDarajeh > 0 And IsRaked = 0 And Mobile <> '' Order By CodeMoshtarek";
+                // Invoices are counted over the last txthadeNesab days up to today.
+                DateTime d = DateTime.Today.AddDays(-Convert.ToInt32(txthadeNesab.Text));
+                string DateAz = DatePersianToday.MiladiToSamsi(d.Year, d.Month, d.Day, 1);
+                string DateTa = DatePersianToday.DateSabtData();
 
 
                 using (smbconn = new SqlConnection(VarPublic.StrConnection))
@@ -164,10 +168,12 @@ namespace BrameZa
 
                         while (smbrdrMoshtarek.Read())
                         {
-                            StrSql = "SELECT COUNT(txtNumFactor) AS CountFactor FROM tbl_FactorPeyk  WHERE(txtDateFactor BETWEEN N'1400/03/10' AND N'1400/03/18') And txtCode = @Code";
+                            StrSql = "SELECT COUNT(txtNumFactor) AS CountFactor FROM tbl_FactorPeyk  WHERE(txtDateFactor BETWEEN @DateAz AND @DateTa) And txtCode = @Code";
                             using (SqlCommand cmdFactorPeyk = new SqlCommand(StrSql, smbconn))
                             {
                                 cmdFactorPeyk.Parameters.AddWithValue("@Code", Convert.ToDouble(smbrdrMoshtarek["CodeMoshtarek"]));
+                                cmdFactorPeyk.Parameters.AddWithValue("@DateAz", DateAz);
+                                cmdFactorPeyk.Parameters.AddWithValue("@DateTa", DateTa);
                                 smbrdrfactorpeyk = cmdFactorPeyk.ExecuteReader();
                                 // COUNT always returns one row, so this runs once per subscriber.
                                 while (smbrdrfactorpeyk.Read())

@@ -16,6 +16,7 @@ namespace Tests.Database
     {
         private readonly int idSanad = VarAcc.IdSanadAcc, callFormRes = VarPublic.CallFormRes, callFormAnbar = VarPublic.CallFormAnbar;
         private readonly FrmSefareshTable openOrder = FrmSefareshTable.frm1;
+        private readonly string softName = VarPublic.StrSoftName, dateBackup = VarPublic.StrDateBackup;
 
         public void Dispose()
         {
@@ -23,6 +24,8 @@ namespace Tests.Database
             VarPublic.CallFormRes = callFormRes;
             VarPublic.CallFormAnbar = callFormAnbar;
             FrmSefareshTable.frm1 = openOrder;
+            VarPublic.StrSoftName = softName;
+            VarPublic.StrDateBackup = dateBackup;
         }
 
         internal static SqlServerStandIn LoggedIn()
@@ -125,6 +128,36 @@ namespace Tests.Database
                     Assert.Null(ReadMessage(() => Raise(frm, "txtCodeKala_Leave")));
                     Assert.Equal("برنج", Ctl<Control>(frm, "txtDescKala").Text);
                     Assert.Equal(12.5.ToString(), Ctl<Control>(frm, "lblMeghdar").Text);
+                }
+                finally { frm.Close(); }
+            }
+        }
+
+        // FrmSmsDoreh (PAYK), "subscribers who during txthadeNesab days have not reached their threshold": each
+        // subscriber's invoices are counted, while the subscriber reader is open, from txthadeNesab days ago to today
+        // (the count ran over a fixed 1400/03/10 to 1400/03/18), and one under the threshold is listed.
+        [Fact]
+        public void UnderThresholdSubscriberIsCountedOverTheLastDaysOfTheBox()
+        {
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("From tbl_Moshtarek", new object[] { "IdMoshtarek", typeof(int), "Mobile", typeof(string), "CodeMoshtarek", typeof(int),
+                    "NameMoshtarek", typeof(string), "txtDarajeh", typeof(int) }, new object[] { 1, "09121111111", 12, "علی", 5 });
+                sql.Answer("FROM tbl_FactorPeyk", new object[] { "CountFactor", typeof(int) }, new object[] { 3 });
+                var pc = new System.Globalization.PersianCalendar();
+                Func<DateTime, string> persian = t => pc.GetYear(t).ToString("0000") + "/" + pc.GetMonth(t).ToString("00") + "/" + pc.GetDayOfMonth(t).ToString("00");
+                VarPublic.StrSoftName = "PAYK";
+                var frm = new FrmSmsDoreh();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    Ctl<Control>(frm, "txthadeNesab").Text = "7";
+                    Assert.Null(ReadMessage(() => Ctl<DevComponents.DotNetBar.Controls.CheckBoxX>(frm, "optHadeNesabFactor").Checked = true));
+                    string count = sql.Statements.Last(t => t.Contains("FROM tbl_FactorPeyk"));
+                    Assert.Contains(persian(DateTime.Today.AddDays(-7)), count);
+                    Assert.Contains(persian(DateTime.Today), count);
+                    var row = Ctl<DataGridView>(frm, "GridNumber").Rows[0];
+                    Assert.Equal(new object[] { "09121111111", "علی", "12", "3" }, row.Cells.Cast<DataGridViewCell>().Select(c => c.Value));
                 }
                 finally { frm.Close(); }
             }
