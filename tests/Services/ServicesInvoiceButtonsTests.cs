@@ -73,6 +73,29 @@ namespace Tests.Services
             Assert.Equal(100000, Amount(Ctl<TextBox>(frm, "txtCurFactor")));
         }
 
+        // A product name other than ARAYESH/KHADAMAT takes the service's own discount percent:
+        // 10 percent of 200000 gives a line discount of 20000.
+        [Fact]
+        public void ServicesInvoiceOtherProductTakesTheServiceDiscount()
+        {
+            string oldSoft = VarPublic.StrSoftName;
+            VarPublic.StrSoftName = "KHOSH";
+            try
+            {
+                var frm = new FrmKhadamatFactor();
+                var list = Ctl<DataGridView>(frm, "GridList");
+                foreach (string col in new[] { "idKhadamat", "NameKhadamatF", "CurKhadamat", "DarsadTakhfif" })
+                    list.Columns.Add(col, col);
+                list.Rows.Add("7", "Eslah", "200000", "10");
+                list.CurrentCell = list.Rows[0].Cells[1];
+                Call(frm, "GridList_CellMouseClick", list, null);
+                var line = Ctl<DataGridView>(frm, "GridFactor").Rows[0];
+                Assert.Equal("10", line.Cells["DarsadTakhfif"].Value);
+                Assert.Equal(20000, Convert.ToDouble(line.Cells["CurTakhfif"].Value));
+            }
+            finally { VarPublic.StrSoftName = oldSoft; }
+        }
+
         // Laundry card button (btnTasviyehPoz, "کارتخوان") runs the card settlement: its checks before the terminal.
         [Theory]
         [InlineData("", "", "شماره فاکتور برای ثبت مبالغ مربوطه یافت نشد")]
