@@ -10,8 +10,9 @@ namespace BrameZa
     public partial class FrmSetSoft : Form
     {
         /// <summary>
-        /// This is set only by the load. It is true when tbl_SetPeykTaxi had no rows, which makes
-        /// Save run the Insert instead of the Update.
+        /// This is set by the load. It is true when tbl_SetPeykTaxi had no rows, which makes
+        /// Save run the Insert instead of the Update. Save clears it once the Insert has run, so
+        /// the next Save updates that row.
         /// </summary>
         bool FlagNewSet = false;
 
@@ -305,6 +306,7 @@ namespace BrameZa
                         cmd.Parameters.AddWithValue("@chkNetLock", chkNetLock.Checked);
                         cmd.Parameters.AddWithValue("@txtServerIP", txtServerIP.Text);
                         cmd.ExecuteNonQuery();
+                        FlagNewSet = false;
                     }
                 }
             }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
 using Xunit;
+using static Tests.Admin.AdminJobTests;
 using static Tests.Database.MarsConnectionTests;
 using static Tests.Restaurant.OrderAndDeliveryTests;
 using static Tests.Support.FormAccess;
@@ -35,6 +36,25 @@ namespace Tests.Settings
                     Assert.Empty(Run(() => frm.Show()));
                     Assert.Equal("20", Ctl<Control>(frm, "txtPishTarazo").Text);
                     Assert.Equal("888888", Ctl<Control>(frm, "txtCodeTarazoTotal").Text);
+                }
+                finally { frm.Close(); }
+            }
+        }
+        // R:tolSet: with tbl_SetPeykTaxi empty on load, the first save inserts the settings row and a second save
+        // updates it.
+        [Fact]
+        public void SetSoftSavedTwiceInsertsOneRowThenUpdatesIt()
+        {
+            using (var sql = LoggedIn())
+            {
+                var frm = new FrmSetSoft();
+                try
+                {
+                    Run(() => frm.Show());
+                    Opened(frm, "btnSave_Click");
+                    Opened(frm, "btnSave_Click");
+                    Assert.Single(sql.Statements, s => s.Contains("Insert Into tbl_SetPeykTaxi"));
+                    Assert.Contains("Update tbl_SetPeykTaxi", sql.Statements.Last(s => s.Contains("tbl_SetPeykTaxi")));
                 }
                 finally { frm.Close(); }
             }
