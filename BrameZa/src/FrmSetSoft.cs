@@ -313,6 +313,7 @@ namespace BrameZa
             catch (Exception ex) when (ex is SqlException || ex is FormatException || ex is OverflowException)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                return;
             }
             finally
             {
@@ -321,7 +322,7 @@ namespace BrameZa
                 if (dr != null)
                     dr.Close();
             }
-            // This is reached after success and also after a caught SqlException.
+            // This is reached only after success. A caught error returns from the catch; the finally still runs.
             FrmPayam frm1 = new FrmPayam();
             frm1.Show();
         }

@@ -59,6 +59,22 @@ namespace Tests.Settings
                 finally { frm.Close(); }
             }
         }
+        // R:tolSet: an integer box left empty makes the save fail; its error is shown and the success notice (FrmPayam) is not.
+        [Fact]
+        public void SetSoftSaveWithAnEmptyIntegerBoxShowsTheErrorAndNoSuccess()
+        {
+            using (LoggedIn())
+            {
+                var frm = new FrmSetSoft();
+                try
+                {
+                    Run(() => frm.Show());
+                    Ctl<Control>(frm, "txtTedadCaller").Text = "";
+                    Assert.Equal(new[] { "MessageBoxForm" }, Opened(frm, "btnSave_Click"));
+                }
+                finally { frm.Close(); }
+            }
+        }
         // R:btnGroupKari then R:btnPrinter: a work group saved in FrmGroup (CallFormItem 1) and a printer of the user in it;
         // the tablet orders' manager (R:FrmManageTabletAndroid) reads that group's options to print the order.
         [Fact]
