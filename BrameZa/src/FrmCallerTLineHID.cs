@@ -285,7 +285,6 @@ namespace BrameZa
                         }
                         SetText(lblNumber, calllog.Number);
                         SetText(lblRings, calllog.Rings);
-                        SetText(lblNumber, calllog.DialNumber);
                     }
                     else if (!string.IsNullOrEmpty(calllog.DigitDialNumber))
                     {

@@ -102,6 +102,25 @@ namespace Tests.CallerId
             }
         }
 
+        // K:btnCallerRun's T-Line caller window (FrmCallerTLineHID): an incoming call (a number, no dialled number) shows the
+        // number on its line. The number was shown and then overwritten with the empty dialled number. The device stand-in
+        // reports no call, so the test raises the window's own HIDDataReceived handler with the record the device gives.
+        [Fact]
+        public void TLineCallerShowsTheIncomingNumberOnItsLine()
+        {
+            var frm = new FrmCallerTLineHID();
+            try
+            {
+                var hid = Ctl<TildaCIDHID.HIDCallerID>(frm, "myHid");
+                var received = (TildaCIDHID.HIDCallerID.HIDDataReceivedEvent)typeof(TildaCIDHID.HIDCallerID).GetField("HIDDataReceived",
+                    System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(hid);
+                Assert.Equal("", string.Join("\n", Run(() => received(new TildaCIDHID.Public.CalllogDetail
+                    { LineNumber = 2, Number = "02188776655", Rings = "1", Status = "Ringing" }))));
+                Assert.Equal("02188776655", Ctl<Label>(frm, "lblNumber2").Text);
+            }
+            finally { Run(() => frm.Dispose()); }
+        }
+
         // K:btnFactor (KHADAMAT, ARAYESH) runs the caller ID, then the services invoice, whose Load starts its caller
         // timer: a tick lists the incoming call in the invoice's calls list, as in the other invoices (the timer had no
         // Tick handler, so no call was ever listed).
