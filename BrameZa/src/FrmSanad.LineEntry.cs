@@ -81,7 +81,7 @@ namespace BrameZa
             } else if (e.KeyCode == Keys.F10) {
                 if (GridSanad.RowCount > 0) {
                     txtDescRadif.Text = GridSanad.Rows[GridSanad.RowCount - 1].Cells["DescRadif"].Value.ToString();
-                    SendKeys.Send("{F10}");
+                    SendKeys.Send("{Enter}");
                 }
             } else if (e.KeyCode == Keys.F12) {
                 VarPublic.CallFormWord = true;

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using BrameZa;
 using Tests.Support;
@@ -94,6 +95,20 @@ namespace Tests.Accounting
             Ctl<Control>(frm, box).Focus();
             Ctl<Control>(frm, box).Text = text;
             if (handler != null) Assert.Null(ReadMessage(() => Call(frm, handler, null, new KeyEventArgs(Keys.Return))));
+        }
+
+        [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+        [DllImport("libX11.so.6")] private static extern int XCloseDisplay(IntPtr display);
+
+        // Gives the window the X input focus, as a desktop's window manager does (Xvfb runs none). Mono's SendKeys sends
+        // to the focused control of the window holding it, and drops the keys while no window of the program holds it.
+        private static void GiveInputFocus(Form frm)
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            XSetInputFocus(display, frm.Handle, 2, IntPtr.Zero);   // RevertToParent, CurrentTime
+            XCloseDisplay(display);
+            Application.DoEvents();
         }
 
         // R:btnViewSanad, a double-click on the voucher; its first line edited (amount and description), its second line deleted
@@ -211,6 +226,20 @@ namespace Tests.Accounting
             sql.Statements.Clear();
             Assert.Equal("سند غیرموازنه می باشد، امکان ثبت سند غیرموازنه فعال نمی باشد", ReadMessage(() => Raise(frm, "btnSave_Click")));
             Assert.DoesNotContain(sql.Statements, t => t.Contains("AccSubMaster") || t.Contains("Update AccMaster"));
+        }
+
+        // F10 in the line's description copies the last line's description and, like F10 in the other line boxes, sends
+        // Enter, whose Return moves on to the debit box. It sent F10 again, to the same box, which ran the copy again.
+        [Fact]
+        public void F10InTheLineDescriptionCopiesTheLastLineAndMovesOnToTheDebit()
+        {
+            Codes();
+            FrmSanad frm = Opened();
+            GiveInputFocus(frm);
+            Type(frm, "txtDescRadif", "");
+            ReadMessage(() => { Call(frm, "txtDescRadif_KeyDown", null, new KeyEventArgs(Keys.F10)); Application.DoEvents(); });
+            Assert.Equal("txtBedehkar", frm.ActiveControl.Name);
+            Assert.Equal("پرداخت نقدی", Ctl<Control>(frm, "txtDescRadif").Text);
         }
     }
 }
