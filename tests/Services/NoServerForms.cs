@@ -72,5 +72,17 @@ namespace Tests.Services
                 VarPublic.StrConnection = oldCon;
             }
         }
+
+        // Lists one service (code 7, "Eslah") in the services invoice's GridList, with the price and one more column,
+        // and clicks it as the user does.
+        internal static void PickService(FrmKhadamatFactor frm, string price, string column, string value)
+        {
+            var list = Ctl<DataGridView>(frm, "GridList");
+            foreach (string col in new[] { "idKhadamat", "NameKhadamatF", "CurKhadamat", column })
+                list.Columns.Add(col, col);
+            list.Rows.Add("7", "Eslah", price, value);
+            list.CurrentCell = list.Rows[0].Cells[1];
+            Call(frm, "GridList_CellMouseClick", list, null);
+        }
     }
 }

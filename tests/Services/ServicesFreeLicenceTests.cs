@@ -25,12 +25,7 @@ namespace Tests.Services
                 {
                     var frm = new FrmKhadamatFactor();
                     Raise(frm, "btnNew_Click");
-                    var list = Ctl<DataGridView>(frm, "GridList");
-                    foreach (string col in new[] { "idKhadamat", "NameKhadamatF", "CurKhadamat", "PorsantKhadamat" })
-                        list.Columns.Add(col, col);
-                    list.Rows.Add("7", "Eslah", "250000", "0");
-                    list.CurrentCell = list.Rows[0].Cells[1];
-                    Call(frm, "GridList_CellMouseClick", list, null);
+                    PickService(frm, "250000", "PorsantKhadamat", "0");
 
                     Assert.StartsWith(" در نسخه رایگان نرم افزار بیش از " + VarPublic.TedadFactorFree, ReadMessage(() => Raise(frm, "btnSave_Click")));
                     Assert.DoesNotContain(sql.Statements, t => t.Contains("Insert Into"));

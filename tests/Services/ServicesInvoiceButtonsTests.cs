@@ -30,12 +30,7 @@ namespace Tests.Services
                 Raise(frm, "btnNew_Click");
                 Assert.Equal("اقلام فاکتور برای ثبت تعیین نشده است", ReadMessage(() => Raise(frm, "btnSave_Click")));
 
-                var list = Ctl<DataGridView>(frm, "GridList");
-                foreach (string col in new[] { "idKhadamat", "NameKhadamatF", "CurKhadamat", "PorsantKhadamat" })
-                    list.Columns.Add(col, col);
-                list.Rows.Add("7", "Eslah", "250000", "0");
-                list.CurrentCell = list.Rows[0].Cells[1];
-                Call(frm, "GridList_CellMouseClick", list, null);
+                PickService(frm, "250000", "PorsantKhadamat", "0");
                 var lines = Ctl<DataGridView>(frm, "GridFactor");
                 Assert.Equal(1, lines.RowCount);
                 Assert.Equal(250000, Amount(Ctl<TextBox>(frm, "txtCurFactor")));
@@ -83,12 +78,7 @@ namespace Tests.Services
             try
             {
                 var frm = new FrmKhadamatFactor();
-                var list = Ctl<DataGridView>(frm, "GridList");
-                foreach (string col in new[] { "idKhadamat", "NameKhadamatF", "CurKhadamat", "DarsadTakhfif" })
-                    list.Columns.Add(col, col);
-                list.Rows.Add("7", "Eslah", "200000", "10");
-                list.CurrentCell = list.Rows[0].Cells[1];
-                Call(frm, "GridList_CellMouseClick", list, null);
+                PickService(frm, "200000", "DarsadTakhfif", "10");
                 var line = Ctl<DataGridView>(frm, "GridFactor").Rows[0];
                 Assert.Equal("10", line.Cells["DarsadTakhfif"].Value);
                 Assert.Equal(20000, Convert.ToDouble(line.Cells["CurTakhfif"].Value));
