@@ -485,6 +485,7 @@ namespace BrameZa
                     {
                         txtLastCurKharid.Text = "0";
                     }
+                    Rd.Close();
                 }
                 // An empty customer code becomes "0" so that the conversion below does not throw.
                 // This writes back into the form.
@@ -522,6 +523,7 @@ namespace BrameZa
             finally
             {
                 if (con != null) con.Close();
+                if (Rd != null) Rd.Close();
             }
         }
         private void MojodiKala(double CodekalaMojodi)
