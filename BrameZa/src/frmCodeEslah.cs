@@ -282,7 +282,7 @@ namespace BrameZa
                 " AccCodeMoeen.DescriptionMoeen, AccCodeMoeenSub.R_CodeTabagheh, AccCodeMoeenSub.R_NameTabagheh " +
                 " FROM AccCodeCol INNER JOIN " +
                 " AccCodeMoeen ON AccCodeCol.Col = AccCodeMoeen.R_Col INNER JOIN" +
-                " AccCodeMoeenSub ON AccCodeMoeen.R_Col = AccCodeMoeenSub.R_Col " + Exp;
+                " AccCodeMoeenSub ON AccCodeMoeen.R_Col = AccCodeMoeenSub.R_Col AND AccCodeMoeen.Moeen = AccCodeMoeenSub.R_Moeen " + Exp;
             SqlDataReader Reader = null;
             try
             {
