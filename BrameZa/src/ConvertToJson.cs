@@ -25,7 +25,7 @@ namespace BrameZa
                 }
                 tableRows.Add(row);
             }
-            return dt.ToString();
+            return Newtonsoft.Json.JsonConvert.SerializeObject(tableRows);
         }
     }
 }
