@@ -97,6 +97,28 @@ namespace Tests.Accounting
             }
         }
 
+        // An income account whose type is stored with the Arabic yeh (سود و زیاني): Refresh lists it in the breakdown as in
+        // the summary (the breakdown matched the Persian spelling only).
+        [Fact]
+        public void RefreshBreaksDownAnIncomeAccountSpelledWithTheArabicYeh()
+        {
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
+            {
+                sql.Answer("DescriptionMoeen", Columns(typeof(string), "CodeColSanad", "DescriptionCol", "CodeMoeenSanad", "DescriptionMoeen")
+                    .Concat(Columns(typeof(double), "SumBed", "SumBes", "Mandeh")).ToArray(), new object[] { "701", "درآمد", "0001", "فروش", 0.0, 800.0, -800.0 });
+                sql.Answer("dbo.AccCodeCol.Mahiyat = N'سود و زیاني'", Columns(typeof(string), "CodeColSanad", "CodeMoeenSanad")
+                    .Concat(Columns(typeof(double), "SumBed", "SumBes", "Mandeh")).ToArray(), new object[] { "701", "0001", 0.0, 800.0, -800.0 });
+                var frm = new FrmCloseHesab();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    ReadMessage(() => Raise(frm, "btnRefresh_Click"));
+                    Assert.Equal(1, Ctl<DataGridView>(frm, "GridViewSub").Rows.Count);
+                }
+                finally { frm.Close(); }
+            }
+        }
+
         // O:mnuSubCurSefaresh, the receipts report of the order and delivery section, opens the optics receipts report.
         [Fact]
         public void OrderSectionReceiptsItemOpensTheReceiptsReport()
