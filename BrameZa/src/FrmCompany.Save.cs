@@ -313,7 +313,8 @@ namespace BrameZa
                         myCon.Parameters.AddWithValue("@IdMoshtarek", Convert.ToInt32(txtIdMoshtarek.Text));
                         myCon.ExecuteNonQuery();
 
-                        if (FlagchkSmsOn)
+                        // The welcome SMS belongs to a new subscription only: an edit queues none.
+                        if (FlagchkSmsOn && FlagNew)
                         {
                             if (txtMobile.Text != "")
                             {
