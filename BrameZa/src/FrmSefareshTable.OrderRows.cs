@@ -51,7 +51,7 @@ namespace BrameZa
                 using (SqlCommand command = new SqlCommand(query, VarPublic.conPublic))
                 {
                     command.Parameters.AddWithValue("@txtCode", Convert.ToDouble(CodeMoshtari.Text));
-                    SqlDataReader reader = command.ExecuteReader();
+                    using SqlDataReader reader = command.ExecuteReader();
 
                     if (reader.Read())
                     {
