@@ -308,7 +308,20 @@ namespace Peltavex.Communication.Host.Forms
                 return;
 
             // نمایش زنده رکوردهای در انتظار ارسال
-            LoadQueueGrid();
+            try
+            {
+                LoadQueueGrid();
+            }
+            catch (Exception ex)
+            {
+                // As a refresh error: shown in the queue caption; the processor stays enabled
+                // and the next tick tries again.
+                UpdateQueueStatus(
+                    QueueProcessorState.Error,
+                    ex.Message);
+
+                return;
+            }
 
             // تا رسیدن زمان ارسال فقط شمارش معکوس نمایش داده می‌شود
             if (DateTime.Now < nextProcessTime)

@@ -169,6 +169,17 @@ namespace Tests.CommunicationHost
         }
 
         [Fact]
+        public void ATickWithoutTheDatabaseShowsTheErrorAndKeepsTheSendingOn()
+        {
+            Assert.Throws<System.Data.SqlClient.SqlException>(() => Call("FillQueueStatusFilter"));
+            Call("btnStartQueue_Click", null, EventArgs.Empty);
+            Call("timerQueue_Tick", null, EventArgs.Empty);
+            Application.DoEvents();
+            Assert.True(Field<Timer>("timerQueue").Enabled);
+            Assert.StartsWith("صف ارسال پیامک | خطا در پردازش صف - ", Field<GroupControl>("groupQueue").Text);
+        }
+
+        [Fact]
         public void MessageLengthShowsCharactersAndSmsParts()
         {
             Field<MemoEdit>("memAdvertisingMessage").Text = new string('س', 71);
