@@ -44,5 +44,28 @@ namespace Tests.Restaurant
             VarPublic.FlagErrAction = false;
             frm.Dispose();
         }
+
+        [Fact]
+        public void ClosingTheBooksStopsWhenTheLastClosingNumberCannotBeRead()
+        {
+            using (var sql = Tests.Database.MarsConnectionTests.LoggedIn())
+            {
+                var conBefore = VarPublic.conPublic;
+                VarPublic.conPublic = new System.Data.SqlClient.SqlConnection(VarPublic.StrConnection);   // not opened
+                var frm = new FrmRepForoshArayesh();
+                try
+                {
+                    FormAccess.Ctl<ComboBox>(frm, "cmbKarbar").Text = "مدیر";
+                    Assert.Equal("اشکالی در به یافتن بزرگترین عدد وارده به وجود آمده است",
+                        FormDriver.ReadMessage(() => FormAccess.Raise(frm, "btnClose_Click"), yes: true));
+                    Assert.DoesNotContain(sql.Statements, t => t.Contains("Update Res_Sefaresh"));
+                }
+                finally
+                {
+                    VarPublic.conPublic = conBefore;
+                    frm.Dispose();
+                }
+            }
+        }
     }
 }
