@@ -1438,7 +1438,7 @@ namespace Peltavex.Communication.Host.Forms
         {
             if (GetSelectedAdvertisingRecipientSource() != recipientSource)
             {
-                rgAdvertisingRecipientSource.SelectedIndex = recipientSource == CommunicationRecipientSourceEnum.ExistingPerson ? 0 : 1;
+                rgAdvertisingRecipientSource.SelectedIndex = recipientSource == CommunicationRecipientSourceEnum.ExistingPerson ? 2 : recipientSource == CommunicationRecipientSourceEnum.ExcelFile ? 1 : 0;
             }
             pnlAdvertisingPersons.Visible = recipientSource == CommunicationRecipientSourceEnum.ExistingPerson;
             pnlAdvertisingExcel.Visible = recipientSource == CommunicationRecipientSourceEnum.ExcelFile;
