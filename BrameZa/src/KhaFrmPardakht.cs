@@ -19,8 +19,9 @@ namespace BrameZa
 
             Process process = System.Diagnostics.Process.Start(fileName);
             // Process caches MainWindowHandle, so Refresh is needed on each pass. The loop polls
-            // every 10 ms on the UI thread and returns only once the calculator window exists.
-            while (process.MainWindowHandle == IntPtr.Zero)
+            // every 10 ms on the UI thread and returns once the calculator window exists or the
+            // launched process has exited (a launcher stub exits at once).
+            while (!process.HasExited && process.MainWindowHandle == IntPtr.Zero)
             {
                 System.Threading.Thread.Sleep(10);
                 process.Refresh();
