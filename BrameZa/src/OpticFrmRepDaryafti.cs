@@ -510,8 +510,8 @@ namespace BrameZa
                 if (dt1.Rows[i]["cmbAdasi1"].ToString() != "")
                 {
                     // Far vision gives two rows, right then left, from the distance (D) columns.
-                    // Near vision does the same from the N columns. Bifocal gives two rows
-                    // carrying ADD_DN, and any other type gives one row with blank measurements.
+                    // Near vision does the same from the N columns. Bifocal gives the two D rows,
+                    // each carrying ADD_DN, and any other type gives one row with blank measurements.
                     if (dt1.Rows[i]["cmbTypeDid1"].ToString() == "دور")
                     {
 
@@ -553,6 +553,8 @@ namespace BrameZa
                         this.GridRepRiz.Rows.Add(new object[]{ dt1.Rows[i]["txtNumberS"].ToString(),
                             dt1.Rows[i]["txtDateS"].ToString(), dt1.Rows[i]["cmbAdasi1"].ToString(),
                         dt1.Rows[i]["cmbTypeDid1"].ToString(),SPH,CYL,ADD_DN});
+                        SPH = dt1.Rows[i]["SPH_D_L"].ToString();
+                        CYL = dt1.Rows[i]["CYL_D_L"].ToString();
                         this.GridRepRiz.Rows.Add(new object[]{ dt1.Rows[i]["txtNumberS"].ToString(),
                             dt1.Rows[i]["txtDateS"].ToString(), dt1.Rows[i]["cmbAdasi1"].ToString(),
                         dt1.Rows[i]["cmbTypeDid1"].ToString(),SPH,CYL,ADD_DN});

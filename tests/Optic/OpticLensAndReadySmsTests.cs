@@ -46,6 +46,35 @@ namespace Tests.Optic
             }
         }
 
+        // O:mnuSubCurSefaresh (OpticFrmRepDaryafti), report 4: a bifocal lens in the first slot is listed with the right
+        // eye's sphere and cylinder, then the left eye's.
+        [Fact]
+        public void BifocalLensOfTheFirstSlotShowsBothEyes()
+        {
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("from SecUserMaster Where UserOff = 0", new object[] { "MasterID", typeof(int), "UserNameSecu", typeof(string) });
+                sql.Answer("SELECT txtNumberS, txtDateS, cmbAdasi1", Cols("txtNumberS txtDateS cmbAdasi1 cmbTypeDid1 cmbAdasi2 cmbTypeDid2 cmbAdasi3 cmbTypeDid3 " +
+                    "SPH_D_R SPH_D_L SPH_N_R SPH_N_L CYL_D_R CYL_D_L CYL_N_R CYL_N_L ADD_DN", typeof(string)),
+                    new object[] { "40", "1403/05/01", "عدسی دو دید", "دو دید", "", "", "", "", "-1.00", "-2.00", "0.00", "0.00", "-0.50", "-1.25", "0.00", "0.00", "+2.00" });
+                Form master = Program.MainWindow("OPTIC");
+                var frm = Opens<OpticFrmRepDaryafti>(sql, master, "mnuSubCurSefaresh_Click");
+                try
+                {
+                    var reports = Ctl<DataGridView>(frm, "GridRepName");
+                    reports.CurrentCell = reports.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "4").Cells[1];
+                    Run(() => Raise(frm, "GridRepName_Click"));
+                    var rows = Ctl<DataGridView>(frm, "GridRepRiz").Rows.Cast<DataGridViewRow>();
+                    Assert.Equal(new[] { "-1.00 -0.50", "-2.00 -1.25" }, rows.Select(r => r.Cells["SPH"].Value + " " + r.Cells["CYL"].Value));
+                }
+                finally
+                {
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
+
         // O:mnuAmadeh (OpticFrmAmadeh) with automatic marking off: the order picked from the list is marked ready and its
         // SMS greets that order's customer by name.
         [Fact]
