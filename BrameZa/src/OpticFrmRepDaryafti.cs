@@ -608,6 +608,8 @@ namespace BrameZa
                         this.GridRepRiz.Rows.Add(new object[]{ dt1.Rows[i]["txtNumberS"].ToString(),
                             dt1.Rows[i]["txtDateS"].ToString(), dt1.Rows[i]["cmbAdasi2"].ToString(),
                         dt1.Rows[i]["cmbTypeDid2"].ToString(),SPH,CYL,ADD_DN});
+                        SPH = dt1.Rows[i]["SPH_D_L"].ToString();
+                        CYL = dt1.Rows[i]["CYL_D_L"].ToString();
                         this.GridRepRiz.Rows.Add(new object[]{ dt1.Rows[i]["txtNumberS"].ToString(),
                             dt1.Rows[i]["txtDateS"].ToString(), dt1.Rows[i]["cmbAdasi2"].ToString(),
                         dt1.Rows[i]["cmbTypeDid2"].ToString(),SPH,CYL,ADD_DN});
@@ -661,6 +663,8 @@ namespace BrameZa
                         this.GridRepRiz.Rows.Add(new object[]{ dt1.Rows[i]["txtNumberS"].ToString(),
                             dt1.Rows[i]["txtDateS"].ToString(), dt1.Rows[i]["cmbAdasi3"].ToString(),
                         dt1.Rows[i]["cmbTypeDid3"].ToString(),SPH,CYL,ADD_DN});
+                        SPH = dt1.Rows[i]["SPH_D_L"].ToString();
+                        CYL = dt1.Rows[i]["CYL_D_L"].ToString();
                         this.GridRepRiz.Rows.Add(new object[]{ dt1.Rows[i]["txtNumberS"].ToString(),
                             dt1.Rows[i]["txtDateS"].ToString(), dt1.Rows[i]["cmbAdasi3"].ToString(),
                         dt1.Rows[i]["cmbTypeDid3"].ToString(),SPH,CYL,ADD_DN});

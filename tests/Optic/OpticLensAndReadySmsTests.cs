@@ -17,7 +17,8 @@ namespace Tests.Optic
     public class OpticLensAndReadySmsTests
     {
         // O:mnuSubCurSefaresh (OpticFrmRepDaryafti), report 4: a bifocal lens in the second slot is listed with the right
-        // eye's cylinder beside the right eye's sphere, as the same lens in the first slot is.
+        // eye's cylinder beside the right eye's sphere, then the left eye's beside the left eye's, as the same lens in the
+        // first slot is.
         [Fact]
         public void BifocalLensOfTheSecondSlotShowsTheRightEyesCylinder()
         {
@@ -35,8 +36,7 @@ namespace Tests.Optic
                     reports.CurrentCell = reports.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "4").Cells[1];
                     Run(() => Raise(frm, "GridRepName_Click"));
                     var rows = Ctl<DataGridView>(frm, "GridRepRiz").Rows.Cast<DataGridViewRow>().ToArray();
-                    Assert.NotEmpty(rows);
-                    Assert.All(rows, r => Assert.Equal("-1.00 -0.50", r.Cells["SPH"].Value + " " + r.Cells["CYL"].Value));
+                    Assert.Equal(new[] { "-1.00 -0.50", "-2.00 -1.25" }, rows.Select(r => r.Cells["SPH"].Value + " " + r.Cells["CYL"].Value));
                 }
                 finally
                 {
