@@ -282,7 +282,7 @@ namespace BrameZa
                     grpCur.Enabled = false;
                 }
                 else
-                if (Convert.ToBoolean(GridViewFactor.CurrentRow.Cells["ChkTasvieh"].Value))
+                if (GridViewFactor.CurrentRow.Cells["ChkTasvieh"].Value != DBNull.Value && Convert.ToBoolean(GridViewFactor.CurrentRow.Cells["ChkTasvieh"].Value))
                 {
                     btnSave.Enabled = false;
                     btnSaveToPrint.Enabled = false;
