@@ -221,7 +221,7 @@ namespace BrameZa
 
                                                         while (myReader.Read())
                                                         {
-                                                            flagChkTasvieh = Convert.ToBoolean(myReader["ChkTasvieh"]);
+                                                            flagChkTasvieh = myReader["ChkTasvieh"] != DBNull.Value && Convert.ToBoolean(myReader["ChkTasvieh"]);
 
                                                             dtRecord.Rows.Add(Convert.ToInt32(myReader["IdKarvashFactor"]),
                                                                 Convert.ToInt32(myReader["NumberFactor"]),
