@@ -360,8 +360,9 @@ namespace BrameZa
 
             Process calc = Process.Start(path);
             // Process caches MainWindowHandle, so Refresh is needed for the loop to see the window
-            // appear. The loop blocks this form in 10 ms steps until then.
-            while (calc.MainWindowHandle == IntPtr.Zero)
+            // appear. The loop blocks this form in 10 ms steps until then, or until the launched
+            // process has exited (a launcher stub exits at once).
+            while (!calc.HasExited && calc.MainWindowHandle == IntPtr.Zero)
             {
                 Thread.Sleep(10);
                 calc.Refresh();
