@@ -353,10 +353,12 @@ namespace BrameZa
                 }
                 conDoc.Close();
 
-                // In automatic mode the fields are kept after marking. Otherwise they are cleared
-                // for the next pick.
+                // In automatic mode the fields are kept after marking, but for the id, so the next
+                // receipt is looked up by its own number. Otherwise they are cleared for the next pick.
                 if (chkAmadeh.Checked == false)
                     BlankObject();
+                else
+                    txtId.Text = "";
 
             }
 

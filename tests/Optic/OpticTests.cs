@@ -120,5 +120,35 @@ namespace Tests.Optic
                 }
             }
         }
+
+        // O:mnuAmadeh (OpticFrmAmadeh) in its automatic mode, with no SMS text saved yet: after one receipt typed and marked
+        // ready, the next receipt typed and marked with the ready button is looked up by its number.
+        [Fact]
+        public void NextReceiptMarkedByTheButtonIsLookedUp()
+        {
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("select txtIdS, txtNumberS", new object[] { "txtIdS", typeof(int), "txtNumberS", typeof(int),
+                    "txtNameM", typeof(string), "txtMobile", typeof(string), "FlagSendSMS", typeof(bool) });
+                AnswerFish(sql, "From Opt_tbl_Fish Where", new object[] { "txtIdS", 12, "txtNumberS", 40, "txtNameM", "علی", "txtMobile", "09120000000" });
+                Form master = Program.MainWindow("OPTIC");
+                var frm = Opens<OpticFrmAmadeh>(sql, master, "mnuAmadeh_Click");
+                try
+                {
+                    var receipt = Ctl<Control>(frm, "txtNumBarCode");
+                    receipt.Text = "40";
+                    Run(() => Call(frm, "txtNumBarCode_KeyDown", receipt, new KeyEventArgs(Keys.Return)));
+                    sql.Statements.Clear();
+                    receipt.Text = "41";
+                    Run(() => Raise(frm, "btnAmadeh_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("And txtNumberS = @txtNumberS") && t.Contains("41"));
+                }
+                finally
+                {
+                    Run(() => frm.Close());
+                    master.Dispose();
+                }
+            }
+        }
     }
 }
