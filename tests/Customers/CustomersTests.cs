@@ -14,6 +14,22 @@ namespace Tests.Customers
     // The customer records (FrmCompany), the club and the debts, tried as a user would against SqlServerStandIn.
     public class CustomersTests
     {
+        // The restaurant's customer list as FrmCompany reads it, for a full-access user: one customer, code 3, named علی,
+        // with the given mobile number; Res_SetSoft's first free inactive code 100000.
+        private static void AnswerCustomer(SqlServerStandIn sql, string mobile)
+        {
+            sql.Answer("From SecUserMasterSub", Cols("TypeAccess", typeof(int)), new object[] { 3 });
+            sql.Answer("From Res_SetSoft", Cols("txtCodeEnteghal txtComPort", typeof(int)).Concat(Cols("chkWithKart", typeof(bool))).ToArray(),
+                new object[] { 100000, 1, false });
+            sql.Answer("Max(CodeMoshtarek)", Cols("MaxNF", typeof(double)));
+            string text = "DateEshterak NameMoshtarek Telphone Mobile Address Mantagheh Nahiyeh DescMoshtarek DateTavolad CodeMelli codeEkhesadi " +
+                "DescForUser TakhfifDarsad AddDarsad cmbGender txtAge txtKartNumber cmbDasteh1 cmbDasteh2 cmbShT CodeTSh CodeHesabdari DescCodeHesabdari";
+            sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek txtDarajeh", typeof(int)).Concat(Cols("CodeMoshtarek CurHamle", typeof(double)))
+                .Concat(Cols(text, typeof(string))).Concat(Cols("IsGood IsBad IsRaked chkCurVizheh chkCurArzan", typeof(bool))).ToArray(),
+                new object[] { 5, 0, 3.0, 0.0 }.Concat(text.Split(' ').Select(c => (object)(c == "NameMoshtarek" ? "علی" : c == "Mobile" ? mobile : "0")))
+                    .Concat(new object[] { false, false, false, false, false }).ToArray());
+        }
+
         // R:tolCompany (FrmCompany): a customer picked from the list and moved to the inactive ones (btnRaked, yes) takes
         // the first free code from Res_SetSoft's txtCodeEnteghal, in the customer row and in the restaurant's debts.
         [Fact]
@@ -25,16 +41,7 @@ namespace Tests.Customers
             {
                 VarPublic.ClassConnectionPublic();   // as the login leaves it
                 VarPublic.StrSoftName = "RES";
-                sql.Answer("From SecUserMasterSub", Cols("TypeAccess", typeof(int)), new object[] { 3 });
-                sql.Answer("From Res_SetSoft", Cols("txtCodeEnteghal txtComPort", typeof(int)).Concat(Cols("chkWithKart", typeof(bool))).ToArray(),
-                    new object[] { 100000, 1, false });
-                sql.Answer("Max(CodeMoshtarek)", Cols("MaxNF", typeof(double)));
-                string text = "DateEshterak NameMoshtarek Telphone Mobile Address Mantagheh Nahiyeh DescMoshtarek DateTavolad CodeMelli codeEkhesadi " +
-                    "DescForUser TakhfifDarsad AddDarsad cmbGender txtAge txtKartNumber cmbDasteh1 cmbDasteh2 cmbShT CodeTSh CodeHesabdari DescCodeHesabdari";
-                sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek txtDarajeh", typeof(int)).Concat(Cols("CodeMoshtarek CurHamle", typeof(double)))
-                    .Concat(Cols(text, typeof(string))).Concat(Cols("IsGood IsBad IsRaked chkCurVizheh chkCurArzan", typeof(bool))).ToArray(),
-                    new object[] { 5, 0, 3.0, 0.0 }.Concat(text.Split(' ').Select(c => (object)(c == "NameMoshtarek" ? "علی" : "0")))
-                        .Concat(new object[] { false, false, false, false, false }).ToArray());
+                AnswerCustomer(sql, "0");
                 var frm = new FrmCompany();
                 try
                 {
@@ -67,19 +74,10 @@ namespace Tests.Customers
             {
                 VarPublic.ClassConnectionPublic();   // as the login leaves it
                 VarPublic.StrSoftName = "RES";
-                sql.Answer("From SecUserMasterSub", Cols("TypeAccess", typeof(int)), new object[] { 3 });
-                sql.Answer("From Res_SetSoft", Cols("txtCodeEnteghal txtComPort", typeof(int)).Concat(Cols("chkWithKart", typeof(bool))).ToArray(),
-                    new object[] { 100000, 1, false });
+                AnswerCustomer(sql, "09121111111");
                 sql.Answer("From ResSmsSet", Cols("chkSmsOn chkSmsFactor chkSmsEshterak chkItemFactor chkCurFactor chkNameRes chkSmsPeyk chkDelFactor chkEdit", typeof(bool))
                     .Concat(Cols("txtDescPeyk txtTimeAs txtTimeTa txtDescEshterak cmbRavesh txtDescYadavari", typeof(string))).ToArray(),
                     new object[] { true, false, true, false, false, false, false, false, false, "", "", "", "", "پنل پیامک", "" });
-                sql.Answer("Max(CodeMoshtarek)", Cols("MaxNF", typeof(double)));
-                string text = "DateEshterak NameMoshtarek Telphone Mobile Address Mantagheh Nahiyeh DescMoshtarek DateTavolad CodeMelli codeEkhesadi " +
-                    "DescForUser TakhfifDarsad AddDarsad cmbGender txtAge txtKartNumber cmbDasteh1 cmbDasteh2 cmbShT CodeTSh CodeHesabdari DescCodeHesabdari";
-                sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek txtDarajeh", typeof(int)).Concat(Cols("CodeMoshtarek CurHamle", typeof(double)))
-                    .Concat(Cols(text, typeof(string))).Concat(Cols("IsGood IsBad IsRaked chkCurVizheh chkCurArzan", typeof(bool))).ToArray(),
-                    new object[] { 5, 0, 3.0, 0.0 }.Concat(text.Split(' ').Select(c => (object)(c == "NameMoshtarek" ? "علی" : c == "Mobile" ? "09121111111" : "0")))
-                        .Concat(new object[] { false, false, false, false, false }).ToArray());
                 var frm = new FrmCompany();
                 try
                 {

@@ -22,28 +22,7 @@ namespace Tests.Optic
         [Fact]
         public void BifocalLensOfTheSecondSlotShowsTheRightEyesCylinder()
         {
-            using (var sql = LoggedIn())
-            {
-                sql.Answer("from SecUserMaster Where UserOff = 0", new object[] { "MasterID", typeof(int), "UserNameSecu", typeof(string) });
-                sql.Answer("SELECT txtNumberS, txtDateS, cmbAdasi1", Cols("txtNumberS txtDateS cmbAdasi1 cmbTypeDid1 cmbAdasi2 cmbTypeDid2 cmbAdasi3 cmbTypeDid3 " +
-                    "SPH_D_R SPH_D_L SPH_N_R SPH_N_L CYL_D_R CYL_D_L CYL_N_R CYL_N_L ADD_DN", typeof(string)),
-                    new object[] { "40", "1403/05/01", "", "", "عدسی دو دید", "دو دید", "", "", "-1.00", "-2.00", "0.00", "0.00", "-0.50", "-1.25", "0.00", "0.00", "+2.00" });
-                Form master = Program.MainWindow("OPTIC");
-                var frm = Opens<OpticFrmRepDaryafti>(sql, master, "mnuSubCurSefaresh_Click");
-                try
-                {
-                    var reports = Ctl<DataGridView>(frm, "GridRepName");
-                    reports.CurrentCell = reports.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "4").Cells[1];
-                    Run(() => Raise(frm, "GridRepName_Click"));
-                    var rows = Ctl<DataGridView>(frm, "GridRepRiz").Rows.Cast<DataGridViewRow>().ToArray();
-                    Assert.Equal(new[] { "-1.00 -0.50", "-2.00 -1.25" }, rows.Select(r => r.Cells["SPH"].Value + " " + r.Cells["CYL"].Value));
-                }
-                finally
-                {
-                    Run(() => frm.Close());
-                    master.Dispose();
-                }
-            }
+            Assert.Equal(new[] { "-1.00 -0.50", "-2.00 -1.25" }, Report4SphereAndCylinder("", "", "عدسی دو دید", "دو دید"));
         }
 
         // O:mnuSubCurSefaresh (OpticFrmRepDaryafti), report 4: a bifocal lens in the first slot is listed with the right
@@ -51,12 +30,19 @@ namespace Tests.Optic
         [Fact]
         public void BifocalLensOfTheFirstSlotShowsBothEyes()
         {
+            Assert.Equal(new[] { "-1.00 -0.50", "-2.00 -1.25" }, Report4SphereAndCylinder("عدسی دو دید", "دو دید", "", ""));
+        }
+
+        // Report 4 of OpticFrmRepDaryafti for one receipt with the given first and second lens slots (right eye -1.00/-0.50,
+        // left eye -2.00/-1.25 for distance): each listed row's sphere and cylinder.
+        private static string[] Report4SphereAndCylinder(string adasi1, string typeDid1, string adasi2, string typeDid2)
+        {
             using (var sql = LoggedIn())
             {
                 sql.Answer("from SecUserMaster Where UserOff = 0", new object[] { "MasterID", typeof(int), "UserNameSecu", typeof(string) });
                 sql.Answer("SELECT txtNumberS, txtDateS, cmbAdasi1", Cols("txtNumberS txtDateS cmbAdasi1 cmbTypeDid1 cmbAdasi2 cmbTypeDid2 cmbAdasi3 cmbTypeDid3 " +
                     "SPH_D_R SPH_D_L SPH_N_R SPH_N_L CYL_D_R CYL_D_L CYL_N_R CYL_N_L ADD_DN", typeof(string)),
-                    new object[] { "40", "1403/05/01", "عدسی دو دید", "دو دید", "", "", "", "", "-1.00", "-2.00", "0.00", "0.00", "-0.50", "-1.25", "0.00", "0.00", "+2.00" });
+                    new object[] { "40", "1403/05/01", adasi1, typeDid1, adasi2, typeDid2, "", "", "-1.00", "-2.00", "0.00", "0.00", "-0.50", "-1.25", "0.00", "0.00", "+2.00" });
                 Form master = Program.MainWindow("OPTIC");
                 var frm = Opens<OpticFrmRepDaryafti>(sql, master, "mnuSubCurSefaresh_Click");
                 try
@@ -64,8 +50,7 @@ namespace Tests.Optic
                     var reports = Ctl<DataGridView>(frm, "GridRepName");
                     reports.CurrentCell = reports.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "4").Cells[1];
                     Run(() => Raise(frm, "GridRepName_Click"));
-                    var rows = Ctl<DataGridView>(frm, "GridRepRiz").Rows.Cast<DataGridViewRow>();
-                    Assert.Equal(new[] { "-1.00 -0.50", "-2.00 -1.25" }, rows.Select(r => r.Cells["SPH"].Value + " " + r.Cells["CYL"].Value));
+                    return Ctl<DataGridView>(frm, "GridRepRiz").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SPH"].Value + " " + r.Cells["CYL"].Value).ToArray();
                 }
                 finally
                 {
