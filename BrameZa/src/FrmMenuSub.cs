@@ -837,16 +837,16 @@ namespace BrameZa
                 report.RegData("PeltavexData", dt);
                 report.Show();
             }
-            catch
+            catch (Exception msg)
             {
                 FrmMessage frmMsg = new FrmMessage();
                 frmMsg.lblMessage.Text = "اشکالی در ارسال چاپ به چاپگر بوجود آمده است";
                 frmMsg.imgEkhtar.Visible = true;
                 frmMsg.btnOk.Visible = true;
                 frmMsg.ShowDialog();
-                // After the message, the exception is rethrown to the caller. btnRepKoliCur
-                // instead shows the message and swallows it.
-                throw;
+                // After the message, the error text is shown and the click ends here, as in
+                // btnRepKoliCur.
+                MessageBox.Show(msg.Message);
             }
         }
 

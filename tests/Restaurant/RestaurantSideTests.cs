@@ -40,6 +40,16 @@ namespace Tests.Restaurant
             }
         }
 
+        // FrmMenuSub.btnChapKoli (the recipe report) with the server out of reach: the error is shown and the click
+        // ends there.
+        [Fact]
+        public void RecipeReportErrorIsShownAndTheClickEnds()
+        {
+            var frm = new FrmMenuSub();
+            try { Assert.Contains("FrmMessage", NoServerStep.Run(() => Raise(frm, "btnChapKoli_Click"))); }
+            finally { frm.Dispose(); }
+        }
+
         // PAYK:HedyehStripButton (FrmHedyeh): with a customer name in the search box, a gift saved reloads the list
         // of gifts of that customer by the name column tbl_Hedyeh is written with (NameMoshtarek), not txtName.
         [Fact]
