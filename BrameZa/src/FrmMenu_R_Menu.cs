@@ -10,8 +10,8 @@ namespace BrameZa
     {
         /// <summary>
         /// Positive values get thousands separators and negatives go in parentheses, with no
-        /// decimals: 1234.6 shows as "1,235" and -5 as "(5)". Save parses this text back, so a
-        /// fractional quantity is stored rounded.
+        /// decimals: 1234.6 shows as "1,235" and -5 as "(5)". It is used for the quantities read
+        /// from the table; an added row keeps its quantity as plain text, which save parses back.
         /// </summary>
         string fmt = "#,#;(#,#)";
         public FrmMenu_R_Menu()
@@ -231,7 +231,7 @@ namespace BrameZa
                 double mbl = Convert.ToDouble(TedadMenu.Text);
                 // An IdR_Ghaza of "0" marks a row not yet in the table; save inserts exactly these
                 // rows.
-                string[] row = new string[] { "0", VarPublic.CodeMenuForDesc.ToString(), CodeMenu.Text, NameMenu.Text, mbl.ToString(fmt), "", "", "False", "False" };
+                string[] row = new string[] { "0", VarPublic.CodeMenuForDesc.ToString(), CodeMenu.Text, NameMenu.Text, mbl.ToString(), "", "", "False", "False" };
                 GridGhararSub.Rows.Add(row);
                 GridGhararSub.ClearSelection();
                 GridGhararSub.Rows[GridGhararSub.RowCount - 1].Selected = true;

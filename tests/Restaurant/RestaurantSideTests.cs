@@ -40,6 +40,30 @@ namespace Tests.Restaurant
             }
         }
 
+        // FrmMenu_R_Menu: a related menu added with quantity 0, then Save: it is inserted (its quantity is read back
+        // from the grid cell).
+        [Fact]
+        public void RelatedMenuAddedWithQuantityZeroIsSaved()
+        {
+            using (var sql = LoggedIn())
+            {
+                sql.Answer("From Res_tblGhaza", Cols("IdGhaza CodeGhaza NameGhaza OlaviyatGhaza DasteGhaza MablaghGhaza NameEn", typeof(string)));
+                VarPublic.CodeMenuForDesc = 5;
+                var frm = new FrmMenu_R_Menu();
+                try
+                {
+                    ReadMessage(() => frm.Show());
+                    Ctl<Control>(frm, "CodeMenu").Text = "9";
+                    Ctl<Control>(frm, "NameMenu").Text = "نوشابه";
+                    Ctl<Control>(frm, "TedadMenu").Text = "0";
+                    ReadMessage(() => Raise(frm, "btnAdd_Click"));
+                    ReadMessage(() => Raise(frm, "btnSave_Click"));
+                    Assert.Contains(sql.Statements, t => t.Contains("Insert Into Res_tblGhaza_R_Ghaza") && t.Contains("نوشابه"));
+                }
+                finally { ReadMessage(() => frm.Close()); frm.Dispose(); }
+            }
+        }
+
         // FrmMenuSub.btnChapKoli (the recipe report) with the server out of reach: the error is shown and the click
         // ends there.
         [Fact]
