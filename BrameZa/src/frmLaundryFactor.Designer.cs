@@ -47,6 +47,7 @@ namespace BrameZa
                 sqlRead = sqlComm.ExecuteReader();
                 if (sqlRead.HasRows)
                     Flag = true;
+                sqlRead.Close();
             }
 
             VarPublic.StrNamePoz = "";
