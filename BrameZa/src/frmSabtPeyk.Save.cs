@@ -452,7 +452,10 @@ namespace BrameZa
                 }
                 catch (SqlException SqlExc)
                 {
+                    // A failed update returns here, as a failed insert does, so the edits stay in
+                    // the boxes.
                     MessageBox.Show(SqlExc.Message);
+                    return;
                 }
                 finally
                 {

@@ -88,6 +88,22 @@ namespace Tests.Delivery
             Assert.Single(sql.Statements.ToArray(), s => s.Contains("Insert Into tbl_FactorPeyk("));
         }
 
+        // An invoice loaded for editing whose update fails on the server stops at the error, as a new one's failed insert
+        // does: it goes on neither to the list refresh nor to clearing the form, and the edits stay in the boxes.
+        [Fact]
+        public void FailedUpdateKeepsTheEdits()
+        {
+            sql.Answer("From tbl_Moshtarek", Cols("IdMoshtarek Col1 CodeMoshtarek NameMoshtarek Telphone Mobile Address", typeof(string)));
+            var frm = Open("PAYK");
+            foreach (var box in new[] { "txtCodePeyk|7", "txtNamePeyk|رضا", "txtIdFactor|12", "txtNumFactor|3", "txtCode|40" })
+                Ctl<Control>(frm, box.Split('|')[0]).Text = box.Split('|')[1];
+            Route(frm);
+            Ctl<Control>(frm, "txtName").Text = "علی";
+            Set(frm, "FlagNewFactor", false);
+            NoServerStep.Run(() => Raise(frm, "btnSave_Click"));
+            Assert.Equal("علی", Ctl<Control>(frm, "txtName").Text);
+        }
+
         // A customer marked "cheap price" (FrmCompany's chkCurArzan) picked by name (Enter in txtName) is priced from the
         // route's cheap column, as when picked by code (txtCode_Leave).
         [Fact]
