@@ -576,8 +576,9 @@ namespace BrameZa
             double Mandeh = 0;
             double Payment = 0;
             // The checks run in this order and stop at the first failure. Only the exact texts ""
-            // and "0" count as missing.
-            if (txtCurMandeh.Text == "" || txtCurMandeh.Text == "0")
+            // and "0" count as missing. An edited row's own amount is in the balance, so a
+            // balance of zero does not stop its edit.
+            if (FlagEditRecCur == false && (txtCurMandeh.Text == "" || txtCurMandeh.Text == "0"))
             {
                 var frm = new FrmMessage();
                 frm.lblMessage.Text = "مبلغ مانده ای برای دریافت وجود ندارد";
@@ -615,7 +616,11 @@ namespace BrameZa
             }
             // Both amounts may hold group separators and are parsed with the current culture.
             Payment = Convert.ToDouble(txtCurDaryaft.Text);
-            Mandeh = Convert.ToDouble(txtCurMandeh.Text);
+            Mandeh = txtCurMandeh.Text == "" ? 0 : Convert.ToDouble(txtCurMandeh.Text);
+            // The edited row's old amount, counted in the balance as SumFish counts it, is given
+            // back before the new amount is checked.
+            if (FlagEditRecCur && !Convert.ToBoolean(GridCur.Rows[this.rowId].Cells[6].Value))
+                Mandeh += Convert.ToDouble(GridCur.Rows[this.rowId].Cells[2].Value);
             // A payment equal to the remaining balance is accepted. Only a larger one is refused,
             // so one payment can clear the balance but not go past it.
             if (Payment > Mandeh)

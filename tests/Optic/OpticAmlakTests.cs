@@ -79,6 +79,31 @@ namespace Tests.Optic
             }
         }
 
+        // An order of 500,000 (a frame) loaded in the order form, with one stored payment (tbl_Sandoq id 37) of paid.
+        private static OpticFrmFish OrderWithPayment(SqlServerStandIn sql, double paid)
+        {
+            var names = Enumerable.Range(0, 89).Select(i => "c" + i).ToArray();
+            string[] known = { "txtIdS", "SaleMaliF", "txtDateS", "txtNumberS" };
+            known.CopyTo(names, 0);
+            names[85] = "ADD_DN_L"; names[86] = "FlagMoalaq"; names[87] = "FlagAmadeh"; names[88] = "FlagTahvil";
+            object[] order = names.Select(n => n.StartsWith("Flag") ? (object)false : "0").ToArray();
+            order[0] = 12; order[2] = "1403/05/01"; order[4] = "فریم"; order[5] = "500000"; order[3] = 40; order[37] = "علی"; order[57] = "800000";
+            sql.Answer("from Opt_tbl_Fish", names.SelectMany(n => new object[] { n, n.StartsWith("Flag") ? typeof(bool)
+                : n == "txtIdS" || n == "txtNumberS" ? typeof(int) : typeof(string) }).ToArray(), order);
+            sql.Answer("from tbl_Sandoq", new object[] { "idSandoq", typeof(int), "txtDateHazineh", typeof(string), "txtCurHazineh", typeof(double),
+                "cmbVajeh", typeof(string), "cmbDaryaft", typeof(string), "txtKart", typeof(string) },
+                new object[] { 37, "1403/05/01", paid, "نقد", "بیعانه", "" });
+            sql.Answer("Opt_tbl_Item", Columns("IdItem", "DescItem", "ItemFound"), new object[] { "1", "نقد", "3" });
+            // the pick lists that the focused boxes open
+            sql.Answer("from tbl_Moshtarek", Columns("IdMoshtarek", "c1", "CodeMoshtarek", "NameMoshtarek"), new object[] { "1", "", "7", "علی" });
+            sql.Answer("from Store_tbl_Kala", Columns("IdKala", "c1", "c2", "txtDescKala"), new object[] { "1", "", "", "فریم" });
+            sql.Answer("from tbl_Item", Columns("IdItem", "DescItem", "ItemFound"), new object[] { "1", "-", "12" });
+            var frm = new OpticFrmFish();
+            ReadMessage(() => frm.Show());
+            ReadMessage(() => Raise(frm, "GridView_Click"));
+            return frm;
+        }
+
         // A stored payment of an order (its tbl_Sandoq id is 37) clicked in the payment list and entered again changes
         // that row of the list: the row is found by its place in the list, not by its id.
         [Fact]
@@ -87,25 +112,7 @@ namespace Tests.Optic
             using (var sql = new SqlServerStandIn())
             {
                 VarPublic.StrConnection = sql.ConnectionString;
-                var names = Enumerable.Range(0, 89).Select(i => "c" + i).ToArray();
-                string[] known = { "txtIdS", "SaleMaliF", "txtDateS", "txtNumberS" };
-                known.CopyTo(names, 0);
-                names[85] = "ADD_DN_L"; names[86] = "FlagMoalaq"; names[87] = "FlagAmadeh"; names[88] = "FlagTahvil";
-                object[] order = names.Select(n => n.StartsWith("Flag") ? (object)false : "0").ToArray();
-                order[0] = 12; order[2] = "1403/05/01"; order[4] = "فریم"; order[5] = "500000"; order[3] = 40; order[37] = "علی"; order[57] = "800000";
-                sql.Answer("from Opt_tbl_Fish", names.SelectMany(n => new object[] { n, n.StartsWith("Flag") ? typeof(bool)
-                    : n == "txtIdS" || n == "txtNumberS" ? typeof(int) : typeof(string) }).ToArray(), order);
-                sql.Answer("from tbl_Sandoq", new object[] { "idSandoq", typeof(int), "txtDateHazineh", typeof(string), "txtCurHazineh", typeof(double),
-                    "cmbVajeh", typeof(string), "cmbDaryaft", typeof(string), "txtKart", typeof(string) },
-                    new object[] { 37, "1403/05/01", 100000.0, "نقد", "بیعانه", "" });
-                sql.Answer("Opt_tbl_Item", Columns("IdItem", "DescItem", "ItemFound"), new object[] { "1", "نقد", "3" });
-                // the pick lists that the focused boxes open
-                sql.Answer("from tbl_Moshtarek", Columns("IdMoshtarek", "c1", "CodeMoshtarek", "NameMoshtarek"), new object[] { "1", "", "7", "علی" });
-                sql.Answer("from Store_tbl_Kala", Columns("IdKala", "c1", "c2", "txtDescKala"), new object[] { "1", "", "", "فریم" });
-                sql.Answer("from tbl_Item", Columns("IdItem", "DescItem", "ItemFound"), new object[] { "1", "-", "12" });
-                var frm = new OpticFrmFish();
-                ReadMessage(() => frm.Show());
-                ReadMessage(() => Raise(frm, "GridView_Click"));
+                var frm = OrderWithPayment(sql, 100000.0);
                 var grid = Ctl<DataGridView>(frm, "GridCur");
                 Assert.Equal(1, grid.RowCount);
                 grid.CurrentCell = grid.Rows[0].Cells[1];
@@ -117,6 +124,26 @@ namespace Tests.Optic
                 Assert.Equal(1, grid.RowCount);
                 Assert.Equal(150000d, Convert.ToDouble(grid.Rows[0].Cells[2].Value));
                 Assert.Equal(37, Convert.ToInt32(grid.Rows[0].Cells[0].Value));
+            }
+        }
+
+        // A payment that already clears the order (balance 0) clicked and entered again with a corrected amount is taken:
+        // the row's old amount is part of the balance it may use.
+        [Fact]
+        public void PaymentOfAPaidOrderCanBeCorrected()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                var frm = OrderWithPayment(sql, 500000.0);
+                var grid = Ctl<DataGridView>(frm, "GridCur");
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                Raise(frm, "GridCur_Click");
+                Ctl<Control>(frm, "txtCurDaryaft").Text = "400000";
+                Ctl<Control>(frm, "cmbVajeh").Text = "نقد";
+                Ctl<Control>(frm, "cmbDaryaft").Text = "بیعانه";
+                Assert.Null(ReadMessage(() => Raise(frm, "btnSaveCur_Click")));
+                Assert.Equal(400000d, Convert.ToDouble(grid.Rows[0].Cells[2].Value));
             }
         }
 
