@@ -151,7 +151,7 @@ namespace BrameZa
             // An operator key pressed while this box is empty returns from KeyPress before Handled
             // is set, so the character itself lands in the text. It is cleared here because
             // double.Parse below cannot read a bare sign or operator.
-            if (txtBedehkar.Text == "-" || txtBedehkar.Text == "+" || txtBedehkar.Text == "*" || txtBedehkar.Text == "/") { txtBedehkar.Text = ""; return; }
+            if (txtBedehkar.Text == "-" || txtBedehkar.Text == "+" || txtBedehkar.Text == "=" || txtBedehkar.Text == "\u0640" || txtBedehkar.Text == "*" || txtBedehkar.Text == "/") { txtBedehkar.Text = ""; return; }
             if (NameSanad.Text != "سند ارزی") {
                 // NumberStyles.Currency accepts the group separators this handler inserts. That
                 // matters because each Text assignment raises TextChanged again on the already
@@ -182,6 +182,8 @@ namespace BrameZa
         }
         private void txtBestankar_TextChanged(object sender, EventArgs e) {
             if (txtBestankar.Text == "" || txtBestankar.Text == "0") return;
+            // The same operator keys land here as in txtBedehkar_TextChanged, and are cleared the same way.
+            if (txtBestankar.Text == "-" || txtBestankar.Text == "+" || txtBestankar.Text == "=" || txtBestankar.Text == "\u0640" || txtBestankar.Text == "*" || txtBestankar.Text == "/") { txtBestankar.Text = ""; return; }
             if (NameSanad.Text != "سند ارزی") {
                 double Val = double.Parse(txtBestankar.Text, System.Globalization.NumberStyles.Currency);
                 txtBestankar.Text = Val.ToString("#,#");

@@ -228,6 +228,25 @@ namespace Tests.Accounting
             Assert.DoesNotContain(sql.Statements, t => t.Contains("AccSubMaster") || t.Contains("Update AccMaster"));
         }
 
+        // An operator key (minus, plus, equals, star) pressed in an empty amount box is let through by KeyPress and lands in
+        // the box; it is cleared. In the credit box, and for equals in the debit box, double.Parse threw on the bare sign.
+        [Fact]
+        public void OperatorKeyInAnEmptyAmountBoxIsCleared()
+        {
+            Codes();
+            FrmSanad frm = Opened();
+            foreach (string box in new[] { "txtBedehkar", "txtBestankar" })
+                foreach (char key in "-+=*")
+                {
+                    Type(frm, box, "");
+                    var press = new KeyPressEventArgs(key);
+                    Call(frm, box + "_KeyPress", null, press);
+                    Assert.False(press.Handled);
+                    Type(frm, box, key.ToString());
+                    Assert.Equal("", Ctl<Control>(frm, box).Text);
+                }
+        }
+
         // F10 in the line's description copies the last line's description and, like F10 in the other line boxes, sends
         // Enter, whose Return moves on to the debit box. It sent F10 again, to the same box, which ran the copy again.
         [Fact]
