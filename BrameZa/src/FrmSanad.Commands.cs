@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.SqlClient;
@@ -347,11 +348,10 @@ namespace BrameZa
                 // alongside the foreach so the same row is read through the grid indexer and
                 // through row.Cells.
                 Temp = GridSanad[8, i].Value.ToString();
-                // Both the cell text and the search text are lowercased before Replace, so
-                // matching ignores case. The value written back is the lowercased description with
-                // the replacements in it, even when nothing matched. The replacement text keeps
-                // its own case.
-                GridSanad[8, i].Value = row.Cells[8].Value.ToString().ToLower().Replace(txtFind.Text.ToLower(), txtReplace.Text);
+                // Matching ignores case. Only the matches are replaced; the rest of the description
+                // keeps its own case, and a description with no match is written back unchanged.
+                // The replacement text is taken as it is typed.
+                GridSanad[8, i].Value = Regex.Replace(row.Cells[8].Value.ToString(), Regex.Escape(txtFind.Text), m => txtReplace.Text, RegexOptions.IgnoreCase);
                 if (GridSanad[8, i].Value.ToString() != Temp)
                 {
                     // FlagEditRow is set only when the text actually changed and the voucher is

@@ -228,6 +228,24 @@ namespace Tests.Accounting
             Assert.DoesNotContain(sql.Statements, t => t.Contains("AccSubMaster") || t.Contains("Update AccMaster"));
         }
 
+        // Replace ("کالا" by "جنس") changes the line that holds it; a line without it, whose description has Latin capitals,
+        // keeps its text and is not marked edited. Every description was lowercased and, so changed, marked edited.
+        [Fact]
+        public void ReplaceLeavesTheOtherDescriptionsAsTheyAre()
+        {
+            Codes();
+            FrmSanad frm = Opened();
+            var grid = Ctl<DataGridView>(frm, "GridSanad");
+            grid.Rows[1].Cells["DescRadif"].Value = "پرداخت POS";
+            Ctl<Control>(frm, "txtFind").Text = "کالا";
+            Ctl<Control>(frm, "txtReplace").Text = "جنس";
+            var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
+            Raise(frm, "btnReplace_Click");
+            foreach (FrmPayam p in Application.OpenForms.OfType<FrmPayam>().Except(payams).ToList()) p.Close();
+            Assert.Equal(new[] { "خرید جنس", "پرداخت POS" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DescRadif"].Value.ToString()));
+            Assert.NotEqual(true, grid.Rows[1].Cells["FlagEditRow"].Value);
+        }
+
         // An operator key (minus, plus, equals, star) pressed in an empty amount box is let through by KeyPress and lands in
         // the box; it is cleared. In the credit box, and for equals in the debit box, double.Parse threw on the bare sign.
         [Fact]
