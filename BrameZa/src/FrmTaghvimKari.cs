@@ -415,9 +415,21 @@ namespace BrameZa
 
         private void btnSaveData_Click(object sender, EventArgs e)
         {
+            // The note belongs to the day last clicked, whose id gridTaghvim_Click keeps in
+            // txt_r_idTaghvim; the grid's current row may have moved since (arrow keys raise no
+            // Click). With no day clicked yet there is nothing to save it to.
+            if (txt_r_idTaghvim.Text == "" || txt_r_idTaghvim.Text == "0")
+            {
+                FrmMessage frm = new FrmMessage();
+                frm.lblMessage.Text = " ابتدا در تقویم یک روز را انتخاب نمایید";
+                frm.picAlarm.Visible = true;
+                frm.btnOk.Visible = true;
+                frm.ShowDialog();
+                return;
+            }
             // Single quotes in the note are doubled so the text stays inside its SQL literal. The
             // id is converted to int before concatenation, so only a number reaches the statement.
-            VarPublic.UpdateRecord("Update ComTaghvimKari Set descRoz = '" + txtdescRoz.Text.Replace("'", "''") + "', isHoliday = " + ((chkHoliday.Checked == true) ? 1 : 0).ToString() + " Where idTaghvim = " + Convert.ToInt32(gridTaghvim.CurrentRow.Cells["idTaghvim"].Value).ToString());
+            VarPublic.UpdateRecord("Update ComTaghvimKari Set descRoz = '" + txtdescRoz.Text.Replace("'", "''") + "', isHoliday = " + ((chkHoliday.Checked == true) ? 1 : 0).ToString() + " Where idTaghvim = " + Convert.ToInt32(txt_r_idTaghvim.Text).ToString());
             FillTaghvim();
             FrmPayam f = new FrmPayam();
             // Shown non-modally, so the user can keep working while it is open.
