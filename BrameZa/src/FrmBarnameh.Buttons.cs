@@ -176,6 +176,10 @@ namespace BrameZa
                 txtTime.Text = txtTime.Text + tmpTime;
             }
             if (txtCurBar.Text == "") { txtCurBar.Text = "0"; }
+            // The charges other than the freight are optional too: an empty one is stored as 0, as
+            // SumFactor counts it.
+            foreach (Control txt in new Control[] { txtCurComision, txtCurPayaneh, txtCurBarGiri, txtCurBimeh, txtCurJarimeh, txtCurBaskol, txtMaliyat, txtCurSayer, txtCurTakhfif, txtCurTotal, txtCurDriver })
+                if (txt.Text == "") txt.Text = "0";
             // SqlException and FormatException are handled below. A FormatException from the
             // Convert calls while building parameters shows its message and saves nothing.
             try

@@ -73,6 +73,34 @@ namespace Tests.Delivery
             frm.Dispose();
         }
 
+        // A new waybill whose commission box was emptied (an optional charge, as SumFactor counts it) is saved, the charge as
+        // 0; the save stopped at the format error of the empty box.
+        [Fact]
+        public void WaybillWithAnEmptyChargeIsSaved()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                VarPublic.StrConnection = sql.ConnectionString;
+                var payams = Application.OpenForms.OfType<FrmPayam>().ToList();
+                var frm = new FrmBarnameh();
+                try
+                {
+                    FormAccess.Raise(frm, "btnNew_Click");
+                    foreach (string box in new[] { "txtCodeF 1", "txtNameF A", "txtMobileF 0912", "txtCodeG 2", "txtNameG B", "txtTelG 021",
+                                 "txCodeDriver1 3", "txtNameDriver1 C", "txtCurHamle 500000", "txtCurComision " })
+                        FormAccess.Ctl<Control>(frm, box.Split(' ')[0]).Text = box.Split(' ')[1];
+                    Assert.Null(FormDriver.ReadMessage(() => FormAccess.Raise(frm, "btnSave_Click")));
+                    Assert.Contains(sql.Statements, t => t.Contains("Insert Into tbl_Barnameh("));
+                    Assert.Equal("0", FormAccess.Ctl<Control>(frm, "txtCurComision").Text);
+                }
+                finally
+                {
+                    frm.Dispose();
+                    foreach (FrmPayam p in Application.OpenForms.OfType<FrmPayam>().Except(payams).ToList()) p.Close();
+                }
+            }
+        }
+
         // A loaded waybill deleted (yes to the question) leaves the form: its boxes are emptied.
         [Fact]
         public void DeletedWaybillLeavesTheForm()
