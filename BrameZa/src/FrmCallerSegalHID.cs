@@ -295,15 +295,17 @@ namespace BrameZa
                     }
                     StrNameCaller = "";
                     // This stays 0 when no customer matches, and the row is saved with code 0 and
-                    // empty name and address.
+                    // empty name and address. A withheld number, or one that was only the city
+                    // prefix, is empty here and looks no customer up, as FrmCallerTLineHID does.
                     double PriceCode = 0;
+                    if (number != "")
                     using (SqlConnection conn = new SqlConnection(VarPublic.StrConnection))
                     {
                         conn.Open();
                         String Sqlstr = "";
                         // The LIKE with % on both sides finds any customer whose phone or mobile
-                        // contains the number. Several rows can match, the last one read sets the
-                        // fields saved below, and an empty number matches every row.
+                        // contains the number. Several rows can match, and the last one read sets
+                        // the fields saved below.
                         Sqlstr = "select * from tbl_Moshtarek Where (Telphone Like '%' + @Number + '%' OR Mobile Like '%' + @Number + '%')";
 
                         using (SqlCommand Comd = new SqlCommand(Sqlstr, conn))

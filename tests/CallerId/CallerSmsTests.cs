@@ -74,11 +74,8 @@ namespace Tests.CallerId
             finally { Run(() => frm.Close()); }
         }
 
-        // K:btnCallerRun's Segal caller window (FrmCallerSegalHID) with "show the call notification" (chkNotifcation of
-        // FrmCallerIDSet) unticked: a call from a customer shows no pop-up. Load read the switch and then set it on again.
-        // The device stand-in reports no call, so the test hands the window the ring the box's callback gives.
-        [Fact]
-        public void SegalCallerShowsNoPopUpWhenTheNotificationIsOff()
+        // The Segal caller's settings (notification off), today's calls (none) and customer 12, علی, whom any number finds.
+        private void AnswerSegalCaller()
         {
             sql.Answer("from tbl_CallerSet", SqlServerStandIn.Cols("IdCallerSet cmbCompanyName1 cmbCompanyName2 cmbType1 cmbType2 txtCom1 txtCom2 cmbBit1 cmbBit2 " +
                 "txtCodeLand1 txtCodeLand2 txtCity1 txtCity2 txtNum1 txtNum2", typeof(string)).Concat(new object[] { "chkNotifcation", typeof(bool) }).ToArray(),
@@ -86,6 +83,15 @@ namespace Tests.CallerId
             sql.Answer("from tbl_CallerSave", SqlServerStandIn.Cols("IdCaller DateTamas TimeTamas LineNum FlagRead TelNumber FlagSabt CodeMoshtarek " +
                 "NameMoshtarek AddressMoshtarek UserSabt", typeof(string)));
             sql.Answer("from tbl_Moshtarek", SqlServerStandIn.Cols("CodeMoshtarek NameMoshtarek Address", typeof(string)), new object[] { "12", "علی", "" });
+        }
+
+        // K:btnCallerRun's Segal caller window (FrmCallerSegalHID) with "show the call notification" (chkNotifcation of
+        // FrmCallerIDSet) unticked: a call from a customer shows no pop-up. Load read the switch and then set it on again.
+        // The device stand-in reports no call, so the test hands the window the ring the box's callback gives.
+        [Fact]
+        public void SegalCallerShowsNoPopUpWhenTheNotificationIsOff()
+        {
+            AnswerSegalCaller();
             var frm = new FrmCallerSegalHID();
             var before = Application.OpenForms.Cast<Form>().ToArray();
             try
@@ -100,6 +106,23 @@ namespace Tests.CallerId
                 foreach (Form f in Application.OpenForms.OfType<AlertCustom>().Where(f => !before.Contains(f)).ToArray()) Run(() => f.Close());
                 Run(() => frm.Dispose());
             }
+        }
+
+        // The Segal caller window: a call with the number withheld (empty) is saved with no customer. The empty number was
+        // looked up with LIKE '%%', which every customer matches, and the last one was taken as the caller.
+        [Fact]
+        public void SegalCallWithTheNumberWithheldFindsNoCustomer()
+        {
+            AnswerSegalCaller();
+            var frm = new FrmCallerSegalHID();
+            try
+            {
+                Assert.Equal("", string.Join("\n", Run(() => Raise(frm, "FrmCallerSegal_Load"))));
+                Assert.Equal("", string.Join("\n", Run(() => frm.CIDR_Event(1, "C,05011230"))));
+                Assert.Equal("0", VarPublic.StrCallerSendToForms[6]);
+                Assert.DoesNotContain(sql.Statements, t => t.Contains("INSERT INTO tbl_CallerSave") && t.Contains("علی"));
+            }
+            finally { Run(() => frm.Dispose()); }
         }
 
         // K:btnCallerRun's T-Line caller window (FrmCallerTLineHID): an incoming call (a number, no dialled number) shows the
