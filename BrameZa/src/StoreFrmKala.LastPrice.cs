@@ -51,7 +51,7 @@ namespace BrameZa
                 return;
             }
 
-            if (this.txtDarsadAfzayesh.Text == "")
+            if (!double.TryParse(this.txtDarsadAfzayesh.Text, out _))
             {
                 FrmMessage frmMessage = new FrmMessage();
                 frmMessage.lblMessage.Text = "درصد افزایش قیمت را مشخص نمایید";

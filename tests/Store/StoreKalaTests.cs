@@ -144,6 +144,25 @@ namespace Tests.Store
             }
         }
 
+        // The pricing panel with a percent that is not a number: it asks for the percent, as for an empty one, and reprices nothing.
+        [Fact]
+        public void PricingWithANonNumericPercentAsksForThePercent()
+        {
+            using (var sql = new SqlServerStandIn())
+            {
+                var frm = Open(sql);
+                try
+                {
+                    Raise(frm, "btnViewKharid_Click");
+                    Ctl<ComboBox>(frm, "cmbTypeMabna").SelectedIndex = 0;
+                    Ctl<Control>(frm, "txtDarsadAfzayesh").Text = "ده";
+                    Assert.Equal("درصد افزایش قیمت را مشخص نمایید", ReadMessage(() => Raise(frm, "btntaeenGheymat_Click")));
+                    Assert.DoesNotContain(sql.Statements, t => t.Contains("Update Store_tbl_Kala Set txtCurForosh"));
+                }
+                finally { frm.Close(); }
+            }
+        }
+
         // FrmKalaFast, the quick item form of the barcode invoice, on a fresh database (no units, no item kinds): it opens
         // and offers the first code, 1.
         [Fact]
