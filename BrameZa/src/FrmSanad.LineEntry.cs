@@ -144,6 +144,8 @@ namespace BrameZa
                 CallFormGardesh();
             } else KeyAction(e.KeyCode.ToString());
         }
+        // The operator keys that KeyPress lets into an empty amount box.
+        static readonly string[] OperatorKeys = { "-", "+", "=", "\u0640", "*", "/" };
         private void txtBedehkar_TextChanged(object sender, EventArgs e) {
             // Zero formatted with "#,#" gives an empty string, so "0" is left alone; reformatting
             // it would blank the box.
@@ -151,7 +153,7 @@ namespace BrameZa
             // An operator key pressed while this box is empty returns from KeyPress before Handled
             // is set, so the character itself lands in the text. It is cleared here because
             // double.Parse below cannot read a bare sign or operator.
-            if (txtBedehkar.Text == "-" || txtBedehkar.Text == "+" || txtBedehkar.Text == "=" || txtBedehkar.Text == "\u0640" || txtBedehkar.Text == "*" || txtBedehkar.Text == "/") { txtBedehkar.Text = ""; return; }
+            if (OperatorKeys.Contains(txtBedehkar.Text)) { txtBedehkar.Text = ""; return; }
             if (NameSanad.Text != "سند ارزی") {
                 // NumberStyles.Currency accepts the group separators this handler inserts. That
                 // matters because each Text assignment raises TextChanged again on the already
@@ -183,7 +185,7 @@ namespace BrameZa
         private void txtBestankar_TextChanged(object sender, EventArgs e) {
             if (txtBestankar.Text == "" || txtBestankar.Text == "0") return;
             // The same operator keys land here as in txtBedehkar_TextChanged, and are cleared the same way.
-            if (txtBestankar.Text == "-" || txtBestankar.Text == "+" || txtBestankar.Text == "=" || txtBestankar.Text == "\u0640" || txtBestankar.Text == "*" || txtBestankar.Text == "/") { txtBestankar.Text = ""; return; }
+            if (OperatorKeys.Contains(txtBestankar.Text)) { txtBestankar.Text = ""; return; }
             if (NameSanad.Text != "سند ارزی") {
                 double Val = double.Parse(txtBestankar.Text, System.Globalization.NumberStyles.Currency);
                 txtBestankar.Text = Val.ToString("#,#");
