@@ -73,6 +73,56 @@ namespace Tests.Laundry
             });
         }
 
+        // A line that fails to store after the new invoice's header was stored leaves the form on that invoice: the
+        // second save updates the header by its id and stores the line, and inserts no second header.
+        [Fact]
+        public void LaundryLineFailingOnANewInvoiceSavesNoSecondHeader()
+        {
+            WithLaundryInvoice((sql, frm) =>
+            {
+                string standIn = VarPublic.StrConnection;
+                // The header insert returns id 20; the server goes away as it answers, so the line's insert fails.
+                sql.Answer("INSERT INTO Laundry_Factor(", new object[] { "FactorID", typeof(object) }, new object[] { new ServerGoesAway(20) });
+                Call(Ctl<DataGridView>(frm, "GridDasteh"), "OnClick", EventArgs.Empty);
+                var services = Ctl<DataGridView>(frm, "GridList");
+                services.CurrentCell = services.Rows[0].Cells["NameKhadamat"];
+                Call(frm, "GridList_CellMouseClick", services, new DataGridViewCellMouseEventArgs(5, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                Ctl<Control>(frm, "NameMoshtari").Text = "Ali";
+                ReadMessage(() => Raise(frm, "btnSave_Click"));
+                Assert.DoesNotContain(sql.Statements, t => t.Contains("Insert Into Laundry_FactorSub"));
+
+                VarPublic.StrConnection = standIn;   // the server is back; the user saves again
+                ReadMessage(() => Raise(frm, "btnSave_Click"));
+                Assert.Single(sql.Statements, t => t.Contains("INSERT INTO Laundry_Factor("));
+                Assert.Contains(sql.Statements, t => t.Contains("Update Laundry_Factor Set") && t.Contains("Where FactorID=@FactorID"));
+                Assert.Single(sql.Statements, t => t.Contains("Insert Into Laundry_FactorSub"));
+            });
+        }
+
+        // An id the stand-in sends as an int; reading it for the answer points the program at no server.
+        private sealed class ServerGoesAway : IConvertible
+        {
+            private readonly int id;
+            internal ServerGoesAway(int id) { this.id = id; }
+            public int ToInt32(IFormatProvider provider) { VarPublic.StrConnection = NoServerStep.NoServer; return id; }
+            public TypeCode GetTypeCode() => TypeCode.Object;
+            public bool ToBoolean(IFormatProvider provider) => throw new NotSupportedException();
+            public byte ToByte(IFormatProvider provider) => throw new NotSupportedException();
+            public char ToChar(IFormatProvider provider) => throw new NotSupportedException();
+            public DateTime ToDateTime(IFormatProvider provider) => throw new NotSupportedException();
+            public decimal ToDecimal(IFormatProvider provider) => throw new NotSupportedException();
+            public double ToDouble(IFormatProvider provider) => throw new NotSupportedException();
+            public short ToInt16(IFormatProvider provider) => throw new NotSupportedException();
+            public long ToInt64(IFormatProvider provider) => throw new NotSupportedException();
+            public sbyte ToSByte(IFormatProvider provider) => throw new NotSupportedException();
+            public float ToSingle(IFormatProvider provider) => throw new NotSupportedException();
+            public string ToString(IFormatProvider provider) => id.ToString();
+            public object ToType(Type conversionType, IFormatProvider provider) => throw new NotSupportedException();
+            public ushort ToUInt16(IFormatProvider provider) => throw new NotSupportedException();
+            public uint ToUInt32(IFormatProvider provider) => throw new NotSupportedException();
+            public ulong ToUInt64(IFormatProvider provider) => throw new NotSupportedException();
+        }
+
         // Enter in the settle-by-barcode box while it is still empty settles and delivers no invoice.
         [Fact]
         public void LaundryEmptyBarcodeSettlesNoInvoice()
